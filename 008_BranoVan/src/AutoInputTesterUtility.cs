@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Rewired;
+using System;
+
+public class AutoInputTesterUtility : MonoBehaviour
+{
+    [Serializable]
+    public class AutoInput
+    {
+        public string input;
+        public float delay;
+    }
+    public List<AutoInput> inputs;
+    public bool loop;
+    int index;
+    int framesLeftForCurrentInput;
+    float timeAtLastChange;
+    void OnEnable()
+    {
+        // Starts at -1 so the immediate Update advances to entry 0.
+        index = -1;
+        Update();
+    }
+    void OnDisable()
+    {
+    }
+    public virtual bool GetButtonDown(string input)
+    {
+        return ReInput.players.GetPlayer(0).GetButtonDown(input);
+    }
+    public virtual bool GetButton(string input)
+    {
+        return ReInput.players.GetPlayer(0).GetButton(input);
+    }
+    public virtual float GetAxis(string input)
+    {
+        return ReInput.players.GetPlayer(0).GetAxisRaw(input);
+    }
+    void Update()
+    {
+        // Advances once elapsed time reaches the frames still left times this frame's length. The
+        // count drops every frame, so the threshold shrinks as well.
+        if (Time.time - timeAtLastChange >= framesLeftForCurrentInput * Time.deltaTime)
+        {
+            index++;
+            if (index >= inputs.Count)
+                index = loop ? 0 : inputs.Count - 1;
+
+            // Converts the hold time to whole frames, for example 0.1 s at 0.016 s per frame gives
+            // ceil(6.25) = 7.
+            framesLeftForCurrentInput = (int)Math.Ceiling(inputs[index].delay / Time.deltaTime);
+
+            timeAtLastChange = Time.time;
+        }
+
+        framesLeftForCurrentInput--;
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Abstract ScriptableObject; each concrete step supplies its own coroutine.
+/// </summary>
+public abstract class AutoNightingaleStep : ScriptableObject
+{
+    public abstract Il2CppSystem.Collections.IEnumerator Run(AutoNightingaleRunner runner);
+
+    /// <summary>
+    /// Defaults to true; override to skip this step after death.
+    /// </summary>
+    public virtual bool StepOnDeath()
+    {
+        return true;
+    }
+}

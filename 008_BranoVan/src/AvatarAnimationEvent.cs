@@ -1,0 +1,12 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using UnityEngine;
+
+/// <summary>
+/// Il2CppInterop wraps an existing native object through this pointer constructor.
+/// </summary>
+public class AvatarAnimationEvent : ScriptableObject
+{
+    public AvatarAnimationEvent(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,38 @@
+using System;
+
+namespace BranoVan
+{
+    /// <summary>
+    /// Area card listing which room and hallway styles generation may choose for this area.
+    /// </summary>
+    public class HHAreaCard : ProceduralCard
+    {
+        /// <summary>
+        /// Candidate styles for child rooms; each choice carries its own rarity and restrictions.
+        /// </summary>
+        public HHAreaCard.RoomStyleChoice[] childRoomStyles { get; set; }
+
+        /// <summary>
+        /// Candidate styles for hallways, kept apart from the child room styles.
+        /// </summary>
+        public HHAreaCard.RoomStyleChoice[] hallwayStyles { get; set; }
+
+        [Serializable]
+        public class RoomStyleChoice : Il2CppSystem.Object
+        {
+            public AssetReference style { get; }
+
+            public Rarity rarity { get; set; }
+
+            public HHAreaCard.RoomStyleChoice.Restrictions restrictions { get; set; }
+
+            /// <summary>
+            /// Only None is defined, so no placement restriction can be expressed yet.
+            /// </summary>
+            public enum Restrictions
+            {
+                None
+            }
+        }
+    }
+}

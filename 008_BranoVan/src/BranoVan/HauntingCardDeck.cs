@@ -1,0 +1,14 @@
+using System;
+using BranoVan;
+
+namespace BranoVan
+{
+    /// <summary>
+    /// Binds haunting cards, their entries and HauntingDeckPreset into one deck type; adds no
+    /// members of its own.
+    /// </summary>
+    [Serializable]
+    public class HauntingCardDeck : ProceduralCardDeck<HauntingCard, HauntingCardEntry, HauntingDeckPreset>
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using BranoVan;
+
+namespace BranoVan
+{
+    /// <summary>
+    /// Preset for haunting decks; all content comes from ProceduralDeckPreset specialised to
+    /// HauntingCardEntry.
+    /// </summary>
+    [Serializable]
+    public class HauntingDeckPreset : ProceduralDeckPreset<HauntingCardEntry>
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class ChangeScrollingBackgroundAction : ActionBase
+{
+    public float tapePosition = 0f;
+    public AnimationCurve speedCurve;
+    public float secondsForCurve = 10f;
+    
+
+    public override IEnumerator Act(ActionState actionBase, ActionData actionData)
+    {
+        float seconds = 0.0f;
+        // A secondsForCurve of zero or less skips the loop, leaving the speed unchanged.
+        while(seconds < secondsForCurve)
+        {
+            seconds = Time.deltaTime + seconds;
+            // Time is advanced before sampling, so the first frame reads the curve after one
+            // frame's delta, never at zero, and the last sample can pass secondsForCurve.
+            MusicManager.Instance.scrollingBackgroundSpeed = speedCurve.Evaluate(seconds);
+            yield return null;
+        }
+        yield break;
+    }
+}

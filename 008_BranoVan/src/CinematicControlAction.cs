@@ -1,0 +1,46 @@
+using System.Collections;
+using UnityEngine;
+
+public class CinematicControlAction : AIActionBase
+{
+    public class CinematicActionData : ActionData
+    {
+        public ActionBase action;
+    }
+
+    public override void ProcessAvatarAnimationEvent(AIState state,
+                                                     ActionData actionData,
+                                                     AvatarAnimationEvent animEvent) { }
+
+    /// <summary>
+    /// Always scoring zero keeps this action out of normal selection; it runs only when chosen
+    /// directly for a scene.
+    /// </summary>
+    public override float GetScore(AIState state) => 0f;
+
+    public override IEnumerator Act(
+        AIState state,
+        ActionData actionData)
+    {
+        var cinematicActionData = (CinematicActionData)actionData;
+
+        System.Action cancelCallback = () =>
+        {
+            // Cancelling sets killPower on the stored action rather than on the request.
+            cinematicActionData.action.killPower = true;
+        };
+
+        ActionBase currentCinematicRequest =
+            new ActionRequest(0f,
+                              state,
+                              actionData,
+                              cancelCallback);
+
+        // Queue before taking the enumerator, so the yield waits on a request that is already
+        // queued.
+        currentCinematicRequest.Enqueue();
+
+        IEnumerator ca = currentCinematicRequest.getInternalIEnumerator();
+        yield return ca;
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no settings of its own; unlocked only by an explicit grant from other code.
+/// </summary>
+public class ExplicitAchievement : Achievement
+{
+}

@@ -1,0 +1,7 @@
+using System;
+
+/// <summary>
+/// Uses the same card, entry and preset types as the furniture decks.
+/// </summary>
+[Serializable]
+public class FurnitureDatabase : ProceduralDatabase<FurnitureCard, FurnitureCardEntry, FurnitureDeckPreset>;

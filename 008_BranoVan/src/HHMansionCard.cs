@@ -1,0 +1,16 @@
+using System;
+
+public class HHMansionCard : ProceduralCard
+{
+    /// <summary>
+    /// Assigned by serialization; null! only silences nullable warnings, so it is null until data
+    /// is loaded.
+    /// </summary>
+    public HHAreaCardDeckSet areas = null!;
+    public HHMansionCard.HHFurnitureSetCardEntry[] furnitureSets = null!;
+
+    [Serializable]
+    public class HHFurnitureSetCardEntry : ProceduralCardEntry<HHFurnitureSetCard>
+    {
+    }
+}

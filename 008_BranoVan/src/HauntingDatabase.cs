@@ -1,0 +1,7 @@
+using System;
+
+/// <summary>
+/// Mirrors the furniture database, using haunting card, entry and preset types instead.
+/// </summary>
+[Serializable]
+public class HauntingDatabase : ProceduralDatabase<HauntingCard, HauntingCardEntry, HauntingDeckPreset>;

@@ -1,0 +1,8 @@
+public interface IProceduralDropTableEntry
+{
+  /// <summary>
+  /// Rarity depends on the given tag set.
+  /// </summary>
+  Rarity GetRarity(ProceduralTagSet tags);
+  string GetPoisonString();
+}

@@ -1,0 +1,10 @@
+using System;
+
+[Serializable]
+public class ItemEntry : ProceduralCardEntry<Item>
+{
+    /// <summary>
+    /// Per-entry cost override; how the value is consumed lives in shared deck logic.
+    /// </summary>
+    public int overrideCost;
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Rewired;
+using UnityEngine;
+
+public abstract class MansionAreaConnector : ScriptableObject
+{
+    /// <summary>
+    /// Subclasses link children to the primary room, drawing randomness only from the passed rand.
+    /// </summary>
+    public abstract void Connect(Rand rand, MansionAreaInstance areaInstance, RoomInstanceConfig primary, List<RoomInstanceConfig> children, QuestDatabase questDatabase, ProceduralDropTable dropTable);
+}

@@ -1,0 +1,10 @@
+using System;
+
+/// <summary>
+/// Groups MonsterCardDeck instances; all behaviour comes from the generic base.
+/// </summary>
+[Serializable]
+public class MonsterCardDeckSet : ProceduralCardDeckSet<MonsterCard, MonsterCardEntry, MonsterDeckPreset, MonsterCardDeck>
+{
+
+}

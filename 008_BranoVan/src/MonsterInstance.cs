@@ -1,0 +1,186 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using static Il2CppInterop.Runtime.IL2CPP;
+
+/// <summary>
+/// Managed view over a native MonsterInstance; as with furniture, all state lives in the native
+/// object and is reached through cached field offsets.
+/// </summary>
+public class MonsterInstance : MansionSimulationObject
+{
+	/// <summary>
+	/// The member order must match the native enum, because facing is read and written as its raw
+	/// integer; Neither is 0, Left 1 and Right 2.
+	/// </summary>
+	public enum MonsterFacingDirection
+	{
+		Neither,
+		Left,
+		Right
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_sideStepIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_card;
+
+	private static readonly IntPtr NativeFieldInfoPtr_spawningQuest;
+
+	private static readonly IntPtr NativeFieldInfoPtr_facing;
+
+	private static readonly IntPtr NativeFieldInfoPtr_optionalSpawnPoint;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetTelemetryID_Public_Virtual_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetRoomInternal_Protected_Virtual_Void_RoomInstance_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public unsafe int sideStepIndex
+	{
+		get
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sideStepIndex));
+			// Read straight from native memory with no range check, so any int the game or a
+			// caller stored comes back unchanged.
+			return *(int*)(void*)intPtr;
+		}
+		set
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sideStepIndex));
+			*(int*)(void*)intPtr = value;
+		}
+	}
+
+	public unsafe MonsterCard card
+	{
+		get
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card));
+			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			// A zero pointer yields null, otherwise a new wrapper is made on each read.
+			return (intPtr2 == (nint)0) ? null : new MonsterCard(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			// Stored through the write barrier so the native GC tracks the card reference; null
+			// clears it.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)((byte*)(void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe QuestCard spawningQuest
+	{
+		get
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawningQuest));
+			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			return (intPtr2 == (nint)0) ? null : new QuestCard(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)((byte*)(void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawningQuest)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe MonsterFacingDirection facing
+	{
+		get
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_facing));
+			// An out-of-range native value is returned as an undefined enum value rather than
+			// rejected.
+			return *(MonsterFacingDirection*)(void*)intPtr;
+		}
+		set
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_facing));
+			*(MonsterFacingDirection*)(void*)intPtr = value;
+		}
+	}
+
+	public unsafe MansionSimulationObject optionalSpawnPoint
+	{
+		get
+		{
+			nint intPtr = (nint)((IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionalSpawnPoint));
+			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+			// Wrapped as the base MansionSimulationObject whatever the spawn point's real native
+			// type; callers needing a subtype must cast or rewrap.
+			return (intPtr2 == (nint)0) ? null : new MansionSimulationObject(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)((byte*)(void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionalSpawnPoint)), Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 73921, XrefRangeEnd = 73927, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public override unsafe string GetTelemetryID()
+	{
+		IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		void** ptr = null;
+		// Virtual lookup makes the most derived native override answer; a native exception is
+		// raised as managed before the string is converted.
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTelemetryID_Public_Virtual_String_0), Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(intPtr2);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 73932, XrefRangeEnd = 73937, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public override unsafe void Shutdown()
+	{
+		IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		void** ptr = null;
+		// Dispatches to the native Shutdown of the object's real type.
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 73937, XrefRangeEnd = 73938, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe MonsterInstance()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr))
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static MonsterInstance()
+	{
+		Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "MonsterInstance");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr);
+		NativeFieldInfoPtr_sideStepIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "sideStepIndex");
+		NativeFieldInfoPtr_card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "card");
+		NativeFieldInfoPtr_spawningQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "spawningQuest");
+		NativeFieldInfoPtr_facing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "facing");
+		NativeFieldInfoPtr_optionalSpawnPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "optionalSpawnPoint");
+		NativeMethodInfoPtr_GetTelemetryID_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669516);
+		// SetRoomInternal is bound here but no managed member in this class calls it.
+		NativeMethodInfoPtr_SetRoomInternal_Protected_Virtual_Void_RoomInstance_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669517);
+		NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669518);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669519);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor.
+	/// </summary>
+	public MonsterInstance(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

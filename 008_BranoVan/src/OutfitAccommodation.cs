@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no fields: an instance carries meaning only by being referenced.
+/// </summary>
+public class OutfitAccommodation : ScriptableObject
+{
+}

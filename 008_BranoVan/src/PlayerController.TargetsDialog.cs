@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public partial class PlayerController : MonoBehaviour
+{
+    public partial class TargetTracker
+    {
+        /// <summary>
+        /// Selects how the tracker weighs candidates when picking a target.
+        /// </summary>
+        public enum Mode
+        {
+            Neutral,
+            /// <summary>
+            /// Favours the preferred target over other candidates.
+            /// </summary>
+            Preferred
+        }
+    }
+}

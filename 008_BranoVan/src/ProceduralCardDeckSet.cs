@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+[Serializable]
+public class ProceduralCardDeckSet<T, TEntry, TPreset, TDeck> where TPreset : ProceduralDeckPreset<TEntry> where TDeck : ProceduralCardDeck<T, TEntry, TPreset>
+{
+    public List<TDeck> decks;
+
+    /// <summary>
+    /// Lazy iterator: decks are read only as the caller enumerates.
+    /// </summary>
+    public IEnumerable<T> GetAll()
+    {
+        for (int i = 0; i < decks.Count; i++)
+        {
+            TDeck deck = decks[i];
+            for (int j = 0; j < deck.presets.Length; j++)
+            {
+                TPreset preset = deck.presets[j];
+                for (int k = 0; k < preset.contents.Length; k++)
+                {
+                    TEntry val = preset.contents[k];
+                    // Boxing to object lets an entry of type TEntry be cast to T; an entry that is
+                    // not a T throws InvalidCastException when enumerated.
+                    yield return (T)(object)val;
+                }
+            }
+        }
+    }
+}

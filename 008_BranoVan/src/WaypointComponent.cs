@@ -1,0 +1,13 @@
+using Rewired;
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// Both public fields are serialized by Unity. Links between waypoints exist only through the next
+/// reference.
+/// </summary>
+public class WaypointComponent : MonoBehaviour
+{
+    public string waypointName;
+    public WaypointComponent next;
+}

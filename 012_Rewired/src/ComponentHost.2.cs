@@ -1,0 +1,79 @@
+#pragma warning disable
+
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+public partial class ComponentHost : Il2CppSystem.Object
+{
+    /// <summary>
+    /// This wraps an existing native object at the given pointer and does not allocate one. Every
+    /// property below reads or writes that object's fields in place, so changes are seen by native
+    /// code at once.
+    /// </summary>
+    public ComponentHost(IntPtr pointer) : base(pointer) {}
+    
+    /// <summary>
+    /// Reference fields read the raw pointer at the field offset, which is looked up on every
+    /// access. A zero pointer gives null. Anything else gives a new wrapper on each get, so two
+    /// reads of the same field are not the same managed object. The setter writes through
+    /// il2cpp_gc_wbarrier_set_field so the garbage collector's write barrier sees the new
+    /// reference. A plain pointer store here would skip it.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.Generic.List<NativeInputProxy> Entries { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_dZmcKkUbJjTwIrOFqKtEOuPaYFTL)); return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<NativeInputProxy>(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_dZmcKkUbJjTwIrOFqKtEOuPaYFTL)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    public unsafe Il2CppSystem.Collections.Generic.List<NativeInputProxy> PendingEntries { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_KfNcBdkoePtXvujyVmZHGLcihgwGA)); return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<NativeInputProxy>(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_KfNcBdkoePtXvujyVmZHGLcihgwGA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    /// <summary>
+    /// This is its own field, separate from Entries. Assigning Entries or PendingEntries does not
+    /// replace this collection.
+    /// </summary>
+    public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<NativeInputProxy> ReadOnlyEntries { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_GILgPskbjbuhPHvXLEGAMadcBmOP)); return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<NativeInputProxy>(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_GILgPskbjbuhPHvXLEGAMadcBmOP)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    /// <summary>
+    /// The setter converts this wrapper with Il2CppObjectBaseToPtrNotNull, so it needs a live
+    /// native pointer behind this instance. This holds for every reference setter.
+    /// </summary>
+    public unsafe RewiredControllerProxy PrimaryMap { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_LuvFyUZIeEvRTEkxxRUNSREvRoOD)); return value == IntPtr.Zero ? null : new RewiredControllerProxy(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_LuvFyUZIeEvRTEkxxRUNSREvRoOD)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    public unsafe InputAction Action { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_kkXylmpktcQUlBJRszRzsXUzybhf)); return value == IntPtr.Zero ? null : new InputAction(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_kkXylmpktcQUlBJRszRzsXUzybhf)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    public unsafe Rewired.Data.ConfigVars Settings { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_hdpOYizNhSqLaUAbltSFoNGVtpTV)); return value == IntPtr.Zero ? null : new Rewired.Data.ConfigVars(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_hdpOYizNhSqLaUAbltSFoNGVtpTV)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    public unsafe DeviceInfoProvider Pad { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc)); return value == IntPtr.Zero ? null : new DeviceInfoProvider(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    /// <summary>
+    /// Value-type fields are read and written directly in native memory with no write barrier,
+    /// since no object reference is stored. The getter has no null check and trusts base.Pointer to
+    /// be live.
+    /// </summary>
+    public unsafe Rewired.Config.UpdateLoopSetting UpdateLoop { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_jUeWqOeaQDGmcjsdvpShuxkpzako)); return *(Rewired.Config.UpdateLoopSetting*) value; } set { *(Rewired.Config.UpdateLoopSetting*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_jUeWqOeaQDGmcjsdvpShuxkpzako)) = value;}}
+    /// <summary>
+    /// Each flag is read and written as a one-byte System.Boolean at its own offset. Setting one
+    /// flag never touches another.
+    /// </summary>
+    public unsafe System.Boolean IsReady2 { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_isLhBLBWNJqPCmUTTfvQHlferMLB)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_isLhBLBWNJqPCmUTTfvQHlferMLB)) = value;}}
+    public unsafe System.Boolean IsVisible { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_AvxqbsdDksaRKFxLkXdKsiYvYxnq)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_AvxqbsdDksaRKFxLkXdKsiYvYxnq)) = value;}}
+    public unsafe System.Boolean IsLocked { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_ittmmYDngblCdoFxADEscgdtqmmmA)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_ittmmYDngblCdoFxADEscgdtqmmmA)) = value;}}
+    public unsafe System.Boolean IsSelected { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_RpOjMKWlTAjpyrPVpZxWwKQDrjTT)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_RpOjMKWlTAjpyrPVpZxWwKQDrjTT)) = value;}}
+    public unsafe System.Boolean HasFocus { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_OPlUwSGFcZfeUsdqMFkSipcMeQYY)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_OPlUwSGFcZfeUsdqMFkSipcMeQYY)) = value;}}
+    public unsafe System.Boolean IsDirty { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_jSBmiUUkpjmoYPRLSgbtsNghKFPN)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_jSBmiUUkpjmoYPRLSgbtsNghKFPN)) = value;}}
+    public unsafe System.Boolean IsHidden { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_JvXFYJdnKQiJdolAicsBPYxDEgRy)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_JvXFYJdnKQiJdolAicsBPYxDEgRy)) = value;}}
+    public unsafe System.Boolean IsActive { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_ZSynTVWmgxCLEVxwBpTAtaGAeJoH)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_ZSynTVWmgxCLEVxwBpTAtaGAeJoH)) = value;}}
+    public unsafe System.Boolean IsExpanded { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_VkSsSWrjqcAsFfRXaxhwKQYVfonH)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_VkSsSWrjqcAsFfRXaxhwKQYVfonH)) = value;}}
+    /// <summary>
+    /// The value is stored as given. This setter checks no range or sign.
+    /// </summary>
+    public unsafe System.Int32 Capacity { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_qEDZznAuzDruDkWMUuhzpbNVCyiE)); return *(System.Int32*) value; } set { *(System.Int32*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_qEDZznAuzDruDkWMUuhzpbNVCyiE)) = value;}}
+    /// <summary>
+    /// The wrapper is always the base Il2CppSystem.Object type, whatever the stored object's
+    /// runtime type is. Code that needs the concrete type must cast it.
+    /// </summary>
+    public unsafe Il2CppSystem.Object Tag { get { IntPtr value = *(IntPtr*)((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_HbwsLaNTGpBpbkLePEAfGWTlMFaPA)); return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value); } set { IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_HbwsLaNTGpBpbkLePEAfGWTlMFaPA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)); }}
+    /// <summary>
+    /// The getter returns a copy of the struct. Changing fields on the returned value leaves the
+    /// stored range unchanged, so assign the whole FloatRange back through the setter.
+    /// </summary>
+    public unsafe FloatRange Bounds { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_VzNnEfmGpAyOjBRGFEEryfDsnMOQ)); return *(FloatRange*) value; } set { *(FloatRange*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_VzNnEfmGpAyOjBRGFEEryfDsnMOQ)) = value;}}
+    /// <summary>
+    /// As with Capacity, any Int32 is written unchecked.
+    /// </summary>
+    public unsafe System.Int32 Priority { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_AfymiqyOOPrlzwpjgXKuzoTChIZN)); return *(System.Int32*) value; } set { *(System.Int32*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_AfymiqyOOPrlzwpjgXKuzoTChIZN)) = value;}}
+    public unsafe System.Boolean IsRequired { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_WCupjVBAkjijgKYhGHKBoVaiNKReb)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_WCupjVBAkjijgKYhGHKBoVaiNKReb)) = value;}}
+    public unsafe System.Boolean IsCached { get { void* value = (void*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_LpdpdcWOIsgAHDtiZVCWnoPitFLgA)); return *(System.Boolean*) value; } set { *(System.Boolean*) ((IntPtr)(void*)base.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ComponentHost.NativeFieldInfoPtr_LpdpdcWOIsgAHDtiZVCWnoPitFLgA)) = value;}}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using Dalbedor.Pattern;
+using UnityEngine;
+
+namespace Dalbedor.Coroutine;
+
+public partial class SafeCoroutine<G> : SafeCoroutine
+{
+    public ModifiablePropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState> m_StateChangeNotifier;
+
+    public new PropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState> GenericStateChangeNotifier => m_StateChangeNotifier;
+
+    public override IEnumerator WrappedCoroutine => m_CoroutineInstruction;
+
+    public G m_Result;
+    public bool m_HasResult;
+
+    public G Result => m_Result;
+    public bool HasResult => m_HasResult;
+
+    public SafeCoroutine(IEnumerator a_InternalCoroutine)
+    {
+        m_InternalCoroutine = a_InternalCoroutine;
+    }
+
+    /// <summary>
+    /// Runs a_Coroutine one step at a time. If MoveNext throws, the wrapper stops without
+    /// rethrowing, and the Done state is not set in that case.
+    /// </summary>
+    public IEnumerator WrappingCoroutine(IEnumerator a_Coroutine)
+    {
+        while (true)
+        {
+            object l_Yield;
+            SafeCoroutine l_EncapsulatedSafeCoroutine = null;
+
+            bool l_HasEncapsulatedSafeCoroutine;
+            try
+            {
+                // MoveNext and Current sit inside the try because C# does not allow a yield inside
+                // a try block that has a catch.
+                l_HasEncapsulatedSafeCoroutine = a_Coroutine.MoveNext();
+                if (!l_HasEncapsulatedSafeCoroutine) break;
+                l_Yield = a_Coroutine.Current;
+                l_EncapsulatedSafeCoroutine = l_Yield as SafeCoroutine;
+            }
+            catch (Exception l_Exception)
+            {
+                yield break; // 내부 코루틴 내에서 예외 발생 시 무조건 실행 종료
+            }
+
+            if (l_EncapsulatedSafeCoroutine != null)
+            {
+                // The modifier is attached only while the nested SafeCoroutine's yield is pending,
+                // so its state changes are passed on through PropagateStateChange.
+                l_EncapsulatedSafeCoroutine.m_StateChangeNotifier.AddModifier(PropagateStateChange);
+            }
+
+            yield return l_Yield;
+
+            if (l_EncapsulatedSafeCoroutine != null)
+            {
+                l_EncapsulatedSafeCoroutine.m_StateChangeNotifier.RemoveModifier(PropagateStateChange);
+            }
+        }
+
+        // This is reached only when a_Coroutine finishes normally.
+        m_StateChangeNotifier.Value = SafeCoroutineState.Done;
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using UnityEngine;
+using UnityEngine.Internal;
+using UnityEngine.SceneManagement;
+using pDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>;
+using pException = Il2CppSystem.Exception;
+
+namespace Dalbedor.Coroutine
+{
+    /// <summary>
+    ///     Coroutine extensions
+    /// </summary>
+    public static class SafeCoroutineExtension
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_MonoBehaviour_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0;
+        [CallerCount(3)]
+        [CachedScanResults(RefRangeStart = 666926, RefRangeEnd = 666929, XrefRangeStart = 666921, XrefRangeEnd = 666926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+
+        public static unsafe SafeCoroutine StartSafeCoroutine(this MonoBehaviour a_MonoBehaviour, Il2CppSystem.Collections.IEnumerator a_SafeCoroutine)
+        {
+            // Arguments for il2cpp_runtime_invoke are passed as an array of pointers in parameter
+            // order: the MonoBehaviour first, then the enumerator.
+            var d = stackalloc IntPtr[2];
+            *d = IL2CPP.Il2CppObjectBaseToPtr(a_MonoBehaviour);
+            *(IntPtr*)((long)d + sizeof(IntPtr) * 1) = IL2CPP.Il2CppObjectBaseToPtr(a_SafeCoroutine);
+            // The instance argument is IntPtr.Zero because the target is a static method.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_MonoBehaviour_IEnumerator_0, IntPtr.Zero, (void**)d, out var ex);
+            // A managed exception is raised here if the native call threw, before the return
+            // pointer is read.
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            var intPtr2 = intPtr;
+            // A zero return pointer becomes null rather than a wrapper around an empty handle.
+            return (intPtr == IntPtr.Zero) ? null : new SafeCoroutine(intPtr2);
+        }
+        [CallerCount(3)]
+        [CachedScanResults(RefRangeStart = 666932, RefRangeEnd = 666935, XrefRangeStart = 666929, XrefRangeEnd = 666932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+
+        public static unsafe SafeCoroutine<TResult> StartSafeCoroutine<TResult>(this MonoBehaviour a_MonoBehaviour, Il2CppSystem.Collections.IEnumerator a_SafeCoroutine)
+        {
+            var d = stackalloc IntPtr[2];
+            *d = IL2CPP.Il2CppObjectBaseToPtr(a_MonoBehaviour);
+            *(IntPtr*)((long)d + sizeof(IntPtr) * 1) = IL2CPP.Il2CppObjectBaseToPtr(a_SafeCoroutine);
+            // The method pointer is read per TResult from the generic store, so each closed type
+            // has its own pointer.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0<TResult>.Pointer, IntPtr.Zero, (void**)d, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            var intPtr2 = intPtr;
+            return (intPtr == IntPtr.Zero) ? null : new SafeCoroutine<TResult>(intPtr2);
+        }
+
+
+        /// <summary>
+        /// A static field in a generic class gives one Pointer slot for each TResult.
+        /// </summary>
+        private sealed class MethodInfoStoreGeneric_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0<TResult>
+        {
+            internal static IntPtr Pointer;
+        }
+    }
+}
