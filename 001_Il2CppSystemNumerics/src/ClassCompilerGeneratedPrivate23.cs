@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using UnhollowerBaseLib;
-using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Maps;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppSystem.Numerics;
 

@@ -32,7 +32,7 @@ public abstract class SR : Il2CppSystem.Object
 		*(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(p1);
 		// A null instance pointer is passed because the method is static; any native exception is
 		// written into arg rather than thrown.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**)ptr, ref arg);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Format_Internal_Static_String_String_Object_0, IntPtr.Zero, (void**)ptr, out arg);
 		// This must run before the result is converted, since intPtr2 is not meaningful when arg
 		// is set.
 		Il2CppException.RaiseExceptionIfNecessary(arg);

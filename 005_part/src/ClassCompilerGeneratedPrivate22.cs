@@ -1,5 +1,6 @@
 using System;
-using UnhollowerBaseLib;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 
 public class ClassCompilerGeneratedPrivate22 : Il2CppObjectBase
 {

@@ -148,7 +148,7 @@ public class AnimatorHelperRequestState : Il2CppSystem.Object
 	public unsafe float EndTime()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr_EndTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr_EndTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is only reported through the out pointer, so this check must run
 		// before the result is unboxed, because the result is not valid when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +162,7 @@ public class AnimatorHelperRequestState : Il2CppSystem.Object
 	public unsafe bool ShouldHoldOffBlendOut()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr_ShouldHoldOffBlendOut_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr_ShouldHoldOffBlendOut_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
 	}
@@ -171,7 +171,7 @@ public class AnimatorHelperRequestState : Il2CppSystem.Object
 	public unsafe AnimatorHelperRequestState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorHelperRequestState>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AnimatorHelperRequestState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -24,7 +24,7 @@ public class AudioOptions : OptionsData
 		IntPtr* intPtr = null;
 		// No arguments are passed, so a null argument block is enough; the native result comes
 		// back boxed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEffectsVolume_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEffectsVolume_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native float return is boxed, so it must be unboxed before reading; a null box here
 		// would fault rather than yield zero.
@@ -40,7 +40,7 @@ public class AudioOptions : OptionsData
 		// One-slot argument block for the single mixer parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(masterMixer);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_AudioMixer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_AudioMixer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Native exceptions are only reported through exc, so this turns them into managed
 		// exceptions; skipping it would hide failures.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public class AudioOptions : OptionsData
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

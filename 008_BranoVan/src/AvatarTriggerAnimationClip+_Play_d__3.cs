@@ -48,7 +48,7 @@ public sealed class _Play_d__3 : Il2CppSystem.Object {
 		IntPtr exception = IntPtr.Zero;
 		// Dispose is run natively on the iterator; after it, the state field no longer describes a
 		// running coroutine, so MoveNext should not be relied on to resume it.
-		IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -59,7 +59,7 @@ public sealed class _Play_d__3 : Il2CppSystem.Object {
 		IntPtr exception = IntPtr.Zero;
 		// MoveNext runs one step of the coroutine natively; a true result means the coroutine
 		// yielded and Current holds the yielded value, false means it finished.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; it is unboxed and read in place, so result must be
 		// non-null, which holds once no exception was raised.
@@ -75,7 +75,7 @@ public sealed class _Play_d__3 : Il2CppSystem.Object {
 			IntPtr exception = IntPtr.Zero;
 			// Both Current getters return the same native field; they differ only in which
 			// interface slot they invoke.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppObjectPtrToIl2CppObject<Il2CppSystem.Object>(result);
 		}
@@ -88,7 +88,7 @@ public sealed class _Play_d__3 : Il2CppSystem.Object {
 		IntPtr exception = IntPtr.Zero;
 		// The native Reset is invoked as is; whatever it does on this iterator is passed back as a
 		// managed exception through the check below.
-		IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -99,7 +99,7 @@ public sealed class _Play_d__3 : Il2CppSystem.Object {
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppObjectPtrToIl2CppObject<Il2CppSystem.Object>(result);
 		}

@@ -28,7 +28,7 @@ public partial class AvatarTriggerAnimationClip : AvatarTrigger
 		IntPtr exception = IntPtr.Zero;
 		// ToString is looked up through the object's vtable, so an override in a native subclass
 		// is the one that runs, not this class's own slot.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AvatarTriggerAnimationClip.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), AvatarTriggerAnimationClip.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out exception);
 		// A native exception is written into the out pointer instead of unwinding; it must be
 		// checked before the result is used, because result is not valid when an exception was
 		// raised.
@@ -45,7 +45,7 @@ public partial class AvatarTriggerAnimationClip : AvatarTrigger
 		// The native object is allocated by the chained constructor first; this call then runs the
 		// native parameterless constructor on that memory, so field initializers in native code
 		// take effect.
-		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerAnimationClip.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerAnimationClip.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -27,7 +27,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 	public unsafe AvatarTriggerHoldClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AvatarTriggerHoldClip>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerHoldClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerHoldClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Any exception raised by the native constructor is rethrown here as a managed exception,
 		// so a failed construction does not return as if it had succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -170,7 +170,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 			IntPtr exception = IntPtr.Zero;
 			// Disposing ends the routine early. After this, later MoveNext calls are not expected
 			// to continue the hold.
-			IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -180,7 +180,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native MoveNext returns its bool boxed as an object, so it must be unboxed
 			// before reading. True means the hold routine yielded and should be stepped again;
@@ -196,7 +196,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr=IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr intPtr=IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2=intPtr;
 				// A null yield comes back as a zero pointer and is returned as null rather than
@@ -216,7 +216,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 			IntPtr exception = IntPtr.Zero;
 			// Reset is forwarded to the native routine, and any exception it raises is rethrown
 			// here.
-			IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -228,7 +228,7 @@ public class AvatarTriggerHoldClip : AvatarTrigger
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr3=IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr intPtr3=IL2CPP.il2cpp_runtime_invoke(_Play_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr4=intPtr3;
 				if (intPtr3 == IntPtr.Zero) {

@@ -23,7 +23,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AvatarTriggerPuppet.PuppetTriggerStatus>.NativeClassPtr))
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.PuppetTriggerStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.PuppetTriggerStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 			// A native exception comes back through this out pointer. It is rethrown here as a
 			// managed exception, so a failure inside the native constructor is not silently
 			// ignored.
@@ -110,7 +110,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AvatarTriggerPuppet.__c__DisplayClass2_0>.NativeClassPtr))
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -155,7 +155,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			void* ptr = stackalloc byte[sizeof(IntPtr)];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(ps);
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.__c__DisplayClass2_0.NativeMethodInfoPtr__Play_b__0_Internal_Void_IAvatarTriggerStatus_0, intPtr, (void**)ptr, ref value);
+			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.__c__DisplayClass2_0.NativeMethodInfoPtr__Play_b__0_Internal_Void_IAvatarTriggerStatus_0, intPtr, (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -175,7 +175,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -187,7 +187,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			IntPtr value = default(IntPtr);
 			// The instance pointer is passed and the argument block is null, because MoveNext
 			// takes no parameters.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The native call returns the bool boxed, so the result is unboxed and its first byte
 			// is read. Any nonzero byte counts as true, and false means the sequence has ended.
@@ -265,7 +265,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 				IntPtr value = default(IntPtr);
 				// Each call creates a new managed wrapper, even when the native object is the
 				// same. Do not compare the returned values by reference.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
@@ -280,7 +280,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			IntPtr value = default(IntPtr);
 			// Resetting is left to the native implementation, and any exception it raises is
 			// rethrown here.
-			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -292,7 +292,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet._Play_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
@@ -458,7 +458,7 @@ public class AvatarTriggerPuppet : AvatarTrigger
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AvatarTriggerPuppet>.NativeClassPtr))
 	{
 		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(AvatarTriggerPuppet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

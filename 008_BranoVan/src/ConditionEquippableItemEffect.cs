@@ -74,7 +74,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 		IntPtr exception = IntPtr.Zero;
 		// The call is resolved through the object's virtual table, so a native subclass override
 		// runs instead of this class's body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSortOrder_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSortOrder_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native runtime returns value types boxed, so the int is unboxed before it is
 		// returned.
@@ -89,7 +89,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(damageable);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Passes_Private_Boolean_SimulationDamageableComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Passes_Private_Boolean_SimulationDamageableComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean result comes back boxed as well and is unboxed like the int above.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -107,7 +107,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 		// The list is handed over by reference, so multipliers the native method adds appear in
 		// the caller's list.
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(outMultipliers);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ModifyOutgoingDamage_Public_Virtual_Void_SimulationDamageableComponent_Damage_List_1_DamageMultiplier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ModifyOutgoingDamage_Public_Virtual_Void_SimulationDamageableComponent_Damage_List_1_DamageMultiplier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -121,7 +121,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(from);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(to);
 		arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(damage);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ModifyOutgoingAppliedDamage_Public_Virtual_Void_SimulationDamageableComponent_SimulationDamageableComponent_Damage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ModifyOutgoingAppliedDamage_Public_Virtual_Void_SimulationDamageableComponent_SimulationDamageableComponent_Damage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -131,7 +131,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DescribeLocalized_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DescribeLocalized_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is copied into a managed string; a null native result is expected to
 		// come back as null.
@@ -144,7 +144,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConditionEquippableItemEffect>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception thrown from any invoke in this class is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

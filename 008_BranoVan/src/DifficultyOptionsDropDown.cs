@@ -28,7 +28,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
         IntPtr exc = IntPtr.Zero;
         // The method is looked up on the object's own native class, so a native override in a
         // subclass runs instead of this class's body.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetOptions_Public_Virtual_IEnumerable_1_String_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetOptions_Public_Virtual_IEnumerable_1_String_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, out exc);
         // A native exception is only reported through exc, so it must be checked and raised here
         // before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
     public override unsafe int GetValue()
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Int32_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_Int32_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native int comes back boxed, so it is unboxed and read as a 32-bit value.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -54,7 +54,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
         // The native object is allocated by the chained constructor first; this call then runs the
         // native constructor on it.
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -99,7 +99,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DifficultyOptionsDropDown.__c>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -111,7 +111,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
             // invoke expects one slot per parameter.
             IntPtr __d = IL2CPP.Il2CppObjectBaseToPtr(d);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__0_0_Internal_String_DifficultyItem_0, ((Il2CppObjectBase)this).Pointer, (void**)&__d, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetOptions_b__0_0_Internal_String_DifficultyItem_0, ((Il2CppObjectBase)this).Pointer, (void**)&__d, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string on return.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -190,7 +190,7 @@ public class DifficultyOptionsDropDown : OptionsDropDown
         public unsafe __c__DisplayClass2_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DifficultyOptionsDropDown.__c__DisplayClass2_0>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

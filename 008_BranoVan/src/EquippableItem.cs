@@ -21,7 +21,7 @@ public class EquippableItem : Item
 		IntPtr intPtr = default(IntPtr);
 		// Resolving the virtual method on the object itself dispatches to a subclass override in
 		// the native runtime, not just this class's version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_GetCategory_Public_Virtual_ItemCategory_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_GetCategory_Public_Virtual_ItemCategory_0), base.Pointer, null, out intPtr);
 		// Any native exception captured in the out pointer is rethrown here, before the return
 		// value is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,7 +38,7 @@ public class EquippableItem : Item
 		IntPtr intPtr = default(IntPtr);
 		// This method is not virtual, so the stored method pointer is invoked directly without a
 		// virtual lookup.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EquippableItem.NativeMethodInfoPtr_GetEquippableCategory_Public_EquippableCategory_0, base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EquippableItem.NativeMethodInfoPtr_GetEquippableCategory_Public_EquippableCategory_0, base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return ((intPtr3 != (IntPtr)0) ? new EquippableCategory(intPtr3) : ((EquippableCategory)null));
@@ -48,7 +48,7 @@ public class EquippableItem : Item
 	public unsafe override bool IsBlessable()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_IsBlessable_Public_Virtual_Boolean_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_IsBlessable_Public_Virtual_Boolean_0), base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed result is unboxed and its first byte read as the boolean; any nonzero value
 		// counts as true.
@@ -59,7 +59,7 @@ public class EquippableItem : Item
 	public unsafe override bool AllowMultiple()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_AllowMultiple_Public_Virtual_Boolean_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_AllowMultiple_Public_Virtual_Boolean_0), base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -68,7 +68,7 @@ public class EquippableItem : Item
 	public unsafe override bool IsPermanent()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_IsPermanent_Public_Virtual_Boolean_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, EquippableItem.NativeMethodInfoPtr_IsPermanent_Public_Virtual_Boolean_0), base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -78,7 +78,7 @@ public class EquippableItem : Item
 	public unsafe EquippableItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EquippableItem>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(EquippableItem.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(EquippableItem.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -31,7 +31,7 @@ public class EquippedItemComponent : MonoBehaviour
     public unsafe EquippedItemComponent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EquippedItemComponent>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception reported through the out pointer as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -96,7 +96,7 @@ public class EquippedItemComponent : MonoBehaviour
     public unsafe void Start()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(startMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(startMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -455,7 +455,7 @@ public class GameScenarioCard : ScriptableObject
 		IntPtr intPtr2 = default(IntPtr);
 		// Calls the native GetMansion on this instance with no arguments. A native exception is
 		// written into intPtr2 instead of being thrown here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMansion_Public_MansionCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMansion_Public_MansionCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr2);
 		// Turns any native exception captured by the invoke into a managed throw before the return
 		// value is used, so a failed call never yields a wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -474,7 +474,7 @@ public class GameScenarioCard : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameScenarioCard>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		// If the native constructor throws, the exception surfaces here after the object has
 		// already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

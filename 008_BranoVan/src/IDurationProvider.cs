@@ -16,7 +16,7 @@ public class IDurationProvider : Il2CppObjectBase
 		IntPtr intPtr = default(IntPtr);
 		// Resolves the override on the actual object's class, so derived implementations of the
 		// abstract method are called, not the base slot.
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDuration_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDuration_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows any game-side exception before the result is read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The runtime returns the float boxed in a managed object; unboxing yields a pointer to

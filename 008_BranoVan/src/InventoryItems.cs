@@ -43,7 +43,7 @@ public class InventoryItems : Il2CppSystem.Object
 		// Every call follows the same order: invoke, then raise any native exception, and only
 		// then read the result. Reading the return pointer before the exception check would use a
 		// value the runtime never finished producing.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_All_Public_List_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_All_Public_List_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// A zero native pointer comes back as a managed null rather than a wrapper around address
@@ -57,7 +57,7 @@ public class InventoryItems : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetInfo_Public_ItemInfo_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetInfo_Public_ItemInfo_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new ItemInfo(intPtr3);
@@ -69,7 +69,7 @@ public class InventoryItems : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(guid);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetInfo_Public_ItemInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetInfo_Public_ItemInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new ItemInfo(intPtr3);
@@ -81,7 +81,7 @@ public class InventoryItems : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// This uses the per-T closed method pointer, not the open handle kept in the static field,
 		// because a generic method can only be invoked once instantiated.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.MethodInfoStoreGeneric_ByType_Public_IEnumerable_1_ItemInfo_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.MethodInfoStoreGeneric_ByType_Public_IEnumerable_1_ItemInfo_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ItemInfo>(intPtr3);
@@ -91,7 +91,7 @@ public class InventoryItems : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<ItemInfo> Dynamic()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Dynamic_Public_IEnumerable_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Dynamic_Public_IEnumerable_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ItemInfo>(intPtr3);
@@ -103,7 +103,7 @@ public class InventoryItems : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(optionalCategory);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Equipped_Public_IEnumerable_1_ItemInfo_EquippableCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Equipped_Public_IEnumerable_1_ItemInfo_EquippableCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ItemInfo>(intPtr3);
@@ -115,7 +115,7 @@ public class InventoryItems : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(category);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_ByCategory_Public_IEnumerable_1_ItemInfo_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_ByCategory_Public_IEnumerable_1_ItemInfo_ItemCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ItemInfo>(intPtr3);
@@ -127,7 +127,7 @@ public class InventoryItems : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The integer comes back boxed, so it is unboxed and read as four bytes. A failed call
 			// has already thrown by this point, so the unbox never sees a null result from a
@@ -144,7 +144,7 @@ public class InventoryItems : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		// The result is the item info the native side keeps, which may differ from the one passed
 		// in, so callers should use the returned object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Add_Public_ItemInfo_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Add_Public_ItemInfo_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new ItemInfo(intPtr3);
@@ -158,7 +158,7 @@ public class InventoryItems : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
 		// Remove and Clear return nothing; the only failure signal is the native exception raised
 		// by the next line.
-		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Remove_Public_Void_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Remove_Public_Void_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -166,7 +166,7 @@ public class InventoryItems : Il2CppSystem.Object
 	public unsafe void Clear()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -177,7 +177,7 @@ public class InventoryItems : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Collections.Generic.List<ItemInfo> GetPermanentUpgradeItems()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetPermanentUpgradeItems_Public_List_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetPermanentUpgradeItems_Public_List_1_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.List<ItemInfo>(intPtr3);
@@ -190,7 +190,7 @@ public class InventoryItems : Il2CppSystem.Object
 	public unsafe ItemInfo GetEquippedLeftHandItem()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetEquippedLeftHandItem_Public_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr_GetEquippedLeftHandItem_Public_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == default(IntPtr)) ? null : new ItemInfo(intPtr3);
@@ -205,7 +205,7 @@ public class InventoryItems : Il2CppSystem.Object
 	public unsafe InventoryItems() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryItems>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InventoryItems.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -336,7 +336,7 @@ public class InventoryItems : Il2CppSystem.Object
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryItems.__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -347,7 +347,7 @@ public class InventoryItems : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__Dynamic_b__8_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__Dynamic_b__8_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Each predicate returns a boxed boolean that is unboxed here; it is read only after
 			// the exception check.
@@ -361,7 +361,7 @@ public class InventoryItems : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__GetEquippedLeftHandItem_b__19_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c.NativeMethodInfoPtr__GetEquippedLeftHandItem_b__19_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -451,7 +451,7 @@ public class InventoryItems : Il2CppSystem.Object
 		public unsafe __c__DisplayClass9_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryItems.__c__DisplayClass9_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass9_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -462,7 +462,7 @@ public class InventoryItems : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass9_0.NativeMethodInfoPtr__Equipped_b__0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass9_0.NativeMethodInfoPtr__Equipped_b__0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -513,7 +513,7 @@ public class InventoryItems : Il2CppSystem.Object
 		public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryItems.__c__DisplayClass10_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass10_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -524,7 +524,7 @@ public class InventoryItems : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass10_0.NativeMethodInfoPtr__ByCategory_b__0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__DisplayClass10_0.NativeMethodInfoPtr__ByCategory_b__0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -575,7 +575,7 @@ public class InventoryItems : Il2CppSystem.Object
 		public unsafe __c__7() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryItems.__c__7<T>>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__7<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__7<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -586,7 +586,7 @@ public class InventoryItems : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(i);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__7<T>.NativeMethodInfoPtr__ByType_b__7_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InventoryItems.__c__7<T>.NativeMethodInfoPtr__ByType_b__7_0_Internal_Boolean_ItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

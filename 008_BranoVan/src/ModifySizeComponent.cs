@@ -17,7 +17,7 @@ public class ModifySizeComponent : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The body runs in native code; any native exception is caught into this pointer and
 		// rethrown as a managed exception on the next line, so the order matters.
-		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr_OnEnable_Public_Void_0, base.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr_OnEnable_Public_Void_0, base.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -26,7 +26,7 @@ public class ModifySizeComponent : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr_OnDisable_Public_Void_0, base.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr_OnDisable_Public_Void_0, base.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -35,7 +35,7 @@ public class ModifySizeComponent : MonoBehaviour
 	public unsafe ModifySizeComponent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifySizeComponent>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ModifySizeComponent.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -116,7 +116,7 @@ public class NPCTeleportBehindAction : AIActionBase
 		public unsafe void System_IDisposable_Dispose()
 		{
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception raised in native code is rethrown here as a managed exception, so
 			// failures are never silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -127,7 +127,7 @@ public class NPCTeleportBehindAction : AIActionBase
 		public unsafe bool MoveNext()
 		{
 			System.IntPtr exc = System.IntPtr.Zero;
-			System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native MoveNext returns a boxed bool, which is unboxed here. A false result
 			// means the routine has finished.
@@ -145,7 +145,7 @@ public class NPCTeleportBehindAction : AIActionBase
 			get
 			{
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (!(obj == global::System.IntPtr.Zero))
 				{
@@ -161,7 +161,7 @@ public class NPCTeleportBehindAction : AIActionBase
 		{
 			// Reset is forwarded to native code, and any native exception is rethrown here.
 			System.IntPtr exc = System.IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ public class NPCTeleportBehindAction : AIActionBase
 			get
 			{
 				System.IntPtr exc = System.IntPtr.Zero;
-				System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(_Act_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				if (!(obj == global::System.IntPtr.Zero))
 				{
@@ -238,7 +238,7 @@ public class NPCTeleportBehindAction : AIActionBase
 		// The method is resolved through the object's virtual table so that an override in a
 		// native subclass runs. Invoking the stored base method pointer directly would skip such
 		// overrides.
-		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NPCTeleportBehindAction.NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NPCTeleportBehindAction.NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed float, which is unboxed and read here. A zero result
 		// pointer is not checked before the read.
@@ -256,7 +256,7 @@ public class NPCTeleportBehindAction : AIActionBase
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		System.IntPtr exc = System.IntPtr.Zero;
 		// Dispatch is virtual here as well, for the same reason as in GetScore.
-		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NPCTeleportBehindAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		System.IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NPCTeleportBehindAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		System.IntPtr ptr = (System.IntPtr)obj;
 		IEnumerator result;
@@ -310,7 +310,7 @@ public class NPCTeleportBehindAction : AIActionBase
 	public unsafe NPCTeleportBehindAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCTeleportBehindAction>.NativeClassPtr))
 	{
 		System.IntPtr exc = System.IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NPCTeleportBehindAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NPCTeleportBehindAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -14,7 +14,7 @@ public class NewItemUIController : UIController
         IntPtr exception = IntPtr.Zero;
         // Runs the native parameterless constructor on the object allocated in the chained
         // constructor; without it the native fields keep their zeroed defaults.
-        IL2CPP.il2cpp_runtime_invoke(NewItemUIController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NewItemUIController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Turns a native exception into a managed one; the exception slot must start at zero so
         // that an untouched slot means success.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -114,7 +114,7 @@ public class NewItemUIController : UIController
         public unsafe ItemSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemSound>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ItemSound.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemSound.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -183,7 +183,7 @@ public class NewItemUIController : UIController
             // Fails fast on a collected or null wrapper before the exception slot is set up.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -193,7 +193,7 @@ public class NewItemUIController : UIController
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native MoveNext returns a boxed bool; unboxing assumes the call succeeded, so
             // the exception check above must come first or a failed call would be read through a
@@ -211,7 +211,7 @@ public class NewItemUIController : UIController
                 IntPtr exception = IntPtr.Zero;
                 // The value yielded by the most recent MoveNext; may be null when the step yielded
                 // nothing.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
@@ -224,7 +224,7 @@ public class NewItemUIController : UIController
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -236,7 +236,7 @@ public class NewItemUIController : UIController
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NewItemUIController._ShowNewItem_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);

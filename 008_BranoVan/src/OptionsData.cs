@@ -18,7 +18,7 @@ public class OptionsData : Il2CppSystem.Object
     public unsafe OptionsData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionsData>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         // Any exception thrown by the native constructor is raised here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

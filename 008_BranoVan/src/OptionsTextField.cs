@@ -26,7 +26,7 @@ public class OptionsTextField : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
         // Looked up per call on the object's native class, so a native override of GetValue is the
         // one invoked.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_New_String_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetValue_Public_Virtual_New_String_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string result is copied into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -38,7 +38,7 @@ public class OptionsTextField : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         // Dispatches virtually, like GetValue, and raises any native exception afterwards.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEdit_Public_Virtual_New_Void_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_OnEdit_Public_Virtual_New_Void_0), ((Il2CppObjectBase)(object)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -47,7 +47,7 @@ public class OptionsTextField : Il2CppSystem.Object
     public unsafe OptionsTextField() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionsTextField>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

@@ -29,7 +29,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 		// The method is looked up through the native object's virtual table rather than called
 		// directly, so an override in a native subclass is the one that runs. The four argument
 		// slots must stay in the native signature's order: liveRoom, room, rand, dropTable.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalConfigure_Public_Virtual_Void_LiveRoomInstance_RoomInstance_Rand_ProceduralDropTable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InternalConfigure_Public_Virtual_Void_LiveRoomInstance_RoomInstance_Rand_ProceduralDropTable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// A native exception only comes back through this out pointer. It has to be checked right
 		// after the invoke, or a failure in the native configure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 		// The constructor takes no parameters, so a null argument array is passed instead of an
 		// empty buffer.
 		void** intPtr = (void**)(IntPtr)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 		// An exception thrown by the native constructor surfaces here, after allocation. The
 		// wrapper then points at a partly built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -241,7 +241,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 			// The call goes straight to the resolved method pointer without virtual lookup, since
 			// the closure type is sealed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InternalConfigure_b__1_Internal_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InternalConfigure_b__1_Internal_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -252,7 +252,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 		{
 			IntPtr exception = default(IntPtr);
 			void** intPtr = (void**)(IntPtr)(void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -427,7 +427,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(choice);
 			// The predicate's native result comes back boxed, not as a raw value.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InternalConfigure_b__0_Internal_Boolean_PropChoiceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InternalConfigure_b__0_Internal_Boolean_PropChoiceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool is unboxed and read as one byte. Any nonzero byte counts as true.
 			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -440,7 +440,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 		{
 			IntPtr exception = default(IntPtr);
 			void** intPtr = (void**)(IntPtr)(void*)null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -125,7 +125,7 @@ public class PlayFXAction : ActionBase
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 		// Resolves the override through the object's vtable, so a subclass of PlayFXAction gets
 		// its own Act run rather than this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayFXAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_ActionState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayFXAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_ActionState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// A native exception is captured into this pointer and rethrown here as a managed
 		// exception, so a failure inside Act surfaces at the call and not later.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ public class PlayFXAction : ActionBase
 	{
 		IntPtr exception = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(PlayFXAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(PlayFXAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -303,7 +303,7 @@ public class PlayFXAction : ActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -315,7 +315,7 @@ public class PlayFXAction : ActionBase
 			IntPtr exception = IntPtr.Zero;
 			void** ptr = null;
 			// MoveNext takes no arguments, so a null argument array is passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed native bool is unboxed here; true means the routine yielded and should be
 			// driven again, false means it has finished.
@@ -331,7 +331,7 @@ public class PlayFXAction : ActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
@@ -347,7 +347,7 @@ public class PlayFXAction : ActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -360,7 +360,7 @@ public class PlayFXAction : ActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFXAction._Act_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}

@@ -17,7 +17,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr val = default(IntPtr);
             // Instance calls pass the native object as the target and null for the argument array
             // because the method takes no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePath_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePath_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             // A native exception is reported through val rather than thrown, so this must run
             // before the return value is used or a failed call would look like a normal result.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -37,7 +37,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             // The managed path is copied into a new native string for each call.
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(path);
             // Static methods pass IntPtr.Zero as the target object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteSave_Public_Static_Void_DehydratedSaveSlotData_PlatformSaveInstance_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteSave_Public_Static_Void_DehydratedSaveSlotData_PlatformSaveInstance_String_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -49,7 +49,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)dehydrated);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)stream);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteSaveToStream_Public_Static_Void_DehydratedSaveSlotData_Stream_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteSaveToStream_Public_Static_Void_DehydratedSaveSlotData_Stream_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -60,7 +60,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr val = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)Bytes);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteArrayToHexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteArrayToHexString_Public_Static_String_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -72,7 +72,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr val = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(Hex);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexStringToByteArray_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HexStringToByteArray_Public_Static_Il2CppStructArray_1_Byte_String_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppStructArray<byte> result;
@@ -103,7 +103,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)save);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)header);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSave_Public_Void_SaveSlotData_SaveHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSave_Public_Void_SaveSlotData_SaveHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -117,7 +117,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)save);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)dehydrated);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)header);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSave_Public_Void_SaveSlotData_DehydratedSaveSlotData_SaveHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSave_Public_Void_SaveSlotData_DehydratedSaveSlotData_SaveHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -129,7 +129,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)saveInstance);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSave_Public_Static_DehydratedSaveSlotData_PlatformSaveInstance_String_0, IntPtr.Zero, (void**)ptr, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSave_Public_Static_DehydratedSaveSlotData_PlatformSaveInstance_String_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             DehydratedSaveSlotData result;
@@ -154,7 +154,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushSync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushSync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -164,7 +164,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushAsync_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushAsync_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.IEnumerator result;
@@ -191,7 +191,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastSaveResultAndClear_Public_SaveResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastSaveResultAndClear_Public_SaveResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr intPtr2 = intPtr;
             SaveResult result;
@@ -213,7 +213,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSaving_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSaving_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // The native call returns a boxed bool, so the result is unboxed and read in place; a
             // null return here would be dereferenced, since there is no zero check as in the
@@ -231,7 +231,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MansionSaveSlot>.NativeClassPtr))
         {
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -352,7 +352,7 @@ public unsafe partial class PlayerProfile : Il2CppSystem.Object
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveResult>.NativeClassPtr))
             {
                 IntPtr val = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref val);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
         }

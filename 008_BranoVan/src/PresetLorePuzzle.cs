@@ -20,7 +20,7 @@ public class PresetLorePuzzle : PuzzleChestBase
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
 		// The method is looked up on the object's runtime class, so an override in a native
 		// subclass is the one that runs.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PresetLorePuzzle.NativeMethodInfoPtr_GeneratePuzzle_Public_Virtual_Puzzle_QuestContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PresetLorePuzzle.NativeMethodInfoPtr_GeneratePuzzle_Public_Virtual_Puzzle_QuestContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		// A native exception is reported through num and rethrown here, before the result pointer
 		// is touched.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -54,7 +54,7 @@ public class PresetLorePuzzle : PuzzleChestBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PresetLorePuzzle>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(PresetLorePuzzle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(PresetLorePuzzle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -29,7 +29,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         // The method is looked up on the native object's own vtable, so a native subclass override
         // of Act runs instead of this class's body.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeekToDynamicObjectWithTagAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr2);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr2);
         // Any native exception captured in intPtr2 is rethrown here as a managed exception before
         // the return value is touched, so a failed call never yields a half-built enumerator.
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -44,7 +44,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
     public unsafe SeekToDynamicObjectWithTagAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeekToDynamicObjectWithTagAction>.NativeClassPtr))
     {
         IntPtr intPtr2 = 0;
-        IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -245,7 +245,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         public unsafe __c__DisplayClass7_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeekToDynamicObjectWithTagAction.__c__DisplayClass7_0>.NativeClassPtr))
         {
             IntPtr intPtr2 = 0;
-            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.__c__DisplayClass7_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -255,7 +255,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = 0;
-            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.__c__DisplayClass7_0.NativeMethodInfoPtr__Act_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction.__c__DisplayClass7_0.NativeMethodInfoPtr__Act_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -424,7 +424,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = 0;
-            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -434,7 +434,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = 0;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             // The native call returns a boxed boolean, so it is unboxed here; true means the
             // coroutine yielded another value, false means it finished.
@@ -449,7 +449,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = 0;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr3 = ptr;
                 return (intPtr3 == 0) ? null : new Il2CppSystem.Object(intPtr3);
@@ -462,7 +462,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = 0;
-            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -474,7 +474,7 @@ public class SeekToDynamicObjectWithTagAction : AIActionBase
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = 0;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeekToDynamicObjectWithTagAction._Act_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 IntPtr intPtr3 = ptr;
                 return (intPtr3 == 0) ? null : new Il2CppSystem.Object(intPtr3);

@@ -37,7 +37,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
         IntPtr intPtr = default(IntPtr);
         // Static native method, so the instance argument is IntPtr.Zero and no argument array is
         // passed.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr_Instance_Public_Static_SimulationBlemishedBookComponent_0, IntPtr.Zero, (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr_Instance_Public_Static_SimulationBlemishedBookComponent_0, IntPtr.Zero, (void**)null, out intPtr);
         // Rethrows a native exception as a managed one before the return value is looked at.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         object result;
@@ -65,7 +65,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
         // native call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr_ResetMansionStats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr_ResetMansionStats_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -77,7 +77,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
         IntPtr intPtr = default(IntPtr);
         // The method is looked up on the object's runtime class, so a native override in a
         // subclass is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SimulationBlemishedBookComponent.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SimulationBlemishedBookComponent.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -87,7 +87,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SimulationBlemishedBookComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SimulationBlemishedBookComponent.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -97,7 +97,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimulationBlemishedBookComponent>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SimulationBlemishedBookComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -26,7 +26,7 @@ public class StatusEffectInstance : Il2CppSystem.Object
 		// Throws before the invoke if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr_CreateSaveState_Public_StatusEffectInstanceSaveState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr_CreateSaveState_Public_StatusEffectInstanceSaveState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		// Any native exception is rethrown here as a managed exception before the result pointer
 		// is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ public class StatusEffectInstance : Il2CppSystem.Object
 		// argument-list layout.
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(saveState);
-		IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr_ApplySaveState_Public_Void_StatusEffectInstanceSaveState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr_ApplySaveState_Public_Void_StatusEffectInstanceSaveState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -66,7 +66,7 @@ public class StatusEffectInstance : Il2CppSystem.Object
 		// The base constructor has already allocated the native object; this call runs its native
 		// constructor on it.
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -170,7 +170,7 @@ public class StatusEffectInstance : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusEffectInstance.StatusEffectInstanceSaveState>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.StatusEffectInstanceSaveState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(StatusEffectInstance.StatusEffectInstanceSaveState.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

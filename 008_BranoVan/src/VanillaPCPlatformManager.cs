@@ -20,7 +20,7 @@ public class VanillaPCPlatformManager : PlatformManager
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(achievement);
 		// Dispatch is virtual, resolved on the object's runtime class, so native overrides are
 		// honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_AwardAchievement_Public_Virtual_Void_Achievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_AwardAchievement_Public_Virtual_Void_Achievement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		// Any exception thrown inside native code surfaces here as a managed exception after the
 		// call returns.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -35,7 +35,7 @@ public class VanillaPCPlatformManager : PlatformManager
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(inputField);
 		// The input field is passed as a raw object pointer; a null field is passed as zero.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ShowOnScreenKeyboard_Public_Virtual_Void_TMP_InputField_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ShowOnScreenKeyboard_Public_Virtual_Void_TMP_InputField_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -47,7 +47,7 @@ public class VanillaPCPlatformManager : PlatformManager
 		nint num = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(options);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ConfigureDefaultGraphicsSettings_Public_Virtual_Void_GraphicsOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ConfigureDefaultGraphicsSettings_Public_Virtual_Void_GraphicsOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -58,7 +58,7 @@ public class VanillaPCPlatformManager : PlatformManager
 		// Touching the pointer first throws if this wrapper has no native object behind it.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_GetDefaultLocale_Public_Virtual_Locale_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_GetDefaultLocale_Public_Virtual_Locale_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The locale comes back boxed, so the value is unboxed and read by value; a failed call
 		// has already thrown at the line above.
@@ -75,7 +75,7 @@ public class VanillaPCPlatformManager : PlatformManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(VanillaPCPlatformManager.NativeMethodInfoPtr_SaveRoot_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(VanillaPCPlatformManager.NativeMethodInfoPtr_SaveRoot_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is converted to a managed string before returning.
 		return IL2CPP.Il2CppStringToManaged(ptr);
@@ -87,7 +87,7 @@ public class VanillaPCPlatformManager : PlatformManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ForceMountedSaveInstance_Public_Virtual_PlatformSaveInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VanillaPCPlatformManager.NativeMethodInfoPtr_ForceMountedSaveInstance_Public_Virtual_PlatformSaveInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means no mounted save instance and returns null.
 		return (num == 0) ? null : new PlatformSaveInstance(num);
@@ -126,7 +126,7 @@ public class VanillaPCPlatformManager : PlatformManager
 		// The native constructor runs on the freshly allocated object; a failure there throws
 		// here.
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(VanillaPCPlatformManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(VanillaPCPlatformManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -55,7 +55,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
         System.IntPtr exc = default;
         System.IntPtr* ptr = null;
         // The method takes no arguments, so a null argument array is passed.
-        System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -71,7 +71,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* ptr = null;
-            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxes or wraps the returned object as TProperty; a null result gives the default
             // for reference types.
@@ -92,7 +92,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* ptr = null;
-            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PropertyChangeNotifier_Public_get_PropertyChangeNotifier_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PropertyChangeNotifier_Public_get_PropertyChangeNotifier_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             System.IntPtr intPtr = ptr2;
             // A zero pointer means the native field is empty, so null is returned rather than a
@@ -114,7 +114,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
         // subscriber is passed through as a zero pointer.
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(a_Subscriber);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -129,7 +129,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(a_Subscriber);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

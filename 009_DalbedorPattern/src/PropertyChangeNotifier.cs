@@ -38,7 +38,7 @@ public class PropertyChangeNotifier<TSender, TProperty> : Object
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(a_ModifiablePropertyChangeNotifier);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ModifiablePropertyChangeNotifier_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ModifiablePropertyChangeNotifier_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -53,7 +53,7 @@ public class PropertyChangeNotifier<TSender, TProperty> : Object
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(a_Subscriber);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -68,7 +68,7 @@ public class PropertyChangeNotifier<TSender, TProperty> : Object
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(a_Subscriber);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

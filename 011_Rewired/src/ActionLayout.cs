@@ -162,7 +162,7 @@ public class ActionLayout : Il2CppSystem.Object
 			IntPtr arg = default;
 			// Property getters run through the runtime invoke path with no arguments; any native
 			// exception is reported through arg rather than thrown directly.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
 			// The native exception is surfaced as a managed exception here, before the result is
 			// touched, so a failed call never unboxes a null result.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -179,7 +179,7 @@ public class ActionLayout : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_Id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(obj));
 		}
@@ -195,7 +195,7 @@ public class ActionLayout : Il2CppSystem.Object
 			IntPtr arg = default;
 			// This getter returns an interface reference, so the result is wrapped as the
 			// interface proxy whatever concrete collection the game returns.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_ActionList_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_ActionList_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IList<InputAction> result;
@@ -348,7 +348,7 @@ public class ActionLayout : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 		// Constructor arguments go through a one-slot stack array, since runtime invoke takes a
 		// pointer to an array of argument pointers.
-		IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr__ctor_Public_Void_List_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr__ctor_Public_Void_List_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		// If the native constructor throws, the exception is raised here after allocation, leaving
 		// an unconstructed native object behind this wrapper.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -362,7 +362,7 @@ public class ActionLayout : Il2CppSystem.Object
 		IntPtr arg = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(a);
-		IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_SelectLayout_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(ActionLayout.NativeMethodInfoPtr_SelectLayout_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -154,7 +154,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         void** parameters = stackalloc void*[1*8];
         *(nint*)parameters = IL2CPP.Il2CppObjectBaseToPtr(config);
         var parametersIntPtr = (IntPtr)parameters;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         // If the native constructor threw, its exception is raised here as a managed exception.
         // The native object was already allocated by then, so the wrapper still points at an
         // object whose construction did not finish.
@@ -174,7 +174,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             // This getter takes no arguments, so a null argument array is passed to the native
             // invoke.
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerCount_Public_get_Int32_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerCount_Public_get_Int32_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed as an object. Unboxing yields a pointer to the
             // raw value, which is read directly. This runs only after the exception check, so a
@@ -192,7 +192,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             var exception = IntPtr.Zero;
             var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxPlayers_Public_get_Int32_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaxPlayers_Public_get_Int32_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -207,7 +207,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             var exception = IntPtr.Zero;
             var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerArray_Public_get_Il2CppReferenceArray_1_Player_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerArray_Public_get_Il2CppReferenceArray_1_Player_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero return from the native getter means null. Any other pointer is wrapped in a
             // new managed array object on every call, so no array is held or reused between calls.
@@ -226,7 +226,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             var exception = IntPtr.Zero;
             var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RewiredPlayers_Public_get_Il2CppReferenceArray_1_Player_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RewiredPlayers_Public_get_Il2CppReferenceArray_1_Player_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint value = returnValue;
             return value == 0 ? null : new Il2CppReferenceArray<Rewired.Player>(value);
@@ -243,7 +243,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             var exception = IntPtr.Zero;
             var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerControllers_Public_get_IList_1_Player_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayerControllers_Public_get_IList_1_Player_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint value = returnValue;
             // The returned list is wrapped around the native list. Changes made through it act on
@@ -262,7 +262,7 @@ public class ControllerAssigner : Il2CppSystem.Object
             var exception = IntPtr.Zero;
             var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** parameters = null;
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerList_Public_get_IList_1_Player_0, nativeObjectPointer, (void**)parameters, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ControllerList_Public_get_IList_1_Player_0, nativeObjectPointer, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint value = returnValue;
             return value == 0 ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.Player>(value);
@@ -278,7 +278,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         var exception = IntPtr.Zero;
         var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** parameters = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, nativeObjectPointer, (void**)parameters, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, nativeObjectPointer, (void**)parameters, out exception);
         // A native exception thrown during release is raised here as a managed exception. Any
         // native state changed before the throw is left as it is.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -298,7 +298,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         var parametersIntPtr = (IntPtr)parameters;
         // The native result is not used, because this method returns nothing. Only the exception
         // pointer is checked afterwards.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick_Public_Void_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignJoystick_Public_Void_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -312,7 +312,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         void** parameters = stackalloc void*[1*8];
         *(nint*)parameters = IL2CPP.Il2CppObjectBaseToPtr(joystick);
         var parametersIntPtr = (IntPtr)parameters;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnassignJoystick_Public_Void_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnassignJoystick_Public_Void_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -328,7 +328,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         var exception = IntPtr.Zero;
         var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** parameters = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_Public_Player_0, nativeObjectPointer, (void**)parameters, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_Public_Player_0, nativeObjectPointer, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         nint value = returnValue;
         // A zero pointer from the native call comes back as null. Any other pointer gets a new
@@ -354,7 +354,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         void** parameters = stackalloc void*[1*8];
         *(nint*)parameters = IL2CPP.Il2CppObjectBaseToPtr(joystick);
         var parametersIntPtr = (IntPtr)parameters;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result is a boxed bool. Unboxing yields a pointer to one byte, which is read
         // as the answer.
@@ -381,7 +381,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         void** parameters = stackalloc void*[1*8];
         *(nint*)parameters = IL2CPP.Il2CppObjectBaseToPtr(joystick);
         var parametersIntPtr = (IntPtr)parameters;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanAssignJoystick_Private_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanAssignJoystick_Private_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The answer comes from the native call each time. It is not cached, so it reflects the
         // native state at the moment of the call.
@@ -398,7 +398,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         void** parameters = stackalloc void*[1*8];
         *(nint*)parameters = IL2CPP.Il2CppObjectBaseToPtr(joystick);
         var parametersIntPtr = (IntPtr)parameters;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUnassignJoystick_Private_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanUnassignJoystick_Private_Boolean_Joystick_0, nativeObjectPointer, (void**)parametersIntPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
@@ -411,7 +411,7 @@ public class ControllerAssigner : Il2CppSystem.Object
         var exception = IntPtr.Zero;
         var nativeObjectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** parameters = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAssignments_Private_Int32_0, nativeObjectPointer, (void**)parameters, ref exception);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAssignments_Private_Int32_0, nativeObjectPointer, (void**)parameters, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The count is computed by the native code on every call and unboxed from the boxed int it
         // returns.

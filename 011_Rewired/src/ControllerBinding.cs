@@ -20,7 +20,7 @@ public class ControllerBinding : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// The constructor takes no arguments, so a null argument array is passed.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Rethrows, as a managed exception, any exception the native constructor reported through
 		// intPtr.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

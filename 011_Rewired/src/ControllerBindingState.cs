@@ -144,7 +144,7 @@ public unsafe void Refresh()
 {
 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 System.IntPtr exc = default;
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 // A native exception is returned through exc rather than thrown, so it has to be rethrown here as
 // a managed exception.
 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -161,7 +161,7 @@ System.IntPtr exc = default;
 System.IntPtr* args = stackalloc System.IntPtr[1];
 // A null argument is passed as a zero pointer.
 args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBindingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBindingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -174,7 +174,7 @@ IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 System.IntPtr exc = default;
 System.IntPtr* args = stackalloc System.IntPtr[1];
 args[0] = IL2CPP.Il2CppObjectBaseToPtr(binding);
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 
@@ -184,7 +184,7 @@ private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 public unsafe ControllerBindingState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerBindingState>.NativeClassPtr))
 {
 System.IntPtr exc = default;
-IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
 }
 }

@@ -156,7 +156,7 @@ public partial class ControllerInputManager : PlatformInputManager
 				// The call goes through the native method handle, so the virtual getter resolves
 				// on the IL2CPP side. The NotNull conversion makes a wrapper with no native object
 				// fail here, before anything is invoked.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				// A native exception is reported only through val. Checking it before touching
 				// result keeps a failed call from being read as a value.
 				Il2CppException.RaiseExceptionIfNecessary(val);
@@ -172,7 +172,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -185,7 +185,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The native string is converted to a managed string, so later changes on the
 				// native side are not seen through this value.
@@ -200,7 +200,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The boxed result pointer is handed to the Nullable wrapper as is, without
 				// unboxing here.
@@ -214,7 +214,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -226,7 +226,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// Guid is a struct, so dereferencing the unboxed pointer copies its value out of
 				// the box.
@@ -240,7 +240,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -252,7 +252,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+				IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr = pointer;
 				// A zero pointer means no extension is set. Returning null avoids building a
@@ -267,7 +267,7 @@ public partial class ControllerInputManager : PlatformInputManager
 				// il2cpp_runtime_invoke expects.
 				IntPtr* obj = stackalloc IntPtr[1];
 				*obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref val);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 			}
 		}
@@ -278,7 +278,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			IntPtr val = default(IntPtr);
 			// No arguments are passed, so the argument list is null.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -292,7 +292,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			IntPtr val = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1];
 			*obj = IL2CPP.Il2CppObjectBaseToPtr(mapFactory);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -301,7 +301,7 @@ public partial class ControllerInputManager : PlatformInputManager
 		public unsafe void Initialize()
 		{
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}

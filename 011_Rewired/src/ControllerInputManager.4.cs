@@ -24,7 +24,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// A null other becomes a zero pointer and reaches the native method as null. No
 			// managed null check is made.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(other).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// This rethrows any exception the native method raised as a managed exception. Without
 			// it, a failed call would return as if it had worked.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// The native method takes no parameters, so the argument array is null, not an empty
 			// array.
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -54,7 +54,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// A null dataUpdater reaches the native method as a zero pointer and is not rejected
 			// here.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -69,7 +69,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// A null other is passed on as a zero pointer, and how it orders is left to the native
 			// method.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(other).ToPointer();
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns its int boxed, so the value is read out of the box. This
 			// must come after the exception check, because a call that threw returns no object and
@@ -85,7 +85,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Private_BridgedControllerHWInfo_0;
 			void** args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native method returned null, and the caller gets null. Any
 			// other value is wrapped as the returned native object.
@@ -101,7 +101,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
 			void** args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native null comes back as null, so callers must check the result before use.
 			Rewired.BridgedController result = ((returned == IntPtr.Zero) ? null : new Rewired.BridgedController(returned));
@@ -116,7 +116,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 			void** args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native null comes back as null and is not replaced with an empty event argument.
 			Rewired.ControllerDisconnectedEventArgs result = ((returned == IntPtr.Zero) ? null : new Rewired.ControllerDisconnectedEventArgs(returned));
@@ -131,7 +131,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -143,7 +143,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,7 +158,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// The axis goes to the native method as an object pointer, so a null axis arrives
 			// there as null.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(axis).ToPointer();
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The float is read out of the returned box, which is valid only once the exception
 			// check has passed.
@@ -176,7 +176,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// The button goes to the native method as an object pointer, so a null button arrives
 			// there as null.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(button).ToPointer();
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The bool is read out of the returned box, which is valid only once the exception
 			// check has passed.
@@ -191,7 +191,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -203,7 +203,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_nbtbXITIpJkCJKZTXbDXVCJodCnX_Private_String_0;
 			void** args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native string pointer comes back as a null managed string.
 			return IL2CPP.Il2CppStringToManaged(returned);
@@ -223,7 +223,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// A null hardwareInfo reaches the native method as a zero pointer and is not rejected
 			// here.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -238,7 +238,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			// A null controller reaches the native method as a zero pointer and is not rejected
 			// here.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -250,7 +250,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			IntPtr exception = default(IntPtr);
 			IntPtr method = NativeMethodInfoPtr_dBjIZMSLmQCPtdkUpcDQfSIaTYSsb_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
 			void** args = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer gives null, not an empty array, so callers must tell "no array" apart
 			// from "zero hats".
@@ -270,7 +270,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right).ToPointer();
 			// The native method is static, so the target is a zero pointer. Neither comparand is
 			// null-checked on this side, and a null one arrives as a zero pointer.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 		}
@@ -285,7 +285,7 @@ public unsafe partial class ControllerInputManager : Rewired.PlatformInputManage
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right).ToPointer();
 			// This call has the same static form as CompareOrder, with the target pointer zero and
 			// both proxies passed in left-then-right order.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 		}

@@ -134,7 +134,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				// This stays zero unless the native call throws, in which case it is set to the
 				// exception object.
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, base.Pointer, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, base.Pointer, null, out exc);
 				// This must run before anything else, so a failed call never falls through as if
 				// it had succeeded.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -146,7 +146,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				IntPtr exc = IntPtr.Zero;
 				// The native call returns its bool result boxed, not as a raw value.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, base.Pointer, null, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The pointer is only unboxed after the exception check, so a failed call never
 				// reaches this line.
@@ -165,7 +165,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				get
 				{
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickEntry_0, base.Pointer, null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickEntry_0, base.Pointer, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					ControllerInputManager.JoystickMapping.JoystickEntry result;
@@ -188,7 +188,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, base.Pointer, null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -203,7 +203,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				get
 				{
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
@@ -228,7 +228,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerInputManager.JoystickMapping.JoystickEntry> System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator()
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickEntry_0, base.Pointer, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickEntry_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerator<ControllerInputManager.JoystickMapping.JoystickEntry> result;
@@ -252,7 +252,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, base.Pointer, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.JoystickMapping.JoystickRecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, base.Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.IEnumerator result;

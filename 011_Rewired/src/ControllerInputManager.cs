@@ -71,7 +71,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             // The method is looked up against the object's runtime class, so an override in a
             // native subclass is the one that runs. ptr stays null because the getter takes no
             // arguments.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A native exception is reported through intPtr instead of being thrown. It is raised
             // here, before the return pointer is read, because that pointer carries no usable
             // value after a failed call.
@@ -92,7 +92,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = (IntPtr)0;
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr value = intPtr2;
             return (intPtr2 == (IntPtr)0) ? null : new Rewired.Interfaces.IInputSource(value);
@@ -107,7 +107,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = (IntPtr)0;
             void* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A value-type result comes back boxed, so the enum is read straight out of the
             // unboxed payload. Unlike the members that return references, there is no zero check
@@ -134,7 +134,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         void* ptr = null;
         // Dispatches virtually like the getters, so a native override of Initialize replaces the
         // base behaviour. Errors surface as managed exceptions on the next line.
-        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -146,7 +146,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
         // Same virtual dispatch as Initialize. Calling it does not release this managed wrapper.
-        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -156,7 +156,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr value = intPtr2;
         // Returns null when the native side provides no delegate, so callers check before invoking
@@ -172,7 +172,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         void* ptr = null;
         // Virtual dispatch, so the handler a native subclass installs for device connection is the
         // one reached from here.
-        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -182,7 +182,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -192,7 +192,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr value = intPtr2;
         // Null when no unified mouse source exists natively. A wrapper is only built for a
@@ -206,7 +206,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr value = intPtr2;
         // Same null rule as the mouse source: a zero pointer yields null, never an empty wrapper.
@@ -223,7 +223,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         // Private native methods are invoked through their handle directly, with no virtual
         // lookup. The exact method named by the handle runs even if a subclass defines one with
         // the same signature.
-        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -239,7 +239,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         // This conversion does not throw on null, so a null entries list reaches the native method
         // as a zero pointer.
         ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entries);
-        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_InputDeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_InputDeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -252,7 +252,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         void* ptr = null;
         // Direct, non-virtual call like RefreshDevices. Any exception from the native side is
         // raised on the next line.
-        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ClearControllerState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ClearControllerState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -263,7 +263,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_GetControllerEntries_Private_IList_1_InputDeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_GetControllerEntries_Private_IList_1_InputDeviceEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr value = intPtr2;
         // A null native list yields null here, which is different from an empty list. Callers that
@@ -281,7 +281,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(globalControllerList);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The int result is boxed by the runtime invoke, so it is unboxed and dereferenced instead
         // of being used as a pointer.
@@ -297,7 +297,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         void* ptr = null;
         // Direct, non-virtual call. The wrapper stays usable as a reference afterwards, but later
         // calls run against whatever state the native method leaves behind.
-        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -307,7 +307,7 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr)0;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ResetBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ControllerInputManager.NativeMethodInfoPtr_ResetBindings_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

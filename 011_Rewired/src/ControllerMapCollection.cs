@@ -76,7 +76,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
       IntPtr* intPtr = null;
       // The argument pointer is null because the getter takes no parameters. Any native exception
       // comes back through value rather than being thrown.
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_get_ControllerMaps_Private_Virtual_Final_New_get_IList_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_get_ControllerMaps_Private_Virtual_Final_New_get_IList_1_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
       // The exception must be checked before num is touched. On failure, num does not hold a valid
       // return object.
       Il2CppException.RaiseExceptionIfNecessary(value);
@@ -96,7 +96,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
     IntPtr* intPtr = null;
     // The method pointer comes from the closed generic cache, resolved once per type argument. It
     // is not taken from the open definition in NativeMethodInfoPtr_GetControllerMaps_Generic.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0_0>.GenericMethodCache.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0_0>.GenericMethodCache.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
     Il2CppException.RaiseExceptionIfNecessary(value);
     intPtr = (IntPtr*)(void*)(num);
     return ((intPtr == null) ? (IList<T0_0>)null : new IList<T0_0>((IntPtr)intPtr));
@@ -110,7 +110,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr value = default(IntPtr);
       IntPtr* intPtr = null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
       Il2CppException.RaiseExceptionIfNecessary(value);
       // The runtime returns the int boxed, so it is unboxed before being read. This dereference is
       // only valid because the exception check above has passed.
@@ -125,7 +125,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr value = default(IntPtr);
     IntPtr* intPtr = null;
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
     Il2CppException.RaiseExceptionIfNecessary(value);
     intPtr = (IntPtr*)(void*)(num);
     return ((intPtr == null) ? (Il2CppSystem.Collections.Generic.IEnumerator<T0>)null : new Il2CppSystem.Collections.Generic.IEnumerator<T0>((IntPtr)intPtr));
@@ -137,7 +137,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr value = default(IntPtr);
     IntPtr* intPtr = null;
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
     Il2CppException.RaiseExceptionIfNecessary(value);
     intPtr = (IntPtr*)(void*)(num);
     return ((intPtr == null) ? (Il2CppSystem.Collections.IEnumerator)null : new Il2CppSystem.Collections.IEnumerator((IntPtr)intPtr));
@@ -325,7 +325,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr value = default(IntPtr);
       IntPtr* intPtr = null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
       Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -336,7 +336,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr value = default(IntPtr);
       IntPtr* intPtr = null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
       Il2CppException.RaiseExceptionIfNecessary(value);
       // Returns false once the walk is done. TypedCurrent and Current are only meaningful after
       // this has returned true.
@@ -352,7 +352,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value = default(IntPtr);
         IntPtr* intPtr = null;
-        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_get_TypedCurrent_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapEnumerator.NativeMethodInfoPtr_get_TypedCurrent_Public_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
         // The result is converted from the returned object pointer, not from a field address. This
         // differs from the Value property, which reads field memory.
@@ -367,7 +367,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr value = default(IntPtr);
       IntPtr* intPtr = null;
-      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+      System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
       Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -382,7 +382,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
         IntPtr* intPtr = null;
         // The method pointer used here is declared further down the class. Because it is assigned
         // in the static constructor, it is already set before any instance call.
-        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
         intPtr = (IntPtr*)(void*)(num);
         // Returns the element as a plain object wrapper. Callers wanting T0 should use

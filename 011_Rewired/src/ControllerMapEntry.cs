@@ -220,7 +220,7 @@ public class ControllerMapEntry : Il2CppSystem.Object
 	{
 		// Allocates the native object, then runs its parameterless native constructor on it.
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows any exception the native constructor reported as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

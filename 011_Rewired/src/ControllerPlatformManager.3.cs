@@ -234,7 +234,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 // This getter takes no arguments, so a null argument array is passed to the
                 // invoke.
                 nint* pargs = default(nint*);
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 // returnValue receives the native exception object, if any, and this call throws
                 // it as a managed exception. It has to come before the unbox, because after a
                 // throw the invoke result is not a boxed int and dereferencing it would read
@@ -253,7 +253,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 nint* pargs = default(nint*);
                 // Goes through the native getter, so any logic inside that getter runs, rather
                 // than reading a field directly.
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 return *(int*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -265,7 +265,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 // The native string is converted into a managed string. A zero pointer gives null
                 // rather than an empty string.
@@ -279,7 +279,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 // Unlike the int and Guid getters, the pointer returned by the invoke is handed to
                 // the Nullable wrapper as it is, with no unbox step.
@@ -292,7 +292,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 return *(int*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -304,7 +304,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 // il2cpp_runtime_invoke returns value types boxed. Dereferencing the unboxed
                 // pointer copies the Guid into managed memory, so later changes to the box do not
@@ -319,7 +319,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 return *(Il2CppSystem.Guid*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -330,7 +330,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint returnValue = default(nint);
                 nint* pargs = default(nint*);
-                nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+                nint value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
                 nint pointer = value;
                 Rewired.Controller.Extension result;
@@ -355,7 +355,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
             nint* pargs = default(nint*);
             // The native method returns void, so the invoke result is ignored. Only the exception
             // slot is checked.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
         /// <summary>
@@ -369,7 +369,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
         {
             nint returnValue = default(nint);
             nint* pargs = default(nint*);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, ref returnValue);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.ControllerRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)pargs, out returnValue);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
         }
     }

@@ -30,7 +30,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IntPtr* args = null;
 			// With no parameters the argument block stays null, since the runtime reads no slots
 			// for a zero-argument method.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_WCTXZAWRdHlvgwlEaJOKJlvrwvpK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_WCTXZAWRdHlvgwlEaJOKJlvrwvpK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			// A native throw only fills the exception pointer. This turns it into a managed
 			// exception, so a failure surfaces as a throw rather than as a meaningless result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -61,7 +61,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// of throwing here.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed, so the int is read out of the box via
 			// il2cpp_object_unbox. The read type must match the native return type in size.
@@ -78,7 +78,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// through as zero.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)hardwareInfo);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -92,7 +92,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// through as zero.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)controller);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -106,7 +106,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// on this side.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dataUpdater);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -117,7 +117,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_eUNxANuFtkVfGIbFWIBLiTjIxQroA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_eUNxANuFtkVfGIbFWIBLiTjIxQroA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -131,7 +131,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPointer = result;
 			// A zero pointer maps to null. Any other result gets a fresh wrapper on every call, so
@@ -146,7 +146,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPointer = result;
 			// Same null mapping and fresh wrapper per call as GetHardwareInfo.
@@ -160,7 +160,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPointer = result;
 			// Same null mapping and fresh wrapper per call; nothing is cached between calls.
@@ -174,7 +174,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_GrMWolxwJYJxgfahkOuBGklLAmmkA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_GrMWolxwJYJxgfahkOuBGklLAmmkA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -185,7 +185,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -196,7 +196,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -210,7 +210,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// object or null.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)button);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unboxing as the int results; the value is read as a one-byte bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -225,7 +225,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// The axis is passed as an object pointer in the single argument slot.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)axis);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxed and read as a four-byte float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -241,7 +241,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -252,7 +252,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_PJdHBSIqVgZdufCBGRBqFRjefayd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_PJdHBSIqVgZdufCBGRBqFRjefayd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -263,7 +263,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a managed string, so later changes on the native side
 			// do not show through this value.
@@ -277,7 +277,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_bLbhADDnonKGQSpFNRIcpeosVcZB_Private_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_bLbhADDnonKGQSpFNRIcpeosVcZB_Private_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxed and read as InputSource, so the managed enum's underlying type must match
 			// the native one in size.
@@ -300,7 +300,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 			// two records go in the argument block, in parameter order. Either may be null:
 			// Il2CppObjectBaseToPtr passes a null wrapper as a zero pointer, and how that is
 			// handled is left to native code.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, (IntPtr)0, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerRecord.NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, (IntPtr)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -11,7 +11,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
 			IntPtr exception = IntPtr.Zero;
 			// Static method, so no instance pointer is passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObYByWIycSfcwZforBORBsFtSVoZ_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObYByWIycSfcwZforBORBsFtSVoZ_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0, IntPtr.Zero, (void**)args, out exception);
 			// Checked before touching result, which is not usable when the native routine threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The Int32 comes back boxed, so it is read through the unboxed pointer.
@@ -23,7 +23,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(a);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aonfjqELXzuUWmJNcCGPCCghNdbBA_Private_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aonfjqELXzuUWmJNcCGPCCghNdbBA_Private_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}

@@ -292,7 +292,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
       // The native object is allocated by the base call first, and only then is its native
       // constructor invoked on it. Without this call the object would keep only the zeroed state
       // from allocation.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.FallbackJoystickRecords.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref obj);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.FallbackJoystickRecords.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out obj);
       // Must directly follow the invoke so that a native exception surfaces as a managed one and
       // execution does not continue with a half-built object.
       Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -311,7 +311,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
       IntPtr obj = IntPtr.Zero;
       // The record is the only argument. A null record reaches the native method as a zero
       // pointer, since only this is converted with the NotNull check.
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.FallbackJoystickRecords.clearMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) objPtr, ref obj);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.FallbackJoystickRecords.clearMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) objPtr, out obj);
       // Rethrows any native exception from the call above as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }

@@ -56,7 +56,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 			[CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe JoystickRecord() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerPlatformManager.FallbackJoystickRecords.JoystickRecord>.NativeClassPtr)) {
 				nint exception = default;
-				IL2CPP.il2cpp_runtime_invoke(ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// A native exception comes back through the out pointer and is rethrown here as a
 				// managed exception instead of being silently lost.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -162,7 +162,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 				nint exception = default;
 				// Dispose runs the native enumerator's own cleanup; call it when done walking so
 				// native state is released at the expected point.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -170,7 +170,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 203772, XrefRangeEnd = 203778, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe bool MoveNext() {
 				nint exception = default;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool; unboxing gives a pointer to its value. It
 				// is dereferenced only after the exception check, so a failed call never reaches
@@ -183,7 +183,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 				[CachedScanResults(RefRangeStart = 35, RefRangeEnd = 37, XrefRangeStart = 35, XrefRangeEnd = 37, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 				get {
 					nint exception = default;
-					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero result means no current record, as before the first MoveNext or after
 					// the last, and maps to null.

@@ -169,7 +169,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
                 // against a null instance.
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, self, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, self, (void**)null, out exception);
                 // A native exception comes back through the out pointer, not as a managed throw,
                 // so it must be rethrown here before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

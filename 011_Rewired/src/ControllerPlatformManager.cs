@@ -16,7 +16,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 			// The method is looked up on the native object's runtime class, so an override further
 			// down the native hierarchy is the one that runs, not necessarily this class's own
 			// body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0)), base.Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0)), base.Pointer, (void**)null, out intPtr);
 			// This runs before the result is touched. When the native call throws, the return
 			// pointer carries no value, and this turns the native exception into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -34,7 +34,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		get
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0)), base.Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0)), base.Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// Same null mapping as above. The interface is wrapped in its own proxy type, so its
@@ -49,7 +49,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		get
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0)), base.Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0)), base.Pointer, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed. Unboxing gives a pointer to the raw value inside
 			// the box, which is read here as an InputSource.
@@ -64,7 +64,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		// Void native methods still return a pointer. It is left unused, and only the exception
 		// slot matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -75,7 +75,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		// This only forwards to the native OnDestroy. Calling it does not release this managed
 		// wrapper.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -89,7 +89,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe override Il2CppSystem.Action<int, ControllerDataUpdater> GetInputDataUpdateDelegate()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Action<int, ControllerDataUpdater>(intPtr3);
@@ -101,7 +101,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		// This is a notification with no arguments, so the native side must find out for itself
 		// which device changed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -109,7 +109,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe override void SystemDeviceDisconnected()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -119,7 +119,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		// Private native methods are invoked directly through their method handle, with no virtual
 		// lookup, because nothing can override them.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_RefreshDeviceList_Private_Void_0, base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_RefreshDeviceList_Private_Void_0, base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -127,7 +127,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe override Rewired.Interfaces.IUnifiedMouseSource GetUnifiedMouseSource()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		// This returns null when the native side has no unified mouse source, and likewise for the
@@ -140,7 +140,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe override Rewired.Interfaces.IUnifiedKeyboardSource GetUnifiedKeyboardSource()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0)), base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, (IntPtr)((void*)ControllerPlatformManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0)), base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : new Rewired.Interfaces.IUnifiedKeyboardSource(intPtr3);
@@ -153,7 +153,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		// The parameterless overload calls its own native method, which has a handle separate from
 		// the string-array overload's.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_0, base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_0, base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -168,7 +168,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		// A reference-type argument is passed as its native object pointer, not as the managed
 		// wrapper.
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(configuration).ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_Il2CppStringArray_0, base.Pointer, array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ApplyConfiguration_Private_Void_Il2CppStringArray_0, base.Pointer, array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -181,7 +181,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		// The list goes in as its native object pointer, so the native method works on the same
 		// list the caller holds, not on a copy.
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(controllers).ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_FindControllerIndex_Private_Int32_List_1_ControllerRecord_0, base.Pointer, array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_FindControllerIndex_Private_Int32_List_1_ControllerRecord_0, base.Pointer, array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The int result comes back boxed and is read straight out of the box.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -192,7 +192,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe void ClearControllers()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ClearControllers_Private_Void_0, base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_ClearControllers_Private_Void_0, base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -203,7 +203,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		void** array = stackalloc void*[1];
 		array[0] = IL2CPP.Il2CppObjectBaseToPtr(tags).ToPointer();
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_HasDeviceTag_Private_Boolean_Il2CppStringArray_0, base.Pointer, array, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_HasDeviceTag_Private_Boolean_Il2CppStringArray_0, base.Pointer, array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool result is unboxed the same way as the int in FindControllerIndex.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -214,7 +214,7 @@ public partial class ControllerPlatformManager : PlatformInputManager
 	public unsafe void PollDevices()
 	{
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_PollDevices_Private_Void_0, base.Pointer, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerPlatformManager.NativeMethodInfoPtr_PollDevices_Private_Void_0, base.Pointer, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

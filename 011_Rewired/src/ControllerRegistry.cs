@@ -122,7 +122,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		// The instance pointer uses the NotNull conversion, so calling this on a wrapper with no
 		// native object behind it throws before the native call is made.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatusChangedHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatusChangedHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// The exception slot is filled only when native code throws. Checking it straight after
 		// the call keeps the failure tied to this call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -135,7 +135,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStatusChangedHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStatusChangedHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -146,7 +146,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddControllerTypeHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddControllerTypeHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -157,7 +157,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveControllerTypeHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveControllerTypeHandler, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -174,7 +174,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(config);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(platformInputManager);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -184,7 +184,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickSnapshot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickSnapshot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native result comes back as null, not as an empty list, so callers must check
 			// for null.
@@ -199,7 +199,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveControllerCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveControllerCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed and are unboxed here. A native method that
 			// returns null would make this unbox fail, so these getters expect a boxed int every
@@ -215,7 +215,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryMouse, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryMouse, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Null means there is no primary mouse. Each call returns a new wrapper.
 			return result == 0 ? null : new Mouse(result);
@@ -229,7 +229,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryKeyboard, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryKeyboard, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : new Keyboard(result);
 		}
@@ -241,7 +241,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerSnapshot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerSnapshot, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<CustomController>(result);
 		}
@@ -254,7 +254,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveSlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveSlotCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -272,7 +272,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(dataUpdated);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBehaviors, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBehaviors, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -283,7 +283,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerInfoUpdated, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnControllerInfoUpdated, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -294,7 +294,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleBridgedController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleBridgedController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -302,7 +302,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe int ReadSlotTotal()
 	{
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSlotTotal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadSlotTotal, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -316,7 +316,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe Il2CppReferenceArray<Joystick> ToJoystickArray()
 	{
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJoystickArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJoystickArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == 0 ? null : new Il2CppReferenceArray<Joystick>(result);
 	}
@@ -326,7 +326,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe Il2CppStringArray GetControllerNames()
 	{
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerNames, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerNames, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == 0 ? null : new Il2CppStringArray(result);
 	}
@@ -336,7 +336,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe Il2CppReferenceArray<CustomController> ToCustomControllerArray()
 	{
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToCustomControllerArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToCustomControllerArray, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == 0 ? null : new Il2CppReferenceArray<CustomController>(result);
 	}
@@ -348,7 +348,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsCustomController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsCustomController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads a native bool that was returned boxed. A null result would fail to unbox.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -359,7 +359,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe Controller GetActiveController()
 	{
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Null means there is no active controller. The wrapper has the base Controller type, so
 		// callers must cast it to a joystick, keyboard or mouse wrapper themselves.
@@ -371,7 +371,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe void RefreshControllers()
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllers, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshControllers, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -381,7 +381,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		get
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SlotIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -398,7 +398,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBehaviors, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBehaviors, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -409,7 +409,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyBridgedController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyBridgedController, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -420,7 +420,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerActive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerActive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -432,7 +432,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerReady, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCustomControllerReady, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -446,7 +446,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public unsafe void Dispose()
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -459,7 +459,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	public override unsafe void Finalize()
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -1127,7 +1127,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -42,7 +42,7 @@ public partial class ControllerSlot
 			// The single argument is passed as a pointer to the array's native address. A null
 			// args passes zero.
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Private_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -35,7 +35,7 @@ public partial class ControllerSlot
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -47,7 +47,7 @@ public partial class ControllerSlot
 			// The entry is passed by its native address. A null entry passes zero, and the outcome
 			// then depends on the native method.
 			void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_ActionEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_ActionEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			// This rethrows a native exception before the result is unboxed, so intPtr2 is never
 			// read after a failure.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

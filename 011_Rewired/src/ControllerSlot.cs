@@ -51,7 +51,7 @@ public partial class ControllerSlot : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor takes no arguments, so a null argument array is passed.
 		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception is reported through intPtr instead of unwinding the stack. This call
 		// rethrows it as a managed exception; without it, constructor failures would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +67,7 @@ public partial class ControllerSlot : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
 		// The native method takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildActionTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RebuildActionTable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -80,7 +80,7 @@ public partial class ControllerSlot : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearActions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearActions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

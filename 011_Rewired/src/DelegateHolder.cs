@@ -36,7 +36,7 @@ public class DelegateHolder<T0> : Il2CppSystem.Object where T0 : class
 		IntPtr ptr = default(IntPtr);
 		// The object is allocated first, then the native constructor runs on it; a native
 		// exception is rethrown as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -30,7 +30,7 @@ public class ElementArrayBundle : Il2CppSystem.Object
         // Runs the native constructor on the object allocated in the chained this(...) call.
         // Arguments travel as an array of four object pointers in the order first to fourth; a
         // null array is passed as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_Il2CppReferenceArray_1_ControllerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         // Turns any exception thrown by the native constructor into a managed one, so a failed
         // construction never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);

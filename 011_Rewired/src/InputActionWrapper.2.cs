@@ -28,7 +28,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		// The null argument array matches a native method that takes no parameters. A double
 		// return comes back boxed, so each read allocates one object on the native heap, which
 		// adds up when polled every frame.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WMzNFXqlCkpZgeTuthpHXGlggvyHA_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WMzNFXqlCkpZgeTuthpHXGlggvyHA_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		// This must run before the unbox. When the native method throws, the returned pointer is
 		// not a valid boxed value, and unboxing it would read invalid memory.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -46,7 +46,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		// This differs from GetDoubleValue1 only in which native method it invokes. The two are
 		// not interchangeable even though their bodies look alike.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_IPHEiKwAlavxwmxTbbfvVGOkEoMj_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_IPHEiKwAlavxwmxTbbfvVGOkEoMj_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -59,7 +59,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		// This is the same sequence with a boolean return. The box holds a single byte, so it is
 		// read as bool and never through a wider pointer type.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_RiXbgIJskdyFsMZbhsNQOVUQqZrD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_RiXbgIJskdyFsMZbhsNQOVUQqZrD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		// If the native side throws, the exception surfaces here as a managed exception. No
 		// default flag value is returned, so callers that need a fallback must catch it.
 		Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -72,7 +72,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_QroVWghwhblmLgtWmoGgIIdbGqAU_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_QroVWghwhblmLgtWmoGgIIdbGqAU_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -83,7 +83,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_kJyLUqReHlXFEJDeGmQrfqGtdyOeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_kJyLUqReHlXFEJDeGmQrfqGtdyOeA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -94,7 +94,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_YoDbHdmiBBPNoOeBnDQkCpIroQIU_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_YoDbHdmiBBPNoOeBnDQkCpIroQIU_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -105,7 +105,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_FyfSfSWnOOaBHpFcBJuHpdLwPQBW_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_FyfSfSWnOOaBHpFcBJuHpdLwPQBW_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -116,7 +116,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_KDZjHhRIaejpgTtFGeWOdyHoqYlv_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_KDZjHhRIaejpgTtFGeWOdyHoqYlv_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -127,7 +127,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_RBJYWwjVJcHRlkSJYjcEiTnsQVwI_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_RBJYWwjVJcHRlkSJYjcEiTnsQVwI_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -138,7 +138,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_MCPCfiChGbmbTBlxcyXVpXzZGoqN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_MCPCfiChGbmbTBlxcyXVpXzZGoqN_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -149,7 +149,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_kUrxEYBEqpaRBAHHDPWVDZwdOZSf_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_kUrxEYBEqpaRBAHHDPWVDZwdOZSf_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -160,7 +160,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XsYQvlEyECQhgiPJASCmeznRgjBF_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XsYQvlEyECQhgiPJASCmeznRgjBF_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -171,7 +171,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_EiOFKEmfUlMjFlKxQyzEdHDztXfc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_EiOFKEmfUlMjFlKxQyzEdHDztXfc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -182,7 +182,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_KsDtLxSZbvpTLVeToPChISKYqqiI_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_KsDtLxSZbvpTLVeToPChISKYqqiI_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -193,7 +193,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_rRPbZQijRhABPcWNFSqluRspPsGkc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_rRPbZQijRhABPcWNFSqluRspPsGkc_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -206,7 +206,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		// This has the same double-return rules as GetDoubleValue1: the exception check comes
 		// first, then an 8-byte read from the box.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_wJUwTuAsolmjhJtguHPbzrtlGFFh_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_wJUwTuAsolmjhJtguHPbzrtlGFFh_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -217,7 +217,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_SkVQVXyXwaISnfeLJvlgxFBDWUqt_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_SkVQVXyXwaISnfeLJvlgxFBDWUqt_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -231,7 +231,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		// Unlike the others, this method-info field names a private native method.
 		// il2cpp_runtime_invoke does not check access, so the call still goes through and behaves
 		// like the public readers.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WztSLAUBhUeDmljdnFTohEeAetVDA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WztSLAUBhUeDmljdnFTohEeAetVDA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -245,7 +245,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		// Each flag reader is bound to its own native method through a distinct method-info field.
 		// Swapping fields between two readers would compile without error but silently return the
 		// other flag.
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_uontmnhSBbaMrAZZsKQZORDPAQEo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_uontmnhSBbaMrAZZsKQZORDPAQEo_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -256,7 +256,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_cNLbRxlgOpGuvcGUJChZZgwMxBZUA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_cNLbRxlgOpGuvcGUJChZZgwMxBZUA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -267,7 +267,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_xnifkYoHTNxiTFukNyGcwNCGnfQH_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_xnifkYoHTNxiTFukNyGcwNCGnfQH_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -278,7 +278,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_miebqTJMGdGEIvsIydxGukLqDZGfb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_miebqTJMGdGEIvsIydxGukLqDZGfb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
@@ -289,7 +289,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 	{
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
-		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_vnfKfAHgBYiTdfnXWJVWsEJtaGXab_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_vnfKfAHgBYiTdfnXWJVWsEJtaGXab_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj2);
 	}

@@ -24,7 +24,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// A null argument array is passed because the native method takes no parameters.
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XWIGCaidYijqjBejjrMVNTGCMQkWd_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XWIGCaidYijqjBejjrMVNTGCMQkWd_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Must run before the unbox. When the native method throws, the exception pointer is set
 		// and the return value cannot be read.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,7 +40,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_dCiocBvZJRMOBGvzPKHFEreBnPMD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_dCiocBvZJRMOBGvzPKHFEreBnPMD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -52,7 +52,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WhgbLMuZEjeKVTQQjkSnlpnVIysB_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_WhgbLMuZEjeKVTQQjkSnlpnVIysB_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -64,7 +64,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XYFsirrOlDpaWFDeVIdIVYbAigDD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_XYFsirrOlDpaWFDeVIdIVYbAigDD_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -76,7 +76,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_UIClvOSdHLLqglJNckVNduERomqj_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_UIClvOSdHLLqglJNckVNduERomqj_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -88,7 +88,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_VIwCfpIIIpCTieDkDMLjIBZnipmbA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_VIwCfpIIIpCTieDkDMLjIBZnipmbA_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -100,7 +100,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_DEtcoaFEglmVUNcqAVaXOyMwgNaq_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_DEtcoaFEglmVUNcqAVaXOyMwgNaq_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -112,7 +112,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_dyRGKtdRJYeGCjTYtDzoddlaqHMAb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_dyRGKtdRJYeGCjTYtDzoddlaqHMAb_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -124,7 +124,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_LJMziBuirmJEAkwDbOjagrNePYys_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_LJMziBuirmJEAkwDbOjagrNePYys_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// This follows the same unboxing pattern as the bool queries, but the box holds an
 		// eight-byte double.
@@ -138,7 +138,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_VYlmXIsBDJNDIFfCycPXlGuRFLtY_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_VYlmXIsBDJNDIFfCycPXlGuRFLtY_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -149,7 +149,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_ZSTbzskwOyNTQDfZnUovpSKRDKBn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_ZSTbzskwOyNTQDfZnUovpSKRDKBn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -161,7 +161,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_oqPstspIBTySecRliJWSVvCkjHud_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_oqPstspIBTySecRliJWSVvCkjHud_Public_IList_1_InputActionSourceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr2 = mptr;
 		Il2CppSystem.Collections.Generic.IList<global::Rewired.InputActionSourceData> result;
@@ -188,7 +188,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		void* ptr = null;
 		// No result is read after this void call. The exception check is the only step that can
 		// report failure.
-		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_nTmbUfxtLlIDLdMwunsSchEJkeSj_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_nTmbUfxtLlIDLdMwunsSchEJkeSj_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -199,7 +199,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_HqvrIRDLjxIhxJLgDasdpVbqdeUpA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_HqvrIRDLjxIhxJLgDasdpVbqdeUpA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,7 +210,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_swVUpELOqnWwQfgfxsuDYrDcvTLR_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_swVUpELOqnWwQfgfxsuDYrDcvTLR_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -230,7 +230,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
 		// The native method returns void, so the result pointer is not used. Only the exception
 		// check that follows matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_vASPkWNUbakbERWIIOcDpKAuHVcX_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_vASPkWNUbakbERWIIOcDpKAuHVcX_Private_Void_Controller_ControllerMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -241,7 +241,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_wuUMiWnPlqIQdyZHiiAEsTWrabTd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_wuUMiWnPlqIQdyZHiiAEsTWrabTd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -252,7 +252,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_LGaMhXvOEaFgjMRBNBaZYNdMiRdHA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InputActionWrapper.NativeMethodInfoPtr_LGaMhXvOEaFgjMRBNBaZYNdMiRdHA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

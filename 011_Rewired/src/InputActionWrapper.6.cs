@@ -195,7 +195,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // The method takes no arguments, so the argument array pointer stays null.
             IntPtr* ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(isReadyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(isReadyMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // This must run before unboxing. If the native call threw, the returned pointer is not
             // a boxed bool that can be read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -211,7 +211,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
             // Refresh returns nothing, so only the exception slot is checked after the call.
-            IL2CPP.il2cpp_runtime_invoke(refreshMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(refreshMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

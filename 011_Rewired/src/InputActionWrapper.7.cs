@@ -92,7 +92,7 @@ public sealed partial class InputActionWrapper : Object
                     var exception = default(IntPtr);
                     // The getter takes no arguments, so a null argument array is passed.
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoublePressSpeed_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     // This check has to come before the unbox. When the native getter throws, the
                     // returned pointer holds no boxed value to read.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -113,7 +113,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHoldTime_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -129,7 +129,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRepeatDelay_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -145,7 +145,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRepeatRate_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -161,7 +161,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisSensitivity_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -177,7 +177,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisDeadZone_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -193,7 +193,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMouseSensitivity_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -209,7 +209,7 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var exception = default(IntPtr);
                     var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMouseDeadZone_Internal_get_Double_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(double*) IL2CPP.il2cpp_object_unbox(ptr);
                 }
@@ -229,7 +229,7 @@ public sealed partial class InputActionWrapper : Object
                 // InputBehavior parameter. A reference-type argument is passed as its native
                 // object pointer.
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &behaviorPtr, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &behaviorPtr, out exception);
                 // If the native constructor throws, the exception surfaces here, after the native
                 // object has already been allocated.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -245,7 +245,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -261,7 +261,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Internal_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -273,7 +273,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Internal_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed result is read as a bool, matching the Boolean return in the method
                 // pointer's name.
@@ -290,7 +290,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -303,7 +303,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Internal_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -317,7 +317,7 @@ public sealed partial class InputActionWrapper : Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = default(IntPtr);
                 var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Internal_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -129,7 +129,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				// The method takes no arguments, hence the null argument array. A native exception
 				// comes back through exc instead of unwinding.
-				IL2CPP.il2cpp_runtime_invoke(nativeResetMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(nativeResetMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// Rethrows any captured native exception as a managed one. Skipping this would
 				// silently swallow failures.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -140,7 +140,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(nativeReleaseMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(nativeReleaseMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -154,7 +154,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup.TransformState>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -186,7 +186,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				// CurrentSettings calls a native getter rather than reading a field, so it may
 				// differ from ActiveSettings. A null result maps to a null wrapper.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeGetCurrentSettingsMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeGetCurrentSettingsMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == IntPtr.Zero) ? ((global::InputActionWrapper.TransformGroup.TransformState)null) : new global::InputActionWrapper.TransformGroup.TransformState(intPtr);
 			}
@@ -224,7 +224,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(nativeRefreshMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

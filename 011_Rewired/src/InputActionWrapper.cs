@@ -257,7 +257,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         // synchronously, and nothing may keep the pointer after that.
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(config);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyConfigVars_Internal_Static_Void_ConfigVars_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         // This turns a native exception, written into intPtr by the invoke, into a managed
         // exception. Without it, a failure inside the native method would go unnoticed by the
         // caller.
@@ -274,7 +274,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStatics_Internal_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -289,7 +289,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // The native method has no parameters, so null is passed directly in place of an argument
         // block.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -302,7 +302,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe void SyncState()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncState_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -315,7 +315,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe void Reset()
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -328,7 +328,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe float GetFloatValueOne()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueOne_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueOne_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // This must run before the unbox. When the native method throws, the returned pointer is
         // not a valid boxed float, and reading through it would read invalid memory.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -346,7 +346,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe float GetFloatValueTwo()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueTwo_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueTwo_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -356,7 +356,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe double GetDoubleValue()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleValue_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Here the read is eight bytes wide, matching the Double return type in the handle name.
         // The pointer cast must always match the native return type. Reading double from a boxed
@@ -373,7 +373,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe double GetDoubleValueAlt()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleValueAlt_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDoubleValueAlt_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -383,7 +383,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe AxisCoordinateMode GetAxisCoordinateMode()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisCoordinateMode_Public_AxisCoordinateMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum is read at the size of its managed underlying type. That size must equal the
         // native enum's size for the value to come through intact.
@@ -399,7 +399,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe float GetFloatValueThree()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueThree_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueThree_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -409,7 +409,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     public unsafe float GetFloatValueFour()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueFour_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatValueFour_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

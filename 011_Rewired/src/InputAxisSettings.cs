@@ -21,7 +21,7 @@ public class InputAxisSettings : Il2CppSystem.Object
             // The exception out-parameter must start at zero; il2cpp_runtime_invoke sets it only
             // when the native method throws, and RaiseExceptionIfNecessary turns a nonzero value
             // into a managed exception.
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputAxisSettings.NativeMethodInfoPtr_IsActive_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref arg_13_0);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(InputAxisSettings.NativeMethodInfoPtr_IsActive_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out arg_13_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg_13_0);
             // il2cpp_runtime_invoke returns value types boxed, so the result has to be unboxed
             // before it is read as a bool.
@@ -36,7 +36,7 @@ public class InputAxisSettings : Il2CppSystem.Object
         // null instance.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         nint arg_12_0 = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(InputAxisSettings.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref arg_12_0);
+        IL2CPP.il2cpp_runtime_invoke(InputAxisSettings.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out arg_12_0);
         // Native exceptions raised by Apply surface here as managed exceptions; the field values
         // already written stay in place.
         Il2CppException.RaiseExceptionIfNecessary(arg_12_0);

@@ -53,7 +53,7 @@ public class InputLoopState : LoopStateBase
 		nint exception = 0;
 		// The native constructor runs on the object allocated by the chained constructor; without
 		// this call the native fields stay at their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppNativeWrapper_InputPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppNativeWrapper_InputPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exception);
 		// A native exception is captured into this pointer and rethrown as a managed exception, so
 		// a failed native constructor surfaces as an exception from this constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,7 +67,7 @@ public class InputLoopState : LoopStateBase
 		nint exception = 0;
 		// The implementation is looked up on the object's runtime class, so an override in a
 		// native subclass runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_MoKqruDPpzukqTjTvXFRYQckBAEV_Public_Virtual_Void_0), self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_MoKqruDPpzukqTjTvXFRYQckBAEV_Public_Virtual_Void_0), self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -79,7 +79,7 @@ public class InputLoopState : LoopStateBase
 		nint exception = 0;
 		// Dispatches through the object's runtime class, like the other overridable methods here,
 		// so native overrides are honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_mObzjgkQddiCNkTTcszsdNPCcbOg_Protected_Virtual_Void_0), self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_mObzjgkQddiCNkTTcszsdNPCcbOg_Protected_Virtual_Void_0), self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -91,7 +91,7 @@ public class InputLoopState : LoopStateBase
 		nint exception = 0;
 		// Dispatches through the object's runtime class, so a native subclass override runs rather
 		// than this class's method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_jRaagrtQHNjeFfXGQRzfMtZnXzOIA_Protected_Virtual_Void_0), self, (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_jRaagrtQHNjeFfXGQRzfMtZnXzOIA_Protected_Virtual_Void_0), self, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -155,7 +155,7 @@ public class InputLoopState : LoopStateBase
 			nint exception = 0;
 			// The handle is invoked directly, with no virtual lookup, so a native override of this
 			// getter is not reached through this call.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopCount_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopCount_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed; the int is read from the unboxed payload.
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -169,7 +169,7 @@ public class InputLoopState : LoopStateBase
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopIndex_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopIndex_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -182,7 +182,7 @@ public class InputLoopState : LoopStateBase
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopPriority_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopPriority_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -195,7 +195,7 @@ public class InputLoopState : LoopStateBase
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopFlags_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoopFlags_Public_Virtual_Final_New_get_Int32_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -208,7 +208,7 @@ public class InputLoopState : LoopStateBase
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveInputSource_Public_Virtual_Final_New_get_InputSource_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActiveInputSource_Public_Virtual_Final_New_get_InputSource_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read as an InputSource, so the managed enum must have the same
 			// size as the native one.
@@ -223,7 +223,7 @@ public class InputLoopState : LoopStateBase
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoopEnabled_Public_Virtual_Final_New_get_Boolean_0, self, (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoopEnabled_Public_Virtual_Final_New_get_Boolean_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed bool is read as a single byte, so any nonzero value reads as true.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -238,7 +238,7 @@ public class InputLoopState : LoopStateBase
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)wrapper);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Protected_Void_Il2CppNativeWrapper_0, self, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Protected_Void_Il2CppNativeWrapper_0, self, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -245,7 +245,7 @@ public class InputPlayer : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The method takes no arguments, so the argument array is null. Any exception thrown in
         // native code is written to the exception slot instead of unwinding through this frame.
-        IL2CPP.il2cpp_runtime_invoke(InputPlayer.NativeMethodInfoPtr_Reset_Public_Void_0, base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputPlayer.NativeMethodInfoPtr_Reset_Public_Void_0, base.Pointer, (void**)null, out exception);
         // Turns a native exception reported by the call into a managed throw, so callers see
         // failures after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -258,7 +258,7 @@ public class InputPlayer : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The method is resolved against the object's runtime class first, so an override in a
         // native subclass runs instead of the base implementation.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, InputPlayer.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), base.Pointer, (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, InputPlayer.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the returned native string into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);
@@ -275,7 +275,7 @@ public class InputPlayer : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The constructor is called directly on the pointer that was just allocated. If it throws,
         // the native object has already been allocated.
-        IL2CPP.il2cpp_runtime_invoke(InputPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(InputPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -27,7 +27,7 @@ public partial class ControllerInputManager : PlatformInputManager
         {
             // Receives the native exception pointer. It stays zero when the call succeeds.
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Turns any native exception into a managed one, so a failed constructor throws here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -64,7 +64,7 @@ public partial class ControllerInputManager : PlatformInputManager
             IntPtr* ptr = stackalloc IntPtr[1];
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(proxy);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(applyHardwareStateMethodPtr, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(applyHardwareStateMethodPtr, Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -115,7 +115,7 @@ public partial class ControllerInputManager : PlatformInputManager
             public unsafe JoystickEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoystickEntry>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -60,7 +60,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception is turned into a managed one here. This must come before ret is
             // read, because ret does not hold a valid result when exc is set.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -79,7 +79,7 @@ public class LoopStateBase : Il2CppSystem.Object
         // Calls go through il2cpp_object_get_virtual_method because the native method is virtual
         // and not final. The lookup runs on every call against the runtime type of this object, so
         // an override in a native subclass is the one that runs.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -91,7 +91,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* args = null;
         // Reset dispatches to the most derived native override, unlike ResetState.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -104,7 +104,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // ResetState is private on the native side and is invoked directly by its handle. Unlike
         // Reset, it never dispatches to an override.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -118,7 +118,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IntPtr* args = null;
             // The native getter is final, so it is invoked directly without a virtual lookup; the
             // result would be the same either way.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -132,7 +132,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -146,7 +146,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -160,7 +160,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -174,7 +174,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Virtual_Final_New_get_PidVid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Virtual_Final_New_get_PidVid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The struct is copied out of the box by dereference, so edits to the returned PidVid
             // stay local.
@@ -190,7 +190,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InstanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Guid is copied out of the box, so changing the returned value does not alter the
             // native instance.
@@ -206,7 +206,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Handle_Public_Virtual_New_get_ControllerHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Handle_Public_Virtual_New_get_ControllerHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Handle is dispatched virtually, unlike the final getters around it, and the unboxed
             // struct is returned as a copy.
@@ -222,7 +222,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -236,7 +236,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr val = ret;
             // A zero native pointer maps to null. Otherwise each read builds a new wrapper, so two
@@ -254,7 +254,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSupported_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSupported_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -268,7 +268,7 @@ public class LoopStateBase : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -282,7 +282,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // UpdateFinished is abstract natively, so the dispatched implementation always belongs to
         // a subclass.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -295,7 +295,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // Lock is final natively and invoked directly. It takes no arguments and returns nothing,
         // so success is known only from the absence of an exception.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lock_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lock_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -308,7 +308,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // Unlock is invoked directly as well. Nothing here checks that it pairs with an earlier
         // Lock.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unlock_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unlock_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -321,7 +321,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // Validate is dispatched virtually, so a subclass decides the result; the bool is unboxed
         // from the native return.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Validate_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Validate_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -334,7 +334,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* args = null;
         // Clear is final natively and invoked directly, with no arguments.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -348,7 +348,7 @@ public class LoopStateBase : Il2CppSystem.Object
         // The public Dispose is final natively and invoked directly. It disposes the native object
         // only; this wrapper and its pointer remain, and later calls still reach the same native
         // memory.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -361,7 +361,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // OnDispose is protected natively but public on this wrapper, so callers here can run it
         // outside the native Dispose path. It is dispatched virtually.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDispose_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -374,7 +374,7 @@ public class LoopStateBase : Il2CppSystem.Object
         // OnInitialize is abstract on the native side, so the base slot has no body; only the
         // virtual lookup reaches an implementation. Calling it on an object whose runtime type
         // lacks one fails in the native runtime and surfaces through the exception check below.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitialize_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInitialize_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -386,7 +386,7 @@ public class LoopStateBase : Il2CppSystem.Object
         IntPtr* args = null;
         // Like OnInitialize, OnShutdown is abstract natively and reached only through the virtual
         // lookup.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShutdown_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShutdown_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

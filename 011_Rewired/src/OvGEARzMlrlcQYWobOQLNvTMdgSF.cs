@@ -35,7 +35,7 @@ public class OvGEARzMlrlcQYWobOQLNvTMdgSF<T0> : Il2CppSystem.Object where T0 : c
         IntPtr intPtr = default(IntPtr);
         // The pointer constructor only allocates the native object, so this call is what actually
         // runs the native constructor body.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // Rethrows a native exception as a managed one, so a failed constructor never returns
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -28,7 +28,7 @@ public class SdlBindings : Il2CppSystem.Object
         IntPtr* args = null;
         // The method is static, so IntPtr.Zero is passed as the instance. The handle was bound by
         // metadata token in the static constructor.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
         // Turns a native exception into a managed throw. Without this step, a failed call would
         // return as if it had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ public class SdlBindings : Il2CppSystem.Object
         IntPtr* args = null;
         // il2cpp_runtime_invoke always returns value types boxed, so result points to a boxed
         // Int32, not to the int itself.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, out exception);
         // This must run before the unbox below. If the call threw, result holds no boxed value to
         // read.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -72,7 +72,7 @@ public class SdlBindings : Il2CppSystem.Object
         // pointer goes into the argument slot.
         args[0] = IL2CPP.ManagedStringToIl2Cpp(hintName);
         // Static call with no instance, so IntPtr.Zero is passed as the target.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, out exception);
         // This must come before the unbox, because a throwing call leaves no boxed Int32 to read.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Unboxes the native Int32 result and copies the int out.
@@ -902,7 +902,7 @@ public class SdlBindings : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
             // Static call with no arguments and no instance.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             // Rethrows a native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -917,7 +917,7 @@ public class SdlBindings : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
             // Invokes token 100666264, this class's own GetEventCount.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads the int payload out of the boxed result.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -937,7 +937,7 @@ public class SdlBindings : Il2CppSystem.Object
             // passed as an argument.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(hintName);
             // Invokes token 100666286.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsCompat.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxes the native Int32 result.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -1084,7 +1084,7 @@ public class SdlBindings : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
             // No instance and no arguments.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_ClearEventQueue_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
             // Surfaces a native failure as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1099,7 +1099,7 @@ public class SdlBindings : Il2CppSystem.Object
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
             // The runtime boxes the int, so result is an object pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_GetEventCount_Public_Static_Int32_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads the int out of the box.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -1118,7 +1118,7 @@ public class SdlBindings : Il2CppSystem.Object
             // The native string is created here, immediately before the invoke.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(hintName);
             // Static call with no instance.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SdlBindings.SdlBindingsExtended.NativeMethodInfoPtr_GetHintValue_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxes the Int32 result, which is only reached when no exception was raised.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);

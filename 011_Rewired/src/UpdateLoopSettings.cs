@@ -91,7 +91,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 		void** ptr = null;
 		// No arguments are passed, so the argument pointer is null; any native exception is
 		// written into the out slot rather than thrown across the native boundary.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		// Turns a native exception reported through the out slot into a managed throw; without
 		// this call a failure inside the native method would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -108,7 +108,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -177,7 +177,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -188,7 +188,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -199,7 +199,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -210,7 +210,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -382,7 +382,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ApplyPending_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -393,7 +393,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -404,7 +404,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopStage.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -461,7 +461,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 			{
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -472,7 +472,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr_ResetQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -483,7 +483,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.UpdateLoopQueue.NativeMethodInfoPtr_ClearBlocks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -549,7 +549,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr_get_IsSet_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr_get_IsSet_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					// The native getter returns a boxed boolean, so the result is unboxed; the
 					// returned pointer must not be null, which the exception check above covers
@@ -564,7 +564,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr_ClearFlags_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr_ClearFlags_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -578,7 +578,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 			{
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopFlags.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -656,7 +656,7 @@ public class UpdateLoopSettings : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopTimings.NativeMethodInfoPtr_ClearTimings_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UpdateLoopSettings.UpdateLoopBlock.LoopTimings.NativeMethodInfoPtr_ClearTimings_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 

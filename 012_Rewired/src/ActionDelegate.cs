@@ -14,7 +14,7 @@ public sealed class ActionDelegate : Il2CppSystem.MulticastDelegate
 		IntPtr ptr = default(IntPtr);
 		// Passes null for the argument array because the native method takes no parameters; ptr
 		// receives any native exception object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ActionDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		// Rethrows a native exception as a managed one; without it, failures inside handlers would
 		// pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -36,7 +36,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
                     // The native object is allocated first by the chained constructor. Its native
                     // .ctor runs only here, so the fields are unset until this call returns.
                     IntPtr exc = default;
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
                     // A native exception arrives as a non-zero pointer and is rethrown as
                     // Il2CppException. The native call never throws into managed code by itself.
                     if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
@@ -47,7 +47,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
                 public unsafe void Release()
                 {
                     IntPtr exc = default;
-                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_0, this.Pointer, null, ref exc);
+                    var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Internal_Void_0, this.Pointer, null, out exc);
                     if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 }
 
@@ -116,7 +116,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
                 // Allocation comes first, in the chained constructor, and then the native
                 // constructor runs on that object.
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -132,7 +132,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0, this.Pointer, (void**)intPtr, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Void_WaitCallback_0, this.Pointer, (void**)intPtr, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -144,7 +144,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasQueuedItems_Private_Boolean_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasQueuedItems_Private_Boolean_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 // runtime_invoke boxes value-type returns, so the bool is unboxed before it is
                 // read.
@@ -160,7 +160,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWorkerBusy_Private_Boolean_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWorkerBusy_Private_Boolean_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -174,7 +174,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessQueue_Private_Void_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessQueue_Private_Void_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -186,7 +186,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Private_Void_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Private_Void_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -199,7 +199,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Terminate_Private_Void_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Terminate_Private_Void_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -212,7 +212,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             }
 
@@ -226,7 +226,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new Il2CppException(exc);
             }
 
@@ -345,7 +345,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             // The native constructor is private on the native side, yet it is still reachable
             // through invoke.
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -357,7 +357,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public unsafe void Setup()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Private_Void_0, this.Pointer, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Private_Void_0, this.Pointer, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -366,7 +366,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public unsafe void Cleanup()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, this.Pointer, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, this.Pointer, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -380,7 +380,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnqueueItem_Private_Void_WaitCallback_0, this.Pointer, (void**)intPtr, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnqueueItem_Private_Void_WaitCallback_0, this.Pointer, (void**)intPtr, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -389,7 +389,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public unsafe void Reset()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, this.Pointer, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, this.Pointer, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -401,7 +401,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public override unsafe void Finalize()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, this.Pointer, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, this.Pointer, null, out exc);
             if (exc != (IntPtr)0) throw new Il2CppException(exc);
         }
 
@@ -413,7 +413,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public static unsafe void Start()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Void_0, default, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Void_0, default, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -422,7 +422,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public static unsafe void Shutdown()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, default, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, default, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -437,7 +437,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit_Public_Static_Void_WaitCallback_0, default, (void**)intPtr, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit_Public_Static_Void_WaitCallback_0, default, (void**)intPtr, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -452,7 +452,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             get
             {
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_ThreadScheduler_0, default, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_ThreadScheduler_0, default, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 // Each call wraps the pointer anew, so two reads are separate wrappers over the
                 // same native object.
@@ -468,7 +468,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             {
                 var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worker_Public_WorkerThread_0, intPtr, null, ref exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Worker_Public_WorkerThread_0, intPtr, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 return intPtr2 == IntPtr.Zero ? null : new AsyncWorker<T0>.ThreadScheduler.WorkerThread(intPtr2);
             }
@@ -568,7 +568,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBusy_Public_Boolean_0, intPtr, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBusy_Public_Boolean_0, intPtr, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -582,7 +582,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryBusy_Public_Boolean_0, intPtr, null, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryBusy_Public_Boolean_0, intPtr, null, out exc);
         if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -597,7 +597,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_T0_0, intPtr, null, ref exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_T0_0, intPtr, null, out exc);
             if (exc != (IntPtr)0) throw new Il2CppException(exc);
             // valueTypeWouldBeBoxed is true because invoke returns value types boxed. For a
             // reference T0 the pointer is used as is.
@@ -614,7 +614,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPendingWork_Public_Boolean_0, intPtr, null, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPendingWork_Public_Boolean_0, intPtr, null, out exc);
         if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -628,7 +628,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, intPtr, null, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, intPtr, null, out exc);
         if (exc != (IntPtr)0) throw new Il2CppException(exc);
     }
 
@@ -644,7 +644,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(w);
         IntPtr exc = default;
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessItem_Private_Void_Object_0, intPtr, (void**)intPtr2, ref exc);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessItem_Private_Void_Object_0, intPtr, (void**)intPtr2, out exc);
         if (exc != (IntPtr)0) throw new Il2CppException(exc);
     }
 
@@ -657,7 +657,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Void_0, intPtr, null, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Void_0, intPtr, null, out exc);
         if (exc != (IntPtr)0) throw new Il2CppException(exc);
     }
 
@@ -670,7 +670,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
     {
         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), intPtr, null, ref exc);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), intPtr, null, out exc);
         if (exc != (IntPtr)0) throw new Il2CppException(exc);
     }
 

@@ -63,7 +63,7 @@ public class CalibrationData : ButtonMap
 			IntPtr zero = default(IntPtr);
 			void* obj = default(void*);
 			// There are no arguments, so a null argument array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Int32_0, (IntPtr)intPtr, (void**)obj, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Int32_0, (IntPtr)intPtr, (void**)obj, out zero);
 			// The exception check must come before unboxing. When the native call throws, there is
 			// no valid boxed result to read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -80,7 +80,7 @@ public class CalibrationData : ButtonMap
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = default(IntPtr);
 		void* obj = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)intPtr, (void**)obj, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)intPtr, (void**)obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -96,7 +96,7 @@ public class CalibrationData : ButtonMap
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
 		// The implementation is resolved through the object's virtual table, so an override in a
 		// native subclass runs instead of this class's own slot.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_NativeInputController_0), (IntPtr)intPtr, (void**)ptr, ref zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_NativeInputController_0), (IntPtr)intPtr, (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -109,7 +109,7 @@ public class CalibrationData : ButtonMap
 		void* obj = default(void*);
 		// This uses the same virtual-table resolution as Initialize, so a subclass reset is
 		// honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), (IntPtr)intPtr, (void**)obj, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), (IntPtr)intPtr, (void**)obj, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -68,7 +68,7 @@ public abstract class ComparerRegistry : Il2CppSystem.Object
             void** param = null;
             // The constructor takes no arguments, so the argument array is null. Any native
             // exception comes back through the last argument.
-            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ComparerRegistry.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, ref num);
+            nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ComparerRegistry.IntPtrComparer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param, out num);
             // Turns a native exception into a managed one, so a failed native constructor never
             // returns silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);

@@ -18,7 +18,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IntPtr* args = stackalloc IntPtr[2];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(left);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wIOzJGrTybpDFgvhgbhxfgNaqESd_Public_Static_Int32_XKAKnfiCxYUpRdljlYaSPosjMBmV_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_wIOzJGrTybpDFgvhgbhxfgNaqESd_Public_Static_Int32_XKAKnfiCxYUpRdljlYaSPosjMBmV_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IntPtr.Zero, (void**)args, out exception);
 			// Any managed exception thrown by the runtime call is rethrown here, before the result
 			// is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

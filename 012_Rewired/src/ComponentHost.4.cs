@@ -119,7 +119,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 nint* intPtr = default;
                 // result receives a pointer to a native exception object and stays zero when the
                 // call returns normally.
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle_Public_Virtual_Final_New_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 // The native exception is rethrown here, before invokeRet is touched. After a
                 // throwing call invokeRet is not a valid boxed value, so unboxing it first would
                 // read through a bad pointer. The same order holds in every member below.
@@ -140,7 +140,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint result = default;
             nint* intPtr = default;
-            nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             // The bool is read from the box payload. The same unbox pattern serves IsActive and
             // IsLoaded.
@@ -156,7 +156,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(invokeRet);
             }
@@ -170,7 +170,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent_Public_Virtual_Final_New_get_ParentEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parent_Public_Virtual_Final_New_get_ParentEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 nint value = invokeRet;
                 // Zero means the native getter returned null. No wrapper is built for it, so
@@ -188,7 +188,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_Virtual_Final_New_get_TargetEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_Virtual_Final_New_get_TargetEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 nint value = invokeRet;
                 // As with Parent, a zero pointer becomes null rather than a wrapper, so Target may
@@ -206,7 +206,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 // The string is converted only after the exception check, so a failed native call
                 // never reaches the conversion.
@@ -222,7 +222,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoaded_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoaded_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(invokeRet);
             }
@@ -238,7 +238,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             nint* intPtr = default;
             // Refresh returns nothing, so the invoke result is discarded and only the exception
             // slot is checked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
 
@@ -252,7 +252,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             nint* intPtr = default;
             // Same no-argument invoke as the getters. The text is produced natively on each call.
             nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToDisplayString_Public_Virtual_Final_New_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return IL2CPP.Il2CppStringToManaged(invokeRet);
         }
@@ -267,7 +267,7 @@ public partial class ComponentHost : Il2CppSystem.Object
             nint result = default;
             nint* intPtr = default;
             nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKey_Public_Virtual_Final_New_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return IL2CPP.Il2CppStringToManaged(invokeRet);
         }
@@ -282,7 +282,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ChildEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ChildEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 nint value = invokeRet;
                 // A zero pointer becomes null, not an empty array. Callers must treat "no array"
@@ -299,7 +299,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_EntryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_EntryItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 nint value = invokeRet;
                 // As with Children, Entries is null when the native getter returns null, and a
@@ -317,7 +317,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Path_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return IL2CPP.Il2CppStringToManaged(invokeRet);
             }
@@ -332,7 +332,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title2_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Title2_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 return IL2CPP.Il2CppStringToManaged(invokeRet);
             }
@@ -346,7 +346,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count2_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count2_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 // The int is read as 4 bytes from the box payload. Index uses the same unbox.
                 return *(int*)(nint)IL2CPP.il2cpp_object_unbox(invokeRet);
@@ -361,7 +361,7 @@ public partial class ComponentHost : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint result = default;
                 nint* intPtr = default;
-                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+                nint invokeRet = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
                 Il2CppException.RaiseExceptionIfNecessary(result);
                 // Returned as-is with no range check, so any bounds on the index are whatever the
                 // native side enforces.

@@ -18,7 +18,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				// The getter takes no parameters, so a null argument array is passed to the
 				// invoke.
 				IntPtr* obj = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZSBhBDKBlZQeKQGxwMesClQkrqJRA_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZSBhBDKBlZQeKQGxwMesClQkrqJRA_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out val);
 				// A native exception comes back through val rather than being thrown, and is
 				// rethrown here as a managed exception before any result is used.
 				Il2CppException.RaiseExceptionIfNecessary(val);
@@ -37,7 +37,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
 				IntPtr* obj = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sRsQvHQOvfSJPOzzSjQNGNVMGbqz_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sRsQvHQOvfSJPOzzSjQNGNVMGbqz_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The native string is copied into a managed string.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -52,7 +52,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
 				IntPtr* obj = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UwBAuCDTUWKsWWwlBtiZMwkjmcLuA_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UwBAuCDTUWKsWWwlBtiZMwkjmcLuA_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -65,7 +65,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
 			IntPtr* obj = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}

@@ -42,7 +42,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 				IntPtr exc = default(IntPtr);
 				void** args = null;
 				// The getter takes no arguments, so the argument array is left null.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(nativePropertiesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(nativePropertiesGetter, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns the value type boxed, and the wrapper is built over
 				// that boxed object.
@@ -62,7 +62,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			void** args = stackalloc void*[2];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(handle);
 			*(IntPtr*)(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(worker);
-			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			// Any managed exception raised by the native call is rethrown here; without this check
 			// a failure would go unnoticed and leave a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -183,7 +183,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -195,7 +195,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(input);
-			IL2CPP.il2cpp_runtime_invoke(nativeRunCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(nativeRunCallback, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -270,7 +270,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -282,7 +282,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*(IntPtr*)args = IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(nativeMatchesName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(nativeMatchesName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool comes back boxed, so it is unboxed and read in place; a null result would
 			// fault here.

@@ -143,7 +143,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			void* argPtrs = null;
 			// Allocation and construction are split: the object is created by the base call above,
 			// then the native parameterless constructor runs on it here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, out intPtr);
 			// Any native exception captured during invoke is rethrown as a managed exception here,
 			// so a failed constructor never returns silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -162,7 +162,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// A null proxy is passed as a zero pointer rather than rejected, leaving the null case
 			// to the native method.
 			void* ptr2 = *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)w);
-			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Internal_Boolean_NativeInputProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr);
+			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Internal_Boolean_NativeInputProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the bool boxed, so it is unboxed here; if an exception was
 			// raised the line above throws before the unbox runs.
@@ -249,7 +249,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void* argPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -261,7 +261,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			void* argPtrs = null;
 			// No arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -302,7 +302,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// object and any exception it raises is rethrown after the call.
 			IntPtr intPtr = default(IntPtr);
 			void* argPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -315,7 +315,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			void* argPtrs = null;
 			// Runs the native clear on this instance; errors raised natively surface as managed
 			// exceptions on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)argPtrs, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

@@ -58,7 +58,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// The constructor above allocates the native object without initializing it; this call
 			// runs the native parameterless constructor on it, and the null argument array matches
 			// its zero parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Any exception thrown inside the native constructor comes back through this out
 			// pointer and is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,7 +71,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			nint exception = default;
 			// Invokes the native reset routine with no arguments; a native exception surfaces
 			// through the out pointer and is rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -116,7 +116,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		public unsafe ChildNode() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentHost.ChildNode>.NativeClassPtr))
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -127,7 +127,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			nint exception = default;
 			// Calls the native flush routine with no arguments; native exceptions are rethrown as
 			// managed ones.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -195,7 +195,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		public unsafe SessionLink() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ComponentHost.SessionLink>.NativeClassPtr))
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -206,7 +206,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			nint exception = default;
 			// Calls the native close routine with no arguments; native exceptions are rethrown as
 			// managed ones.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

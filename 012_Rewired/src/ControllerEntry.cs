@@ -38,7 +38,7 @@ IntPtr intPtr = IntPtr.Zero;
 IntPtr* exc = null;
 // The exception slot must be checked before the return value is used, because on a native throw
 // the returned pointer is not meaningful.
-IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisValues_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisValues_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 // This turns a native exception into a managed one, so callers never see a half-finished result.
 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 IntPtr intPtr2 = value;
@@ -289,7 +289,7 @@ IntPtr intPtr = IntPtr.Zero;
 IntPtr* exc = null;
 // Runs the native getter on this object. The native side decides what it returns, and a zero
 // result comes back as null.
-IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisValues_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AxisValues_Public_get_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 IntPtr intPtr2 = value;
 Il2CppStructArray<float> result;
@@ -376,7 +376,7 @@ IntPtr intPtr = IntPtr.Zero;
 IntPtr* exc = null;
 // Flush runs natively on the buffer's rings and pool, so its effects are visible through the
 // wrappers only after it returns.
-IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -529,7 +529,7 @@ Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			{
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -542,7 +542,7 @@ IntPtr intPtr = IntPtr.Zero;
 IntPtr* exc = null;
 // The native method hands back a new or reused ReportSample pointer, and a zero pointer becomes
 // null.
-IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSample_Internal_ReportSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSample_Internal_ReportSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 IntPtr intPtr2 = value;
 ControllerEntry.ReportSample result;
@@ -645,7 +645,7 @@ return result;
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* exc = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -658,7 +658,7 @@ return result;
 			// pointer, and the native method decides what that means.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ReportSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ReportSample_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception from the native copy is rethrown here, so a failed copy never returns
 			// silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

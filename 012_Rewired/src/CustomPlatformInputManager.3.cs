@@ -165,7 +165,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
                 // completes normally.
                 global::System.IntPtr ptr = default;
                 // There are no parameters, so a null argument array is passed.
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_DeviceDisplayName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_DeviceDisplayName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 // Turns a native exception into a managed one. This has to come before the return
                 // value is used, because after a failed call that value is not a valid string.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -185,7 +185,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_DeviceTypeName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_DeviceTypeName_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -203,7 +203,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_IsDeviceEnabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_IsDeviceEnabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Value-type results come back as a boxed object. Unboxing yields a pointer to the
                 // payload, which is read as a bool, so it is only safe once the exception check
@@ -223,7 +223,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -236,7 +236,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -250,7 +250,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -268,7 +268,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr return_val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr return_val = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return new global::Il2CppSystem.Nullable<long>(return_val);
             }
@@ -281,7 +281,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -297,7 +297,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // A zero pointer becomes null instead of a wrapper around nothing. Callers must
                 // therefore handle a missing extension.
@@ -315,7 +315,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // Dereferencing the unboxed pointer copies the Guid into a managed value. Later
                 // changes to the native box do not affect the returned value.
@@ -334,7 +334,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr ptr = default;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 return *(global::Il2CppSystem.Guid*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -350,7 +350,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr ptr = default;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -364,7 +364,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr ptr = default;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -377,7 +377,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr ptr = default;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_ResetState_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_ResetState_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -391,7 +391,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr ptr = default;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_Refresh_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_Refresh_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -409,7 +409,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
             *intPtr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
             // The argument array lives on the stack only for the duration of this call. The native
             // side must not keep a reference to it.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -422,7 +422,7 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr ptr = default;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.DeviceEntry.NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero pointer means no hardware info is available, so it maps to null rather than
             // to an empty wrapper.

@@ -103,7 +103,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             void** ptr = null;
             // The constructor takes no arguments, so the argument array is null. A nonzero
             // exception pointer after the call is rethrown as a managed exception.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         static NativeSettings()
@@ -241,7 +241,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
             // Takes no arguments; native exceptions surface as managed ones.
-            IL2CPP.il2cpp_runtime_invoke(TriggerMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TriggerMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -251,7 +251,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IsRunningMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IsRunningMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns a boxed bool; unboxing yields a pointer to its payload. The
             // exception is checked first so that a failed call never reaches the unbox.

@@ -204,7 +204,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 				// Any exception thrown on the native side is written into exc rather than
 				// unwinding through managed frames; the next line rethrows it as a managed
 				// exception.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USUKAEahipjUIMQLbuZONlByDLrC_Public_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USUKAEahipjUIMQLbuZONlByDLrC_Public_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == IntPtr.Zero) ? null : new Rewired.Controller.Extension(intPtr2);
@@ -225,7 +225,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				void** args = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BoqBXjnPKMWzRJxSIPEUKbSZHsYi_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BoqBXjnPKMWzRJxSIPEUKbSZHsYi_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<bool>(intPtr2);
@@ -245,7 +245,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xZpPIraIKVKpqALdYQOUUCXbCMId_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_xZpPIraIKVKpqALdYQOUUCXbCMId_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -256,7 +256,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpMczwhHDuAVRbhEowYcKeoUPqpi_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpMczwhHDuAVRbhEowYcKeoUPqpi_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -267,7 +267,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dTDedSBknBnstZKhHYRCdoBeKpJFA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_dTDedSBknBnstZKhHYRCdoBeKpJFA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -278,7 +278,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EPUsyZjDqJuXSXDYYMUtyIgsIhnk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EPUsyZjDqJuXSXDYYMUtyIgsIhnk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -289,7 +289,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ANmrkiITdULCJTtwkcQlwshCgklN_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ANmrkiITdULCJTtwkcQlwshCgklN_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -304,7 +304,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fgwtFVGLePlsvZaBUHlXgLdPcIYoA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fgwtFVGLePlsvZaBUHlXgLdPcIYoA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -315,7 +315,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aiTeXeReiYbRIAUlfccaQjUSHwCoA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aiTeXeReiYbRIAUlfccaQjUSHwCoA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -326,7 +326,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NZCNXlbjkfOQARVvRDZgRanlkLwo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NZCNXlbjkfOQARVvRDZgRanlkLwo_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -342,7 +342,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USWnNJBQTDbhySGvMYRpRqQMQlJI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USWnNJBQTDbhySGvMYRpRqQMQlJI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -357,7 +357,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_paqctZEGtsWOCSPAjwoCLuiFqlKw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_paqctZEGtsWOCSPAjwoCLuiFqlKw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -29,7 +29,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
          // The override is resolved on the object's actual native class, so a subclass's
          // implementation runs. The unchecked conversion is acceptable here because the NotNull
          // conversion above has already thrown on a missing object.
-         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), __thisArg, __args, ref __1);
+         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), __thisArg, __args, out __1);
          // This check must come before the result is used. When the native call throws, the
          // returned pointer is not a valid result and must not be wrapped.
          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
@@ -48,7 +48,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
          var	__1 = (nint)0;
          var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
          void** __args = null;
-         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), __thisArg, __args, ref __1);
+         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), __thisArg, __args, out __1);
          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
          var __result = __0 == IntPtr.Zero ? null : new Rewired.Interfaces.IInputSource(__0);
          return __result;
@@ -63,7 +63,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
          var	__1 = (nint)0;
          var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
          void** __args = null;
-         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), __thisArg, __args, ref __1);
+         var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), __thisArg, __args, out __1);
          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
          // Enum results come back boxed. The unbox gives a pointer to the payload, and
          // dereferencing it copies the value out.
@@ -83,7 +83,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
 
@@ -98,7 +98,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -108,7 +108,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__1 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), __thisArg, __args, ref __1);
+      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), __thisArg, __args, out __1);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
       // The native delegate is wrapped as is. Invoking it calls into the native side with an int
       // and a ControllerDataUpdater.
@@ -125,7 +125,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -136,7 +136,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -147,7 +147,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__1 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), __thisArg, __args, ref __1);
+      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), __thisArg, __args, out __1);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
       var __result = __0 == IntPtr.Zero ? null : new Rewired.Interfaces.IUnifiedMouseSource(__0);
       return __result;
@@ -159,7 +159,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__1 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), __thisArg, __args, ref __1);
+      var	__0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomPlatformInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), __thisArg, __args, out __1);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
       var __result = __0 == IntPtr.Zero ? null : new Rewired.Interfaces.IUnifiedKeyboardSource(__0);
       return __result;
@@ -179,7 +179,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
          void** __args = null;
          // Invoked through the method handle directly, with no override lookup. The implementation
          // bound to this handle always runs.
-         var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_get_DeviceState_Private_Virtual_Final_New_get_DeviceDescriptor_0, __thisArg, __args, ref __1);
+         var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_get_DeviceState_Private_Virtual_Final_New_get_DeviceDescriptor_0, __thisArg, __args, out __1);
          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
          // DeviceDescriptor is returned by value. The caller gets a copy, and changing it does not
          // change native state.
@@ -195,7 +195,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
       // Also a direct call with no override lookup, like the other non-override members below.
-      var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_HasPendingUpdate_Private_Boolean_0, __thisArg, __args, ref __1);
+      var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_HasPendingUpdate_Private_Boolean_0, __thisArg, __args, out __1);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
       // The boolean comes back boxed. The unbox points at its one-byte payload, which is read as a
       // C# bool.
@@ -211,7 +211,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_ProcessDeviceChanges_Private_Void_0, __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_ProcessDeviceChanges_Private_Void_0, __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -224,7 +224,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_RefreshControllers_Private_Void_0, __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_RefreshControllers_Private_Void_0, __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -235,7 +235,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_HandleFocusLost_Private_Void_0, __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_HandleFocusLost_Private_Void_0, __thisArg, __args, out __0);
       // A native exception raised while focus-loss handling runs surfaces here as a managed
       // exception in the caller.
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
@@ -248,7 +248,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_PauseInput_Private_Void_0, __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_PauseInput_Private_Void_0, __thisArg, __args, out __0);
       // PauseInput and ResumeInput are separate native calls. Pairing them is up to the caller.
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
@@ -260,7 +260,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__0 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_ResumeInput_Private_Void_0, __thisArg, __args, ref __0);
+      var	__1 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_ResumeInput_Private_Void_0, __thisArg, __args, out __0);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
    }
    
@@ -273,7 +273,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
       var	__1 = (nint)0;
       var __thisArg = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       void** __args = null;
-      var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_IsKeyboardAvailable_Private_Boolean_0, __thisArg, __args, ref __1);
+      var	__0 = IL2CPP.il2cpp_runtime_invoke(CustomPlatformInputManager.NativeMethodInfoPtr_IsKeyboardAvailable_Private_Boolean_0, __thisArg, __args, out __1);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1);
       // Same boxed-boolean read as HasPendingUpdate.
       return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(__0);

@@ -183,7 +183,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 			IntPtr exception = IntPtr.Zero;
 			// Calls the native getter instead of reading the field, so any logic in that getter
 			// runs; a null argument array means no parameters.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is reported through the out pointer rather than thrown, so it
 			// must be checked here before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -200,7 +200,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 			// the converted string for the single parameter.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label, obj, ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label, obj, ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -211,7 +211,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Value-type results come back boxed from the invoke, so the box is unwrapped and its
 			// contents copied out.
@@ -225,7 +225,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unboxing as the other value getters; the int is copied out of the native box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -238,7 +238,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(ControllerInfo*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -250,7 +250,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Level, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Level, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -262,7 +262,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 		get
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(DeviceHandle3*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}

@@ -14,7 +14,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 			// native object, before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Native exceptions come back through the out pointer, so this check must run before
 			// the result is read or wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -29,7 +29,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// As above, a zero result yields null event data.
 			return result == 0 ? null : new ControllerDisconnectedEventArgs(result);
@@ -41,7 +41,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eMjqihDWqBIVnwRaGShgHqDRXgeQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eMjqihDWqBIVnwRaGShgHqDRXgeQ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -51,7 +51,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KJYzizYNneTqFqMeRUIqlzTLKCou_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KJYzizYNneTqFqMeRUIqlzTLKCou_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the bool boxed, so it is unboxed and read through a pointer.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -62,7 +62,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uUKgDQdTdyeQfEGtjvdTfROSGewjA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uUKgDQdTdyeQfEGtjvdTfROSGewjA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -72,7 +72,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZcmmFmPlhXoJsRXGczFgVLaogOGb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ZcmmFmPlhXoJsRXGczFgVLaogOGb_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -82,7 +82,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -92,7 +92,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -109,7 +109,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(hwInfo);
 			// This native method shares its name with the one in AssignBridgedController; the
 			// method pointer for the HW-info parameter type selects this overload.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -123,7 +123,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 			// A null controller is passed through as a zero pointer, as with SetHardwareInfo.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
 			// The method pointer for the BridgedController parameter type selects this overload.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -135,7 +135,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 			nint exception = default;
 			// Invoked directly through the stored method pointer rather than looked up on the
 			// object as Finalize does.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -148,7 +148,7 @@ public partial class CustomPlatformInputManager : PlatformInputManager
 			// Resolve the finalizer through the object's runtime class, so an override in a native
 			// subclass runs instead of this slot's own body.
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

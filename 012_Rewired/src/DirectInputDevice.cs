@@ -251,7 +251,7 @@ IntPtr intPtr = default(IntPtr);
 void** ptr = null;
 // The getter takes no arguments, so a null argument array is passed. A native exception lands in
 // intPtr and is rethrown before the result is unboxed.
-IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr_get_DeviceType_Public_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr_get_DeviceType_Public_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 Il2CppException.RaiseExceptionIfNecessary(intPtr);
 // The native call returns the enum boxed. Unboxing yields a pointer to its payload, which is then
 // copied out.
@@ -299,7 +299,7 @@ public unsafe DirectInputDevice()
 {
 IntPtr exc = default(IntPtr);
 void** ptr = null;
-IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 // Turns an exception thrown by the native constructor into a managed one.
 Il2CppException.RaiseExceptionIfNecessary(exc);
 }
@@ -310,7 +310,7 @@ public unsafe static DeviceState GetDeviceState()
 IntPtr exc = default(IntPtr);
 void** ptr = null;
 // This is a static native method, so the instance pointer is zero.
-IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr_GetDeviceState_Internal_Static_DeviceState_0, (IntPtr)0, (void**)ptr, ref exc);
+IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DirectInputDevice.NativeMethodInfoPtr_GetDeviceState_Internal_Static_DeviceState_0, (IntPtr)0, (void**)ptr, out exc);
 Il2CppException.RaiseExceptionIfNecessary(exc);
 // The boxed struct is copied out, so later changes on the native side are not reflected in the
 // returned value.

@@ -62,7 +62,7 @@ public class DualIntBuffer : NativeBuffer
 			void** args = null;
 			// The index is computed by the native getter, not read from a field, so each read
 			// costs a runtime invocation.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invocation returns a boxed integer; unboxing yields a pointer to its payload,
 			// which is read as a 32-bit value.
@@ -79,7 +79,7 @@ public class DualIntBuffer : NativeBuffer
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SecondIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

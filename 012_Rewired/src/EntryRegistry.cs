@@ -230,7 +230,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Instance methods on value types expect a pointer to the raw struct rather than to
 			// the box, hence the unbox.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), null, out exc);
 			// Any exception raised natively comes back in exc and is rethrown here as a managed
 			// exception. The method then returns without further effect.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -435,7 +435,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemConverter>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -450,7 +450,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			// The record is passed as its unboxed struct data, so the native method gets a copy of
 			// the fields rather than the box. A null entry throws before the call.
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToItemFirst_Internal_NativeObjectWrapper_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToItemFirst_Internal_NativeObjectWrapper_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result becomes null, so callers must handle a missing item.
 			return (intPtr2 != IntPtr.Zero) ? new NativeObjectWrapper(intPtr2) : null;
@@ -463,7 +463,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToItemSecond_Internal_NativeObjectWrapper_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToItemSecond_Internal_NativeObjectWrapper_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr2 != IntPtr.Zero) ? new NativeObjectWrapper(intPtr2) : null;
 		}
@@ -543,7 +543,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntryMatcher>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -554,7 +554,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Internal_Boolean_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Native bool results come back boxed, so the box is unwrapped and its first byte
 			// read.
@@ -610,7 +610,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntryValidator>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -621,7 +621,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Boolean_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Internal_Boolean_EntryRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Boxed bool result, unwrapped the same way as in Matches.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -739,7 +739,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		// The argument block holds one pointer, and a null name is passed as zero.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidName_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidName_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -749,7 +749,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe IList<EntryRecord> GetAllEntries()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllEntries_Public_Static_IList_1_EntryRecord_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllEntries_Public_Static_IList_1_EntryRecord_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result becomes null rather than an empty list. The wrapper views the native list,
 		// with no copy taken.
@@ -763,7 +763,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntryItem_Public_Static_NativeObjectWrapper_EntryRecord_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntryItem_Public_Static_NativeObjectWrapper_EntryRecord_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? new NativeObjectWrapper(intPtr) : null;
 	}
@@ -775,7 +775,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemByName_Public_Static_NativeObjectWrapper_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemByName_Public_Static_NativeObjectWrapper_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? new NativeObjectWrapper(intPtr) : null;
 	}
@@ -785,7 +785,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe Il2CppSystem.Collections.Generic.IEnumerable<NativeObjectWrapper> GetAllItems()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_Static_IEnumerable_1_NativeObjectWrapper_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_Static_IEnumerable_1_NativeObjectWrapper_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<NativeObjectWrapper>(value) : null;
 	}
@@ -797,7 +797,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_Static_IEnumerable_1_NativeObjectWrapper_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_Static_IEnumerable_1_NativeObjectWrapper_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (value != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<NativeObjectWrapper>(value) : null;
 	}
@@ -807,7 +807,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe bool IsInitialized()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -817,7 +817,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe int GetCount()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCount_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCount_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count arrives boxed and is unwrapped to an int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -828,7 +828,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe IList<EntryRecord> FetchEntries()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchEntries_Private_Static_IList_1_EntryRecord_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FetchEntries_Private_Static_IList_1_EntryRecord_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (value != IntPtr.Zero) ? new IList<EntryRecord>(value) : null;
 	}
@@ -840,7 +840,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(slots);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplySlots_Private_Static_Void_List_1_SlotRecord_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplySlots_Private_Static_Void_List_1_SlotRecord_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -852,7 +852,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(records);
 		// Returns a separate native list, or null if the native side returns none.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessRecords_Private_Static_List_1_FlagRecord_List_1_FlagRecord_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessRecords_Private_Static_List_1_FlagRecord_List_1_FlagRecord_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (value != IntPtr.Zero) ? new List<FlagRecord>(value) : null;
 	}
@@ -862,7 +862,7 @@ public class EntryRegistry : Il2CppSystem.Object
 	public static unsafe InteropObjectBase.GuidKeyedSnapshot GetDefaultState()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultState_Private_Static_GuidKeyedSnapshot_0, IntPtr.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultState_Private_Static_GuidKeyedSnapshot_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The struct is copied out of the returned box. Later changes to the native value do not
 		// reach this copy.
@@ -879,7 +879,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceId_Private_Static_get_Guid_0, IntPtr.Zero, null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceId_Private_Static_get_Guid_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}

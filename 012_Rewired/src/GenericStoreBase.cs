@@ -36,7 +36,7 @@ public class GenericStoreBase<T0, T1, T2> : ExtensionLoopType
     public unsafe T0 GetValue()
     {
         IntPtr arg = default;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GenericStoreBase<T0, T1, T2>.NativeMethodInfoPtr_GetValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(GenericStoreBase<T0, T1, T2>.NativeMethodInfoPtr_GetValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
         // Must run before the result is used: a native exception is returned through arg, not
         // thrown.
         Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -48,7 +48,7 @@ public class GenericStoreBase<T0, T1, T2> : ExtensionLoopType
     public unsafe InputDeviceData FetchEntry()
     {
         IntPtr arg = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GenericStoreBase<T0, T1, T2>.NativeMethodInfoPtr_FetchEntry, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref arg);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GenericStoreBase<T0, T1, T2>.NativeMethodInfoPtr_FetchEntry, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out arg);
         Il2CppException.RaiseExceptionIfNecessary(arg);
         IntPtr intPtr2 = intPtr;
         InputDeviceData result;

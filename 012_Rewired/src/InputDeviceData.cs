@@ -170,7 +170,7 @@ public class InputDeviceData : Il2CppSystem.Object
 	public unsafe static RawStateData ReadDefaultState()
 	{
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_ReadDefaultState, IntPtr.Zero, null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_ReadDefaultState, IntPtr.Zero, null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(RawStateData*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -184,7 +184,7 @@ public class InputDeviceData : Il2CppSystem.Object
 			// Throws before any native call if this wrapper holds no object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_get_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_get_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Goes through the native getter, so any native logic runs, unlike Entries. A zero
 			// result gives null.
@@ -199,7 +199,7 @@ public class InputDeviceData : Il2CppSystem.Object
 			// Builds a one-slot argument array on the stack. A null value passes a zero pointer.
 			void* intPtr = stackalloc byte[1 * IntPtr.Size];
 			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_set_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(InputDeviceData.NativeMethodInfoPtr_set_Elements, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}

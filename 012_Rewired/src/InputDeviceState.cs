@@ -106,7 +106,7 @@ public class InputDeviceState : Il2CppSystem.Object
 			// invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -161,7 +161,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		};
 		// Invoked through the runtime rather than by direct call so native exceptions are captured
 		// in the out pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChanged_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChanged_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -176,7 +176,7 @@ public class InputDeviceState : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(handler).ToPointer()
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChanged_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChanged_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 }

@@ -31,7 +31,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// The getter takes no arguments, so a null argument array is passed; the native result
 			// comes back boxed and is unboxed below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Handle_Public_get_InputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Handle_Public_get_InputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			// Rethrows any exception raised inside the native call before the result is read, so a
 			// failed call never returns a value from an unset pointer.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -50,7 +50,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Label_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Label_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// Converts the native string into a new managed string; a null native string yields
 			// null.
@@ -66,7 +66,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			// as an array of pointers.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Label_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Label_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -79,7 +79,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Description_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -91,7 +91,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Description_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Description_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -105,7 +105,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Category_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Category_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -117,7 +117,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Category_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Category_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -131,7 +131,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_get_Key_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -143,7 +143,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 			IntPtr obj = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Key_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_set_Key_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -160,7 +160,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_Equals_Public_Boolean_InputEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_Equals_Public_Boolean_InputEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -177,7 +177,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -193,7 +193,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -205,7 +205,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = IntPtr.Zero;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -221,7 +221,7 @@ public sealed class InputEntry : Il2CppSystem.Object
 		IntPtr obj = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(type);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_RegisterType_Private_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputEntry.NativeMethodInfoPtr_RegisterType_Private_Static_Void_Type_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

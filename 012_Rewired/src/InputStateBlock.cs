@@ -26,7 +26,7 @@ public class InputStateBlock : Il2CppSystem.Object
 		// The instance method is resolved through il2cpp_object_get_virtual_method on each call,
 		// so an override in a native subclass runs instead of this class's own Apply; a null
 		// argument pointer is passed because Apply takes no parameters.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_0), base.Pointer, (void**)intPtr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_0), base.Pointer, (void**)intPtr, out exc);
 		// A native exception is only reported through exc, and it turns into a managed throw here,
 		// so no call may come between the invoke and this check.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -16,7 +16,7 @@ public class IntValueProvider : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		// Looks up the override on the object's own runtime class, so subclasses' native
 		// implementations are called rather than the base slot.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Native errors come back through the out pointer and are rethrown here as managed
 		// exceptions before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

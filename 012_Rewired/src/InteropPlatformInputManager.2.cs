@@ -17,7 +17,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		// has stored an exception pointer in it.
 		IntPtr exc;
 		*(long*)(&exc) = 0L;
-		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -27,7 +27,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_kGrXOMmPhZmfqQMIWKKtougjiolc_Private_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_kGrXOMmPhZmfqQMIWKKtougjiolc_Private_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		IList<NativeInputProxy> result;
@@ -54,7 +54,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		// of throwing here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(devices);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the int boxed as an object; unboxing gives a pointer to its
 		// payload, which is read directly.
@@ -68,7 +68,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		*(long*)(&exc) = 0L;
-		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_ALxassTxzsPmsvrkUcOPitbVrjqD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_ALxassTxzsPmsvrkUcOPitbVrjqD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -79,7 +79,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		*(long*)(&exc) = 0L;
-		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_QOgfOFwaGVfVpDkzZNQWvxAZqfvqA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_QOgfOFwaGVfVpDkzZNQWvxAZqfvqA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -90,7 +90,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		*(long*)(&exc) = 0L;
-		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,7 +104,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		// zero pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllers);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool comes back boxed; its unboxed payload is the return value.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -117,7 +117,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		*(long*)(&exc) = 0L;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool comes back boxed; its unboxed payload is the return value.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -133,7 +133,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 		// rejected here.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(device);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.removeDeviceMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.removeDeviceMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

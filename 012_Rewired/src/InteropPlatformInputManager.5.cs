@@ -24,7 +24,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             // A method with no parameters passes a null argument array rather than an empty
             // buffer.
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // Turns a native exception into a managed one, so a failure never passes silently back
             // to the caller.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -42,7 +42,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             // dataUpdater through as a zero pointer. Any rejection of a null argument happens on
             // the native side.
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -57,7 +57,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IntPtr num = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rWKzFWEZAIshkZRCpOQGxIrviudr_Public_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rWKzFWEZAIshkZRCpOQGxIrviudr_Public_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The runtime returns value-type results boxed, so the int is read through the unboxed
             // pointer. This must stay after the exception check, because a failed call gives no
@@ -71,7 +71,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oWpeUqCwaiSbUSNHJDGwByYJQTOI_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_oWpeUqCwaiSbUSNHJDGwByYJQTOI_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr value = intPtr2;
             // A zero result maps to null, and any other pointer is wrapped in a new
@@ -86,7 +86,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr value = intPtr2;
             // Same null-or-wrap rule as GetBridgedHWInfo, here for BridgedController.
@@ -99,7 +99,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             IntPtr value = intPtr2;
             // A zero result gives null rather than an empty event args object, so callers must
@@ -118,7 +118,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rhdEwPsfiAIVHdqPrnroNBBuMLLE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rhdEwPsfiAIVHdqPrnroNBBuMLLE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -130,7 +130,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_McLGpKXzTAUsqaQaDjvHSLvjIuMh_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_McLGpKXzTAUsqaQaDjvHSLvjIuMh_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -149,7 +149,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
             intPtr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(y);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bvyVAVOddjjWMgFMqTtqWGRkJwYN_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bvyVAVOddjjWMgFMqTtqWGRkJwYN_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Same boxed-result rule as GetOrder, read here as a float, and likewise only after
             // the exception check.
@@ -168,7 +168,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
             intPtr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(y);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HobMtwspdEejABcNMnllPzJIRcRAA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HobMtwspdEejABcNMnllPzJIRcRAA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -187,7 +187,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
             intPtr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(y);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoSKSBlqEgMxFfdzfNrOLLXeAJfr_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoSKSBlqEgMxFfdzfNrOLLXeAJfr_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -201,7 +201,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
             intPtr[1] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(x);
             intPtr[2] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(y);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zkxnJroHieMNFmPAnIKVFeRQaBnsA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zkxnJroHieMNFmPAnIKVFeRQaBnsA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -212,7 +212,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -222,7 +222,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = default;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Converts the returned native string into a managed string only after the exception
             // check has passed.
@@ -240,7 +240,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IntPtr num = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -256,7 +256,7 @@ public unsafe partial class InteropPlatformInputManager : Rewired.PlatformInputM
             IntPtr num = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(w);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -19,7 +19,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			// The method takes no arguments, so no argument array is passed.
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception is rethrown here as a managed one, before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native result comes back as null rather than as an empty wrapper array.
@@ -33,7 +33,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -46,7 +46,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			IntPtr* intPtr = null;
 			// Looks up the method on the object's runtime class so a subclass override of the
 			// finalizer runs, not only this class's version.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -60,7 +60,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(left);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			// Static method, so there is no instance pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result comes back boxed and is read by unboxing.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -73,7 +73,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(left);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -71,7 +71,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 
         // Constructors
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 449510, XrefRangeEnd = 449516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe JoystickRecords() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoystickRecords>.NativeClassPtr)) { IntPtr exception = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+        public unsafe JoystickRecords() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JoystickRecords>.NativeClassPtr)) { IntPtr exception = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
         /// <summary>
         /// The class pointer must be resolved first, because every field and method lookup below
         /// reads it. The class is then initialised natively so its static state exists before any
@@ -105,13 +105,13 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 
         // Methods
         [CallerCount(4), CachedScanResults(RefRangeStart = 449539, RefRangeEnd = 449543, XrefRangeStart = 449516, XrefRangeEnd = 449539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void ApplyState(RecordBuffer buffer) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default; IntPtr* parameters = stackalloc IntPtr[1]; parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Void_RecordBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
+        public unsafe void ApplyState(RecordBuffer buffer) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default; IntPtr* parameters = stackalloc IntPtr[1]; parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Void_RecordBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); }
         /// <summary>
         /// The virtual method is resolved against the object's actual native class, so an override
         /// in a subclass runs instead of this base entry. A native exception is rethrown before the
         /// returned string is converted.
         /// </summary>
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 449556, XrefRangeEnd = 449588, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe string ToString() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default; IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception); Il2CppException.RaiseExceptionIfNecessary(exception); return IL2CPP.Il2CppStringToManaged(returnValue); }
+        public override unsafe string ToString() { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default; IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception); Il2CppException.RaiseExceptionIfNecessary(exception); return IL2CPP.Il2CppStringToManaged(returnValue); }
     }
 }

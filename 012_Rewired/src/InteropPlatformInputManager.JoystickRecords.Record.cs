@@ -52,7 +52,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 				void* ptr = null;
 				// Resolves the override on the object's actual native class, so a subclass's
 				// ToString runs; no arguments are passed, so the argument array stays null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Record.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Record.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				// A native exception comes back through num and is rethrown here as a managed
 				// exception before the result string is read.
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -70,7 +70,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
 			{
 				IntPtr num = default(IntPtr);
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Record.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Record.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 				// If the native constructor throws, the exception surfaces here after the native
 				// object has already been allocated.
 				Il2CppException.RaiseExceptionIfNecessary(num);

@@ -144,7 +144,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             IntPtr ex = default;
             // The handle is invoked as it is, without a virtual lookup. A native override of this
             // getter is therefore bypassed, unlike the overridden members below.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_get_DeviceInfoProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_get_DeviceInfoProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             // The native exception is only written into ex. It has to be raised here, before
             // intPtr is used, because intPtr is not meaningful after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -172,7 +172,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr ex = default;
-            IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_set_Settings_Public_Virtual_Final_New_set_Void_DeviceInfoProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_set_Settings_Public_Virtual_Final_New_set_Void_DeviceInfoProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }
@@ -186,7 +186,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
             IntPtr ex = default;
             // il2cpp_object_get_virtual_method resolves the handle against this object's runtime
             // type. A native subclass override runs instead of the base implementation.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             IntPtr intPtr2 = intPtr;
             PlatformInputManager platformInputManager;
@@ -210,7 +210,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             IntPtr intPtr2 = intPtr;
             IInputSource inputSource;
@@ -233,7 +233,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native getter returns the enum boxed. Its value is copied out of the box. There
             // is no zero check here, so a failed call with no exception would unbox a null
@@ -252,7 +252,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -266,7 +266,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -280,7 +280,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         Il2CppSystem.Action<int, ControllerDataUpdater> action;
@@ -305,7 +305,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -319,7 +319,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -332,7 +332,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         IUnifiedMouseSource unifiedMouseSource;
@@ -356,7 +356,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InteropPlatformInputManager.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         IntPtr intPtr2 = intPtr;
         IUnifiedKeyboardSource unifiedKeyboardSource;
@@ -381,7 +381,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -395,7 +395,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UpdateDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UpdateDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -413,7 +413,7 @@ public partial class InteropPlatformInputManager : PlatformInputManager
         IntPtr ex = default;
         // The one-slot array must hold exactly the list pointer, because the native method takes a
         // single IList parameter.
-        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UpdateDevices_Private_Void_IList_1_NativeInputProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(InteropPlatformInputManager.NativeMethodInfoPtr_UpdateDevices_Private_Void_IList_1_NativeInputProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 }

@@ -40,7 +40,7 @@ public class KeyboardDevice : NativeWrapper2
 		IntPtr* intPtr2 = null;
 		// Looks up the override on the object's actual class, so a subclass's ToString runs; the
 		// method takes no arguments, so a null argument array is passed.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// A native exception must be rethrown before the returned pointer is turned into a string,
 		// since the pointer is not usable then.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ public class KeyboardDevice : NativeWrapper2
 		// il2cpp_object_new only allocates; the native constructor is run separately below.
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -32,7 +32,7 @@ public abstract class NativeApi : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* param = null;
 		// No arguments, so the argument array stays null.
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
 		// Turns a native exception left in exc into a managed throw, before any result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -43,7 +43,7 @@ public abstract class NativeApi : Il2CppSystem.Object
 	{
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* param = null;
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Static_Void_0, IntPtr.Zero, (void**)param, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Static_Void_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -54,7 +54,7 @@ public abstract class NativeApi : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* param = null;
 		// A native exception is raised before the returned pointer is looked at.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHandler_Public_Static_NativeCollection_0, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHandler_Public_Static_NativeCollection_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null rather than to a wrapper around a null pointer.
@@ -69,7 +69,7 @@ public abstract class NativeApi : Il2CppSystem.Object
 		// One-slot argument array holding the native pointer of device. It lives on the stack only
 		// for this call.
 		IntPtr* param = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(device) };
-		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Static_Void_InputDevice_0, IntPtr.Zero, (void**)param, ref exc);
+		_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispatch_Public_Static_Void_InputDevice_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -27,7 +27,7 @@ public class NativeCursor : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// A null argument array is what the invoke call expects for a parameterless method.
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -86,7 +86,7 @@ public class NativeCursor : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -141,7 +141,7 @@ public class NativeCursor : Il2CppSystem.Object
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// The native exception, if any, comes back through zero and is rethrown as a managed
 		// exception on the next line.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeCallback_Public_add_Void_ActionCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeCallback_Public_add_Void_ActionCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -154,7 +154,7 @@ public class NativeCursor : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsubscribeCallback_Public_rem_Void_ActionCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsubscribeCallback_Public_rem_Void_ActionCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -167,7 +167,7 @@ public class NativeCursor : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeListener_Public_add_Void_ActionListener_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeListener_Public_add_Void_ActionListener_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -180,7 +180,7 @@ public class NativeCursor : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsubscribeListener_Public_rem_Void_ActionListener_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnsubscribeListener_Public_rem_Void_ActionListener_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -194,7 +194,7 @@ public class NativeCursor : Il2CppSystem.Object
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		// The new object was just allocated, so the body does not repeat the early null check that
 		// the other instance methods make.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeObjectWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeObjectWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -206,7 +206,7 @@ public class NativeCursor : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** param = null;
 		// Calls the native Reload on this object. A native exception surfaces as a managed one.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reload_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -218,7 +218,7 @@ public class NativeCursor : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** param = null;
 		// Calls the private native shutdown method on this object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnShutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -230,7 +230,7 @@ public class NativeCursor : Il2CppSystem.Object
 		void** array = stackalloc void*[1];
 		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The method is static, so no instance pointer is passed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAsyncComplete_Private_Static_Void_IAsyncResult_0, IntPtr.Zero, (void**)array, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAsyncComplete_Private_Static_Void_IAsyncResult_0, IntPtr.Zero, (void**)array, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -35,7 +35,7 @@ public class NativeDeviceState : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Invokes the exact method handle rather than resolving a virtual slot, so a native
 		// override of Dispose is not dispatched to here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exception);
 		// A native exception is reported through the out pointer and only becomes a managed throw
 		// at this line.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -49,7 +49,7 @@ public class NativeDeviceState : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// Resolves the slot on the object's runtime class first, so a native subclass override of
 		// ReleaseNativeResources is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReleaseNativeResources_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

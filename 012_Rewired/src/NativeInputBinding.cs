@@ -36,7 +36,7 @@ public class NativeInputBinding : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 			IntPtr* ptr = null;
 			// Resolving the virtual method on the instance dispatches to an override in a derived
 			// native class. The getter takes no arguments, so the argument array is null.
-			nint returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputBinding.targetGetterMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint returnedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputBinding.targetGetterMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A native exception is rethrown here as a managed one before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint resultPtr = returnedPtr;
@@ -59,7 +59,7 @@ public class NativeInputBinding : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 			// One argument slot holds the native pointer of the value.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputBinding.targetSetterMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputBinding.targetSetterMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

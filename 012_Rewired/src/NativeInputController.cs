@@ -20,7 +20,7 @@ public class NativeInputController : InputStateBlock
 			IntPtr* intPtr2 = null;
 			// The getter is dispatched through the object's own virtual method table, so a native
 			// override of Priority is honoured rather than this class's base slot.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputController.NativeMethodInfoPtr_get_Priority_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputController.NativeMethodInfoPtr_get_Priority_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			// Any native exception is captured in intPtr and rethrown here as a managed exception;
 			// dropping this call would let a native failure go unnoticed and leave intPtr3
 			// meaningless.
@@ -39,7 +39,7 @@ public class NativeInputController : InputStateBlock
 		IntPtr* intPtr2 = null;
 		// Like Priority, Apply goes through virtual dispatch so a native subclass's Apply runs;
 		// the return pointer is ignored because the method returns void.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputController.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputController.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -51,7 +51,7 @@ public class NativeInputController : InputStateBlock
 		IntPtr* intPtr2 = null;
 		// ResetState is private natively, so it is invoked directly by its handle with no virtual
 		// lookup; any override in a subclass is not reached this way.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeInputController.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeInputController.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -115,7 +115,7 @@ public class NativeInputController2 : Il2CppSystem.Object
             nint num = default(nint);
             // The native getter is called with no arguments. It returns a boxed byte, which is why
             // the value is unboxed below.
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentMode_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentMode_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             // This has to run before the unbox. If the getter threw, the result pointer cannot be
             // unboxed, so the native exception is rethrown here first.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -134,7 +134,7 @@ public class NativeInputController2 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingMode_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PendingMode_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -151,7 +151,7 @@ public class NativeInputController2 : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceStatus_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceStatus_Public_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(resultPtr);
         }
@@ -171,7 +171,7 @@ public class NativeInputController2 : Il2CppSystem.Object
         // parameter.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChangedHandler_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChangedHandler_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // An exception thrown by the native add method comes back through this pointer and is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -187,7 +187,7 @@ public class NativeInputController2 : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(handler);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChangedHandler_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChangedHandler_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -63,7 +63,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)info);
 		// The static method is invoked with a null instance pointer; any exception thrown natively
 		// comes back through exc, not as a managed throw.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_GetDeviceFlags, IntPtr.Zero, (void**)args, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_GetDeviceFlags, IntPtr.Zero, (void**)args, out exc);
 		// This must run before the result is unboxed, because after a native exception the
 		// returned pointer is not a valid boxed value.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_get_Handle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_get_Handle, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The handle comes back boxed and is unboxed as a pointer-sized value.
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -99,7 +99,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 		void** args = null;
 		// Dispose calls the stored method pointer directly, without a virtual lookup, so a native
 		// override of Dispose is not reached through this wrapper.
-		IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_Dispose, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,7 +115,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeInputDevice.NativeMethodInfoPtr_Finalize);
 		// The looked-up method is invoked rather than the stored base pointer, so this call keeps
 		// virtual dispatch while Dispose does not.
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -127,7 +127,7 @@ public class NativeInputDevice : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_Subscribe, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeInputDevice.NativeMethodInfoPtr_Subscribe, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

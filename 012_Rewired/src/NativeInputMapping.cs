@@ -38,7 +38,7 @@ public class NativeInputMapping : Il2CppSystem.Object
             IntPtr* args = null;
             // A null argument array is passed because the getter takes no parameters; the native
             // exception, if any, comes back through intPtr rather than being thrown.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             // Must come before the unbox, since on a native exception the returned object pointer
             // is not a valid boxed int.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -56,7 +56,7 @@ public class NativeInputMapping : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timeout, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Timeout, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -74,7 +74,7 @@ public class NativeInputMapping : Il2CppSystem.Object
             // pointer.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Label, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -89,7 +89,7 @@ public class NativeInputMapping : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -86,7 +86,7 @@ public partial class NativeObjectProxy : Il2CppSystem.Object
         IntPtr exception = default;
         // The constructor takes no arguments, so a null argument array is passed.
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         // Rethrows any exception raised by the native constructor as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

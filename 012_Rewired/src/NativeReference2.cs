@@ -54,7 +54,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default;
             IntPtr** param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NativeHandle_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
             // A native exception is rethrown here as a managed exception, before any result is
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -70,7 +70,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default;
         IntPtr** param = null;
-        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     [CallerCount(2), CachedScanResults(RefRangeStart = 456064, RefRangeEnd = 456066, XrefRangeStart = 456060, XrefRangeEnd = 456064, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -79,7 +79,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default;
         IntPtr** param = null;
-        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 456066, XrefRangeEnd = 456078, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -90,7 +90,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         IntPtr** param = null;
         // The method is looked up on the object's runtime class first, so a native override of
         // ToString runs instead of the base one.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
@@ -102,7 +102,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         IntPtr** param = null;
         // This calls the declared method directly, with no virtual lookup, so a native override is
         // not picked up here.
-        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 456087, XrefRangeEnd = 456088, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -113,7 +113,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         IntPtr** param = null;
         // Resolved through the runtime class like ToString, so an override of OnDisposing in a
         // native subclass is the one called.
-        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisposing_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exceptionPtr);
+        _ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDisposing_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -127,7 +127,7 @@ public unsafe class NativeReference2 : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The method is static, so no instance is passed; the one-slot stack array holds its only
         // argument.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToNativePointer_Public_Static_IntPtr_NativeReference2_0, IntPtr.Zero, (void**)ptr, ref exceptionPtr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToNativePointer_Public_Static_IntPtr_NativeReference2_0, IntPtr.Zero, (void**)ptr, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

@@ -39,7 +39,7 @@ public class NativeStatsProxy : InputStateBlock
 			IntPtr exc = default(IntPtr);
 			// The getter is invoked directly through the method pointer. Unlike Apply, it does no
 			// virtual lookup, so an override of the getter in a native subclass is not dispatched.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Total, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Total, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns a boxed int, so it is unboxed and dereferenced. A null result
 			// would fault here, but only if no native exception was raised first.
@@ -54,7 +54,7 @@ public class NativeStatsProxy : InputStateBlock
 		IntPtr exc = default(IntPtr);
 		// The method pointer is resolved against the object's actual native class, so an override
 		// in a native subclass runs instead of this class's own Apply.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Apply), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Apply), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Any exception raised natively lands in exc and is rethrown here as a managed exception,
 		// so callers see native failures.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

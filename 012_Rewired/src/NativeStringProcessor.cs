@@ -19,7 +19,7 @@ public abstract class NativeStringProcessor : Object
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(w);
         // The instance pointer is zero because the target method is static.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessString_Public_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessString_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
         // A native throw leaves the result unusable, so the error is raised as a managed exception
         // before the result is converted.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -149,7 +149,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Any native exception is returned through the out pointer instead of being thrown, so the
         // next line must stay right after the invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr__ctor_Public_Void_StatusCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr__ctor_Public_Void_StatusCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out intPtr);
         // Turns a native exception into a managed one. If it throws, the object has been allocated
         // but not constructed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -165,7 +165,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Starts the worker through the native method. Whatever the method returns is ignored, and
         // only the exception pointer is checked.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -177,7 +177,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // The native method is private, but invoking through its method info gets past the access
         // check. The result arrives as a boxed bool.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_IsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_IsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Unboxes the native result. This must come after the exception check, because a failed
         // call leaves no usable return object to unbox.
@@ -191,7 +191,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // Same invoke-and-unbox pattern as IsActive, bound to a different native method.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_IsReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_IsReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -204,7 +204,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Stop goes to a private native method, and nothing returns to the caller except a
         // possible exception.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Stop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -216,7 +216,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // ResetState and ClearState carry identical scan metadata, but each one invokes its own
         // method info, so they stay separate calls.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_ResetState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -227,7 +227,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // ClearState is bound to its own method info, separate from ResetState's.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -239,7 +239,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Shutdown and Dispose are bound to different native methods. Calling one does not call
         // the other from this side.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Shutdown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -251,7 +251,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Calls the public dispose method. The private dispose overload that takes a bool is
         // looked up in the static constructor but is never invoked in this class.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -263,7 +263,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         // Runs the native finalizer directly by its method info, with no virtual lookup, unlike
         // PayloadSlot.Finalize.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -403,7 +403,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
                 IntPtr intPtr = default(IntPtr);
                 // IsReadyValue calls a native getter. IsReady below reads the raw field directly,
                 // so the two can differ if the getter does more than return the field.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_IsReadyValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_IsReadyValue_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -508,7 +508,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         public unsafe PayloadSlot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeThreadWorker.PayloadSlot>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -521,7 +521,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_GetData_Public_PayloadData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_GetData_Public_PayloadData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result comes back boxed. It is copied out by value after the exception check.
             return *(NativeThreadWorker.PayloadSlot.PayloadData*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -532,7 +532,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -542,7 +542,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -554,7 +554,7 @@ public sealed class NativeThreadWorker : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // Finalize is resolved virtually on the actual object, so a subclass override runs.
             // The worker's Finalize, by contrast, calls its method directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeThreadWorker.PayloadSlot.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -213,7 +213,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				IntPtr* intPtr0 = null;
 				// Any managed exception thrown natively comes back through obj, not as a thrown
 				// exception.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 				// Turns a non-zero obj into a managed exception; this must run before any return
 				// value is used.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -226,7 +226,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* intPtr0 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// The runtime hands back a boxed Boolean; unboxing gives a pointer to its value,
 				// read here as a bool. A null box would make this read fail.
@@ -246,7 +246,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr obj = default(IntPtr);
 					IntPtr* intPtr0 = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRecord_Private_Virtual_Final_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRecord_Private_Virtual_Final_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 					Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr intPtr = ptr;
 					JoystickRecord result;
@@ -273,7 +273,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				IntPtr* intPtr0 = null;
 				// Resets through the native IEnumerator.Reset; whether that is supported depends
 				// on the native enumerator, and a failure surfaces as a raised exception.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -286,7 +286,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr obj = default(IntPtr);
 					IntPtr* intPtr0 = null;
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 					Il2CppException.RaiseExceptionIfNecessary(obj);
 					IntPtr intPtr = ptr;
 					Il2CppSystem.Object result;
@@ -311,7 +311,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr obj = default(IntPtr);
 				IntPtr* intPtr0 = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecordEnumerator_Private_Virtual_Final_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRecordEnumerator_Private_Virtual_Final_New_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				IntPtr intPtr = ptr;
 				// The wrapper shares the native object, so the caller should call Dispose on it

@@ -175,7 +175,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
 			// Create is static, so no instance pointer is passed.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_InputDeviceInfo_InputDeviceInfo_InputSourceList_0, IntPtr.Zero, ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_InputDeviceInfo_InputDeviceInfo_InputSourceList_0, IntPtr.Zero, ptr, out exc);
 			// A native exception is reported through exc and is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -196,7 +196,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			void** ptr = stackalloc void*[2];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sources);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_InputDeviceInfo_InputSourceList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_InputDeviceInfo_InputSourceList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -209,7 +209,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_InputDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_InputDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

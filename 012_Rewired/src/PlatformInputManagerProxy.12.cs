@@ -111,7 +111,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 nint* args = null;
                 // Native exceptions are written into exception instead of unwinding through
                 // managed code, so the next line must run before the result is used.
-                nint result = IL2CPP.il2cpp_runtime_invoke(currentSourceMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(currentSourceMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result means the native getter returned null, which maps to a managed
                 // null rather than a wrapper around address zero.
@@ -128,7 +128,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(activeSourceMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(activeSourceMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (result == 0) ? null : new InputSourceList(result);
             }
@@ -142,7 +142,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(isConnectedMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(isConnectedMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed; the box is unwrapped and read as a bool.
                 // This assumes the native method really returns bool, as a mismatched type would
@@ -159,7 +159,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* args = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(strengthMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(strengthMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed result is read as an 8-byte double, so the native return type must
                 // match exactly.
@@ -177,7 +177,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             // as zero rather than rejected, unlike this.
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(source);
-            IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(constructorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -189,7 +189,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IL2CPP.il2cpp_runtime_invoke(attachMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(attachMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -200,7 +200,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(isReadyMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(isReadyMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }

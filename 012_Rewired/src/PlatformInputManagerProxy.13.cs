@@ -90,7 +90,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 			void** __args = null;
 			// The native object has already been allocated by the base constructor call. This runs
 			// its own constructor on it, with no arguments.
-			var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+			var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 			// Rethrows a native exception as a managed one, so a failed constructor never returns
 			// silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,7 +134,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(helper);
 			// Exceptions thrown by the native Add come back through exc and are rethrown on the
 			// next line.
-			var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr_Add_Public_Void_ComparisonHelper_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+			var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr_Add_Public_Void_ComparisonHelper_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -145,7 +145,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 			void** __args = null;
 			// The method is resolved through the object's own virtual table, so an override in a
 			// native subclass runs instead of this base method.
-			nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+			nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordSet.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the returned native string into a managed string.
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
@@ -191,7 +191,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 				nint exc = new nint();
 				void** __args = null;
 				// Uses virtual dispatch, the same way as JoystickRecordSet.ToString.
-				nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordSet.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+				nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.JoystickRecordSet.JoystickRecord.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
 			}
@@ -203,7 +203,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 				void** __args = null;
 				// Runs the native parameterless constructor on the object allocated by the base
 				// call. Any native exception is rethrown as a managed one.
-				var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref exc);
+				var ret = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.JoystickRecordSet.JoystickRecord.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}

@@ -15,7 +15,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 				IntPtr exception = default;
 				// The native method takes no arguments, so the argument array is null. Any managed
 				// exception raised natively comes back through the exception slot.
-				nint* ptr = (nint*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint* ptr = (nint*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// Rethrows a native exception as a managed one before the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint value = (nint)ptr;

@@ -108,7 +108,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(second);
 			// Arguments are passed as an array of two native object pointers in declaration order;
 			// swapping them would hand the native constructor the wrong types.
-			IL2CPP.il2cpp_runtime_invoke(MatchPair.ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MatchPair.ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any managed exception thrown natively is rethrown here, so a failed constructor
 			// never returns a half-built wrapper silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -124,7 +124,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* parms = null;
 				// The result comes back boxed, so it is unboxed and read as a bool.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(MatchPair.isValidMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(MatchPair.isValidMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -138,7 +138,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pairs);
 			// Static native method, so the instance pointer is zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchPair.selectSecondMethodInfoPtr, 0, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MatchPair.selectSecondMethodInfoPtr, 0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			List<ExtensionOwner> result;
@@ -223,7 +223,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IntPtr* parms = null;
 			// The native constructor runs after allocation so the object's fields get their native
 			// initial values.
-			IL2CPP.il2cpp_runtime_invoke(ScanBuffer.ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ScanBuffer.ctorMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -234,7 +234,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* parms = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ScanBuffer.hasMatchMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ScanBuffer.hasMatchMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -246,7 +246,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* parms = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ScanBuffer.countItemsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(ScanBuffer.countItemsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed native int is unboxed; an exception raised inside the native method
 			// surfaces before this read.

@@ -21,7 +21,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         IntPtr ex = default(IntPtr);
         // A native exception is not thrown across the boundary. It is written into ex, and the
         // next line rethrows it as a managed exception, so ex must start as zero.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JEUexsnKqOrpZHHrUsjrEQyihVDh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JEUexsnKqOrpZHHrUsjrEQyihVDh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -41,7 +41,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         IntPtr* ptr = stackalloc IntPtr[1];
         IntPtr* intPtr = ptr;
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(devices);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aRlLrrgyjgJtvUzFAFxAljCPizTk_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aRlLrrgyjgJtvUzFAFxAljCPizTk_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -51,7 +51,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -61,7 +61,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CZEjIXUwddWxMvRgTMJEbyQXvfYK_Private_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CZEjIXUwddWxMvRgTMJEbyQXvfYK_Private_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // A zero native result becomes null, not an empty wrapper, so callers must null-check
         // before iterating.
@@ -74,7 +74,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MfdeCuaZibVftKSdmKsxmFlBCQrH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MfdeCuaZibVftKSdmKsxmFlBCQrH_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -90,7 +90,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         IntPtr* ptr = stackalloc IntPtr[1];
         IntPtr* intPtr = ptr;
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(mappings);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Value-type results come back boxed. Unboxing gives a pointer to the raw 32-bit value,
         // which is read directly.
@@ -103,7 +103,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClfSlaULCudViyHFdZkkItJJIKhV_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClfSlaULCudViyHFdZkkItJJIKhV_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -113,7 +113,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cPVjJPQkFaetIKPlwvIhxFVsYiTY_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cPVjJPQkFaetIKPlwvIhxFVsYiTY_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -126,7 +126,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         IntPtr* ptr = stackalloc IntPtr[1];
         IntPtr* intPtr = ptr;
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(devices);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -139,7 +139,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         IntPtr* ptr = stackalloc IntPtr[1];
         IntPtr* intPtr = ptr;
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(sources);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native bool is read as a single byte, and any nonzero value counts as true.
         return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -151,7 +151,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Same one-byte bool read as above; the readiness result comes only from the native side.
         return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -170,7 +170,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(source);
         // Either list may be null; each becomes a zero pointer independently.
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gUeSPezdqLWiiJGUGREYvmmvvBGt_Private_Void_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gUeSPezdqLWiiJGUGREYvmmvvBGt_Private_Void_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -180,7 +180,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lfTEXAeKgkGTPvpcTDhSVlvrauUlA_Private_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_lfTEXAeKgkGTPvpcTDhSVlvrauUlA_Private_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // As with GetSources, a zero result maps to null rather than an empty list.
         return (intPtr == IntPtr.Zero) ? null : new List<MatchPair>(intPtr);

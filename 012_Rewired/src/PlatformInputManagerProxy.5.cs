@@ -104,7 +104,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 // The getter takes no arguments, but il2cpp_runtime_invoke still expects an
                 // argument array pointer, so an empty stack block is passed.
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 // Must run before the result is read. If the native getter threw, __result does
                 // not hold a valid boxed value, and unboxing it would read garbage.
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -118,7 +118,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -128,7 +128,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // A zero native string pointer converts to null, so callers must allow a null
                 // name.
@@ -140,7 +140,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // The returned pointer is wrapped as it is, without unboxing, so the Nullable
                 // wrapper reads it directly. Whether a value is present is decided by that
@@ -153,7 +153,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -163,7 +163,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // A zero pointer becomes null rather than a wrapper around nothing. Otherwise a
                 // later member access would fail on a dead native object. Callers must check for
@@ -177,7 +177,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // Dereferencing copies the Guid struct out of the boxed result. Later changes to
                 // the native box do not reach the returned value.
@@ -189,7 +189,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr __exception_ptr = default(IntPtr);
                 void** __args = stackalloc void*[0];
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
                 // Same as instanceGuid: the Guid is copied by value, and an exception raised
                 // natively surfaces before the unbox.
@@ -205,7 +205,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             void** __args = stackalloc void*[0];
             // The native method returns void, so __result carries nothing useful. It is only the
             // exception pointer that matters.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             // Any exception thrown on the native side is rethrown here as a managed exception.
             // Vibration state is then whatever the native code left.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -226,7 +226,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             // Unlike the getters, the arguments use Il2CppObjectBaseToPtr without the NotNull
             // check. A null w or x is passed as a zero pointer, and the native constructor decides
             // what happens.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AxisContainer_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AxisContainer_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             // If the native constructor throws, the allocation already exists and this wrapper
             // still points at it. The object is then only partly constructed.
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
@@ -240,7 +240,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default(IntPtr);
             void** __args = stackalloc void*[0];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize2_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize2_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
         
@@ -255,7 +255,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             // expects void**, hence the cast at the call.
             IntPtr* __args = stackalloc IntPtr[1];
             *__args = IL2CPP.Il2CppObjectBaseToPtr(w);
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachController_Public_Void_ComparisonHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachController_Public_Void_ComparisonHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
         
@@ -266,7 +266,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception_ptr = default(IntPtr);
             void** __args = stackalloc void*[0];
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
         
@@ -280,7 +280,7 @@ public unsafe partial class PlatformInputManagerProxy : Rewired.PlatformInputMan
             *__args = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
             // FillData writes into dataUpdater on the native side. The managed wrapper only sees
             // the effect through the updater's own members afterwards.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception_ptr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
         }
     }

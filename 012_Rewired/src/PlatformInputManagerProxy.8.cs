@@ -248,7 +248,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 IntPtr exceptionPtr = default;
                 // A null argument array tells il2cpp_runtime_invoke that the getter takes no
                 // parameters.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoolStateArray_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoolStateArray_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
                 // A native exception comes back through exceptionPtr and is rethrown here as a
                 // managed one. Without this check, a failed call would look like a success
                 // returning a zero pointer.
@@ -272,7 +272,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = null;
                 IntPtr exceptionPtr = default;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestPollResult_Public_get_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LatestPollResult_Public_get_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
                 nint ptr3 = ptr2;
                 AxisValues object2;
@@ -293,7 +293,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IntPtr exceptionPtr = default;
             // The native method is invoked on this object with no arguments, and its return value
             // is ignored.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             // This must follow the invoke directly so a native failure surfaces as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -310,7 +310,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -321,7 +321,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -332,7 +332,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -346,7 +346,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(other);
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach_Public_Void_AxisContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach_Public_Void_AxisContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -359,7 +359,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -371,7 +371,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = null;
             IntPtr exceptionPtr = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

@@ -120,7 +120,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
             IntPtr exception = IntPtr.Zero;
             // Called with no arguments; a native exception comes back through the out pointer
             // instead of unwinding into managed code.
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.AxisContainer.NativeMethodInfoPtr_lNuBnXGgQKqzRpLpdjVRlkmPDPFqA_Private_Void_0, instance, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.AxisContainer.NativeMethodInfoPtr_lNuBnXGgQKqzRpLpdjVRlkmPDPFqA_Private_Void_0, instance, (void**)null, out exception);
             // A non-zero exception pointer is rethrown here as a managed exception, so failures in
             // the native update loop surface to the caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -137,7 +137,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
             IntPtr exception = IntPtr.Zero;
             // The non-virtual method handle is invoked directly, so the native Dispose of this
             // exact class runs.
-            IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.AxisContainer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, instance, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.AxisContainer.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, instance, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -153,7 +153,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
             // Finalize is looked up through the object's own virtual table, so a native subclass
             // override runs instead of this class's version.
             IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerProxy.AxisContainer.NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(virtualMethod, instance, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(virtualMethod, instance, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

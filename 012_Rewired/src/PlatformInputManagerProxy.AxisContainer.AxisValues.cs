@@ -230,7 +230,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				try
 				{
 					void** ptr = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				}
 				finally
 				{
@@ -252,7 +252,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				try
 				{
 					void** ptr = null;
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				}
 				finally
 				{
@@ -279,7 +279,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				try
 				{
 					// The native method returns void, so the result of the invoke is not used.
-					IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Void_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+					IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enqueue_Public_Void_AxisValues_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 				}
 				finally
 				{

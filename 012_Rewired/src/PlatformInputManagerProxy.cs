@@ -29,7 +29,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 			// This calls the method handle directly, with no virtual lookup, because the native
 			// getter is final and there is nothing to dispatch. The setter, RefreshDevices and
 			// GetJoystickEntries do the same.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_get_UpdateLoop_Public_Virtual_Final_New_get_DeviceInfoProvider_0, base.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_get_UpdateLoop_Public_Virtual_Final_New_get_DeviceInfoProvider_0, base.Pointer, null, out intPtr);
 			// A managed exception thrown on the native side is written to intPtr instead of
 			// propagating. It must be raised before intPtr2 is used, because the return value
 			// means nothing after a throw.
@@ -52,7 +52,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 			// the setter's single parameter and lives on the stack only for this call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_set_UpdateLoop_Public_Virtual_Final_New_set_Void_DeviceInfoProvider_0, base.Pointer, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_set_UpdateLoop_Public_Virtual_Final_New_set_Void_DeviceInfoProvider_0, base.Pointer, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -72,7 +72,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 			// The method is resolved against the native object's runtime class, so an override in
 			// a derived native type runs instead of this declaration. The other overriding members
 			// use the same lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), base.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), base.Pointer, null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : new global::Rewired.PlatformInputManager(intPtr2);
 		}
@@ -86,7 +86,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), base.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), base.Pointer, null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return (intPtr2 == IntPtr.Zero) ? null : new global::Rewired.Interfaces.IInputSource(intPtr2);
 		}
@@ -99,7 +99,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), base.Pointer, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), base.Pointer, null, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the enum boxed as an object. It is unboxed to reach the raw
 			// value and then copied out by dereferencing, so the result does not depend on the
@@ -116,7 +116,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 		IntPtr intPtr = default(IntPtr);
 		// The native method returns void, so intPtr2 carries nothing useful and only the exception
 		// slot matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -126,7 +126,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -136,7 +136,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is an Il2CppSystem.Action wrapper around a native delegate, not a
 		// System.Action, and cannot be passed where a System.Action is expected. It is null when
@@ -152,7 +152,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 		// native side.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -163,7 +163,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 		// This only forwards the notice to native code, in the same way as SystemDeviceConnected.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -172,7 +172,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The interface is wrapped from the raw pointer. A zero pointer yields null, not an empty
 		// source.
@@ -184,7 +184,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, PlatformInputManagerProxy.NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The interface is wrapped from the raw pointer. A zero pointer yields null, not an empty
 		// source.
@@ -200,7 +200,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_RefreshDevices_Private_Void_0, base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,7 +210,7 @@ public partial class PlatformInputManagerProxy : global::Rewired.PlatformInputMa
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_GetJoystickEntries_Private_List_1_MatchPair_0, base.Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformInputManagerProxy.NativeMethodInfoPtr_GetJoystickEntries_Private_List_1_MatchPair_0, base.Pointer, null, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is an Il2CppSystem list of MatchPair wrappers, not a
 		// System.Collections.Generic list, so it cannot be used where the latter is expected. It

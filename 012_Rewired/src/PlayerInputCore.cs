@@ -141,7 +141,7 @@ public class PlayerInputCore : ManagedProxyBase
             void** intPtr = null;
             // The getter is invoked directly, not looked up per object, because the handle names a
             // final method with only one implementation.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Priority_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             // The native call reports a thrown exception through the out argument rather than
             // unwinding. This line turns a non-zero value into a managed exception before the
             // result is used.
@@ -164,7 +164,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_ButtonState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_State_Public_Virtual_Final_New_ButtonState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(ButtonState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -183,7 +183,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_ButtonFlags_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_ButtonFlags_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr3 = intPtr2;
             Il2CppStructArray<bool> result;
@@ -213,7 +213,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_AxisIndices_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_AxisIndices_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr3 = intPtr2;
             Il2CppStructArray<int> result;
@@ -237,7 +237,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_DeviceCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_DeviceCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -251,7 +251,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_ActionCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_ActionCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -265,7 +265,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -279,7 +279,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -293,7 +293,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -307,7 +307,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_MaxSlots_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_MaxSlots_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -321,7 +321,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Source_Public_Virtual_Final_New_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Source_Public_Virtual_Final_New_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -339,7 +339,7 @@ public class PlayerInputCore : ManagedProxyBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_ButtonMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_ButtonMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr3 = intPtr2;
             ButtonMap result;
@@ -369,7 +369,7 @@ public class PlayerInputCore : ManagedProxyBase
         void** intPtr = null;
         // il2cpp_object_get_virtual_method maps the base method handle to the slot of the actual
         // object class. Invoking the base handle directly would skip any override.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Tick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Tick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -383,7 +383,7 @@ public class PlayerInputCore : ManagedProxyBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Flush_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -394,7 +394,7 @@ public class PlayerInputCore : ManagedProxyBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerInputCore.NativeMethodInfoPtr_Reset_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -409,7 +409,7 @@ public class PlayerInputCore : ManagedProxyBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_Pump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_Pump_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -426,7 +426,7 @@ public class PlayerInputCore : ManagedProxyBase
         // the handle's object pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(handle);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_IsObjectValid_Private_Static_Boolean_HidDeviceHandle_0, IntPtr.Zero, (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.NativeMethodInfoPtr_IsObjectValid_Private_Static_Boolean_HidDeviceHandle_0, IntPtr.Zero, (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -981,7 +981,7 @@ public class PlayerInputCore : ManagedProxyBase
             // One argument slot for the single constructor parameter.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.ControllerMapEntry.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.ControllerMapEntry.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceWrapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1053,7 +1053,7 @@ public class PlayerInputCore : ManagedProxyBase
             IntPtr zero = IntPtr.Zero;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(binding);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.ActionBinding.NativeMethodInfoPtr__ctor_Public_Void_BindingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInputCore.ActionBinding.NativeMethodInfoPtr__ctor_Public_Void_BindingData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -42,7 +42,7 @@ public class ProfileEntry : NativeObject
         // The call is static, so the instance pointer passed is zero and the object to cast
         // travels only in args.
         var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CastFrom,
-            IntPtr.Zero, (void**)args, ref exc);
+            IntPtr.Zero, (void**)args, out exc);
         // A native exception is rethrown as a managed one before ret is used, because ret is not
         // meaningful when exc is set.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns value types boxed. Unboxing yields a pointer to the
             // raw value, and the pointer type must match the native return width (one byte for
@@ -79,7 +79,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -93,7 +93,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Total,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -107,7 +107,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MajorVersion,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The value is read as ushort, two bytes wide. Widening this cast to int would read
             // past the boxed value.
@@ -123,7 +123,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinorVersion,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(ushort*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -137,7 +137,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Order,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -151,7 +151,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Label,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Strings come back as object references rather than boxes, so they are converted
             // instead of unboxed. A zero reference becomes a null string.
@@ -167,7 +167,7 @@ public class ProfileEntry : NativeObject
         {
             System.IntPtr exc = default;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }

@@ -91,7 +91,7 @@ public abstract class QEkmdwbYqONSZyCibhswecigjBXzA : Il2CppSystem.Object
 		// The native method takes no parameters, so a null argument array is passed.
 		void* arguments = null;
 		// Static methods are invoked with a null instance pointer.
-		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadNativePointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadNativePointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, out exception);
 		// Must run before the unbox: if the native side threw, the returned object is not a valid
 		// box and reading it would fault instead of surfacing the managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ public abstract class QEkmdwbYqONSZyCibhswecigjBXzA : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* arguments = null;
-		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadCachedPointer_Private_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadCachedPointer_Private_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
 	}
@@ -121,7 +121,7 @@ public abstract class QEkmdwbYqONSZyCibhswecigjBXzA : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* arguments = null;
-		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadSecondaryPointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadSecondaryPointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
 	}
@@ -135,7 +135,7 @@ public abstract class QEkmdwbYqONSZyCibhswecigjBXzA : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* arguments = null;
-		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadTertiaryPointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadTertiaryPointer_Public_Static_IntPtr_0, (void*)IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
 	}
@@ -146,7 +146,7 @@ public abstract class QEkmdwbYqONSZyCibhswecigjBXzA : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		void* arguments = null;
-		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadFlag_Public_Static_Boolean_0, (void*)IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr returnedObject = IL2CPP.il2cpp_runtime_invoke(QEkmdwbYqONSZyCibhswecigjBXzA.NativeMethodInfoPtr_ReadFlag_Public_Static_Boolean_0, (void*)IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnedObject);
 	}

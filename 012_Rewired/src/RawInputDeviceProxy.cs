@@ -143,7 +143,7 @@ public class RawInputDeviceProxy : SourceRecord
             nint exception = default;
             // The getter takes no arguments, so a null argument array is passed.
             void** parameters = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScanCodeValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScanCodeValue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             // Any native exception is rethrown here, before the unbox, so the result is never
             // unboxed after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -161,7 +161,7 @@ public class RawInputDeviceProxy : SourceRecord
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             void** parameters = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RepeatCount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -175,7 +175,7 @@ public class RawInputDeviceProxy : SourceRecord
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             void** parameters = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Device, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Device, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The unboxed DeviceHandle is copied out, so later changes to the native device are
             // not reflected in this value.
@@ -191,7 +191,7 @@ public class RawInputDeviceProxy : SourceRecord
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             void** parameters = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ButtonBitfield*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -129,7 +129,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IntPtr* args = null;
                 // With no parameters the argument array is passed as null. Any exception thrown
                 // inside the native method is stored in ret rather than propagated.
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 // Turns an exception captured in ret into a managed exception. This must run
                 // before the result is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -151,7 +151,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -165,7 +165,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -179,7 +179,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native string is converted into a new managed string, so later changes on
                 // the native side are not reflected in what this returns.
@@ -195,7 +195,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Wraps the returned pointer without unboxing, unlike the int and Guid getters,
                 // which copy their values out.
@@ -211,7 +211,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -229,7 +229,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // A zero pointer maps to null instead of to a wrapper around no object, so callers
                 // can test the result against null.
@@ -250,7 +250,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 // zero pointer instead of failing here. What the native side does with it is up to
                 // that method.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
             }
         }
@@ -263,7 +263,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Copies the Guid by value out of the boxed result. The returned struct is
                 // independent of the native object.
@@ -279,7 +279,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -295,7 +295,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = default;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
         
@@ -310,7 +310,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 IntPtr* args = null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected2_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsConnected2_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -326,7 +326,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret = default;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
         
@@ -339,7 +339,7 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
             // As with the extension setter, a null owner is passed through as a zero pointer
             // instead of being rejected. Only this instance is checked for a native object.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOwner_Public_Void_RecordBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOwner_Public_Void_RecordBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
     }

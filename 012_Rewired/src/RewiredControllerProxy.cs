@@ -90,7 +90,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(updateLoop);
 		// The receiver goes through the NotNull conversion, so calling this on a wrapper with no
 		// native object throws before any native code runs.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateLoop_Public_Void_UpdateLoopHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpdateLoop_Public_Void_UpdateLoopHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception reported through the out slot into a managed exception, so a
 		// failure inside the native method is never silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -103,7 +103,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		// The integer result arrives boxed as a native object.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPriority_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPriority_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The value is read from the unboxed payload. This is valid only while the native return
 		// type really is a 32-bit int.
@@ -118,7 +118,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// Nothing is returned, so the result of the invoke is ignored. Native exceptions still
 		// surface on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -129,7 +129,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// InputSource is a value type, so it is copied out of the boxed result. Its layout has
 			// to match the native enum's size.
@@ -145,7 +145,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
 			// A null native map comes back as null instead of as a wrapper around a zero pointer.
@@ -160,7 +160,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -173,7 +173,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Reads the axis count the same way as buttonCount: an unboxed 32-bit int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -188,7 +188,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The Vector2 is copied out of the boxed result, which relies on the managed and
 			// native layouts being identical (two floats).
@@ -203,7 +203,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
 			// Null when the controller has no extension object on the native side.
@@ -219,7 +219,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -229,7 +229,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -239,7 +239,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadHardwareMap_Private_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadHardwareMap_Private_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		IntPtr intPtr = obj;
 		// Each call wraps whatever map the native method returns. No wrapper is cached here, and a
@@ -255,7 +255,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// Forwards to the native Dispose. The managed wrapper object stays alive and can still be
 		// referenced after this call.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -267,7 +267,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// The method is looked up on the object's runtime class, so an override in a native
 		// subclass runs instead of this class's own implementation.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInputReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInputReset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -518,7 +518,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(updateLoop);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdateLoop_Public_Void_UpdateLoopHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyUpdateLoop_Public_Void_UpdateLoopHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -530,7 +530,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateData_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -540,7 +540,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -550,7 +550,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPending_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPending_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -560,7 +560,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -570,7 +570,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -874,7 +874,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boxed native bool is one byte, and any nonzero value counts as true.
 				return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(obj) != 0;
@@ -888,7 +888,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Read the same way as IsHeld: nonzero means released.
 				return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(obj) != 0;
@@ -903,7 +903,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 			IntPtr zero = IntPtr.Zero;
 			// The return value is ignored because the method is void. Exceptions are still
 			// rethrown below.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -68,7 +68,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Static methods are invoked with a zero instance pointer and a null argument array, since
 		// they take no receiver and no parameters.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		// A native exception is reported through exc rather than thrown, so it must be checked
 		// before the return value is touched, which may be invalid when the call failed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +82,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 	public unsafe static IntPtr GetNativePointer()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativePointer_Private_Static_IntPtr_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNativePointer_Private_Static_IntPtr_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -92,7 +92,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 	public unsafe static string GetName()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Native strings are copied into managed strings here; the result can be null when the
 		// native method returns a null string.
@@ -104,7 +104,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 	public unsafe static NativeHandle GetLastEvent()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastEvent_Public_Static_NativeHandle_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastEvent_Public_Static_NativeHandle_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned handle is a value type read out of its box, so the caller gets a copy
 		// rather than a reference to native state.
@@ -116,7 +116,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 	public unsafe static void ResetState()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -125,7 +125,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 	public unsafe static void Update()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +140,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
 		// Only the native pointer is passed, so the managed wrapper of the callback must be kept
 		// alive by the caller for as long as the native side may call it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterValueCallback_Public_Static_Void_ValueCallback_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterValueCallback_Public_Static_Void_ValueCallback_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -151,7 +151,7 @@ public abstract class RewiredInputNative : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterItemCallback_Public_Static_Void_ItemCallback_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterItemCallback_Public_Static_Void_ItemCallback_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

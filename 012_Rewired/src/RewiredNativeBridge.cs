@@ -19,7 +19,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
         get
         {
             IntPtr _exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsInputEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsInputEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
             // Converts a pending native exception into a managed one. This must come before the
             // unbox, because after a throw the return pointer does not hold a valid box.
             Il2CppException.RaiseExceptionIfNecessary(_exception);
@@ -37,7 +37,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
         get
         {
             IntPtr _exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_CurrentSource_Public_Static_get_InputSource2_0, IntPtr.Zero, (void**)null, ref _exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_CurrentSource_Public_Static_get_InputSource2_0, IntPtr.Zero, (void**)null, out _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
             // Reads the raw enum bytes from the box, so InputSource2 must keep the same underlying
             // size as the native enum; a size mismatch would read the wrong bytes.
@@ -52,7 +52,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
         get
         {
             IntPtr _exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_ValueChangedHandler_Public_Static_get_ChangeCallback_0, IntPtr.Zero, (void**)null, ref _exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_ValueChangedHandler_Public_Static_get_ChangeCallback_0, IntPtr.Zero, (void**)null, out _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
             IntPtr intPtr2 = intPtr;
             ChangeCallback result;
@@ -182,7 +182,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsCalibrated()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsCalibrated_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsCalibrated_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -194,7 +194,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsConnected()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsConnected_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsConnected_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -206,7 +206,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsButtonPressed()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsButtonPressed_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsButtonPressed_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -218,7 +218,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool HasAxisInput()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_HasAxisInput_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_HasAxisInput_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -230,7 +230,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsInitialized()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsInitialized_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsInitialized_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -242,7 +242,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsSupported()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsSupported_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsSupported_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -254,7 +254,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
     public static unsafe bool IsPaused()
     {
         IntPtr _exception = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsPaused_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_IsPaused_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -272,7 +272,7 @@ public class RewiredNativeBridge : Il2CppSystem.Object
         IntPtr _exception = IntPtr.Zero;
         // The native method returns void, so the result pointer is ignored; only the exception
         // check matters.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_RefreshDevices_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref _exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RewiredNativeBridge.NativeMethodInfoPtr_RefreshDevices_Public_Static_Void_0, IntPtr.Zero, (void**)null, out _exception);
         Il2CppException.RaiseExceptionIfNecessary(_exception);
     }
 

@@ -23,7 +23,7 @@ public class InputDeviceEvents : Il2CppObjectBase
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		// The method is looked up on the runtime type of this object, so an override in a native
 		// subclass is the one invoked.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddDeviceConnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddDeviceConnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		// A native exception is only reported through ptr; without this check a failure inside the
 		// native method would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -36,7 +36,7 @@ public class InputDeviceEvents : Il2CppObjectBase
 		nint ptr = default(nint);
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveDeviceConnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveDeviceConnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -47,7 +47,7 @@ public class InputDeviceEvents : Il2CppObjectBase
 		nint ptr = default(nint);
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddDeviceDisconnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddDeviceDisconnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -58,7 +58,7 @@ public class InputDeviceEvents : Il2CppObjectBase
 		nint ptr = default(nint);
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(handler);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveDeviceDisconnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveDeviceDisconnectedHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -69,7 +69,7 @@ public class InputDeviceEvents : Il2CppObjectBase
 		nint ptr = default(nint);
 		// Refresh takes no arguments, so a null argument array is passed.
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -107,7 +107,7 @@ public class DeviceInfoProvider : Il2CppObjectBase
 			nint ptr = default(nint);
 			// The getter takes no arguments, so a null argument array is passed.
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Descriptor), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Descriptor), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native getter returns a boxed struct; unboxing yields a pointer into that box,
 			// and dereferencing copies the value out, so the result does not track later changes

@@ -86,7 +86,7 @@ public class AvailabilityProbe : Il2CppObjectBase
 			// The method is resolved against the runtime type, so a native subclass override runs
 			// rather than the base slot.
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsAvailable_Public_Abstract_Virtual_New_get_Boolean_0);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 			// A native exception is stored in exception rather than thrown. It must be raised here
 			// before the result is unboxed, because on failure result may not hold a boolean.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -121,7 +121,7 @@ public class StatusNotifier : Il2CppObjectBase
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsActive_Public_Abstract_Virtual_New_get_Boolean_0);
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -135,7 +135,7 @@ public class StatusNotifier : Il2CppObjectBase
 		nint exception = default;
 		// The method is resolved virtually, so the override for the actual native type is called.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Refresh_Public_Abstract_Virtual_New_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -212,7 +212,7 @@ public class NativeHandleOwner : Il2CppSystem.Object
 			nint exception = default;
 			// The stored method is invoked directly with no virtual lookup, so any override is
 			// bypassed.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_get_Boolean_0, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_get_Boolean_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -225,7 +225,7 @@ public class NativeHandleOwner : Il2CppSystem.Object
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NativeHandle_Public_get_IntPtr_0, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NativeHandle_Public_get_IntPtr_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The handle comes back boxed as an IntPtr and is read from the unboxed payload.
 			return *(nint*)IL2CPP.il2cpp_object_unbox(result);
@@ -241,7 +241,7 @@ public class NativeHandleOwner : Il2CppSystem.Object
 		nint exception = default;
 		// The method is resolved virtually, so a native subclass override of Release runs.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 447616, XrefRangeEnd = 447623, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -253,7 +253,7 @@ public class NativeHandleOwner : Il2CppSystem.Object
 		// The method is resolved virtually, so the native Dispose override for the runtime type
 		// runs.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	[CallerCount(0)]
@@ -265,7 +265,7 @@ public class NativeHandleOwner : Il2CppSystem.Object
 		// This forwards to the native finalizer of the runtime type. An exception raised there
 		// propagates out of Finalize.
 		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

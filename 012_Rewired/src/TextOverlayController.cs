@@ -78,7 +78,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(text);
 		// The native call writes any thrown exception into zero instead of throwing; the return
 		// value is ignored because the native method returns void.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_GUIText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// Must run right after the invoke so a native exception surfaces as a managed throw before
 		// the caller continues.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -92,7 +92,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// No parameters, so a null argument array is passed.
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -103,7 +103,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -114,7 +114,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -125,7 +125,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEnabled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleEnabled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -136,7 +136,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDisabled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleDisabled_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -147,7 +147,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -158,7 +158,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleToggle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleToggle_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -173,7 +173,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(label);
 		// A null content becomes a zero pointer; the native side decides what that means.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(content);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendLine_Private_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendLine_Private_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -184,7 +184,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -195,7 +195,7 @@ public sealed class TextOverlayController : Il2CppSystem.Object
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** argPtrs = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, ref zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argPtrs, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -23,7 +23,7 @@ public abstract class ThreadController : Il2CppSystem.Object
             nint* args = null;
             // Static native method, so the instance argument is zero and no argument array is
             // passed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_ThreadCount, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_ThreadCount, (nint)0, (void**)args, out exception);
             // Turns a native exception into a managed throw before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed; it is unboxed and read as a 32-bit value.
@@ -32,7 +32,7 @@ public abstract class ThreadController : Il2CppSystem.Object
     public static unsafe Rewired.Utils.Classes.Utility.ThreadHelper MainThreadHelper { [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 444390, XrefRangeEnd = 444392, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)][CallerCount(0)] get {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_MainThreadHelper, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_MainThreadHelper, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from the native side maps to null instead of a wrapper around an
             // empty address.
@@ -41,7 +41,7 @@ public abstract class ThreadController : Il2CppSystem.Object
     public static unsafe Rewired.Utils.Classes.Utility.ThreadHelper UpdateThreadHelper { [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 444392, XrefRangeEnd = 444394, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)][CallerCount(0)] get {
             nint exception = default;
             nint* args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_UpdateThreadHelper, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_get_UpdateThreadHelper, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return (result == 0) ? null : new Rewired.Utils.Classes.Utility.ThreadHelper(result);
 } }
@@ -53,7 +53,7 @@ public abstract class ThreadController : Il2CppSystem.Object
         nint* args = null;
         // Runs the native tick once per call; any native exception surfaces as a managed one on
         // the next line.
-        IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_Tick, (nint)0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(ThreadController.NativeMethodInfoPtr_Tick, (nint)0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

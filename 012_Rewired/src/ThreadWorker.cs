@@ -22,7 +22,7 @@ public class ThreadWorker : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The method info is looked up once in the static constructor and reused here, so each
         // call costs only the invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, instance, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, instance, null, out exception);
         // Any native exception thrown by the call is rethrown here as a managed exception, so
         // failures in Start surface to the caller instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -34,7 +34,7 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Private_Void_0, instance, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Private_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -44,7 +44,7 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Private_Void_0, instance, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process_Private_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -58,7 +58,7 @@ public class ThreadWorker : Il2CppSystem.Object
         // A null buffer becomes a zero pointer here; nothing on the managed side rejects it before
         // the native call.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateBuffer_Private_Boolean_Il2CppStructArray_1_Byte_0, instance, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateBuffer_Private_Boolean_Il2CppStructArray_1_Byte_0, instance, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool, which is unboxed to read the value. Reading the
         // result pointer directly would give the box address, not the flag.
@@ -71,7 +71,7 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunning_Private_Boolean_0, instance, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunning_Private_Boolean_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }
@@ -82,7 +82,7 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, instance, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -96,7 +96,7 @@ public class ThreadWorker : Il2CppSystem.Object
         // so a subclass finalizer runs instead of the base slot. The other methods invoke their
         // method info directly.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -191,7 +191,7 @@ public abstract class VHIXceXIbOkcFomAREfczvbUnMOJ : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(deviceName);
         // The method is static, so the instance pointer is IntPtr.Zero; the single argument slot
         // holds the converted name.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceRecord_String, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceRecord_String, IntPtr.Zero, (void**)ptr, out intPtr);
         // Any exception thrown inside the native method arrives in intPtr rather than propagating,
         // so it must be rethrown here before the boxed result is touched.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -114,7 +114,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The return is a boxed native value. The exception slot starts at zero and is filled
 			// only if the native code throws.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// This turns a native exception left in the slot into a managed throw. It must come
 			// before the unbox, because the result pointer is not valid after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -132,7 +132,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_InstanceId_Public_Virtual_Final_New_get_Int32_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -147,7 +147,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_ProductName_Public_Virtual_Final_New_get_String_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native string is converted into a new managed string. A native null gives null.
 			return IL2CPP.Il2CppStringToManaged(value);
@@ -162,7 +162,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_InstanceGuid_Public_Virtual_Final_New_get_Guid_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(Il2CppSystem.Guid*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -176,7 +176,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_ProductIdentity_Public_Virtual_Final_New_get_PidVid_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(PidVid*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -190,7 +190,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_ProductGuid_Public_Virtual_Final_New_get_Guid_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(Il2CppSystem.Guid*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -204,7 +204,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_ProductCode_Public_Virtual_Final_New_get_Int32_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -218,7 +218,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_HardwareRevision_Public_Virtual_Final_New_get_Int32_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -232,7 +232,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_AxisCount_Public_Virtual_Final_New_get_Int32_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -248,7 +248,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			// gamepad's implementation.
 			IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_get_SupportsVibration_Public_Abstract_Virtual_New_get_Boolean_0);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -263,7 +263,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			// subclass's motor count is returned.
 			IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_get_VibrationMotorCount_Public_Abstract_Virtual_New_get_Int32_0);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -278,7 +278,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_DeviceType_Public_Virtual_Final_New_get_WGIDeviceType_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(WGIDeviceType*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -292,7 +292,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_get_Boolean_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -306,7 +306,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_ControllerExtension_Public_Virtual_Final_New_get_Extension_0;
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer maps to null rather than to a wrapper around nothing. Callers must
 			// therefore handle a missing extension.
@@ -321,7 +321,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		// and never through the slot pointer itself.
 		IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_StopVibration_Public_Abstract_Virtual_New_Void_0);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -338,7 +338,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		// SendInputReport is virtual but not final, so it is resolved per object. An override in a
 		// native subclass receives the report.
 		IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_SendInputReport_Public_Virtual_New_Void_ControlEventArgs_0);
-		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -350,7 +350,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		// like the other non-final members.
 		IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_ResetState_Public_Virtual_New_Void_0);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -363,7 +363,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr intPtr2 = WgiGamepadProxy.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -375,7 +375,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		// exception is rethrown here as a managed one.
 		IntPtr virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WgiGamepadProxy.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -755,7 +755,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 			IntPtr value = IntPtr.Zero;
 			// Allocation alone leaves the object uninitialized. This invoke runs the native
 			// constructor, and any native exception is rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(WgiGamepadProxy.ValueHolder<T0>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(WgiGamepadProxy.ValueHolder<T0>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
@@ -799,7 +799,7 @@ public class WgiGamepadProxy : Il2CppSystem.Object
 		{
 			IntPtr value = IntPtr.Zero;
 			// This runs this subclass's own native constructor, resolved from its own class above.
-			IL2CPP.il2cpp_runtime_invoke(WgiGamepadProxy.FloatValueHolder.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IL2CPP.il2cpp_runtime_invoke(WgiGamepadProxy.FloatValueHolder.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 

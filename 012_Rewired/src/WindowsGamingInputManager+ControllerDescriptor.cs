@@ -16,7 +16,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 // The getter takes no parameters, so no argument array is passed.
                 System.IntPtr* ip = null;
                 System.IntPtr ex = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
                 // This rethrows a native exception as a managed one. It must run before __result
                 // is touched, because after a native exception the invoke result is not a usable
                 // object.
@@ -34,7 +34,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             {
                 System.IntPtr* ip = null;
                 System.IntPtr ex = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // A zero pointer means the native getter returned null. Otherwise a new wrapper is
                 // built on every read, so two reads give distinct managed objects. Compare them by
@@ -54,7 +54,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 ip[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 System.IntPtr ex = default;
                 // The native setter returns nothing, so __result carries no value here.
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -67,7 +67,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr ex = default;
             // StopVibration returns nothing. The only observable result is an exception raised
             // below.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -91,7 +91,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr ex = default;
             // A failure in the native constructor surfaces from this wrapper constructor as a
             // managed exception, after the native allocation has already happened.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -103,7 +103,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr ex = default;
             // RefreshState takes no arguments, so the null argument array matches its native
             // signature.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -116,7 +116,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // entirely in native code.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Void_ControllerDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeFrom_Public_Void_ControllerDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -126,7 +126,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
         {
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -139,7 +139,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // native object behind this wrapper.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -151,7 +151,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
             System.IntPtr ex = default;
             // Only the native result is returned. No ordering rule is added on the managed side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerDescriptor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The int comes back boxed, like the Guid above, and is unboxed before returning.
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
@@ -163,7 +163,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
         {
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero pointer becomes null, so callers must handle a null hardware info. A non-zero
             // result gets a fresh wrapper on each call.
@@ -176,7 +176,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
         {
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The same null rule applies here. A new BridgedController wrapper is made for every
             // non-zero result.
@@ -189,7 +189,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
         {
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero pointer becomes null. Each non-zero result gets its own new wrapper.
             return __result == System.IntPtr.Zero ? null : new global::Rewired.ControllerDisconnectedEventArgs(__result);
@@ -202,7 +202,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
             // RefreshInfo takes no arguments and returns nothing; only exceptions come back.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -214,7 +214,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr ex = default;
             // RefreshMapping has the same shape as RefreshInfo: no arguments, no result,
             // exceptions only.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshMapping_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshMapping_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -226,7 +226,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // The axis is passed as a native object pointer, not by value.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(axis);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The float arrives boxed and is read out of the box, the same way as the Guid and int
             // results.
@@ -241,7 +241,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // The button is passed as a native object pointer, like the axis in GetAxisValue.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(button);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // As in GetAxisValue, the float is unboxed from the invoke result.
             return *(float*)IL2CPP.il2cpp_object_unbox(__result);
@@ -254,7 +254,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
             // ClearInputState returns nothing; only a native exception is reported back.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -264,7 +264,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
         {
             System.IntPtr* ip = null;
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDisplayName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDisplayName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native string is converted to a managed string before returning, so the caller
             // never holds the native string itself.
@@ -280,7 +280,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // object the wrapper points to.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -293,7 +293,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             // method expects.
             ip[0] = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
             System.IntPtr ex = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, ref ex);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ip, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }

@@ -192,7 +192,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 // The argument pointer is null because the method takes no parameters. A native
                 // exception is written into intPtr and is rethrown as a managed one on the next
                 // line.
-                IntPtr exc = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr exc = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -209,7 +209,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 IntPtr* intPtr2 = null;
                 // The runtime's return value is kept, because for a bool method it holds the boxed
                 // result.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns the bool boxed, so it is unboxed here. This must stay
                 // after the exception check so a failed call throws instead of reading through its
@@ -228,7 +228,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ControllerRecord_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ControllerRecord_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // A null native pointer becomes null rather than a wrapper around address
                     // zero. Every non-null result gets a new wrapper, so two reads of the same
@@ -248,7 +248,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr exc = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr exc = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -263,7 +263,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                     global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
                     IntPtr* intPtr2 = null;
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The result is wrapped as the base object type, not as ControllerRecord. To
                     // reach the record fields, use CurrentRecord2 or wrap the pointer again.
@@ -282,7 +282,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerRecord_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerRecord_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (global::Il2CppSystem.Collections.Generic.IEnumerator<global::WindowsGamingInputManager.ControllerRegistry.ControllerRecord>)((intPtr3 == (IntPtr)0L) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<global::WindowsGamingInputManager.ControllerRegistry.ControllerRecord>(intPtr3));
             }
@@ -298,7 +298,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(global::WindowsGamingInputManager.ControllerRegistry.NativeIntView.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return (global::Il2CppSystem.Collections.IEnumerator)((intPtr3 == (IntPtr)0L) ? null : new global::Il2CppSystem.Collections.IEnumerator(intPtr3));
             }

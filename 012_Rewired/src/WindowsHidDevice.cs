@@ -91,7 +91,7 @@ public class WindowsHidDevice : NativeObjectBase
 			IntPtr empty = IntPtr.Zero;
 			// The parameterless native constructor takes no arguments, so a null argument array is
 			// passed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 			// A native exception comes back through the empty slot and is rethrown here as a
 			// managed exception. It is not ignored.
 			Il2CppException.RaiseExceptionIfNecessary(empty);

@@ -207,7 +207,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 var args = (void**) null;
                 // The getter takes no arguments, so args is null. ret receives a native exception
                 // pointer if one is thrown, and the int comes back boxed in ptr.
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 // This has to run before ptr is used, because after a native exception ptr does
                 // not hold a valid boxed result.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -222,7 +222,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 var args = (void**) null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Same unbox-and-copy as rewiredId. It is only reached when no native exception
                 // was raised.
@@ -237,7 +237,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 var args = (void**) null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native string result is converted into a managed string rather than unboxed.
                 return IL2CPP.Il2CppStringToManaged(ptr);
@@ -251,7 +251,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 var args = (void**) null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Unlike the int getters, the returned pointer is wrapped as an
                 // Il2CppSystem.Nullable instead of being unboxed.
@@ -265,7 +265,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 var args = (void**) null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // Same unbox-and-copy pattern as the other int getters.
                 return *(int*) (nint) IL2CPP.il2cpp_object_unbox(ptr);
@@ -278,7 +278,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ret = default;
                 var args = (void**) null;
-                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret);
+                nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The Guid is copied by value out of the boxed result, so later native changes do
                 // not reach the returned value.

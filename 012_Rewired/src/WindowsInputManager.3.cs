@@ -21,7 +21,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
             IntPtr* intPtr2 = null;
             // No parameters, so the argument pointer stays null. The runtime writes any thrown
             // native exception into intPtr rather than throwing.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Rethrows a native exception as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
@@ -45,7 +45,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
         {
             IntPtr intPtr = default;
             IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -57,7 +57,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
             IntPtr* intPtr2 = null;
             // Looks up the override on the object's runtime class first, so a subclass's finalizer
             // runs rather than this base one.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -72,7 +72,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
             // zero pointer.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
             // The method is static, so no instance pointer is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int result comes back boxed. Unboxing gives a pointer to its four bytes.
             return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -86,7 +86,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(left);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
             // Same call shape as Compare, but it targets a different native method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WindowsInputManager.ControllerDescriptor.NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
         }

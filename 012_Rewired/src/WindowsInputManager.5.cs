@@ -57,7 +57,7 @@ public partial class WindowsInputManager : PlatformInputManager {
         IntPtr exception = default;
         // The exception slot has to start at zero. The runtime writes to it only when the call
         // throws, so a nonzero value afterwards always means failure.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
         // This must run before the result is used, because when a throw happens the result pointer
         // is not a valid return value.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -29,7 +29,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager {
             /// </summary>
             [Il2CppInterop.Common.Attributes.CallerCount(12)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-            public ControllerRecord() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.ControllerRegistry.ControllerRecord>.NativeClassPtr)) { unsafe { IntPtr exception = IntPtr.Zero; IntPtr* args = null; Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+            public ControllerRecord() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.ControllerRegistry.ControllerRecord>.NativeClassPtr)) { unsafe { IntPtr exception = IntPtr.Zero; IntPtr* args = null; Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
 
             static ControllerRecord() {
                 // Looked up as a nested type of the registry class. Touching the registry type

@@ -23,7 +23,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager {
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 446617, XrefRangeEnd = 446623, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public ControllerRegistry() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.ControllerRegistry>.NativeClassPtr)) { unsafe { IntPtr exception = IntPtr.Zero; IntPtr* args = null; Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+        public ControllerRegistry() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<WindowsInputManager.ControllerRegistry>.NativeClassPtr)) { unsafe { IntPtr exception = IntPtr.Zero; IntPtr* args = null; Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(constructorMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
 
         /// <summary>
         /// Passes the descriptor as a single argument slot. A null descriptor is sent as a zero
@@ -31,7 +31,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager {
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(3)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 446642, RefRangeEnd = 446645, XrefRangeStart = 446623, XrefRangeEnd = 446642, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Register(WindowsInputManager.ControllerDescriptor descriptor) { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = IntPtr.Zero; IntPtr* args = stackalloc IntPtr[1]; *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descriptor); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(registerMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); }
+        public unsafe void Register(WindowsInputManager.ControllerDescriptor descriptor) { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = IntPtr.Zero; IntPtr* args = stackalloc IntPtr[1]; *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(descriptor); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(registerMethodInfo, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         static ControllerRegistry() {
             // The nested class is looked up by name inside the outer class, so the outer class

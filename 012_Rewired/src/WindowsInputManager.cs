@@ -83,7 +83,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(z);
 		// The constructor handle is invoked as is, with no virtual lookup, on the instance
 		// allocated above.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 		// Turns a native exception into a managed throw; it has to follow the invoke directly so a
 		// failed call never reaches the code below it.
 		Il2CppException.RaiseExceptionIfNecessary(empty);
@@ -102,7 +102,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 			IntPtr* param = null;
 			// Resolved through the object's virtual methods so a native subclass's override runs,
 			// matching the managed override.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 			Il2CppException.RaiseExceptionIfNecessary(empty);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer maps to null rather than to a wrapper around an empty handle.
@@ -119,7 +119,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr empty = IntPtr.Zero;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 			Il2CppException.RaiseExceptionIfNecessary(empty);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : new Rewired.Interfaces.IInputSource(intPtr2);
@@ -134,7 +134,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr empty = IntPtr.Zero;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 			Il2CppException.RaiseExceptionIfNecessary(empty);
 			// The enum comes back boxed; unboxing yields a pointer to the value, read here as
 			// Rewired.InputSource.
@@ -150,7 +150,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
 		// Virtual lookup, so a native subclass's Initialize runs instead of the base one.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -163,7 +163,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IntPtr* param = null;
 		// Same virtual dispatch as Initialize; the proxy stays usable as a managed object after
 		// this returns, but the native side has run its teardown.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -174,7 +174,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 		IntPtr intPtr2 = intPtr;
 		// The delegate is a native object; calling the wrapper runs native code, and null means
@@ -190,7 +190,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IntPtr* param = null;
 		// Connect and disconnect notices take no device data; the native side works out which
 		// devices changed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -200,7 +200,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -210,7 +210,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new Rewired.Interfaces.IUnifiedMouseSource(intPtr2);
@@ -222,7 +222,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new Rewired.Interfaces.IUnifiedKeyboardSource(intPtr2);
@@ -241,7 +241,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 			IntPtr empty = IntPtr.Zero;
 			IntPtr* param = null;
 			// No virtual lookup here, unlike the public overrides above.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceBridge_Protected_get_WindowsInputManager2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceBridge_Protected_get_WindowsInputManager2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 			Il2CppException.RaiseExceptionIfNecessary(empty);
 			IntPtr intPtr2 = intPtr;
 			// Wrapped as WindowsInputManager2; null when the native bridge is unset.
@@ -257,7 +257,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IntPtr empty = IntPtr.Zero;
 		IntPtr* param = null;
 		// Private native method called directly by its handle; it takes no arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -270,7 +270,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		// One slot for the single list argument, passed as an object pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(w);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevicesFrom_Private_Void_IList_1_NativeHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevicesFrom_Private_Void_IList_1_NativeHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 
@@ -283,7 +283,7 @@ public partial class WindowsInputManager : Rewired.PlatformInputManager
 		IntPtr* param = null;
 		// Private native method with no arguments, called directly by its handle like
 		// ResetDevices.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushPendingInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref empty);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushPendingInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out empty);
 		Il2CppException.RaiseExceptionIfNecessary(empty);
 	}
 }

@@ -108,7 +108,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_AddDeviceChangedHandler_Private_add_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)y,
-            ref x);
+            out x);
         // Any exception thrown on the native side comes back through x, and it is rethrown here as
         // a managed exception. Without this check a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(x);
@@ -127,7 +127,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_RemoveDeviceChangedHandler_Private_rem_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)y,
-            ref x);
+            out x);
         Il2CppException.RaiseExceptionIfNecessary(x);
     }
 
@@ -142,7 +142,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_Initialize_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -161,7 +161,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
                 NativeMethodInfoPtr_get_KeyboardSource_Public_get_IUnifiedKeyboardSource_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)x,
-                ref w);
+                out w);
             Il2CppException.RaiseExceptionIfNecessary(w);
             var z = y;
             // A zero pointer maps to null instead of a wrapper around nothing, so callers must
@@ -182,7 +182,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
                 NativeMethodInfoPtr_get_MouseSource_Public_get_IUnifiedMouseSource_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 (void**)x,
-                ref w);
+                out w);
             Il2CppException.RaiseExceptionIfNecessary(w);
             var z = y;
             // As with the keyboard source, a zero pointer returns null.
@@ -203,7 +203,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -220,7 +220,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -235,7 +235,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -250,7 +250,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -265,7 +265,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
         var z = y;
         // A zero result gives null, not an empty list.
@@ -286,7 +286,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_RefreshJoysticks_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -300,7 +300,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_GetJoystickCount_Private_Int32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
         // The native invoke returns the int boxed, so it is unboxed and read as four bytes. An
         // exception is raised on the line above before this point, so a failed call never reaches
@@ -323,7 +323,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 
@@ -338,7 +338,7 @@ public class WindowsInputManager2 : Il2CppSystem.Object
             IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)x,
-            ref w);
+            out w);
         Il2CppException.RaiseExceptionIfNecessary(w);
     }
 

@@ -73,7 +73,7 @@ public class TireTrack : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// The method takes no arguments, so the argument array is null. Any native exception lands
 		// in exc instead of unwinding through this frame.
-		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_OnEnable_Private_Void_0, obj, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_OnEnable_Private_Void_0, obj, (void**)null, out exc);
 		// This turns a captured native exception into a managed throw, so callers see failures at
 		// this point.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -85,7 +85,7 @@ public class TireTrack : MonoBehaviour
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_OnDisable_Private_Void_0, obj, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_OnDisable_Private_Void_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -97,7 +97,7 @@ public class TireTrack : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// The ground projection runs entirely in native code. This call only forwards to it on
 		// this instance.
-		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_ProjectToGround_Private_Void_0, obj, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr_ProjectToGround_Private_Void_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -106,7 +106,7 @@ public class TireTrack : MonoBehaviour
 	public unsafe TireTrack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TireTrack>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(TireTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -34,7 +34,7 @@ public class FallingDeathReaction : DeathReaction
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		// The method is looked up through the object's virtual table, so a subclass override on
 		// the native side runs instead of this class's body.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FallingDeathReaction.NativeMethodInfoPtr_DeathUpdate_Protected_Virtual_Void_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FallingDeathReaction.NativeMethodInfoPtr_DeathUpdate_Protected_Virtual_Void_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// A native exception comes back through the out pointer rather than unwinding, so it must
 		// be rethrown here or it is silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,7 @@ public class FallingDeathReaction : DeathReaction
 		void** ptr = stackalloc void*[(int)checked(unchecked((ulong)2u * (ulong)(nuint)sizeof(IntPtr)) / (ulong)(nuint)sizeof(void*))];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(aiState);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FallingDeathReaction.NativeMethodInfoPtr_AlreadyDead_Protected_Virtual_Void_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FallingDeathReaction.NativeMethodInfoPtr_AlreadyDead_Protected_Virtual_Void_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -62,7 +62,7 @@ public class FallingDeathReaction : DeathReaction
 		void** intPtr2 = null;
 		// No argument block is needed, so a null pointer is passed for the parameter-less native
 		// constructor.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FallingDeathReaction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FallingDeathReaction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

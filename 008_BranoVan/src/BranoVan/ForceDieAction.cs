@@ -28,7 +28,7 @@ public class ForceDieAction : AIActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -39,7 +39,7 @@ public class ForceDieAction : AIActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, so the result is unboxed and read as a single
 			// bool value.
@@ -53,7 +53,7 @@ public class ForceDieAction : AIActionBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -84,7 +84,7 @@ public class ForceDieAction : AIActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				Il2CppSystem.Object result;
 				// A zero pointer from native code maps to null instead of a proxy around nothing.
@@ -109,7 +109,7 @@ public class ForceDieAction : AIActionBase
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** intPtr2 = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction._Act_d__0.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				Il2CppSystem.Object result;
 				if (intPtr3 == IntPtr.Zero)
@@ -230,7 +230,7 @@ public class ForceDieAction : AIActionBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		// Dispatched virtually, so a native override of Act is the one that runs.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ForceDieAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ForceDieAction.NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator result;
@@ -272,7 +272,7 @@ public class ForceDieAction : AIActionBase
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ForceDieAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -243,7 +243,7 @@ namespace BranoVan
 				// Passing null as the argument array matches the native method, which takes no
 				// arguments. An exception raised natively is stored in exc, not thrown across the
 				// boundary.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A native exception is rethrown here as a managed exception, so callers see the
 				// failure after the call returns.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -257,7 +257,7 @@ namespace BranoVan
 				nint exc = 0;
 				// The native bool comes back boxed, so it must be unboxed before it is read. A
 				// false result means the coroutine has finished.
-				IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxing happens only after the exception check, because a failed call gives no
 				// valid box to read.
@@ -274,7 +274,7 @@ namespace BranoVan
 					nint exc = 0;
 					// Current is taken through the runtime method rather than the field, so any
 					// logic in the native getter still runs.
-					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint valuePointer = returnPointer;
 					global::Il2CppSystem.Object result;
@@ -299,7 +299,7 @@ namespace BranoVan
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
 				// Reset runs the native implementation, and whatever it raises is rethrown below.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -311,7 +311,7 @@ namespace BranoVan
 				{
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = 0;
-					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint valuePointer = returnPointer;
 					global::Il2CppSystem.Object result;

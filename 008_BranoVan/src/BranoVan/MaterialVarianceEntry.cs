@@ -85,7 +85,7 @@ public class MaterialVarianceEntry : global::Il2CppSystem.Object
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)tagSet);
 		// The native call returns the value-type result boxed, so it must be unboxed before
 		// reading.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRarity_Public_Virtual_Final_New_Rarity_ProceduralTagSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref o);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRarity_Public_Virtual_Final_New_Rarity_ProceduralTagSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out o);
 		// Checked before unboxing so a failed call throws instead of dereferencing an invalid
 		// result.
 		Il2CppException.RaiseExceptionIfNecessary(o);
@@ -99,7 +99,7 @@ public class MaterialVarianceEntry : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr o = default(IntPtr);
 		IntPtr* intPtr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPoisonString_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref o);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPoisonString_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out o);
 		Il2CppException.RaiseExceptionIfNecessary(o);
 		// Converts the native string to a managed copy; a zero result pointer yields null.
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -112,7 +112,7 @@ public class MaterialVarianceEntry : global::Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = (IntPtr*)(void*)null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

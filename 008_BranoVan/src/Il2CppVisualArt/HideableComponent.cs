@@ -132,7 +132,7 @@ namespace Il2CppVisualArt
             IntPtr exception = IntPtr.Zero;
             // The instance pointer is taken with the NotNull variant, so a wrapper whose native
             // object is gone throws here before any native code runs.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // This must run before the result is used. When an exception is reported, the result
             // does not hold a valid return value.
             Il2CppException.RaiseExceptionIfNecessary(exception);

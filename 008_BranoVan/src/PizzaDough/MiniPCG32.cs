@@ -53,7 +53,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		// Only the parameterless native constructor is wrapped. Whatever starting state it sets
 		// comes from native code, not from this wrapper.
-		IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -65,7 +65,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 		IntPtr exc = IntPtr.Zero;
 		// The method takes no arguments, so the argument array is null. The returned pointer is a
 		// boxed object, not the value itself.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_GetDebugState_Public_UInt64_0, obj, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_GetDebugState_Public_UInt64_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Native value returns arrive boxed, so the result is unboxed and read as exactly 8 bytes.
 		// The pointer type must match the native return type, or adjacent memory is misread.
@@ -77,7 +77,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_PCG32_Private_UInt32_0, obj, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_PCG32_Private_UInt32_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed result is read as a 32-bit unsigned value, matching the native return width.
 		return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -89,7 +89,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_Next_Public_Int32_0, obj, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_Next_Public_Int32_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Each call advances the native state, so call order decides which numbers each caller
 		// receives.
@@ -102,7 +102,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_NextFloat_Public_Single_0, obj, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_NextFloat_Public_Single_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The unboxed result is read as a 4-byte float. Any range limits on the value are set in
 		// native code.
@@ -115,7 +115,7 @@ public sealed class MiniPCG32 : Il2CppSystem.Object
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_NextBool_Public_Boolean_0, obj, (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MiniPCG32.NativeMethodInfoPtr_NextBool_Public_Boolean_0, obj, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool is read through a one-byte pointer. Like the other draws, this call
 		// advances the shared state.

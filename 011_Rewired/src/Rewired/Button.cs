@@ -71,7 +71,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr* reference = null;
 				// Any managed exception from the native getter comes back through intPtr instead
 				// of unwinding, so it must be checked before the result is used.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				// This must come before unboxing, because when an exception was raised the
 				// returned box cannot be relied on.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -90,7 +90,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -107,7 +107,7 @@ public partial class Controller : Il2CppSystem.Object
 				IntPtr* reference = null;
 				// Pressure is read through the native getter, so any scaling or clamping is
 				// applied there rather than in this wrapper.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pressure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pressure_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed result is a single-precision float and must be unboxed as float;
 				// reading it as double would take in bytes beyond the value.
@@ -124,7 +124,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pressurePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -139,7 +139,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isPressureSensitive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -154,7 +154,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justPressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -169,7 +169,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justReleased_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -184,7 +184,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doublePressedAndHeld_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -199,7 +199,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_justDoublePressed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -214,7 +214,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Times are unboxed as double, matching the native return type named in the method
 				// field; narrowing them to float loses precision as the clock value grows.
@@ -231,7 +231,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -246,7 +246,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimePressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -261,7 +261,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimeUnpressed_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -276,7 +276,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lastTimeStateChanged_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -291,7 +291,7 @@ public partial class Controller : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* reference = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateFlags_Internal_get_ButtonStateFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateFlags_Internal_get_ButtonStateFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)reference, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The flags enum is unboxed straight from the native box, so the managed
 				// ButtonStateFlags must have the same underlying size as the native one.

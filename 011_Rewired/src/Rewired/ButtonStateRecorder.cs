@@ -27,7 +27,7 @@ namespace Rewired
                 // throwing. It is checked before the result is used, because the result pointer is
                 // not valid when an exception was raised.
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Timestamp_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Timestamp_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -46,7 +46,7 @@ namespace Rewired
             get
             {
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_PreviousTimestamp_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_PreviousTimestamp_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -62,7 +62,7 @@ namespace Rewired
             get
             {
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ElapsedTime_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ElapsedTime_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -78,7 +78,7 @@ namespace Rewired
             get
             {
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_HoldTime_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_HoldTime_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -94,7 +94,7 @@ namespace Rewired
             get
             {
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_PressTime_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_PressTime_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -112,7 +112,7 @@ namespace Rewired
             get
             {
                 IntPtr exc = default;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ReleaseTime_Public_get_Double_0, base.Pointer, null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ReleaseTime_Public_get_Double_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -130,7 +130,7 @@ namespace Rewired
         public unsafe ButtonStateRecorder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonStateRecorder>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
             // If the native constructor throws, the object is already allocated, but the managed
             // constructor fails and no wrapper reaches the caller.
             if (exc != global::System.IntPtr.Zero)
@@ -148,7 +148,7 @@ namespace Rewired
         public unsafe void ClearPending()
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ClearPending_Private_Void_0, base.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_ClearPending_Private_Void_0, base.Pointer, null, out exc);
             if (exc != global::System.IntPtr.Zero)
             {
                 throw new Il2CppException(exc);
@@ -164,7 +164,7 @@ namespace Rewired
         public unsafe void Record()
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Record_Public_Void_0, base.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.NativeMethodInfoPtr_Record_Public_Void_0, base.Pointer, null, out exc);
             if (exc != global::System.IntPtr.Zero)
             {
                 throw new Il2CppException(exc);
@@ -400,7 +400,7 @@ namespace Rewired
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
                 IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr_CopyFrom_Public_Void_StateChange_0, base.Pointer, (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr_CopyFrom_Public_Void_StateChange_0, base.Pointer, (void**)ptr, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -411,7 +411,7 @@ namespace Rewired
             public unsafe void Reset()
             {
                 IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr_Reset_Public_Void_0, base.Pointer, null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr_Reset_Public_Void_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);
@@ -427,7 +427,7 @@ namespace Rewired
             public unsafe StateChange() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonStateRecorder.StateChange>.NativeClassPtr))
             {
                 IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(ButtonStateRecorder.StateChange.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
                 if (exc != global::System.IntPtr.Zero)
                 {
                     throw new Il2CppException(exc);

@@ -30,7 +30,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonTemplateLite.NativeMethodInfoPtr_FromTemplate_Internal_Static_ButtonTemplateLite_IControllerTemplate_0, (System.IntPtr)(void*)null, (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonTemplateLite.NativeMethodInfoPtr_FromTemplate_Internal_Static_ButtonTemplateLite_IControllerTemplate_0, (System.IntPtr)(void*)null, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			System.IntPtr intPtr2 = intPtr;
 			// A zero result from the factory maps to null, not to a wrapper.

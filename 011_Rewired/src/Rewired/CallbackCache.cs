@@ -89,7 +89,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			// used, so a null exception is passed on as a null argument.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VNnRZvRhYJexdiLxDtkNxXSoGBEj_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VNnRZvRhYJexdiLxDtkNxXSoGBEj_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// A native exception raised by the handler comes back through exc and is rethrown here
 			// as a managed exception. On success exc stays zero.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_plnMstnJtkIbQoMwxlpnoyNOJspX_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_plnMstnJtkIbQoMwxlpnoyNOJspX_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -118,7 +118,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jHLDRiQfbcjPvwIDbgVGDMacBccab_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jHLDRiQfbcjPvwIDbgVGDMacBccab_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -130,7 +130,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VMtOrPwDXITnXcSNDVQVEJsHOCDy_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VMtOrPwDXITnXcSNDVQVEJsHOCDy_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -142,7 +142,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mDDajoieIYAqsZFFmPCUmsaxhLEDb_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mDDajoieIYAqsZFFmPCUmsaxhLEDb_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -154,7 +154,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NtixUGmVBJHxBylcdTwtOdYNROng_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NtixUGmVBJHxBylcdTwtOdYNROng_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -166,7 +166,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			// The native method takes no arguments, so no argument array is passed.
 			void** param = null;
-			System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NwvcoBmSifTPFNbVCAnFmoQcbtZk_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NwvcoBmSifTPFNbVCAnFmoQcbtZk_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool as a boxed native object, so it must be unboxed before
 			// it can be read as a managed bool.

@@ -85,7 +85,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// The getter takes no arguments, so a null argument array is passed to the runtime
 				// invoke call.
 				System.IntPtr* intPtr = null;
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				// Turns a native exception into a managed throw before the result is read;
 				// otherwise the boxed return value could be invalid.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -104,7 +104,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* intPtr = null;
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				System.IntPtr intPtr3 = intPtr2;
 				// A null native source yields null rather than a wrapper around a zero pointer.
@@ -123,7 +123,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				System.IntPtr* intPtr = null;
 				// Unlike the interface getters, this one first resolves the virtual method on the
 				// object's actual native class, so native overrides are honoured.
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CompositeTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CompositeTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				System.IntPtr intPtr3 = intPtr2;
 				return (intPtr2 != (System.IntPtr)(System.IntPtr)0) ? new IControllerTemplateElementSource(intPtr3) : null;
@@ -180,7 +180,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[2];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
 			*(System.IntPtr*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)b);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_IpTeETosODnGdWqBcKgMhAfMGLAD_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, (System.IntPtr)(void*)null, (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_IpTeETosODnGdWqBcKgMhAfMGLAD_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, (System.IntPtr)(void*)null, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean result comes back boxed and is read from its unboxed data.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -53,7 +53,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     // below.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     // Any exception thrown on the native side is returned through __exception and
                     // rethrown here as a managed exception. Because of this, a failed call never
                     // returns normally.
@@ -70,7 +70,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // The native call returns a boxed bool. Unboxing gives a pointer to its
                     // payload, and dereferencing it copies the value out. This line is reached
@@ -87,7 +87,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -102,7 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __exception = default(nint);
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // Dereferencing the unboxed pointer copies the struct into a managed
                         // value. A later MoveNext on this enumerator therefore does not change a
@@ -120,7 +120,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                 }
 
@@ -136,7 +136,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __exception = default(nint);
-                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                         Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // A zero native pointer becomes null instead of a wrapper around address
                         // zero. Any other pointer gets a new wrapper on each call, so two reads
@@ -155,7 +155,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // Zero maps to null. Otherwise the native pointer is wrapped in the interop
                     // interface type without any type check on the managed side.
@@ -168,7 +168,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __exception = default(nint);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // Zero maps to null, as above, for the non-generic enumerator.
                     var __result1 = __result; var __result2 = __result1 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(__result1); return __result2;

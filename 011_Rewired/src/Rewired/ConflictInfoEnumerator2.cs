@@ -263,7 +263,7 @@ namespace Rewired
 						// call completes normally, and RaiseExceptionIfNecessary relies on that.
 						IntPtr a = default(IntPtr);
 						// The method takes no arguments, so the argument array is null.
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 					}
 
@@ -272,7 +272,7 @@ namespace Rewired
 					public unsafe bool MoveNext()
 					{
 						IntPtr a = default(IntPtr);
-						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+						IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 						// The exception check must come before the result is unboxed, because a
 						// call that raised a native exception has no valid boxed result to read.
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
@@ -286,7 +286,7 @@ namespace Rewired
 					public unsafe void CallNativeVoid()
 					{
 						IntPtr a = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallNativeVoid_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallNativeVoid_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 					}
 
@@ -296,7 +296,7 @@ namespace Rewired
 						get
 						{
 							IntPtr a = default(IntPtr);
-							IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+							IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 							// The struct comes back boxed; this returns a copy of it, so later
 							// changes to the native enumerator do not show in the returned value.
@@ -309,7 +309,7 @@ namespace Rewired
 					public unsafe void System_Collections_IEnumerator_Reset()
 					{
 						IntPtr a = default(IntPtr);
-						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+						IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 					}
 
@@ -320,7 +320,7 @@ namespace Rewired
 						get
 						{
 							IntPtr a = default(IntPtr);
-							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+							IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 							Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 							IntPtr value = intPtr;
 							// The non-generic Current returns the struct boxed as an object. It is
@@ -334,7 +334,7 @@ namespace Rewired
 					public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator()
 					{
 						IntPtr a = default(IntPtr);
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref a);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out a);
 						Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(a);
 						IntPtr value = intPtr;
 						// A zero result maps to null; otherwise a new wrapper around the native

@@ -125,7 +125,7 @@ public abstract partial class ReInput
 					nint exception = default;
 					// The receiver must be a live native object; Il2CppObjectBaseToPtrNotNull
 					// rejects a wrapper with no native pointer before the invoke.
-					nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, ref exception);
+					nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return result;
 				}

@@ -327,7 +327,7 @@ namespace Rewired
                     IntPtr zero = IntPtr.Zero;
                     // The getter takes no arguments, so a null argument array is passed.
                     IntPtr* ptr = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Hat.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Hat.NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                     // Turns a native exception caught in the exception slot into a managed throw;
                     // without this a failure would come through as a garbage return value.
                     Il2CppException.RaiseExceptionIfNecessary(zero);

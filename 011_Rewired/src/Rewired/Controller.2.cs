@@ -24,7 +24,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
         // This is a non-virtual call: the stored method pointer is invoked directly, so no
         // override on the native object's type is consulted.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ymQWzctGJLNWUsCscsxEVFTTJcDy_Internal_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ymQWzctGJLNWUsCscsxEVFTTJcDy_Internal_add_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception as a managed one. The members that read a result rely on
         // this running first.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qZxILRxToHibZeJKsxaWmHagpflA_Internal_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qZxILRxToHibZeJKsxaWmHagpflA_Internal_rem_Void_Action_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -52,7 +52,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // pointer directly would skip a subclass's implementation.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EAmruHNuruFHlYMAJMdGSAkIYGtA_Internal_Virtual_New_Void_0);
         // The method takes no parameters, so no argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -63,7 +63,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAnyButtonDown_Public_Virtual_New_Boolean_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // This must run before the unbox below. After a native exception the result is zero, and
         // unboxing it would dereference nothing.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -80,7 +80,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // This uses the same virtual lookup as ResetPollingState, so an override on the native
         // type is the one that polls.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PollForFirstElementDown_Public_Virtual_New_ControllerPollingInfo_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ControllerPollingInfo(result);
     }
@@ -92,7 +92,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PollForFirstButtonDown_Public_Virtual_New_ControllerPollingInfo_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new ControllerPollingInfo(result);
     }
@@ -103,7 +103,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PollForAllElementsDown_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native reference becomes a managed null, not a wrapper around an empty pointer.
         // Callers must check for null before enumerating.
@@ -117,7 +117,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PollForAllButtonsDown_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // This is null for a zero native reference, the same as PollForAllElementsDown.
         return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(result);
@@ -131,7 +131,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         nint exception = default;
         // This is a direct invoke with no virtual lookup, because the member is not virtual on the
         // managed side.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePollingFrameTracking_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePollingFrameTracking_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -142,7 +142,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLastTimeAnyElementChanged_Public_Virtual_New_Double_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The boxed result is read as a double; the unit and clock of the time are whatever the
         // native side uses.
@@ -157,7 +157,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         nint exception = default;
         // Unlike GetLastTimeAnyElementChanged, this is not resolved against the runtime type, so a
         // subclass override is not reached through this member.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastTimeAnyButtonChanged_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastTimeAnyButtonChanged_Public_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(double*)(nint)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -170,7 +170,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         nint exception = default;
         // The method pointer is stored per type argument T, so each distinct T resolves its own
         // instantiated native method.
-        nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetExtension_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetExtension_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Converts the native result to the managed T; a zero result comes back as whatever this
         // conversion yields for T.
@@ -186,7 +186,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             // This is a direct getter call with no virtual lookup.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Templates_Public_get_IList_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Templates_Public_get_IList_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero native list becomes null rather than an empty list.
             return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<IControllerTemplate>(result);
@@ -201,7 +201,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_templateCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_templateCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed Int32 result is read as int. It need not agree with a Templates list
             // fetched at a different moment.
@@ -216,7 +216,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         // The same per-T method lookup applies here as in GetExtension.
-        nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetTemplate_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetTemplate_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.PointerToValueGeneric<T>(result, false, true);
     }
@@ -230,7 +230,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         nint* args = stackalloc nint[1];
         // A null type is passed as a zero pointer; the native side decides what that means.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ImplementsTemplate_Public_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ImplementsTemplate_Public_Boolean_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result is read as a boxed bool, so the same rule applies as in GetAnyButtonDown.
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
@@ -246,7 +246,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // The array wrapper's native pointer is passed. A null array becomes a zero pointer rather
         // than a managed error.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(templates);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HPqEeBEhrOaCXeJmhDnnaRarisjC_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HPqEeBEhrOaCXeJmhDnnaRarisjC_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -260,7 +260,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // A null extension becomes a zero pointer. No managed-side check is made for duplicates or
         // for an extension that is already attached.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(extension);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YofRdSSfIScbQnUwpjwNroWfSkWu_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YofRdSSfIScbQnUwpjwNroWfSkWu_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -274,7 +274,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // This takes the same argument form as AddExtension: a null extension is passed as a zero
         // pointer.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(extension);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YUijhfoyJfbIKcsAReqqHcjpSuSV_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YUijhfoyJfbIKcsAReqqHcjpSuSV_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -287,7 +287,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // Uses a virtual lookup, so the refresh that runs is the one on the native object's actual
         // type.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BELTbSgwkFTmWjWthAZqkRfiaOfn_Internal_Virtual_New_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -304,7 +304,7 @@ public unsafe partial class Controller : Il2CppSystem.Object
         // Resolves the override for the runtime type before the map is passed in, so a subclass's
         // map loading is the one that runs.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_sbNAUbFEMjbgWRIcbIfSORcdRlQAb_Internal_Virtual_New_Void_ControllerMap_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

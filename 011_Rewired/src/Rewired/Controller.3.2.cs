@@ -43,7 +43,7 @@ namespace Rewired
                     IntPtr* ptr = null;
                     // The call goes through the native runtime's method handle, so it dispatches
                     // on the real native type of the object.
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.NativeMethodInfoPtr_get_isJoystickConnected_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.NativeMethodInfoPtr_get_isJoystickConnected_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                     // A native exception is rethrown as managed; after it, the result pointer must
                     // not be unboxed.
                     Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -66,7 +66,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr zero = IntPtr.Zero;
                     IntPtr* ptr = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.NativeMethodInfoPtr_get_enabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.NativeMethodInfoPtr_get_enabled_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                     // Has to come before unboxing, since on failure the result is not a valid box.
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

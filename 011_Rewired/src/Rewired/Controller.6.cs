@@ -248,7 +248,7 @@ namespace Rewired
                     // has no native object.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                     // A native exception comes back through intPtr and is rethrown here. The
                     // returned pointer is not used until this check passes.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -271,7 +271,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void** ptr = null;
-                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                    IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native call returns the bool boxed, so it is unboxed and read as a
                     // single byte.
@@ -286,7 +286,7 @@ namespace Rewired
                 IntPtr intPtr = default(IntPtr);
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** ptr = null;
-                IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -302,7 +302,7 @@ namespace Rewired
                 // A null compound is passed as a zero pointer, and the native method is left to
                 // handle it.
                 ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(compound);
-                IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_JoinCompound_Internal_Void_CompoundElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Controller.Element.NativeMethodInfoPtr_JoinCompound_Internal_Void_CompoundElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -329,7 +329,7 @@ namespace Rewired
                         IntPtr intPtr = default(IntPtr);
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void** ptr = null;
-                        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.NativeMethodInfoPtr_get_Entries_Public_get_IList_1_ElementOptionsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.NativeMethodInfoPtr_get_Entries_Public_get_IList_1_ElementOptionsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         if (ptr2 == IntPtr.Zero)
                         {
@@ -349,7 +349,7 @@ namespace Rewired
                     IntPtr intPtr = default(IntPtr);
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void** ptr = null;
-                    IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                    IL2CPP.il2cpp_runtime_invoke(Controller.Element.ElementBase.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }

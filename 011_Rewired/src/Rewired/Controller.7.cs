@@ -290,7 +290,7 @@ public partial class Controller : Il2CppSystem.Object
                 // Invoked through the runtime with no arguments so the native virtual dispatch
                 // applies; any native exception is written into the last argument instead of being
                 // thrown.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 // Turns a native exception captured by the call into a managed one; it must come
                 // before the result is used, since the result is not valid when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -311,7 +311,7 @@ public partial class Controller : Il2CppSystem.Object
                 void** ptr = null;
                 // The axis comes back as a native object reference, not boxed, so it is wrapped
                 // directly.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr3 = intPtr;
                 Controller.Axis result;
@@ -337,7 +337,7 @@ public partial class Controller : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = global::System.IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr intPtr3 = intPtr;
                 Controller.Axis result;
@@ -362,7 +362,7 @@ public partial class Controller : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = global::System.IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The Vector2 result is boxed natively; its two floats are copied out of the
                 // unboxed data into a managed Vector2.
@@ -378,7 +378,7 @@ public partial class Controller : Il2CppSystem.Object
             IntPtr zero = global::System.IntPtr.Zero;
             void* ptr = null;
             // Calibration has no return value; only an exception from the native call is surfaced.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Calibrate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Calibrate_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -391,7 +391,7 @@ public partial class Controller : Il2CppSystem.Object
             void* ptr = null;
             // Reads the unprocessed stick position through the native method rather than the value
             // property.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawValue_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawValue_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -31,7 +31,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // The allocation above only reserves the native object; this call runs its native
                 // constructor.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -48,7 +48,7 @@ namespace Rewired
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
                 __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
                 System.IntPtr exc = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingController_Internal_Boolean_Controller_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatchingController_Internal_Boolean_Controller_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native boolean comes back boxed and is unboxed in place. This runs only
                 // after the exception check, since a failed call has no result to unbox.

@@ -201,7 +201,7 @@ public partial class Controller : Il2CppSystem.Object
                     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ElementOptionsData>.NativeClassPtr))
                 {
                     global::System.IntPtr exc = default;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -213,7 +213,7 @@ public partial class Controller : Il2CppSystem.Object
                     // Looks up the override for this object's real native class before invoking,
                     // so a subclass's Execute runs instead of the abstract base slot.
                     global::System.IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_0);
-                    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }

@@ -215,7 +215,7 @@ public partial class Controller : Il2CppSystem.Object
 			IntPtr* arguments = null;
 			// The argument array is null because the getter takes no parameters; any native
 			// exception is written to `exception` rather than thrown across the boundary.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CegKijPLKgyPYPAqegEbkrcHfnUOA_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CegKijPLKgyPYPAqegEbkrcHfnUOA_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// Must come right after the invoke and before touching `returned`, since on failure
 			// `returned` does not hold a valid box.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
 		}
@@ -254,7 +254,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to a null managed string, so callers should allow null
 			// as well as empty names.
@@ -275,7 +275,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -289,7 +289,7 @@ public partial class Controller : Il2CppSystem.Object
 			// length of the invoke only.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// The setter has no return value, so only the exception is checked.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -304,7 +304,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -319,7 +319,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// ControllerType is an enum, so the unboxed payload is read directly as that enum's
 			// underlying value.
@@ -336,7 +336,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareTypeGuid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareTypeGuid_Public_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Guid is copied out of the box by value, so the caller's copy does not change if the
 			// native field is later updated.
@@ -357,7 +357,7 @@ public partial class Controller : Il2CppSystem.Object
 			// Unlike the other getters, this resolves the override on the runtime object with
 			// il2cpp_object_get_virtual_method before invoking, so a subclass's implementation of
 			// the abstract native getter is the one that runs.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceInstanceGuid_Public_Abstract_Virtual_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_deviceInstanceGuid_Public_Abstract_Virtual_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Il2CppSystem.Guid*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
 		}
@@ -371,7 +371,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_identifier_Public_get_ControllerIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_identifier_Public_get_ControllerIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The identifier is wrapped without a zero check, unlike Buttons and extension below;
 			// a null native result yields a wrapper around a zero pointer rather than null.
@@ -388,7 +388,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareIdentifier_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareIdentifier_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}
@@ -407,7 +407,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read as a 32-bit int, matching the Int32 in the native method name.
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(returned);
@@ -427,7 +427,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr handle = returned;
 			// A zero pointer maps to null instead of a wrapper, so callers must null-check before
@@ -449,7 +449,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr handle = returned;
 			// Same zero-to-null rule as the lists, so a device without an extension gives null,
@@ -471,7 +471,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* arguments = null;
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr handle = returned;
 			// Null when the native getter returns no list; otherwise wraps the same native list on

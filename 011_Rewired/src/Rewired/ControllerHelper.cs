@@ -169,7 +169,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr* param = null;
 				// The map getter takes no arguments, so a null argument array is passed; the out
 				// slot receives any managed exception thrown on the native side.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetJoystickMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetJoystickMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				// Raising before the result is inspected means a native exception is never masked
 				// by a null-looking return value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -193,7 +193,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetKeyboardMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetKeyboardMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((ControllerMapCollection<KeyboardMap>)null) : new ControllerMapCollection<KeyboardMap>(intPtr3);
@@ -209,7 +209,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetMouseMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetMouseMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((ControllerMapCollection<MouseMap>)null) : new ControllerMapCollection<MouseMap>(intPtr3);
@@ -225,7 +225,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetCustomControllerMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GetCustomControllerMapMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((ControllerBinding<CustomController, CustomControllerMap>)null) : new ControllerBinding<CustomController, CustomControllerMap>(intPtr3);
@@ -257,7 +257,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			ptr[3] = intPtr5;
 			// The return value of a constructor invoke carries nothing useful and is ignored; only
 			// the exception slot is checked.
-			IntPtr intPtr6 = IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr6 = IL2CPP.il2cpp_runtime_invoke(ConstructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -273,7 +273,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasMouse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns the bool boxed as an Il2Cpp object, so the result is
 				// unboxed and read in place; a null box here would fault, as no zero check is
@@ -294,7 +294,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasKeyboard_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -311,7 +311,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -329,7 +329,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keyboard_Public_get_Keyboard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((Keyboard)null) : new Keyboard(intPtr3);
@@ -348,7 +348,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mouse_Public_get_Mouse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((Mouse)null) : new Mouse(intPtr3);
@@ -367,7 +367,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed Int32 is read directly; zero means no joysticks are assigned, not a
 				// failed call, since failures raise above.
@@ -387,7 +387,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((IList<Joystick>)null) : new IList<Joystick>(intPtr3);
@@ -406,7 +406,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -424,7 +424,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == IntPtr.Zero) ? ((IList<CustomController>)null) : new IList<CustomController>(intPtr3);

@@ -30,7 +30,7 @@ namespace Rewired {
                 // A zero-length argument block still gives the invoke call a valid pointer for a
                 // method that takes no parameters.
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StaticCount_Private_Static_get_Int32_0, 0, (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StaticCount_Private_Static_get_Int32_0, 0, (void**)(param), out exception);
                 // Turns a native exception into a managed throw. It must run before ret is used,
                 // because ret does not hold a valid result when the call has thrown.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,7 +50,7 @@ namespace Rewired {
             nint* param = stackalloc nint[0];
             // The instance pointer is checked for null here. It cannot be null after the
             // allocation in the constructor chain, unless that allocation failed.
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         public System.Int32 id {
@@ -62,7 +62,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -74,7 +74,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sourceMapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sourceMapId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -86,7 +86,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_categoryId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_categoryId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -98,7 +98,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layoutId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layoutId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -117,7 +117,7 @@ namespace Rewired {
                 // The managed string is converted to a native string before the call, because the
                 // native setter cannot take a managed reference.
                 param[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_name_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -132,7 +132,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -144,7 +144,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -156,7 +156,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -173,7 +173,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controller_Public_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controller_Public_get_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null rather than to a wrapper around address 0.
                 return ret == 0 ? null : new Rewired.Controller(ret);
@@ -190,7 +190,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(ControllerType*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -205,7 +205,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_player_Public_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_player_Public_get_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Rewired.Player(ret);
             }
@@ -221,7 +221,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonMapCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonMapCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -238,7 +238,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.ActionElementMap>(ret);
             }
@@ -253,7 +253,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ButtonMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.ActionElementMap>(ret);
             }
@@ -269,7 +269,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsElementMap_Public_Boolean_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsElementMap_Public_Boolean_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -285,7 +285,7 @@ namespace Rewired {
             nint* param = stackalloc nint[0];
             // The virtual lookup uses the current object pointer. Calling the cached base handle
             // directly would skip overrides.
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(actionElementMap);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -312,7 +312,7 @@ namespace Rewired {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* param = stackalloc nint[0];
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToXmlString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToXmlString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -325,7 +325,7 @@ namespace Rewired {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* param = stackalloc nint[0];
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJsonString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToJsonString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -339,7 +339,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionElementList_Internal_get_AList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionElementList_Internal_get_AList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Rewired.Utils.Classes.Data.AList<Rewired.ActionElementMap>(ret);
             }
@@ -354,7 +354,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasElementMap_Internal_Virtual_New_Boolean_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasElementMap_Internal_Virtual_New_Boolean_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -368,7 +368,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasElementTarget_Internal_Boolean_IControllerElementTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasElementTarget_Internal_Boolean_IControllerElementTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -383,7 +383,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.ManagedStringToIl2Cpp(mapName);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesName_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesName_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -397,7 +397,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.ManagedStringToIl2Cpp(mapName);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasNamedMap_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasNamedMap_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -412,7 +412,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveElementMap_Internal_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveElementMap_Internal_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -426,7 +426,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(map);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeElementMap_Protected_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BakeElementMap_Protected_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -440,7 +440,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryDeserialize_Internal_Virtual_New_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryDeserialize_Internal_Virtual_New_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -454,7 +454,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteSerialized_Internal_Virtual_New_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteSerialized_Internal_Virtual_New_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -468,7 +468,7 @@ namespace Rewired {
             nint exception = default;
             nint* param = stackalloc nint[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(elementMap);
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyElementMapChanged_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyElementMapChanged_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -480,7 +480,7 @@ namespace Rewired {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* param = stackalloc nint[0];
-            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSerializedObject_Private_SerializedObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSerializedObject_Private_SerializedObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return ret == 0 ? null : new Rewired.Utils.Classes.Data.SerializedObject(ret);
         }
@@ -896,7 +896,7 @@ namespace Rewired {
                 get {
                     nint exception = default;
                     nint* param = stackalloc nint[0];
-                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_ElementMapComparer_0, 0, (void**)(param), ref exception);
+                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_ElementMapComparer_0, 0, (void**)(param), out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return ret == 0 ? null : new ControllerMap.ElementMapComparer(ret);
                 }
@@ -914,7 +914,7 @@ namespace Rewired {
                 nint* param = stackalloc nint[2];
                 param[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
                 param[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_ActionElementMap_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -926,7 +926,7 @@ namespace Rewired {
             public ElementMapComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerMap.ElementMapComparer>.NativeClassPtr)) {
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             static ElementMapComparer() {
@@ -976,7 +976,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -988,7 +988,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -1002,7 +1002,7 @@ namespace Rewired {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* param = stackalloc nint[0];
-                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The managed struct layout must match the native one byte for byte, because
                     // the box payload is reinterpreted directly.
@@ -1019,7 +1019,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -1032,7 +1032,7 @@ namespace Rewired {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* param = stackalloc nint[0];
-                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return ret == 0 ? null : new Il2CppSystem.Object(ret);
                 }
@@ -1047,7 +1047,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ElementAssignmentConflictInfo>(ret);
             }
@@ -1057,7 +1057,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.IEnumerator(ret);
             }
@@ -1228,7 +1228,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -1241,7 +1241,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -1255,7 +1255,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -1269,7 +1269,7 @@ namespace Rewired {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* param = stackalloc nint[0];
-                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return ret == 0 ? null : new Rewired.ActionElementMap(ret);
                 }
@@ -1280,7 +1280,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             public Il2CppSystem.Object CurrentObject {
@@ -1290,7 +1290,7 @@ namespace Rewired {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     nint* param = stackalloc nint[0];
-                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                    nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return ret == 0 ? null : new Il2CppSystem.Object(ret);
                 }
@@ -1301,7 +1301,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ActionElementMap>(ret);
             }
@@ -1311,7 +1311,7 @@ namespace Rewired {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
                 nint* param = stackalloc nint[0];
-                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), ref exception);
+                nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(param), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return ret == 0 ? null : new Il2CppSystem.Collections.IEnumerator(ret);
             }

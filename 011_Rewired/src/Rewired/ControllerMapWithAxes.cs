@@ -24,7 +24,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_axisMapCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_axisMapCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				// A native exception is reported through intPtr, not thrown, and is rethrown here
 				// as a managed exception. This check must come before the result is used, because
 				// the result is not valid when the call failed.
@@ -46,7 +46,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMaps_Public_get_IList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppSystem.Collections.Generic.IList<ActionElementMap> result;
@@ -74,7 +74,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* exc = null;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -88,7 +88,7 @@ namespace Rewired
 			// The override is looked up on the object's own runtime class and then invoked. This
 			// way a native subclass override runs rather than this class's body. Calling the
 			// method handle directly would skip that override.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -101,7 +101,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMapList_Internal_get_AList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_get_AxisMapList_Internal_get_AList_1_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Rewired.Utils.Classes.Data.AList<ActionElementMap> result;
@@ -129,7 +129,7 @@ namespace Rewired
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// This uses the same virtual lookup as ClearElementMaps, so a native override of the
 			// check is respected.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_HasElementMap_Internal_Virtual_Boolean_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_HasElementMap_Internal_Virtual_Boolean_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -144,7 +144,7 @@ namespace Rewired
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// This is a direct, non-virtual call: the native method is private, so there is no
 			// override to find.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.NativeMethodInfoPtr_AddAxisMap_Private_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -156,7 +156,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_WriteSerialized_Internal_Virtual_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_WriteSerialized_Internal_Virtual_Void_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -168,7 +168,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_TryDeserialize_Internal_Virtual_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapWithAxes.NativeMethodInfoPtr_TryDeserialize_Internal_Virtual_Boolean_SerializedObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boolean result is unboxed the same way as the int in axisMapCount.
 			return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -524,7 +524,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -537,7 +537,7 @@ namespace Rewired
 				IntPtr* exc = null;
 				// MoveNext is invoked on the native method handle directly, and its boxed boolean
 				// result is unboxed. A false result means the sequence is finished.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(obj));
 			}
@@ -551,7 +551,7 @@ namespace Rewired
 				IntPtr* exc = null;
 				// Native cleanup of the iteration state is run here. The Dispose wrapper calls
 				// into native code separately.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -563,7 +563,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					IntPtr* exc = null;
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The current item is a value type returned boxed, so it is copied out of the
 					// box. Reading it before MoveNext has returned true gives whatever the field
@@ -579,7 +579,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -594,7 +594,7 @@ namespace Rewired
 					IntPtr* exc = null;
 					// The non-generic Current returns the boxed item as an object. A zero pointer
 					// becomes null.
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr2 = obj;
 					Il2CppSystem.Object result;
@@ -619,7 +619,7 @@ namespace Rewired
 				IntPtr* exc = null;
 				// The native side decides whether this returns itself or a fresh enumerator.
 				// Either way the result is wrapped anew here.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
@@ -641,7 +641,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* exc = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref intPtr);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerMapWithAxes.ConflictInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = obj;
 				Il2CppSystem.Collections.IEnumerator result;

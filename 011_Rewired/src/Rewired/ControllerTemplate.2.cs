@@ -210,7 +210,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				// Final getters are invoked through their stored method pointer with no virtual
 				// lookup. Native code fills intPtr if it throws.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_id_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// This must run before the result is used. After a native exception, intPtr2 is
 				// not a valid box.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -228,7 +228,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default;
 				// A null native string comes back as null.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_descriptiveName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -242,7 +242,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_type_Public_Virtual_Final_New_get_ControllerTemplateElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ControllerTemplateElementType*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
@@ -257,7 +257,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				// source is abstract, so the override is found on the runtime class first.
 				// Invoking the base slot directly would hit the abstract method.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_source_Public_Abstract_Virtual_New_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				// A null return from the override maps to a null wrapper.
@@ -274,7 +274,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IntPtr intPtr = default;
 				// exists is resolved virtually like source, so each element kind answers for
 				// itself.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerTemplate.ElementBase.NativeMethodInfoPtr_get_exists_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The bool comes back boxed and is unboxed like the int getters.
 				return *(bool*)((ulong)IL2CPP.il2cpp_object_unbox(intPtr2));

@@ -44,7 +44,7 @@ namespace Rewired
                     // directly, so a native subclass override runs; the other getters in this file
                     // invoke their cached method pointer as is.
                     nint virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), isActiveMethodPtr);
-                    nint result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The runtime returns value types boxed, so the result is unboxed and read as
                     // a bool; a null result here would fault instead of throwing a managed
@@ -158,7 +158,7 @@ namespace Rewired
                     nint exception = default;
                     // The method pointer is invoked directly, not through the vtable, so a native
                     // override of this getter is not dispatched.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(positionMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(positionMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // This must run before the unbox: when the native call throws, the result
                     // pointer is not valid to read.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -178,7 +178,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(positionPreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(positionPreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -192,7 +192,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(isEnabledMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(isEnabledMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -206,7 +206,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(isInvertedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(isInvertedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -224,7 +224,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(axisValueMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(axisValueMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -238,7 +238,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(axisValuePreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(axisValuePreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -252,7 +252,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(axisSourceMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(axisSourceMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A null native result is returned as null; otherwise a new wrapper is made on
                     // every call, so two reads are never the same managed instance.
@@ -268,7 +268,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(buttonValueMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(buttonValueMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -282,7 +282,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(buttonValuePreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(buttonValuePreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -300,7 +300,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(justPressedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(justPressedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -314,7 +314,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(justReleasedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(justReleasedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -332,7 +332,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(pressureMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(pressureMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)IL2CPP.il2cpp_object_unbox(result);
                 }

@@ -33,7 +33,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 				// IsEnabled is virtual on the native side, so the method is resolved against this
 				// object's runtime class before invoking; calling the base method pointer directly
 				// would skip native overrides.
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnabled_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				// Any exception thrown inside the native call comes back in num and is rethrown
 				// here as a managed exception, before the result pointer is touched; reading the
 				// result first could dereference a null box.
@@ -52,7 +52,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Source_Public_Virtual_get_IControllerTemplateElementSource_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Source_Public_Virtual_get_IControllerTemplateElementSource_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateElementSource result;
 				// A zero pointer from the native getter means no source; only a non-zero pointer
@@ -177,7 +177,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 				// Unlike the base class getters, these getters invoke the stored method pointer
 				// directly, without virtual lookup, so a native override in a further subclass
 				// would not be reached through this wrapper.
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				// The Vector2 comes back boxed, and its bytes are read in place as a Unity
 				// Vector2, which relies on both sides having the same two-float layout.
@@ -195,7 +195,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 				global::System.IntPtr num = default(global::System.IntPtr);
 				// valuePrev is the previous value kept by the native side; comparing it with value
 				// shows the change since the last update.
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(global::UnityEngine.Vector2*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -209,7 +209,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				// A native null axis is returned as a managed null instead of a wrapper around a
@@ -234,7 +234,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.IPressTemplate.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				if (!(intPtr == global::System.IntPtr.Zero))
@@ -292,7 +292,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				// Same in-place read as the Vector2 case, here relying on the native value
 				// matching the three-float Vector3 layout.
@@ -308,7 +308,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(global::UnityEngine.Vector3*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -322,7 +322,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				if (!(intPtr == global::System.IntPtr.Zero))
@@ -345,7 +345,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				if (!(intPtr == global::System.IntPtr.Zero))

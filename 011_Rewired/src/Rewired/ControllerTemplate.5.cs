@@ -39,7 +39,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer from the native getter becomes null, so callers must null-check
                 // rotation. Otherwise the pointer is wrapped in a new IControllerTemplateAxis on
@@ -97,7 +97,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
                 // exc receives any managed exception the native getter throws; it must start at
                 // zero so RaiseExceptionIfNecessary only raises for a real failure.
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_position_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The getter returns a boxed Vector3, so the value is unboxed and copied out. The
                 // result is never checked for zero before unboxing, so the native getter is relied
@@ -117,7 +117,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionPrev_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -133,7 +133,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -146,7 +146,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationPrev_Public_Virtual_Final_New_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -163,7 +163,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }
@@ -176,7 +176,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }
@@ -189,7 +189,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_positionZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }
@@ -202,7 +202,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }
@@ -215,7 +215,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }
@@ -228,7 +228,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             get
             {
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (result != 0) ? new IControllerTemplateAxis(result) : null;
             }

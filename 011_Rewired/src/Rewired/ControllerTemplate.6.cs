@@ -37,7 +37,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IntPtr* intPtrPtr = null;
 				// The getter takes no arguments, so a null argument array is passed; intPtr
 				// receives any native exception object raised during the call.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_press_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				// This must run before the return value is used: on a native exception the
 				// returned pointer is not a valid result, and this rethrows it as a managed
 				// exception.
@@ -108,7 +108,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns the Vector2 boxed; unboxing yields a pointer into that
 				// box, and dereferencing copies the two floats out. A null box here would be
@@ -129,7 +129,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(Vector2*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -148,7 +148,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateButton result;
@@ -173,7 +173,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateButton result;
@@ -198,7 +198,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateButton result;
@@ -223,7 +223,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateButton result;
@@ -292,7 +292,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The float arrives boxed; unboxing gives a pointer to its storage, which is
 				// copied out here. No zero check guards the box pointer.
@@ -309,7 +309,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -327,7 +327,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_throttle_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateAxis result;
@@ -355,7 +355,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtrPtr = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_minDetent_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr2 = value;
 				IControllerTemplateButton result;

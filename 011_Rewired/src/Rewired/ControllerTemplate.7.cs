@@ -68,7 +68,7 @@ namespace Rewired
                 void** args = stackalloc void*[2];
                 args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
                 args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(element);
-                IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr__ctor_Public_Void_IControllerElementTarget_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 // Any managed exception thrown inside the native call is rethrown here as a
                 // managed exception, so no partially built object is silently handed back.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // il2cpp_runtime_invoke returns a boxed result for value-type returns, so the
                     // bool is read by unboxing and dereferencing; a null result here would fault,
@@ -103,7 +103,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsInverted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsInverted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -118,7 +118,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsLocked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsLocked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -133,7 +133,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsDefault_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_IsDefault_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -148,7 +148,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_Strength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_Strength_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The boxed single is unboxed and read as a 32-bit float; reading it with any
                     // other width would misread the managed value.
@@ -165,7 +165,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
                     void** args = null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_Threshold_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_Threshold_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -182,7 +182,7 @@ namespace Rewired
                 void** args = null;
                 // The static getter is invoked with a zero instance pointer because it has no
                 // receiver.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_GetCurrent_Public_Static_ElementBinding_0, IntPtr.Zero, args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ElementBinding.NativeMethodInfoPtr_GetCurrent_Public_Static_ElementBinding_0, IntPtr.Zero, args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result means the native side returned null, and the wrapper then returns
                 // null as well; each non-null call builds a fresh wrapper, so two results for the
@@ -279,7 +279,7 @@ namespace Rewired
                 void** args = stackalloc void*[2];
                 args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
                 args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(hardwareMap);
-                IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ConstructionData.NativeMethodInfoPtr__ctor_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.ConstructionData.NativeMethodInfoPtr__ctor_Public_Void_Controller_IHardwareControllerTemplateMap_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

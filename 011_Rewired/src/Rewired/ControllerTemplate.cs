@@ -22,7 +22,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       IntPtr* b = stackalloc IntPtr[1];
       *b = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) a);
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) b, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Protected_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) b, out exc);
       // Any exception thrown by the native constructor is rethrown here as a managed exception,
       // leaving the wrapper holding a partly built native object.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       IntPtr* b = stackalloc IntPtr[1];
       *b = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) a);
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Private_Void_ConstructionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) b, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr__ctor_Private_Void_ConstructionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) b, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,7 +85,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         // Throws at once if this wrapper has no native object, before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the native string to a managed one; a zero pointer gives null.
         return IL2CPP.Il2CppStringToManaged(num);
@@ -98,7 +98,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_typeGuid_Private_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_typeGuid_Private_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the Guid boxed, so it is unboxed and copied by value; the copy
         // does not track later changes to the native object.
@@ -112,7 +112,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_get_IList_1_IControllerTemplateElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr num2 = num;
         // A zero result means the native getter returned null, so null is returned instead of a
@@ -127,7 +127,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elementCount_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elementCount_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Int32 result comes back boxed; unboxing and dereferencing reads the value. A null
         // result pointer here would be dereferenced, so the native getter must always return a
@@ -147,7 +147,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       // method decides what that means.
       intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) results);
       IntPtr exc = IntPtr.Zero;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The return value is the count the native method reports, read from the boxed Int32 it
       // returns.
@@ -167,7 +167,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) b);
       IntPtr exc = IntPtr.Zero;
       // Static native method, so the instance pointer is zero.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindAxisTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerTemplateAxisSource_0, IntPtr.Zero, (void**) intPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindAxisTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerTemplateAxisSource_0, IntPtr.Zero, (void**) intPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr num2 = num;
       // A zero result gives null rather than an empty list.
@@ -185,7 +185,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) b);
       IntPtr exc = IntPtr.Zero;
       // Same calling pattern as FindAxisTargets, with a button source as the second argument.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindButtonTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**) intPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindButtonTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, (void**) intPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr num2 = num;
       return num != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ElementBinding>(num2) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ElementBinding>) null;
@@ -203,7 +203,7 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
       IntPtr exc = IntPtr.Zero;
       // Same calling pattern, with a general element target as the second argument; a zero result
       // gives null.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**) intPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindTargets_Private_Static_IList_1_ElementBinding_Controller_IControllerElementTarget_0, IntPtr.Zero, (void**) intPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr num2 = num;
       return num != IntPtr.Zero ? new Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ElementBinding>(num2) : (Il2CppSystem.Collections.Generic.IList<ControllerTemplate.ElementBinding>) null;

@@ -55,7 +55,7 @@ namespace Rewired
           nint* _params = (nint*) null;
           // il2cpp_runtime_invoke hands back value-type results boxed, so num points at a boxed
           // Vector2 rather than the struct itself.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           // The exception is checked before the result is touched, because when the native getter
           // throws, exc holds the native exception and num carries no usable value.
           Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           // The boxed result is handled the same way as in value; only the method handle differs,
           // so the result is again a copy.
@@ -92,7 +92,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           // A zero pointer means the native side returned no button. It maps to null rather than
           // to a wrapper around address zero, so callers must check for null before use.
@@ -109,7 +109,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -124,7 +124,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -139,7 +139,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -154,7 +154,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -169,7 +169,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -184,7 +184,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -199,7 +199,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.DPad.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateButton) null : new IControllerTemplateButton(p);
         }
@@ -251,7 +251,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.AxisPair.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.AxisPair.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           // As with the DPad buttons, a zero pointer becomes null rather than a wrapper over
           // address zero.
@@ -268,7 +268,7 @@ namespace Rewired
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
           nint exc = 0;
           nint* _params = (nint*) null;
-          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.AxisPair.NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, ref exc);
+          IntPtr p = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.AxisPair.NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) _params, out exc);
           Il2CppException.RaiseExceptionIfNecessary(exc);
           return !(p != IntPtr.Zero) ? (IControllerTemplateAxis) null : new IControllerTemplateAxis(p);
         }

@@ -70,7 +70,7 @@ namespace Rewired
                 // A managed exception thrown inside the native method comes back through this out
                 // parameter rather than unwinding, so it must be checked before the result is
                 // used.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
                 // Rethrows the native exception as a managed one; without it a failed call would
                 // return a null or stale result silently.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

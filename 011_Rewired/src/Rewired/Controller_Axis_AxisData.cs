@@ -190,7 +190,7 @@ namespace Rewired
                             IntPtr exc = default(IntPtr);
                             // The getter takes no arguments, so a null argument array is passed.
                             IntPtr* value = null;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_jFubUwngAbupMMjjqTJynaztphLc_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_jFubUwngAbupMMjjqTJynaztphLc_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                             // A native exception becomes a managed one here, before the result
                             // pointer is touched, because the result is not valid when the call
                             // failed.
@@ -210,7 +210,7 @@ namespace Rewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default(IntPtr);
                             IntPtr* value = null;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_LYGqAMMGOhUolUtWPLuYMqHGvRii_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_LYGqAMMGOhUolUtWPLuYMqHGvRii_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
                         }
@@ -225,7 +225,7 @@ namespace Rewired
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr exc = default(IntPtr);
                             IntPtr* value = null;
-                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_jZibachWDZaOIEaTAcMgqVxAGneVC_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+                            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr_jZibachWDZaOIEaTAcMgqVxAGneVC_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                             Il2CppException.RaiseExceptionIfNecessary(exc);
                             return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
                         }
@@ -244,7 +244,7 @@ namespace Rewired
                         // The method is resolved against the object's actual native class before
                         // invoking, so an override in a native subclass runs instead of the base
                         // slot.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Axis.AxisData.AxisValues.NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Axis.AxisData.AxisValues.NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
                     
@@ -256,7 +256,7 @@ namespace Rewired
                     {
                         IntPtr exc = default(IntPtr);
                         IntPtr* value = null;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AxisData.AxisValues.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
                         // If the native constructor throws, the exception surfaces here after the
                         // native object has already been allocated.
                         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -21,7 +21,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // il2cpp_object_new only allocates; this call runs the native constructor that
                 // takes a source.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 // A native exception is captured in exc and rethrown here as a managed exception
                 // before the constructor returns.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // Runs the native constructor that copies from other; a null other is passed as a
                 // zero pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -51,7 +51,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // The cached pointer is the method closed over T, not the open generic method
                 // looked up in the static constructor.
-                var __result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.MethodInfoStoreGeneric_GetController_Internal_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(Controller.Extension.MethodInfoStoreGeneric_GetController_Internal_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.PointerToValueGeneric<T>(__result, false, true);
             }
@@ -64,7 +64,7 @@ namespace Rewired
                 var __args = stackalloc void*[1];
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
                 System.IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetController_Internal_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetController_Internal_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -76,7 +76,7 @@ namespace Rewired
                 var __args = stackalloc void*[1];
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(extension);
                 System.IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSource_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSource_Internal_Void_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -88,7 +88,7 @@ namespace Rewired
                 var __args = stackalloc void*[1];
                 __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
                 System.IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JnFCbMUAmoJtzgTtvQNcYfyfrTEt_Private_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JnFCbMUAmoJtzgTtvQNcYfyfrTEt_Private_Void_IControllerExtensionSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -101,7 +101,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // The method is resolved against the object's runtime class, so an override in a
                 // native subclass runs instead of the base body.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -114,7 +114,7 @@ namespace Rewired
                 System.IntPtr exc = default;
                 // SourceUpdated is abstract on the native side. Resolving it against the object's
                 // runtime class is what reaches a concrete implementation.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -124,7 +124,7 @@ namespace Rewired
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __args = (void*)null;
                 System.IntPtr exc = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero result becomes null. Any other result is wrapped as a plain Extension,
                 // whatever its native subclass.

@@ -61,7 +61,7 @@ namespace Rewired
                     global::System.IntPtr exc = default;
                     // The getter takes no arguments, so null is passed for the argument list. The
                     // float comes back boxed and is unboxed below.
-                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valuePrev_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     // Rethrows a native exception as a managed one before the boxed result is
                     // touched. Any result pointer left from a failed call is never read.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr exc = default;
-                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_value_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -101,7 +101,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     global::System.IntPtr exc = default;
-                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueRaw_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(Controller.Axis.NativeMethodInfoPtr_get_valueRaw_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
                 }

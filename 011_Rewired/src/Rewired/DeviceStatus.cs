@@ -355,7 +355,7 @@ namespace Rewired
 					nint* obj = null;
 					// Allocates the native object in the this(...) call first, then runs the
 					// native constructor on it with no arguments.
-					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, ref ptr);
+					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, out ptr);
 					// Turns any exception thrown inside the native constructor into a managed
 					// exception, so a failed construction never returns a half-built object
 					// silently.
@@ -373,7 +373,7 @@ namespace Rewired
 					// A null argument array is passed because the native method takes no
 					// parameters.
 					nint* obj = null;
-					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr_FirstCondition_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, ref ptr);
+					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr_FirstCondition_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, out ptr);
 					// Must run before unboxing; if the native call threw, the return pointer is
 					// not a valid boxed bool.
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -389,7 +389,7 @@ namespace Rewired
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 					nint ptr = default(nint);
 					nint* obj = null;
-					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr_SecondCondition_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, ref ptr);
+					nint ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DeviceStatus.PredicateCache.NativeMethodInfoPtr_SecondCondition_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)obj, out ptr);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 					// Same unbox pattern as FirstCondition; the result is only valid after the
 					// exception check above has passed.

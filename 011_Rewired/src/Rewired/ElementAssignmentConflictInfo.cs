@@ -123,7 +123,7 @@ public struct ElementAssignmentConflictInfo
 			nint exception = default;
 			// The struct is passed by its own address so the native setter changes this instance
 			// in place. Calling it on a copy leaves the original unchanged.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetControllerType_Internal_set_Void_ControllerType_0, (nint)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetControllerType_Internal_set_Void_ControllerType_0, (nint)Unsafe.AsPointer(ref this), (void**)args, out exception);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception; the call does not throw on its own.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,7 +144,7 @@ public struct ElementAssignmentConflictInfo
 			*args = (nint)(&value);
 			nint exception = default;
 			// Same in-place call on this instance's address; run on a copy, the change is lost.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetControllerId_Internal_set_Void_Int32_0, (nint)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetControllerId_Internal_set_Void_Int32_0, (nint)Unsafe.AsPointer(ref this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -215,7 +215,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			nint returnValue = default(nint);
 			// The native constructor takes no parameters, so no argument array is passed.
 			void** voidPointer = null;
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			// A native exception is surfaced as a managed exception only after the invoke returns.
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
@@ -239,7 +239,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YvaEaYkqVpJUeUnupWcnTkNEqQXXA_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YvaEaYkqVpJUeUnupWcnTkNEqQXXA_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -256,7 +256,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_flPssJEiBlXJUVsPyeHVCnbjNpSs_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_flPssJEiBlXJUVsPyeHVCnbjNpSs_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -270,7 +270,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HEfQSvrwIXBcJCHJNBlhgzNiJFaL_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HEfQSvrwIXBcJCHJNBlhgzNiJFaL_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -284,7 +284,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KvsFZUEUbcPrESTNZpKEDjFNvYEp_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KvsFZUEUbcPrESTNZpKEDjFNvYEp_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -298,7 +298,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BdNiGobiDfGpNcThiKsEfAseESpNb_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BdNiGobiDfGpNcThiKsEfAseESpNb_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -312,7 +312,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GKwGuZLoyLHBjccKoYwMZnlbycYD_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GKwGuZLoyLHBjccKoYwMZnlbycYD_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 
@@ -326,7 +326,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(obj0)
 			};
-			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LopPYCWGhloWVPHJuuirTbmBqAdW_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, ref returnValue);
+			_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LopPYCWGhloWVPHJuuirTbmBqAdW_Internal_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPointer, out returnValue);
 			Il2CppException.RaiseExceptionIfNecessary(returnValue);
 		}
 

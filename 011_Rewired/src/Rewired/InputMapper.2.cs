@@ -210,7 +210,7 @@ namespace Rewired
 					IntPtr intPtr = IntPtr.Zero;
 					// Getters go through the runtime's method invoke instead of a field offset, so
 					// any logic in the native accessor still runs.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					// The exception slot must be checked before the result is used. On a native
 					// exception the return pointer is not a valid boxed value.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -227,7 +227,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_controllerMap_Public_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_controllerMap_Public_get_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// A null native map becomes null here, not an empty wrapper.
 					return (intPtr2 == IntPtr.Zero) ? null : new ControllerMap(intPtr2);
@@ -242,7 +242,7 @@ namespace Rewired
 					// object pointers.
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_set_controllerMap_Public_set_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_set_controllerMap_Public_set_Void_ControllerMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 			}
@@ -254,7 +254,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionElementMapToReplace_Public_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionElementMapToReplace_Public_get_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// Null here means there is no binding to replace.
 					return (intPtr2 == IntPtr.Zero) ? null : new ActionElementMap(intPtr2);
@@ -267,7 +267,7 @@ namespace Rewired
 					IntPtr intPtr = IntPtr.Zero;
 					IntPtr* ptr = stackalloc IntPtr[1];
 					*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_set_actionElementMapToReplace_Public_set_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_set_actionElementMapToReplace_Public_set_Void_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 			}
@@ -279,7 +279,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionRange_Public_get_AxisRange_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_get_actionRange_Public_get_AxisRange_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// AxisRange is a value type, so the boxed result is unboxed and copied out.
 					return *(AxisRange*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -292,7 +292,7 @@ namespace Rewired
 				IntPtr intPtr = IntPtr.Zero;
 				// Without this call the object would exist only as zeroed memory, never set up by
 				// its constructor.
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -302,7 +302,7 @@ namespace Rewired
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr__ctor_Private_Void_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr__ctor_Private_Void_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -312,7 +312,7 @@ namespace Rewired
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_Clone_Public_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_Clone_Public_Context_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The result is a new native object wrapped here. A zero return yields null.
 				return (intPtr2 == IntPtr.Zero) ? null : new InputMapper.Context(intPtr2);
@@ -324,7 +324,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				// This forwards to an internal native method and passes no arguments.
-				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_XqngUMDoGFIkuDLaAhjCJfYrhmaQc_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_XqngUMDoGFIkuDLaAhjCJfYrhmaQc_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -336,7 +336,7 @@ namespace Rewired
 				IntPtr intPtr = IntPtr.Zero;
 				// The answer comes from a private native method, so validity rules live entirely
 				// on the native side.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_QqOeMDAEbZHuQMQOcvfHhuMyJstu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_QqOeMDAEbZHuQMQOcvfHhuMyJstu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed bool is unboxed only after the exception check above has passed.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -27,7 +27,7 @@ namespace Rewired
         *(IntPtr*) ((nuint) voidPtr + (nuint) 1 * (nuint) IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) destination);
         // The instance pointer is IntPtr.Zero because the method is static. A null source or
         // destination is passed as a zero pointer, not rejected here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_Copy_Public_Static_Void_Context_Context_0, IntPtr.Zero, (void**) voidPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.Context.NativeMethodInfoPtr_Copy_Public_Static_Void_Context_Context_0, IntPtr.Zero, (void**) voidPtr, out exc);
         // A managed exception thrown on the native side comes back only through exc. This call
         // rethrows it, so a failed copy never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -200,7 +200,7 @@ namespace Rewired
         *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputMapper);
         // The native constructor runs on the object just allocated, which is passed as the
         // instance. inputMapper may be null and is then passed as a zero pointer.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.EventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.EventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -259,7 +259,7 @@ namespace Rewired
         *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputMapper);
         *(IntPtr*) ((nuint) voidPtr + (nuint) 1 * (nuint) IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) actionElementMap);
         // Argument order must match the native constructor: mapper first, then the binding.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.InputMappedEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.InputMappedEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_ActionElementMap_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -313,7 +313,7 @@ namespace Rewired
         IntPtr* voidPtr = stackalloc IntPtr[2];
         *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputMapper);
         *(IntPtr*) ((nuint) voidPtr + (nuint) 1 * (nuint) IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(message);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.CanceledEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.CanceledEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -365,7 +365,7 @@ namespace Rewired
         IntPtr* voidPtr = stackalloc IntPtr[2];
         *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inputMapper);
         *(IntPtr*) ((nuint) voidPtr + (nuint) 1 * (nuint) IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(message);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.ErrorEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(InputMapper.ErrorEventData.NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 

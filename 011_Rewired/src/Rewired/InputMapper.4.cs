@@ -186,7 +186,7 @@ namespace Rewired
                 private unsafe nint InvokeWithoutArguments(nint methodInfo)
                 {
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result;
                 }

@@ -67,7 +67,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					// A managed exception thrown inside the native getter comes back through exc
 					// rather than as a throw, and this turns it into a managed exception before
 					// the unboxed result is trusted.
@@ -84,7 +84,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -98,7 +98,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -116,7 +116,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeout_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_timeout_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -130,7 +130,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkForConflicts_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -144,7 +144,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -268,7 +268,7 @@ namespace Rewired
 				{
 					IntPtr exc = default(IntPtr);
 					void** param = null;
-					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+					IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 

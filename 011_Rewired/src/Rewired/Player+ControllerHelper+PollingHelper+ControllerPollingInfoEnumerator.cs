@@ -214,7 +214,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A native failure is rethrown before the zero check, so null here means
                         // the call succeeded and returned nothing.
@@ -231,7 +231,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         return (intPtr2 == IntPtr.Zero) ? (Il2CppSystem.Collections.IEnumerator)null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
                     }

@@ -70,7 +70,7 @@ namespace Rewired
                             IntPtr intPtr = default(IntPtr);
                             // The native exception slot starts at zero and is filled only if the
                             // native getter throws.
-                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                             // This must run before the result is wrapped, so that a failed call
                             // never produces a wrapper around an invalid pointer.
                             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -92,7 +92,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -106,7 +106,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The native invoke returns the bool boxed, so it is unboxed and read in
                         // place. This read happens only after the exception check, because a
@@ -124,7 +124,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
 
@@ -146,7 +146,7 @@ namespace Rewired
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr = default(IntPtr);
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     }
                 }

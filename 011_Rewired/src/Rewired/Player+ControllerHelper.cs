@@ -204,7 +204,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(b);
                 // Any exception thrown on the native side is returned through exc rather than
                 // thrown, so it has to be checked before the new object is used.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // This turns a native exception into a managed one, so a failed constructor never
                 // hands back a half-built wrapper without an error.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -220,7 +220,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 // The native method takes no parameters, so a null argument array is passed.
                 IntPtr* val = default(IntPtr*);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uzTKawQCTrvmPoqQmETcERYrnNYGA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uzTKawQCTrvmPoqQmETcERYrnNYGA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, out exc);
                 // A native exception surfaces here, before the result pointer is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
@@ -238,7 +238,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr* val = default(IntPtr*);
                 // Invokes a different native method with the same no-argument pattern, and any
                 // exception is checked on the next line.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fHKrlInqIFeFkBHNfjSTarERpubdb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fHKrlInqIFeFkBHNfjSTarERpubdb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 // Null when the native side returns no object, as in GetControllerPollingInfos.
@@ -254,7 +254,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr* val = default(IntPtr*);
                 // Same pattern again, so only the native method pointer differs between these
                 // getters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ylQXUsPfSgQHoZZDcCIYRGqPiEQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ylQXUsPfSgQHoZZDcCIYRGqPiEQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 // Null when the native side returns no object.
@@ -269,7 +269,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 IntPtr exc = default(IntPtr);
                 IntPtr* val = default(IntPtr*);
                 // Same pattern, with its own native method pointer.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_shkdbqKOQnCsLjlBtzogMUcxWchUA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_shkdbqKOQnCsLjlBtzogMUcxWchUA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 // Null when the native side returns no object.

@@ -147,7 +147,7 @@ namespace Rewired
                         // None of these methods take parameters, so the argument pointer is null.
                         // A native exception comes back through the exception slot instead of
                         // being thrown across the call.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __this, null, out exception);
                         // Turns a captured native exception into a managed throw; with no
                         // exception it does nothing.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -158,7 +158,7 @@ namespace Rewired
                     {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exception = default;
-                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, null, ref exception);
+                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __this, null, out exception);
                         // This must run before the result is unboxed, so a failed call throws
                         // instead of reading a result that was never produced.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -173,7 +173,7 @@ namespace Rewired
                     {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, __this, null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Private_Void_0, __this, null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -184,7 +184,7 @@ namespace Rewired
                         {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             System.IntPtr exception = default;
-                            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, null, ref exception);
+                            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0, __this, null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // A zero result maps to null, so callers have to handle null as well
                             // as a wrapped map.
@@ -197,7 +197,7 @@ namespace Rewired
                     {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, null, ref exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __this, null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                     }
 
@@ -208,7 +208,7 @@ namespace Rewired
                         {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             System.IntPtr exception = default;
-                            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, null, ref exception);
+                            System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __this, null, out exception);
                             Il2CppException.RaiseExceptionIfNecessary(exception);
                             // This is the non-generic slot, so the result is wrapped only as
                             // Il2CppSystem.Object and has to be converted before ActionElementMap
@@ -222,7 +222,7 @@ namespace Rewired
                     {
                         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         System.IntPtr exception = default;
-                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, null, ref exception);
+                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0, __this, null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The native call decides which enumerator object comes back; the wrapper
                         // only adds a managed view over the returned pointer, or null for zero.
@@ -236,7 +236,7 @@ namespace Rewired
                         System.IntPtr exception = default;
                         // Non-generic counterpart of the generic GetEnumerator above, with the
                         // same null mapping and exception handling.
-                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, null, ref exception);
+                        System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, __this, null, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return returnValue == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(returnValue);
                     }

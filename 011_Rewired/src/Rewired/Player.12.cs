@@ -172,7 +172,7 @@ namespace Rewired
                         // Receives a native exception pointer from the invoke. It stays zero when
                         // the call completes normally.
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         // Rethrows a native exception as a managed one. This must come before any
                         // use of the return value, which is not meaningful after a failure.
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -189,7 +189,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The invoke returns the bool boxed as a native object. Unboxing gives a
                         // pointer to the raw value, which is read here.
@@ -206,7 +206,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finish_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         return;
                     }
@@ -221,7 +221,7 @@ namespace Rewired
                         {
                             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exc = default;
-                            nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             // The returned object pointer is wrapped directly, with no zero check.
                             return new Rewired.ControllerPollingInfo(retval);
@@ -238,7 +238,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         return;
                     }
@@ -254,7 +254,7 @@ namespace Rewired
                         {
                             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             nint exc = default;
-                            nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                            nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                             nint intptr = (retval);
                             Il2CppSystem.Object @object;
@@ -281,7 +281,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         nint intptr = (retval);
                         Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo> @object;
@@ -305,7 +305,7 @@ namespace Rewired
                     {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         nint exc = default;
-                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        nint retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
                         nint intptr = (retval);
                         Il2CppSystem.Collections.IEnumerator @object;

@@ -20,7 +20,7 @@ namespace Rewired {
                         // No arguments are passed, so the argument array is null; the exception
                         // slot must start as zero so a non-zero value after the call means the
                         // native code threw.
-                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                         // Any exception thrown inside the native call is reported through intPtr2
                         // and rethrown here as a managed exception, before the result is used.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -185,7 +185,7 @@ namespace Rewired {
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default;
-                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     }
                     [CallerCount(0)]
@@ -195,7 +195,7 @@ namespace Rewired {
 
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default;
-                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // The native call returns the bool boxed, so it is unboxed here; the
                         // result is read without a null check and relies on the runtime returning
@@ -212,7 +212,7 @@ namespace Rewired {
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default;
-                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_RefreshPollingInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_RefreshPollingInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     }
 
@@ -225,7 +225,7 @@ namespace Rewired {
                         get {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr intPtr2 = default;
-                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                             // The struct result comes back boxed and is wrapped without a zero
                             // check, unlike Current, which maps a zero pointer to null.
@@ -239,7 +239,7 @@ namespace Rewired {
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr intPtr2 = default;
-                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     }
 
@@ -249,7 +249,7 @@ namespace Rewired {
                         get {
                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             IntPtr intPtr2 = default;
-                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ControllerPollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                             // A zero pointer from the runtime maps to a managed null instead of a
                             // wrapper around address zero.

@@ -23,7 +23,7 @@ namespace Rewired
                         // The native method takes no arguments, so the argument pointer stays
                         // null.
                         IntPtr* handlePtr2 = default(global::System.IntPtr*);
-                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                         );
                         // A non-zero exception handle is converted and thrown as a managed
                         // exception; a zero handle returns normally.
@@ -38,7 +38,7 @@ namespace Rewired
                             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
                             global::System.IntPtr handlePtrValue3 = default;
                             IntPtr* handlePtr2 = default(global::System.IntPtr*);
-                            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                             );
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(handlePtrValue3);
                             // The struct result is wrapped directly with no zero check, unlike the
@@ -58,7 +58,7 @@ namespace Rewired
                         // Resetting goes through the native explicit interface implementation, so
                         // whatever rule it applies to the internal state fields is the rule the
                         // wrapper gets.
-                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                         );
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(handlePtrValue3);
                     }
@@ -72,7 +72,7 @@ namespace Rewired
                             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
                             global::System.IntPtr handlePtrValue3 = default;
                             IntPtr* handlePtr2 = default(global::System.IntPtr*);
-                            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                            global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                             );
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(handlePtrValue3);
                             System.IntPtr intPtr = ptr;
@@ -90,7 +90,7 @@ namespace Rewired
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
                         global::System.IntPtr handlePtrValue3 = default;
                         IntPtr* handlePtr2 = default(global::System.IntPtr*);
-                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                         );
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(handlePtrValue3);
                         System.IntPtr intPtr = ptr;
@@ -106,7 +106,7 @@ namespace Rewired
                         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this));
                         global::System.IntPtr handlePtrValue3 = default;
                         IntPtr* handlePtr2 = default(global::System.IntPtr*);
-                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue3
+                        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue3
                         );
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(handlePtrValue3);
                         System.IntPtr intPtr = ptr;
@@ -278,7 +278,7 @@ namespace Rewired
                     // The native object already exists at this point: the chained constructor
                     // allocated it with il2cpp_object_new, and this call only runs its native
                     // constructor on that instance.
-                    global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handlePtr2, ref handlePtrValue3
+                    global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)handlePtr2, out handlePtrValue3
                     );
                     // If the native constructor throws, the exception surfaces here after
                     // allocation, so the managed wrapper still refers to an object whose
@@ -298,7 +298,7 @@ namespace Rewired
                     *intPtrStack3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(a);
                     global::System.IntPtr handlePtrValue4 = default;
                     IntPtr* handlePtr2 = (IntPtr*) intPtrStack3;
-                    global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException_Internal_Void_Exception_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, ref handlePtrValue4
+                    global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleException_Internal_Void_Exception_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this)), (void**)handlePtr2, out handlePtrValue4
                     );
                     // Any exception raised by the native handler is rethrown here as a managed
                     // exception, so a failure inside the handler does not pass silently.

@@ -22,7 +22,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // Passing null for the argument array is how a parameterless native method is
                 // invoked; the instance pointer is fetched again instead of reusing the one
                 // checked above.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Controllers_Public_get_IEnumerable_1_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // A non-zero exc is a native exception object, which this call raises as a managed
                 // exception, so the method never returns a value built from an invocation that
                 // failed.
@@ -49,7 +49,7 @@ public sealed partial class Player : Il2CppSystem.Object
             param1[0] = (void*)ptrForManagedString0;
             // Generic methods have no single cached method pointer; each closed T resolves its own
             // one through the per-T store.
-            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerWithTag_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetControllerWithTag_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unlike the non-generic lookups, this does not compare the result with zero itself;
             // the conversion helper decides how a null native result maps to T.
@@ -66,7 +66,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // The non-throwing conversion is used for the argument, so a null controller is passed
             // on as a zero pointer and the native method decides what that means.
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -78,7 +78,7 @@ public sealed partial class Player : Il2CppSystem.Object
             nint exc = default(nint);
             void** param1 = stackalloc void*[1];
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed, so it is unboxed and read through a pointer; this
             // assumes the native call always returns a boxed value on success.
@@ -91,7 +91,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllControllers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -101,7 +101,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var nullCheck = ret;
             // Null is a normal result here, for example when no controller has been active yet, so
@@ -118,7 +118,7 @@ public sealed partial class Player : Il2CppSystem.Object
             void** param1 = stackalloc void*[1];
             // A null type goes through as a zero pointer rather than throwing on the managed side.
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(templateType);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var nullCheck = ret;
             // When no controller uses the template, the native null becomes a managed null.
@@ -133,7 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
             nint exc = default(nint);
             // The template type comes only from T, so the native method is invoked with no
             // arguments.
-            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetFirstControllerWithTemplate_Public_Controller_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var nullCheck = ret;
             return (nullCheck == 0) ? null : new Controller(nullCheck);
@@ -147,7 +147,7 @@ public sealed partial class Player : Il2CppSystem.Object
             nint exc = default(nint);
             // The method name is unreadable, so RefreshControllerState is the only meaningful name
             // this call has on the managed side.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -161,7 +161,7 @@ public sealed partial class Player : Il2CppSystem.Object
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(joystick);
             // A null joystick is not rejected here and reaches the native method as a zero
             // pointer.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -173,7 +173,7 @@ public sealed partial class Player : Il2CppSystem.Object
             nint exc = default(nint);
             // Takes no arguments and has no result; any failure shows up only as the exception
             // raised on the next line.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bMCDGLYlUrREJXzpmWqLojugpsDQ_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bMCDGLYlUrREJXzpmWqLojugpsDQ_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -187,7 +187,7 @@ public sealed partial class Player : Il2CppSystem.Object
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(customController);
             // The custom controller is passed by pointer; the managed wrapper and the native
             // object are two references to the same instance.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -199,7 +199,7 @@ public sealed partial class Player : Il2CppSystem.Object
             nint exc = default(nint);
             // Takes no arguments; errors are raised through exc like every other call in this
             // helper.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EZTAcjZOvtXyNrCepAYLEWzoQGLI_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EZTAcjZOvtXyNrCepAYLEWzoQGLI_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -213,7 +213,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // The listener takes a bool and two ints; what those values mean is decided by the
             // native side.
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RKfBhBDsgPiCDEqdcINshnWClvsKc_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RKfBhBDsgPiCDEqdcINshnWClvsKc_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -231,7 +231,7 @@ public sealed partial class Player : Il2CppSystem.Object
             // than being rejected here.
             param1[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keyboardData);
             param1[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mjEHjlPKKwdMedhLAbaDYkxOddQU_Internal_Void_Keyboard_JAFLLaLMOTheeCATDFdgapqIJtSGA_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_mjEHjlPKKwdMedhLAbaDYkxOddQU_Internal_Void_Keyboard_JAFLLaLMOTheeCATDFdgapqIJtSGA_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -245,7 +245,7 @@ public sealed partial class Player : Il2CppSystem.Object
             void** param1 = stackalloc void*[2];
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(mouse);
             param1[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tdcaRyBubGfMOIFqteGJJELCwjEk_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tdcaRyBubGfMOIFqteGJJELCwjEk_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -259,7 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
             param1[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(listener);
             // This registers with a different native method than AddConnectionListener, even
             // though both take a listener of the same shape.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FiawEtLfhyfUDmUwMKJyiOBbtIRd_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FiawEtLfhyfUDmUwMKJyiOBbtIRd_Internal_Void_Action_3_Boolean_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param1, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -34,7 +34,7 @@ namespace Rewired
 						// No arguments are passed, so the argument pointer is null. A managed
 						// exception raised by the native method is not thrown here; it is written
 						// into intPtr.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						// This rethrows that exception on the managed side. Without it, a failure
 						// in Dispose would pass silently.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,7 +48,7 @@ namespace Rewired
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = default(IntPtr);
 						void** ptr = null;
-						IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						// The native bool comes back boxed; it is unboxed and read as a one-byte
 						// C# bool.
@@ -64,7 +64,7 @@ namespace Rewired
 						void** ptr = null;
 						// Cleanup takes no arguments and returns nothing. Like Dispose, it reports
 						// native failures only through RaiseExceptionIfNecessary.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_Cleanup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
@@ -76,7 +76,7 @@ namespace Rewired
 							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							IntPtr intPtr = default(IntPtr);
 							void** ptr = null;
-							IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+							IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 							Il2CppException.RaiseExceptionIfNecessary(intPtr);
 							// The value arrives boxed. Unboxing and dereferencing copy the struct,
 							// so the caller gets its own copy, separate from the enumerator's

@@ -24,7 +24,7 @@ namespace Rewired
                         IntPtr* a = default(IntPtr*);
                         // Any native exception is written to intPtr2 instead of unwinding through
                         // native frames; the return value is unused because Reset returns void.
-                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, ref intPtr2);
+                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, out intPtr2);
                         // Turns a non-zero exception pointer into a managed exception; without
                         // this a failing Reset would be silently ignored.
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -41,7 +41,7 @@ namespace Rewired
                             IntPtr* a = default(IntPtr*);
                             // Calls the non-generic IEnumerator.Current, which returns a boxed
                             // object reference rather than the struct itself.
-                            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, ref intPtr2);
+                            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, out intPtr2);
                             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                             IntPtr intPtr4 = intPtr3;
                             Il2CppSystem.Object result;
@@ -73,7 +73,7 @@ namespace Rewired
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr intPtr2 = default(IntPtr);
                         IntPtr* a = default(IntPtr*);
-                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, ref intPtr2);
+                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         IntPtr intPtr4 = intPtr3;
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
@@ -100,7 +100,7 @@ namespace Rewired
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr intPtr2 = default(IntPtr);
                         IntPtr* a = default(IntPtr*);
-                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, ref intPtr2);
+                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)a, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         IntPtr intPtr4 = intPtr3;
                         Il2CppSystem.Collections.IEnumerator result;

@@ -25,7 +25,7 @@ namespace Rewired
                         IntPtr* args = null;
                         // The slot is looked up on this object's actual class on every read.
                         // Invoking the abstract method directly would find no body to run.
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_uDOkqZQHzhMxbjDhKrHMhXMisvVB_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_uDOkqZQHzhMxbjDhKrHMhXMisvVB_Public_Abstract_Virtual_New_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                         // This must run before the unbox. When the native getter throws, the
                         // result pointer carries no boxed value to read.
                         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -98,7 +98,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = default;
                         IntPtr* args = null;
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         // The count comes back boxed like any value-type return and is copied out
                         // as an int.
@@ -118,7 +118,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = default;
                         IntPtr* args = null;
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtrSlot1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodPtrSlot1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<T0>(result);
                     }
@@ -132,7 +132,7 @@ namespace Rewired
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exception = default;
                         IntPtr* args = null;
-                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Kind_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Kind_Public_ControllerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
                         return *(ControllerType*)IL2CPP.il2cpp_object_unbox(result);
                     }
@@ -149,7 +149,7 @@ namespace Rewired
                 {
                     IntPtr exception = default;
                     IntPtr* args = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -166,7 +166,7 @@ namespace Rewired
                     // reference argument, and stack memory needs no pinning for the call.
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.Il2CppObjectBaseToPtr(a);
-                    IL2CPP.il2cpp_runtime_invoke(methodPtrSlot4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(methodPtrSlot4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -181,7 +181,7 @@ namespace Rewired
                     // from the native code.
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.ManagedStringToIl2Cpp(a);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexByName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexByName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return *(int*)IL2CPP.il2cpp_object_unbox(result);
                 }
@@ -193,7 +193,7 @@ namespace Rewired
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
                     IntPtr* args = null;
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -209,7 +209,7 @@ namespace Rewired
                     IntPtr exception = default;
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.Il2CppObjectBaseToPtr(a);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddReading_Private_Void_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddReading_Private_Void_ControllerMapping_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
@@ -220,7 +220,7 @@ namespace Rewired
                     IntPtr exception = default;
                     IntPtr* args = stackalloc IntPtr[1];
                     *args = IL2CPP.ManagedStringToIl2Cpp(a);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindController_Private_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindController_Private_Controller_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A missing controller comes back as a zero pointer and is returned as null,
                     // so callers must check before use.

@@ -25,7 +25,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// The argument order must match the native constructor's parameters: player,
 				// controllerHelper, elements, layout, enabler. The stack array only lives until
 				// this constructor returns.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0, Pointer, (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0, Pointer, (void**)ptr, out exception);
 				// Turns any exception reported by the native call into a managed throw. This only
 				// works if the exception slot starts as IntPtr.Zero.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					IntPtr exception = IntPtr.Zero;
 					void* ptr = null;
 					// The getter takes no arguments, so a null argument array is passed.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, base.Pointer, (void**)ptr, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0, base.Pointer, (void**)ptr, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero pointer becomes null, so callers must check the layout manager before
 					// using it.
@@ -56,7 +56,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IntPtr exception = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, base.Pointer, (void**)ptr, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0, base.Pointer, (void**)ptr, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A zero pointer becomes null instead of an enabler wrapper.
 					return (intPtr == IntPtr.Zero) ? null : new ControllerMapEnabler(intPtr);
@@ -71,7 +71,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// The caller's list is passed by reference to native code, so any results land in
 				// that same list.
 				void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(results).ToPointer() };
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0, base.Pointer, (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native int comes back boxed. If the call threw, the previous line throws
 				// first, so a failed call never gets unboxed.
@@ -88,7 +88,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				// The category and layout strings are converted to native strings above, and go in
 				// that order after the controller.
 				void** ptr = stackalloc void*[3] { IL2CPP.Il2CppObjectBaseToPtr(controller).ToPointer(), intPtr.ToPointer(), intPtr2.ToPointer() };
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0, base.Pointer, (void**)ptr, ref exception);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer means there is no matching map, so this returns null instead of
 				// wrapping an empty handle.
@@ -102,7 +102,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr exception = IntPtr.Zero;
 				// The controller and then the map, in the order the native AddMap expects.
 				void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(controller).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(map).ToPointer() };
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0, base.Pointer, (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -114,7 +114,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					IntPtr exception = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, base.Pointer, (void**)ptr, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0, base.Pointer, (void**)ptr, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// This wraps the native list rather than copying it into a managed one.
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<InputBehavior>(intPtr);
@@ -127,7 +127,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			{
 				IntPtr exception = IntPtr.Zero;
 				void* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0, base.Pointer, (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -139,7 +139,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				void* ptr = null;
 				// The method pointer is looked up per T0, so each map type calls its own native
 				// instantiation.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0<T0>.Pointer, base.Pointer, (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0<T0>.Pointer, base.Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (intPtr == IntPtr.Zero) ? null : new ControllerSlot(intPtr);
 			}
@@ -150,7 +150,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				IntPtr exception = IntPtr.Zero;
 				// The same argument order as AddMap: the controller, then the map.
 				void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(controller).ToPointer(), IL2CPP.Il2CppObjectBaseToPtr(map).ToPointer() };
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbNAUbFEMjbgWRIcbIfSORcdRlQAb_Internal_Void_Controller_ControllerMap_0, Pointer, (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_sbNAUbFEMjbgWRIcbIfSORcdRlQAb_Internal_Void_Controller_ControllerMap_0, Pointer, (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

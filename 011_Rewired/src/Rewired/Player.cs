@@ -135,7 +135,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			// A null argument pointer is passed because the getter takes no parameters; the native
 			// method is resolved from the cached method-info handle, so a zero handle here means
 			// the metadata lookup failed before any call.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			// A non-zero ex means the native method threw; it is rethrown as a managed exception
 			// before the return value is touched, since the result pointer is then not a valid
 			// boxed value.
@@ -158,7 +158,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			if (ex != 0)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -178,7 +178,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_descriptiveName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			if (ex != 0)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -196,7 +196,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* intPtr = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_get_isPlaying_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 			if (ex != 0)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -220,7 +220,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		// The string must be converted to a native string before the call because the native
 		// method cannot read a managed string; a null actionName is passed on as whatever the
 		// conversion yields rather than rejected here.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButton_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -240,7 +240,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		nint ex = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -259,7 +259,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		nint ex = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonUp_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -278,7 +278,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		nint ex = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetButtonRepeating_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -294,7 +294,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		nint ex = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxis_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -310,7 +310,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ex = default(nint);
 		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_RunNativeVoid_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_RunNativeVoid_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
 		if (ex != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -268,7 +268,7 @@ namespace Rewired
                 public unsafe Definition() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.PlayerController.Element.Definition>.NativeClassPtr))
                 {
                     System.IntPtr returnedException = default;
-                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
+                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
                     // Turns any exception thrown inside the native call into a managed exception;
                     // every invoke below follows the same pattern.
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -286,7 +286,7 @@ namespace Rewired
                     // The method is abstract, so the implementation is looked up on the object's
                     // actual native type before invoking; calling the base method pointer directly
                     // would reach no body.
-                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindElement_Internal_Abstract_Virtual_New_Element_PlayerController_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnedException);
+                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindElement_Internal_Abstract_Virtual_New_Element_PlayerController_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
                     // A null native result maps to null. The wrapper is always the base Element
                     // type even if the native object is a subclass.
@@ -373,7 +373,7 @@ namespace Rewired
                 param[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
                 param[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(definition);
                 System.IntPtr returnedException = default;
-                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnedException);
+                System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
             }
 
@@ -384,7 +384,7 @@ namespace Rewired
                 {
                     System.IntPtr returnedException = default;
                     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actionId_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref returnedException);
+                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actionId_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnedException);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
                     // The runtime returns value-type results boxed, so the int is read by unboxing
                     // the returned object.
@@ -412,7 +412,7 @@ namespace Rewired
                     // The string is converted before the invoke; a null value is passed as a zero
                     // pointer.
                     param[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref returnedException);
+                    System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 }
             }

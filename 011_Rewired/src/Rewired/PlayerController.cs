@@ -100,7 +100,7 @@ namespace Rewired
             // Looks up the override on the actual runtime type of this object before invoking, so
             // a subclass's ClearVars runs instead of the base one; calling the cached method
             // pointer directly would skip the override.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2CppMethodInfo);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out il2CppMethodInfo);
             // A managed exception thrown on the native side comes back through il2CppMethodInfo
             // rather than as a return value, and is rethrown here; without this check a failure
             // would pass silently.
@@ -118,7 +118,7 @@ namespace Rewired
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(element);
             // Invokes the cached method pointer directly with no virtual lookup, so this always
             // runs the method bound to this class.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2CppMethodInfo);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Internal_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out il2CppMethodInfo);
             Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
         }
         
@@ -138,7 +138,7 @@ namespace Rewired
             param[2] = IL2CPP.Il2CppObjectBaseToPtr(otherElements);
             param[3] = IL2CPP.Il2CppObjectBaseToPtr(buttons);
             param[4] = IL2CPP.Il2CppObjectBaseToPtr(axes);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref il2CppMethodInfo);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out il2CppMethodInfo);
             Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
         }
 

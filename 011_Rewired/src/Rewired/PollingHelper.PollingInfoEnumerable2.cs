@@ -44,7 +44,7 @@ namespace Rewired
                             IntPtr __exception = default;
                             // Calls the non-generic IEnumerator.Current through the runtime. The
                             // value comes back boxed as an object, not as a ControllerPollingInfo.
-                            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, objectPointer, (void**)__params, ref __exception);
+                            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, objectPointer, (void**)__params, out __exception);
                             // Any managed exception raised by the native call is rethrown here,
                             // before the result pointer is read, because that pointer is not
                             // meaningful after a failure.
@@ -143,7 +143,7 @@ namespace Rewired
                         IntPtr __exception = default;
                         // The native GetEnumerator decides whether to hand back this same object
                         // or a fresh copy, so the caller must not assume either.
-                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, objectPointer, (void**)__params, ref __exception);
+                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0, objectPointer, (void**)__params, out __exception);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // A null native result stays null here, so callers need to check before
                         // iterating.
@@ -160,7 +160,7 @@ namespace Rewired
                         IntPtr __exception = default;
                         // This is the non-generic counterpart of the call above and goes through a
                         // separate method handle, so the two can differ in what they return.
-                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, objectPointer, (void**)__params, ref __exception);
+                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, objectPointer, (void**)__params, out __exception);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                         var __returnVal = __result == IntPtr.Zero ? (Il2CppSystem.Collections.IEnumerator)null : new Il2CppSystem.Collections.IEnumerator(__result);
                         return __returnVal;
@@ -242,7 +242,7 @@ namespace Rewired
                         IntPtr __exception = default;
                         // Dispose runs in native code. After it returns, the managed wrapper still
                         // exists but should not be used to go on enumerating.
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, objectPointer, (void**)__params, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, objectPointer, (void**)__params, out __exception);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 
@@ -253,7 +253,7 @@ namespace Rewired
                         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __params = stackalloc IntPtr[0];
                         IntPtr __exception = default;
-                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, objectPointer, (void**)__params, ref __exception);
+                        IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, objectPointer, (void**)__params, out __exception);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                         // The boolean comes back boxed, so it is unboxed and read as a single
                         // byte. A false result means the sequence is exhausted and Current no
@@ -272,7 +272,7 @@ namespace Rewired
                         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         var __params = stackalloc IntPtr[0];
                         IntPtr __exception = default;
-                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, objectPointer, (void**)__params, ref __exception);
+                        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Private_Void_0, objectPointer, (void**)__params, out __exception);
                         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     }
 
@@ -284,7 +284,7 @@ namespace Rewired
                             var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             var __params = stackalloc IntPtr[0];
                             IntPtr __exception = default;
-                            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, objectPointer, (void**)__params, ref __exception);
+                            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0, objectPointer, (void**)__params, out __exception);
                             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                             // ControllerPollingInfo is built from the returned pointer without a
                             // zero check, so Current should only be read after MoveNext has

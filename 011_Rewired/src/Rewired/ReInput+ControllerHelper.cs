@@ -107,7 +107,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					{
 						// Static member, so the instance pointer is IntPtr.Zero and there are no
 						// arguments.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_PollingHelper_0, IntPtr.Zero, null, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_PollingHelper_0, IntPtr.Zero, null, out exc);
 						// This must run before the result is used, because after a native throw
 						// the returned pointer is not meaningful.
 						Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -130,7 +130,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A throw here leaves the native object allocated but not constructed.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -147,7 +147,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				// il2cpp_runtime_invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PhcUVftNIIEifZICVWjIbMPhDxlH_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PhcUVftNIIEifZICVWjIbMPhDxlH_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// Rethrows a native exception as a managed one before the result pointer is
 				// wrapped.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,7 +165,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USejhoYXMCUFvASqQAcRaseKKUWI_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_USejhoYXMCUFvASqQAcRaseKKUWI_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr);
 			}
@@ -179,7 +179,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AMkSGffuYWzKvvafZGxyrbSANhKB_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AMkSGffuYWzKvvafZGxyrbSANhKB_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr);
 			}
@@ -193,7 +193,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kXAbkQeitpoLAqTySgveErAHEEROA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kXAbkQeitpoLAqTySgveErAHEEROA_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr);
 			}
@@ -207,7 +207,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hBKoJgVimJPDFvhxLQuROWCcrezf_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_hBKoJgVimJPDFvhxLQuROWCcrezf_Private_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return new ControllerPollingInfo(intPtr);
 			}
@@ -222,7 +222,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uzTKawQCTrvmPoqQmETcERYrnNYGA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_uzTKawQCTrvmPoqQmETcERYrnNYGA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				// The enumerable wraps the native collection directly. Iterating it goes through
@@ -240,7 +240,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fHKrlInqIFeFkBHNfjSTarERpubdb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_fHKrlInqIFeFkBHNfjSTarERpubdb_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
@@ -256,7 +256,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ylQXUsPfSgQHoZZDcCIYRGqPiEQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ylQXUsPfSgQHoZZDcCIYRGqPiEQ_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);
@@ -272,7 +272,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_shkdbqKOQnCsLjlBtzogMUcxWchUA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_shkdbqKOQnCsLjlBtzogMUcxWchUA_Private_IEnumerable_1_ControllerPollingInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<ControllerPollingInfo>(intPtr2);

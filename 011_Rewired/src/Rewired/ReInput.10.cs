@@ -185,7 +185,7 @@ namespace Rewired {
 						// wrapper no longer holds a live object pointer.
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						global::System.IntPtr obj = default;
-						global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElapsedSeconds, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+						global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElapsedSeconds, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 						// A native exception comes back through obj and is rethrown here as a
 						// managed exception. The unbox below is therefore only reached on success.
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -202,7 +202,7 @@ namespace Rewired {
 					get {
 						global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						global::System.IntPtr obj = default;
-						global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElapsedTicks, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+						global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElapsedTicks, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 						global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 						return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 					}
@@ -217,7 +217,7 @@ namespace Rewired {
 				public unsafe void Refresh() {
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					global::System.IntPtr obj = default;
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				}
 			}
@@ -231,7 +231,7 @@ namespace Rewired {
 			public unsafe void ResetAll() {
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr obj = default;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.InternalStateHolder.NativeMethodInfoPtr_ResetAll, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.InternalStateHolder.NativeMethodInfoPtr_ResetAll, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 
@@ -244,7 +244,7 @@ namespace Rewired {
 			public unsafe void Flush() {
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr obj = default;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.InternalStateHolder.NativeMethodInfoPtr_Flush, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReInput.InternalStateHolder.NativeMethodInfoPtr_Flush, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 			}
 		}

@@ -166,7 +166,7 @@ namespace Rewired
 						IntPtr intPtr2 = IntPtr.Zero;
 						// Static property: the instance argument is zero and no arguments are
 						// passed.
-						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+						IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stopwatch_Public_Static_StopwatchBase_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 						// A native exception is rethrown as a managed one before the return value
 						// is used.
 						Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -223,7 +223,7 @@ namespace Rewired
 					IntPtr* intPtr = null;
 					IntPtr intPtr2 = IntPtr.Zero;
 					// Any lazy creation happens in the native getter, not in this wrapper.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_UnityTouch_0, IntPtr.Zero, (void**)intPtr, ref intPtr2);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_UnityTouch_0, IntPtr.Zero, (void**)intPtr, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					IntPtr intPtr4 = intPtr3;
 					if ((long)intPtr3 == 0L)
@@ -241,7 +241,7 @@ namespace Rewired
 			{
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
@@ -330,7 +330,7 @@ namespace Rewired
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* intPtr = null;
 					IntPtr intPtr2 = IntPtr.Zero;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					// The native call returns a boxed int, so the result must be unboxed before
 					// reading; a null return here would fault rather than yield zero.
@@ -345,7 +345,7 @@ namespace Rewired
 			{
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
@@ -356,7 +356,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
@@ -367,7 +367,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = null;
 				IntPtr intPtr2 = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 		}

@@ -19,7 +19,7 @@ namespace Rewired {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // IntPtr.Zero is the instance argument because the event accessor is static. The
             // stackalloc slot stays valid until this method returns, which covers the whole call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EditorPauseChangedEvent_Internal_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, out exception);
             // The native call reports a failure through this out pointer instead of throwing. This
             // check must run before anything else, or a failed registration would pass without
             // notice.
@@ -35,7 +35,7 @@ namespace Rewired {
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EditorPauseChangedEvent_Internal_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -48,7 +48,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means the native getter returned null. It becomes a managed null
                 // rather than a wrapper around an empty pointer. Each read builds a new wrapper,
@@ -63,7 +63,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new ControllerHelper(result);
             }
@@ -74,7 +74,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new MappingHelper(result);
             }
@@ -85,7 +85,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new TimeHelper(result);
             }
@@ -96,7 +96,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_userDataStore_Public_Static_get_IUserDataStore_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The interface is wrapped directly from the native pointer. A zero pointer gives
                 // null, as with the helper getters.
@@ -109,7 +109,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new ConfigHelper(result);
             }
@@ -120,7 +120,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_programVersion_Public_Static_get_String_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a managed string on every read.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -132,7 +132,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_usingUnityInput_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed, and the value is read out of the box's
                 // payload. The pointer type must have the size of the native return type, here one
@@ -146,7 +146,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityJoystickIdentificationRequired_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -157,7 +157,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isReady_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -168,7 +168,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_id_Internal_Static_get_Int32_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -179,7 +179,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUpdateLoop_Internal_Static_get_UpdateLoopType_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is read at its native width. If the native enum's underlying type
                 // changes, this cast must change with it.
@@ -192,7 +192,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_configVars_Internal_Static_get_ConfigVars_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Null when the native getter returns null. Otherwise the result is a fresh
                 // wrapper on each read.
@@ -205,7 +205,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : new Data.UserData(result);
             }
@@ -216,7 +216,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentPlatform_Internal_Static_get_Platform_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Read at the native width of Platforms.Platform, in the same way as
                 // currentUpdateLoop.
@@ -229,7 +229,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_webplayerPlatform_Internal_Static_get_WebplayerPlatform_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Platforms.WebplayerPlatform*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -240,7 +240,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_editorPlatform_Internal_Static_get_EditorPlatform_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(Platforms.EditorPlatform*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -251,7 +251,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_checkNeverPressed_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -262,7 +262,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isEditor_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -273,7 +273,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultHardwareJoystickMapGuid_Internal_Static_get_Guid_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The Guid is copied out of the box by value, so the caller holds no reference
                 // into native memory.
@@ -286,7 +286,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isRunningInEditMode_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -297,7 +297,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_realTime_Internal_Static_get_Double_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Read as an 8-byte double. A narrower pointer type would take only part of the
                 // stored value.
@@ -310,7 +310,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentUnityFrame_Internal_Static_get_Int32_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -323,7 +323,7 @@ namespace Rewired {
                 IntPtr exception = IntPtr.Zero;
                 // The backing native method has no get_ name. This property is the only readable
                 // alias for it here, and the method pointer field must keep pointing at it.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QNmNLITkLZeUYPHtCeCuwbqGKvgk_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QNmNLITkLZeUYPHtCeCuwbqGKvgk_Private_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -334,7 +334,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isAllowedEditorWindowFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -345,7 +345,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isUnityEditorFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -356,7 +356,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isWindowsStandaloneWebplayerOrEditorPlatform_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -369,7 +369,7 @@ namespace Rewired {
                 IntPtr exception = IntPtr.Zero;
                 // Uses the same pattern as isEditorFocusRequired: a private native static getter
                 // reached through a method pointer without a get_ name.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NWCwRcFHkmaYnfYGKbefjWYcrIakB_Private_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NWCwRcFHkmaYnfYGKbefjWYcrIakB_Private_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -383,7 +383,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsFocused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }
@@ -397,7 +397,7 @@ namespace Rewired {
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_applicationIsPaused_Internal_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
             }

@@ -25,7 +25,7 @@ namespace Rewired
 				IntPtr num = IntPtr.Zero;
 				// A zero instance pointer and a null argument array invoke the static getter with
 				// no parameters.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_applicationRunInBackground_Internal_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out num);
 				// This check must come before the unbox, because a failed call returns no boxed
 				// value to read.
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -42,7 +42,7 @@ namespace Rewired
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, (void**)null, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_rewiredInputManager_Internal_Static_get_InputManager_Base_0, IntPtr.Zero, (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr num3 = num2;
 				// A zero pointer becomes null. Any other pointer gets a new wrapper on every read,
@@ -58,7 +58,7 @@ namespace Rewired
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, (void**)null, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_primaryInputManager_Internal_Static_get_PlatformInputManager_0, IntPtr.Zero, (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr num3 = num2;
 				// Same null mapping as above. Each read builds a separate wrapper, so compare
@@ -74,7 +74,7 @@ namespace Rewired
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, IntPtr.Zero, (void**)null, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_controllerAssigner_Internal_Static_get_IControllerAssigner_0, IntPtr.Zero, (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr num3 = num2;
 				// The interface result is wrapped directly from the returned pointer and is null
@@ -90,7 +90,7 @@ namespace Rewired
 			get
 			{
 				IntPtr num = IntPtr.Zero;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_get_timeScalePauseChangedCount_Internal_Static_get_Int32_0, IntPtr.Zero, (void**)null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// The count arrives as a boxed Int32 and is read through the unboxed pointer.
 				return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(num2));
@@ -104,7 +104,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			// The method takes no arguments and returns nothing, so only the exception slot
 			// matters.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ytSXVJUnfEnZQIevCDNqOOIWWLqH_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ytSXVJUnfEnZQIevCDNqOOIWWLqH_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -131,7 +131,7 @@ namespace Rewired
 			// Slot 5 holds the address of initOptions' unboxed data rather than the boxed object,
 			// as value-type arguments require. initOptions therefore must not be null, while the
 			// reference-type slots pass their object pointers.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_vprGNWfClwTFWQjPGZodEFqIPrIIA_Action_1_Platform_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Static_Void_InputManager_Base_Func_2_ConfigVars_Object_ConfigVars_ControllerDataFiles_UserData_vprGNWfClwTFWQjPGZodEFqIPrIIA_Action_1_Platform_0, IntPtr.Zero, (void**)value, out intPtr);
 			// A native failure during initialization is rethrown here as a managed exception. Work
 			// done before the failure is not undone by this wrapper.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -143,7 +143,7 @@ namespace Rewired
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			// No arguments and no result; only a raised exception reaches the caller.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_jQNwSprWRnyWjbSddMCyEycjEZyh_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_jQNwSprWRnyWjbSddMCyEycjEZyh_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -152,7 +152,7 @@ namespace Rewired
 		public static void PauseInputUpdates()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_YWNBRsLeaHASspTELmIySRjYRejb_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_YWNBRsLeaHASspTELmIySRjYRejb_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -161,7 +161,7 @@ namespace Rewired
 		public static void FlushConfiguration()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_iIhTBdCOBtxFZiuWWavEhLvSpMsk_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_iIhTBdCOBtxFZiuWWavEhLvSpMsk_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -170,7 +170,7 @@ namespace Rewired
 		public static void ApplyPendingChanges()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_KxDJTJgLParCzivQxRaeTWNpFddL_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_KxDJTJgLParCzivQxRaeTWNpFddL_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -179,7 +179,7 @@ namespace Rewired
 		public static void ClearInputCache()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_iTLVjtRbMKkIMoAVeWXLkkYHbUGc_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_iTLVjtRbMKkIMoAVeWXLkkYHbUGc_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -190,7 +190,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			// Like the other void wrappers, the return pointer is ignored and only the exception
 			// slot is checked.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_uBromoMpLRmpJfUAkTYkiQjlPDgu_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_uBromoMpLRmpJfUAkTYkiQjlPDgu_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -202,7 +202,7 @@ namespace Rewired
 			// The single slot holds the controller's object pointer.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_GetHardwareJoystickMap_InputManager_Internal_Static_HardwareJoystickMap_InputManager_BridgedControllerHWInfo_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr num2 = num;
 			// Null means the native lookup returned no map for this controller; callers must
@@ -215,7 +215,7 @@ namespace Rewired
 		public static int GetNewJoystickId()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_GetNewJoystickId_Internal_Static_Int32_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The id comes back as a boxed Int32. Each call goes to the native side, and nothing
 			// here reuses or caches an earlier id.
@@ -234,7 +234,7 @@ namespace Rewired
 			*(IntPtr*)((ulong)value + (ulong)((long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
 			// If the native handler itself throws, that exception, not the original one, is raised
 			// just below.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_HandleCallbackException_Internal_Static_Void_String_Exception_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -248,7 +248,7 @@ namespace Rewired
 			IntPtr* value = stackalloc IntPtr[2];
 			*value = IL2CPP.ManagedStringToIl2Cpp(source);
 			*(IntPtr*)((ulong)value + (ulong)((long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(exception);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_HandleExternalInterfaceException_Internal_Static_Void_String_Exception_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -258,7 +258,7 @@ namespace Rewired
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			// The return value is not kept because the method returns nothing.
-			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CheckRewiredVersionCompatibility_Internal_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -267,7 +267,7 @@ namespace Rewired
 		public static float GetDefaultDeadZone()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_WDCqpxShJgFqJGeRdlnjnGnFTeKp_Internal_Static_Single_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_WDCqpxShJgFqJGeRdlnjnGnFTeKp_Internal_Static_Single_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The dead zone is returned as a boxed Single and read through the unboxed pointer.
 			return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(num));
@@ -280,7 +280,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			// This is called from many sites, so each check costs one native invoke; the bool
 			// result is unboxed only after the exception check.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(num));
 		}
@@ -292,7 +292,7 @@ namespace Rewired
 			IntPtr intPtr = IntPtr.Zero;
 			// Takes no arguments and returns nothing; any native failure surfaces as a managed
 			// exception.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ouPDprgQeOBZYJkeRHAlGVDCiPzOb_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ouPDprgQeOBZYJkeRHAlGVDCiPzOb_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -301,7 +301,7 @@ namespace Rewired
 		public static void InitializePlatformsInternal()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_PlhPCOuirdSWGsjPbsuNsLIXLiSA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_PlhPCOuirdSWGsjPbsuNsLIXLiSA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -310,7 +310,7 @@ namespace Rewired
 		public static void DisposeManagers()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_mXmPiSztwCEslKNaLbAkDQoPOyNeA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_mXmPiSztwCEslKNaLbAkDQoPOyNeA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -319,7 +319,7 @@ namespace Rewired
 		public static void ReleaseNativeHandles()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_IKGQKNeAylVaNYMCgHZXbANInNbvA_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_IKGQKNeAylVaNYMCgHZXbANInNbvA_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -331,7 +331,7 @@ namespace Rewired
 			// A single slot holds the bridged controller's object pointer.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(bridgedController);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_hYdXhtxMYeDbOCcscpRGlycyIFkNA_Private_Static_Void_BridgedController_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_hYdXhtxMYeDbOCcscpRGlycyIFkNA_Private_Static_Void_BridgedController_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -343,7 +343,7 @@ namespace Rewired
 			// The event args travel as one object pointer; the native handler reads them directly.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CRitcEadfaZDuYyraOJVKZTNbvfn_Private_Static_Void_ControllerDisconnectedEventArgs_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_CRitcEadfaZDuYyraOJVKZTNbvfn_Private_Static_Void_ControllerDisconnectedEventArgs_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -356,7 +356,7 @@ namespace Rewired
 			// differs.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_QYdeYwYCXDDiNjeaLxoyKNSbPvfj_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_QYdeYwYCXDDiNjeaLxoyKNSbPvfj_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -369,7 +369,7 @@ namespace Rewired
 			// method.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_lFpJBRErofEpjAFYbOitNJOciYbj_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_lFpJBRErofEpjAFYbOitNJOciYbj_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -382,7 +382,7 @@ namespace Rewired
 			// own method pointer.
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ojWIsqizbqlEhXOsmgTfOmNZCuBw_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ReInput.NativeMethodInfoPtr_ojWIsqizbqlEhXOsmgTfOmNZCuBw_Private_Static_Void_ControllerStatusChangedEventArgs_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

@@ -21,7 +21,7 @@ namespace Rewired
 			*args = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
 			// The target is static, so the instance pointer is zero; the result is ignored because
 			// the method returns void.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YDtwSwoEaluUVKnhDjvjtvMkhsSy_Private_Static_Void_UpdateControllerInfoEventArgs_0, (nint)0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YDtwSwoEaluUVKnhDjvjtvMkhsSy_Private_Static_Void_UpdateControllerInfoEventArgs_0, (nint)0, (void**)args, out exception);
 			// Rethrows any exception raised in native code as a managed one, so a failure reaches
 			// the caller instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -33,7 +33,7 @@ namespace Rewired
 		{
 			nint exception = default(nint);
 			// The method takes no parameters, so no argument array is passed.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ETeImIXAMmwpCIbawLZHwLEuRSgM_Private_Static_Void_0, (nint)0, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ETeImIXAMmwpCIbawLZHwLEuRSgM_Private_Static_Void_0, (nint)0, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -42,7 +42,7 @@ namespace Rewired
 		public unsafe static void InvokeNativeShutdown()
 		{
 			nint exception = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PtqZwmfSnosgyAiTmVGJKMyhcnoy_Private_Static_Void_0, (nint)0, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PtqZwmfSnosgyAiTmVGJKMyhcnoy_Private_Static_Void_0, (nint)0, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -60,7 +60,7 @@ namespace Rewired
 			// null and is then passed as a zero pointer.
 			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(options));
 			args[2] = IL2CPP.Il2CppObjectBaseToPtr(platformCallback);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HgjiljbBLJtoCUarLafKeGibcLiOc_Private_Static_Void_Func_2_ConfigVars_Object_vprGNWfClwTFWQjPGZodEFqIPrIIA_Action_1_Platform_0, (nint)0, (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HgjiljbBLJtoCUarLafKeGibcLiOc_Private_Static_Void_Func_2_ConfigVars_Object_vprGNWfClwTFWQjPGZodEFqIPrIIA_Action_1_Platform_0, (nint)0, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -69,7 +69,7 @@ namespace Rewired
 		public unsafe static void InvokeNativeRefresh()
 		{
 			nint exception = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vERddUoczOSKKyEYonHiKMrmTjtG_Private_Static_Void_0, (nint)0, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vERddUoczOSKKyEYonHiKMrmTjtG_Private_Static_Void_0, (nint)0, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -78,7 +78,7 @@ namespace Rewired
 		public unsafe static void InvokeNativeDispose()
 		{
 			nint exception = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gChJfTSHpyVqMtMXrIhIybjpauiR_Private_Static_Void_0, (nint)0, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gChJfTSHpyVqMtMXrIhIybjpauiR_Private_Static_Void_0, (nint)0, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

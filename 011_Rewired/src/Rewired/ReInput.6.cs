@@ -532,7 +532,7 @@ namespace Rewired
 					// Static native method, so the instance argument is IntPtr.Zero and there are
 					// no arguments. Any native exception is reported through the out pointer, not
 					// thrown.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ConfigHelper_0, IntPtr.Zero, null, out intPtr);
 					// This must run before the return value is used, because a failed call leaves
 					// the value meaningless. It rethrows the native exception on the managed side.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -561,7 +561,7 @@ namespace Rewired
 			public unsafe ConfigHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr))
 			{
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// If the native constructor throws, it surfaces here, after allocation, so the
 				// managed wrapper already exists around a partly built object.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -583,7 +583,7 @@ namespace Rewired
 					IntPtr intPtr = default(IntPtr);
 					// The runtime returns value-type results boxed, so the bool arrives as an
 					// object pointer.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useXInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// Unboxing yields a pointer to the payload, which is read as a one-byte bool.
 					// This is only reached after the exception check, so a failed call never gets
@@ -600,7 +600,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useWindowsGamingInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useWindowsGamingInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -614,7 +614,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportHIDDevices_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportHIDDevices_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -631,7 +631,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_windowsUWPSupportGamepads_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -645,7 +645,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useAppleGameControllerFramework_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_useAppleGameControllerFramework_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -659,7 +659,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_alwaysUseUnityInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_alwaysUseUnityInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}
@@ -677,7 +677,7 @@ namespace Rewired
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_disableNativeInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConfigHelper.NativeMethodInfoPtr_get_disableNativeInput_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 				}

@@ -64,7 +64,7 @@ namespace Rewired
         // invoking an instance getter with a zero receiver.
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
         // A native exception is rethrown as a managed one before the result is touched, so a
         // failed call never unboxes a missing or partial result.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -204,7 +204,7 @@ namespace Rewired
         get
         {
           nint exception = default;
-          nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ControllerHelper_0, 0, (void**)null, ref exception);
+          nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ControllerHelper_0, 0, (void**)null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return result == 0 ? null : new ControllerHelper(result);
         }
@@ -219,7 +219,7 @@ namespace Rewired
       public unsafe ControllerHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr))
       {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -236,7 +236,7 @@ namespace Rewired
         // pointer to its unboxed data rather than to the boxed object. A null identifier throws
         // before the call is made.
         arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(controllerIdentifier));
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, self, (void**)arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0, self, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result means no controller matches, and it is returned as null.
         return result == 0 ? null : new Controller(result);
@@ -274,7 +274,7 @@ namespace Rewired
       {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
       }

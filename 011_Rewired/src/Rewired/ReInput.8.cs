@@ -110,7 +110,7 @@ namespace Rewired {
 						// This is a static native method, so it is invoked with a zero instance
 						// pointer and no argument array. Native exceptions come back through
 						// __exception rather than being thrown.
-						var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ConflictCheckingHelper_0, IntPtr.Zero, (void**)null, ref __exception);
+						var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ConflictCheckingHelper_0, IntPtr.Zero, (void**)null, out __exception);
 						// This rethrows any native exception as a managed one before the result
 						// pointer is used.
 						Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -124,7 +124,7 @@ namespace Rewired {
 					IntPtr __exception = default;
 					// This throws instead of passing a null instance if the allocation produced no
 					// object.
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
 					Il2CppException.RaiseExceptionIfNecessary(__exception);
 				}
 				static ConflictCheckingHelper() {

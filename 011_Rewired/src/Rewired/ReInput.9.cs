@@ -419,7 +419,7 @@ namespace Rewired
                     System.IntPtr ex = System.IntPtr.Zero;
                     // A static getter takes no instance and no arguments, hence the zero pointer
                     // and the null argument list.
-                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, System.IntPtr.Zero, (void**) null, ref ex);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0, System.IntPtr.Zero, (void**) null, out ex);
                     // The error slot is checked before the result is touched. When the native code
                     // throws, the returned pointer must not be wrapped.
                     Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -440,7 +440,7 @@ namespace Rewired
                 System.IntPtr ex = System.IntPtr.Zero;
                 // If this native constructor call is skipped, the object keeps whatever state
                 // allocation alone gives it.
-                IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, out ex);
                 // If the native constructor throws, the exception surfaces here after the native
                 // object has already been allocated.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -457,7 +457,7 @@ namespace Rewired
                     // is repeated for the invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr ex = System.IntPtr.Zero;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, ref ex);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_MapCategories_Public_get_IList_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     // The returned list is the native one, wrapped. Its contents are shared with
                     // the native side, and a zero result gives null.
@@ -481,7 +481,7 @@ namespace Rewired
                 // The managed string is converted to a native string object, because the runtime
                 // takes object pointers, not managed references.
                 __args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-                var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) __args, ref ex);
+                var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_GetMapCategoryId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) __args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The runtime returns value-type results boxed, so the int is read from the
                 // unboxed data pointer. This read relies on a non-zero result, and the earlier
@@ -501,7 +501,7 @@ namespace Rewired
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr ex = System.IntPtr.Zero;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, ref ex);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(MappingHelper.NativeMethodInfoPtr_get_UserAssignableMapCategories_Public_get_IEnumerable_1_InputMapCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) null, out ex);
                     Il2CppException.RaiseExceptionIfNecessary(ex);
                     // A zero result gives null and anything else a new wrapper. Walking it twice
                     // means asking the native sequence twice.

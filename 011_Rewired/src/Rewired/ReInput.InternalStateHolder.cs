@@ -16,7 +16,7 @@ public abstract partial class ReInput
 				// Fails early on a zero pointer instead of passing it to the runtime.
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_usIUeIDojqoMFoaNQZsTCMQjXpPB_Public_get_Double_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_usIUeIDojqoMFoaNQZsTCMQjXpPB_Public_get_Double_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
 			}
@@ -29,7 +29,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eucOyFekbalfirGlFLnPGimoUJkG_Internal_get_Double_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_eucOyFekbalfirGlFLnPGimoUJkG_Internal_get_Double_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxed as a double; reading it with a different width would give garbage.
 				return *(double*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -43,7 +43,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTFPTezdesjGkPOQNxZziALFCIobA_Public_get_UInt32_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KTFPTezdesjGkPOQNxZziALFCIobA_Public_get_UInt32_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Read as an unsigned 32-bit value to match the native return type.
 				return *(uint*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
@@ -59,7 +59,7 @@ public abstract partial class ReInput
 		public unsafe InternalStateHolder() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.InternalStateHolder>.NativeClassPtr))
 		{
 			nint exc = default;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

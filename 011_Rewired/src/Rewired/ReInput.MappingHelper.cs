@@ -37,7 +37,7 @@ namespace Rewired {
                     nint exception = 0;
                     // Property getters take no arguments, so null is passed for the argument
                     // array.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ActionCategories_Public_get_IList_1_InputCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // A native exception comes back through the out pointer rather than being
                     // thrown, and is raised here as a managed exception before the result is used.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<InputLayout>(result);
                 }
@@ -67,7 +67,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyboardLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<InputLayout>(result);
                 }
@@ -78,7 +78,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<InputLayout>(result);
                 }
@@ -89,7 +89,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllerLayouts_Public_get_IList_1_InputLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<InputLayout>(result);
                 }
@@ -103,7 +103,7 @@ namespace Rewired {
                 get {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = 0;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Actions_Public_get_IList_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Collections.Generic.IList<InputAction>(result);
                 }
@@ -121,7 +121,7 @@ namespace Rewired {
                 // The managed string is copied into a native string for each call; the args array
                 // must match the native signature of one reference argument.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionCategory_Public_InputCategory_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new InputCategory(result);
             }
@@ -133,7 +133,7 @@ namespace Rewired {
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAction_Public_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAction_Public_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new InputAction(result);
             }
@@ -149,7 +149,7 @@ namespace Rewired {
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionId_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back a boxed int, so the value is read by unboxing; a null
                 // result would fault here, not return a default.
@@ -167,7 +167,7 @@ namespace Rewired {
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(mapCategoryName);
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActionsInCategory_Public_IEnumerable_1_InputAction_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<InputAction>(result);
             }

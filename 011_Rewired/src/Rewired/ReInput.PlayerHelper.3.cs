@@ -8,7 +8,7 @@ public abstract partial class ReInput
 		/// Calls the native static getter with a zero instance pointer; a zero result comes back as
 		/// null rather than as a wrapper around nothing.
 		/// </summary>
-		public unsafe static Rewired.ReInput.PlayerHelper Instance {[Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215525, XrefRangeEnd = 215530, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get{nint exc = default;var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_PlayerHelper_0, (System.IntPtr) 0, null, ref exc);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);nint ptr=ret;return ptr == 0 ? null : new Rewired.ReInput.PlayerHelper(ptr);}}
+		public unsafe static Rewired.ReInput.PlayerHelper Instance {[Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215525, XrefRangeEnd = 215530, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get{nint exc = default;var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_PlayerHelper_0, (System.IntPtr) 0, null, out exc);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);nint ptr=ret;return ptr == 0 ? null : new Rewired.ReInput.PlayerHelper(ptr);}}
 		/// <summary>
 		/// Allocates a fresh native object first, then runs its native constructor on it; the
 		/// pointer constructor alone would skip that second step.
@@ -20,7 +20,7 @@ public abstract partial class ReInput
 			nint exc = default;
 			// Any managed exception thrown natively is captured in exc and rethrown on the next
 			// line, so a failed construction never returns silently.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, ref exc);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -34,7 +34,7 @@ public abstract partial class ReInput
 				// it.
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerCount_Public_get_Int32_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playerCount_Public_get_Int32_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The invoke returns a boxed native int; unboxing gives a pointer to the raw
 				// value, read here as four bytes.
@@ -50,7 +50,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allPlayerCount_Public_get_Int32_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allPlayerCount_Public_get_Int32_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
 			}
@@ -64,7 +64,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Players_Public_get_IList_1_Player_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Players_Public_get_IList_1_Player_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer maps to null; otherwise the list is a live wrapper over the
 				// native collection, not a managed copy.
@@ -80,7 +80,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllPlayers_Public_get_IList_1_Player_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				nint ptr=ret;return ptr == 0 ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.Player>(ptr);
 			}
@@ -94,7 +94,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SystemPlayer_Public_get_Player_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Same null mapping as the list getters; each call builds a new wrapper, so two
 				// reads are not reference-equal even for one native player.
@@ -111,7 +111,7 @@ public abstract partial class ReInput
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default;
-			var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0, this.Pointer, null, ref exc);
+			var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemPlayer_Public_Player_0, this.Pointer, null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Calls a distinct native method from the SystemPlayer property, bound by its own
 			// token.

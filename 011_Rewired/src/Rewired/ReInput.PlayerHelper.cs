@@ -260,7 +260,7 @@ namespace Rewired
                     *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
                     // The native object is allocated by the chained constructor first; this call
                     // then runs the game's constructor on it with the player.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeMethodInfoPtr__ctor_Public_Void_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     // Rethrows a native exception as a managed one, so a failed constructor does
                     // not leave a half-built binder unnoticed.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -279,7 +279,7 @@ namespace Rewired
                     *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
                     ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
                     // The native return value is not used; the method returns nothing.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeBindMapsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeBindMapsMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     // Errors from the native bind surface here as managed exceptions.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
@@ -297,7 +297,7 @@ namespace Rewired
                     *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
                     // Binds from a single entry rather than a separate joystick and map
                     // collection.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeBindEntryMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeBindEntryMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }

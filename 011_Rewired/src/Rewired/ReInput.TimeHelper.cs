@@ -11,13 +11,13 @@ public abstract partial class ReInput
 		/// <summary>
 		/// Static native getter invoked with a zero instance pointer; a zero return becomes null.
 		/// </summary>
-		public unsafe static Rewired.ReInput.TimeHelper Instance {[Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215762, XrefRangeEnd = 215767, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get{nint exc = default;var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_TimeHelper_0, (System.IntPtr) 0, null, ref exc);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);nint ptr=ret;return ptr == 0 ? null : new Rewired.ReInput.TimeHelper(ptr);}}
+		public unsafe static Rewired.ReInput.TimeHelper Instance {[Il2CppInterop.Common.Attributes.CallerCount(0)] [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 215762, XrefRangeEnd = 215767, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get{nint exc = default;var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Internal_Static_get_TimeHelper_0, (System.IntPtr) 0, null, out exc);Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);nint ptr=ret;return ptr == 0 ? null : new Rewired.ReInput.TimeHelper(ptr);}}
 		[Il2CppInterop.Common.Attributes.CallerCount(12)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe TimeHelper() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.TimeHelper>.NativeClassPtr))
 		{
 			nint exc = default;
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, ref exc);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, this.Pointer, null, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -29,7 +29,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed double; unboxing exposes its eight raw bytes
 				// read here.
@@ -45,7 +45,7 @@ public abstract partial class ReInput
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default;
-				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0, this.Pointer, null, ref exc);
+				var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_currentFrame_Public_get_UInt32_0, this.Pointer, null, out exc);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unsigned 32-bit frame count, so arithmetic on it wraps at 4294967295 rather than
 				// going negative.

@@ -221,7 +221,7 @@ namespace Rewired
 				IntPtr exception = IntPtr.Zero;
 				// The getter is static and takes no arguments, so both the instance and the
 				// argument array are passed as null or zero.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_InputHandle_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_InputHandle_0, IntPtr.Zero, null, out exception);
 				// This must run before the result is used: if the native call threw, the result
 				// pointer is not meaningful, and the managed exception is raised here instead.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -306,7 +306,7 @@ namespace Rewired
 			IntPtr exception = IntPtr.Zero;
 			// The instance argument is IntPtr.Zero because the target methods are static. The
 			// return pointer is dropped because add and remove return nothing.
-			IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out exception);
 			// A native exception is only reported through the out-pointer and never unwinds into
 			// managed code by itself. Skipping this check would let a failed subscribe or
 			// unsubscribe look like it succeeded.

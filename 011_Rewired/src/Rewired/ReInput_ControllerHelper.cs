@@ -32,7 +32,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 nint* args = null;
                 // Calls the native getter. A value-type result comes back boxed, so num points to
                 // a box, not to the int itself.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 // Turns a native exception into a managed one before the result is touched. On
                 // failure the box pointer is never unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -51,7 +51,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ex = default(nint);
                 nint* args = null;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Joysticks_Public_get_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 nint val = num;
                 Il2CppSystem.Collections.Generic.IList<Joystick> result;
@@ -83,7 +83,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = default(nint);
             nint* args = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoysticks_Public_Il2CppReferenceArray_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             nint val = num;
             Il2CppReferenceArray<Joystick> result;
@@ -109,7 +109,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = default(nint);
             nint* args = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickNames_Public_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             nint val = num;
             Il2CppStringArray result;
@@ -139,7 +139,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // null is passed on to the native method as is.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsJoystickAssigned_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Reads the boxed native Boolean. The exception check above must stay before this
             // unbox.
@@ -155,7 +155,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ex = default(nint);
                 nint* args = null;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_customControllerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -170,7 +170,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint ex = default(nint);
                 nint* args = null;
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomControllers_Public_get_IList_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 nint val = num;
                 Il2CppSystem.Collections.Generic.IList<CustomController> result;
@@ -199,7 +199,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             nint ex = default(nint);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(customController);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyCustomController_Public_Boolean_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -212,7 +212,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             nint ex = default(nint);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(joystick);
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
         }
@@ -228,7 +228,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = default(nint);
             nint* args = null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
             // Still required with a void return, or a native exception would be silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }

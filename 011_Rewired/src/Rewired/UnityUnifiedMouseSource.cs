@@ -194,7 +194,7 @@ namespace Rewired
 				// success.
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputSource_Public_Virtual_Final_New_get_InputSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				// Turns a native exception into a managed one before the return value is touched,
 				// because after a throw that value is not usable.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -212,7 +212,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hardwareMap_Public_Virtual_Final_New_get_HardwareControllerMap_Game_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero result maps to null instead of a wrapper around a null pointer.
 				return value == (IntPtr)0 ? null : new HardwareControllerMap_Game(value);
@@ -227,7 +227,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The boxed Int32 is unboxed and copied; for example, a native count of 3 comes
 				// back as an object holding 3, and this returns 3.
@@ -243,7 +243,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -258,7 +258,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mousePosition_Public_Virtual_Final_New_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The Vector2 is copied by value, so later pointer movement does not change the
 				// returned struct.
@@ -274,7 +274,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controllerExtension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return value == (IntPtr)0 ? null : new Controller.Extension(value);
 			}
@@ -286,7 +286,7 @@ namespace Rewired
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -300,7 +300,7 @@ namespace Rewired
 			// passed as zero.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_UpdateInputData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -311,7 +311,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -322,7 +322,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -333,7 +333,7 @@ namespace Rewired
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
 			// Static method, so the instance pointer passed is zero.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_CreateHardwareMap_Private_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_CreateHardwareMap_Private_Static_HardwareControllerMap_Game_0, (IntPtr)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = value;
 			HardwareControllerMap_Game result;
@@ -356,7 +356,7 @@ namespace Rewired
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -369,7 +369,7 @@ namespace Rewired
 			IntPtr* intPtr2 = null;
 			// Finalize is resolved through the object's virtual table, so an override in a
 			// subclass runs; the other calls invoke their method handle directly.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnityUnifiedMouseSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UnityUnifiedMouseSource.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -449,7 +449,7 @@ namespace Rewired
 				IntPtr* ptr = stackalloc IntPtr[2];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(buttons);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(axes);
-				IntPtr x = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_CopyState_Public_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr x = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_CopyState_Public_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -461,7 +461,7 @@ namespace Rewired
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_UpdateFromController_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_UpdateFromController_Public_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -472,7 +472,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_ResetBuffers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_ResetBuffers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -483,7 +483,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_Commit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseStateBuffer.NativeMethodInfoPtr_Commit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -558,7 +558,7 @@ namespace Rewired
 			{
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseBufferCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseBufferCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -569,7 +569,7 @@ namespace Rewired
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* intPtr2 = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseBufferCache.NativeMethodInfoPtr_CreateBuffer_Internal_MouseStateBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnityUnifiedMouseSource.MouseBufferCache.NativeMethodInfoPtr_CreateBuffer_Internal_MouseStateBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = value;
 				UnityUnifiedMouseSource.MouseStateBuffer result;

@@ -36,7 +36,7 @@ namespace Rewired
                 // invoke runs the native constructor body on it. A native exception is stored in
                 // ret and rethrown on the next line, so that check must follow the invoke
                 // directly.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ExtensionOwner_ExtensionLoopType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ExtensionOwner_ExtensionLoopType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
             
@@ -50,7 +50,7 @@ namespace Rewired
                 __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
                 // Copies state from an existing extension into the newly allocated native object.
                 // A null source is passed to native code as a zero pointer.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_DirectInputControllerExtension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_DirectInputControllerExtension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
             
@@ -64,7 +64,7 @@ namespace Rewired
                 // A null source is forwarded as a zero pointer; the native override decides how to
                 // handle it.
                 __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceUpdated_Internal_Virtual_Void_IControllerExtensionSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceUpdated_Internal_Virtual_Void_IControllerExtensionSource_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             }
             
@@ -75,7 +75,7 @@ namespace Rewired
                 var this_ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ret = default(IntPtr);
                 var __args = (void**)null;
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Internal_Virtual_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ret);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Internal_Virtual_Extension_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ret);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native clone comes back wrapped as the base Extension type, not as
                 // DirectInputControllerExtension. A zero result is returned as null.
@@ -147,7 +147,7 @@ namespace Rewired
                     var __args = stackalloc void*[2];
                     __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(owner);
                     __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(loopType);
-                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ExtensionOwner_ExtensionLoopType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref ret);
+                    var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ExtensionOwner_ExtensionLoopType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out ret);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
                 }
                 
@@ -222,7 +222,7 @@ public struct NativeUnion
             var __args = (void**)null;
             // The getter is static, so the instance argument is IntPtr.Zero and no argument array
             // is passed.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SharedValue_Public_Static_Int32_0, IntPtr.Zero, (void**) __args, ref ret);
+            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SharedValue_Public_Static_Int32_0, IntPtr.Zero, (void**) __args, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
             // The native invoke returns the int boxed, so it is unboxed and read as four bytes. A
             // call that raised has already thrown above, so __result is only unboxed after a

@@ -25,7 +25,7 @@ namespace Ixronor.VAO
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(destination);
             // Source and destination go to the native method as a two-slot argument array in
             // declaration order; a null texture becomes a zero pointer rather than an error.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VAOEffect.NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VAOEffect.NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // The native call reports failure through intPtr instead of throwing, so this line is
             // what surfaces a native exception to managed callers.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -36,7 +36,7 @@ namespace Ixronor.VAO
         public unsafe VAOEffect() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VAOEffect>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VAOEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VAOEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

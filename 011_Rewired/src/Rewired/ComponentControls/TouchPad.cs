@@ -30,7 +30,7 @@ public sealed partial class TouchPad : TouchInteractable
 				nint num = default(nint);
 				// The native object is first allocated by the chained constructor, then its
 				// runtime constructor is run on it here, so fields get their runtime defaults.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -143,7 +143,7 @@ public sealed partial class TouchPad : TouchInteractable
 			// throwing before the invoke if it does not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Average_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Average_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			// Any exception thrown inside the native method is rethrown here as a managed
 			// exception; without this check a native failure would go unnoticed and a garbage
 			// result would be unboxed.
@@ -160,7 +160,7 @@ public sealed partial class TouchPad : TouchInteractable
 			nint num = default(nint);
 			// Reset is private in the runtime, but invoking it by its method handle skips that
 			// access check.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

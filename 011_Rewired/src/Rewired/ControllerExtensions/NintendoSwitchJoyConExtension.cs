@@ -21,7 +21,7 @@ namespace Rewired.ControllerExtensions {
             get {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_source_0, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_source_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means the native getter returned null, so null is returned
                 // instead of a wrapper around nothing.
@@ -38,7 +38,7 @@ namespace Rewired.ControllerExtensions {
             // A null driver becomes a zero pointer passed to the native constructor rather than
             // failing on the managed side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(driver);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Driver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Driver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -50,7 +50,7 @@ namespace Rewired.ControllerExtensions {
             nint* args = stackalloc nint[1];
             // A null source is handed through as a zero pointer, the same way as the driver above.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Copy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Copy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -59,7 +59,7 @@ namespace Rewired.ControllerExtensions {
         public override unsafe Controller.Extension Clone() {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_0, self, null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The copy is wrapped as the base Controller.Extension type, so callers needing
             // Joy-Con members must wrap the pointer again.
@@ -100,7 +100,7 @@ namespace Rewired.ControllerExtensions {
                 get {
                     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Driver_0, self, null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Driver_0, self, null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new IDriver_NintendoSwitchJoyCon(result);
                 }
@@ -113,7 +113,7 @@ namespace Rewired.ControllerExtensions {
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(driver);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Driver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor_Driver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -29,7 +29,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		// The native method takes no arguments, so a null argument array is passed; adding a
 		// parameter would require building a real pointer array here.
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_4_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_4_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Checked before the result is read, so a managed exception from the native call surfaces
 		// here and a partly valid return pointer is never wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_5_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_5_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -67,7 +67,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_6_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_6_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -84,7 +84,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_7_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_7_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -100,7 +100,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_8_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_8_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -116,7 +116,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_9_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_9_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -132,7 +132,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_10_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_10_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -148,7 +148,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_11_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_11_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -164,7 +164,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_12_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_12_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -180,7 +180,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_13_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_13_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -196,7 +196,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_14_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_14_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -212,7 +212,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_15_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_15_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
@@ -229,7 +229,7 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
 		nint* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_16_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_platformVarsDict_b__57_16_Private_PlatformVars_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);

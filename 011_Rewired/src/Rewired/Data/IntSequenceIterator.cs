@@ -129,7 +129,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			// The last argument receives any managed exception thrown natively; it is rethrown on
 			// the next line so native failures surface as managed exceptions.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -141,7 +141,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			// Native invoke returns the bool boxed, so it is unboxed below and any nonzero byte
 			// counts as true.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
@@ -156,7 +156,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSource_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseSource_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -167,7 +167,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Int32__get_Current_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The int result comes back boxed and is read out of the box; reading it before a
 				// successful MoveNext follows whatever the native iterator does.
@@ -181,7 +181,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -193,7 +193,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				// The non-generic Current returns the value boxed as a native object; a zero
 				// pointer maps to null.
@@ -207,7 +207,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Returns the native iterator wrapped as a generic enumerator over ints; null when the
 			// native call returns no object.
@@ -224,7 +224,7 @@ public sealed partial class UserData : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return (!(intPtr == (IntPtr)0)) ? new Il2CppSystem.Collections.IEnumerator(intPtr) : null;
 		}

@@ -32,7 +32,7 @@ namespace Rewired.Data
                     // The call goes through il2cpp_runtime_invoke with a null argument array,
                     // because the getter takes no parameters. The native code reports an exception
                     // through exc instead of throwing across the boundary.
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                     // This has to run before the result is used, since a failed call can leave
                     // intPtr meaningless. It rethrows the native exception as a managed one.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -65,7 +65,7 @@ namespace Rewired.Data
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
                 // There are no arguments, so a null parameter array is passed.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.IEnumerator<InputAction> result;
@@ -92,7 +92,7 @@ namespace Rewired.Data
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.IEnumerator result;
@@ -407,7 +407,7 @@ namespace Rewired.Data
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* param = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 // Any exception raised by the native Dispose is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -19,7 +19,7 @@ namespace Rewired.Data
                 // The native method takes no arguments, so a null argument array is passed; any
                 // exception thrown natively comes back through intPtr2 rather than being thrown
                 // here.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 // This check must come before unboxing, because on failure intPtr holds no valid
                 // boxed value.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -34,7 +34,7 @@ namespace Rewired.Data
             public unsafe void ReleaseState()
             {
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
 
@@ -47,7 +47,7 @@ namespace Rewired.Data
                 get
                 {
                     IntPtr intPtr2 = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     return (intPtr == IntPtr.Zero) ? null : new InputAction(intPtr);
                 }
@@ -60,7 +60,7 @@ namespace Rewired.Data
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IntPtr intPtr2 = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             }
 
@@ -73,7 +73,7 @@ namespace Rewired.Data
                 get
                 {
                     IntPtr intPtr2 = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
                 }
@@ -86,7 +86,7 @@ namespace Rewired.Data
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<InputAction> System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator()
             {
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<InputAction>(intPtr);
             }
@@ -94,7 +94,7 @@ namespace Rewired.Data
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
             }

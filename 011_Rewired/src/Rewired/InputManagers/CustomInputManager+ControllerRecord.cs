@@ -22,7 +22,7 @@ namespace Rewired.InputManagers
                 IntPtr intPtr = default(IntPtr);
                 void* obj = null;
                 // The method takes no arguments, so a null argument array is passed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 // A native exception arrives only through the out pointer, so it is rethrown here
                 // before the returned pointer is touched.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -53,7 +53,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 void* obj = null;
-                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -64,7 +64,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 void* obj = null;
-                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -77,7 +77,7 @@ namespace Rewired.InputManagers
                 // One slot holds the native pointer of the button argument.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(button);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime hands back a boxed bool, so the raw result pointer is unboxed before
                 // it is read. Nothing in this wrapper checks that pointer for zero.
@@ -92,7 +92,7 @@ namespace Rewired.InputManagers
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(axis);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The axis value comes back boxed as a single-precision float and is unboxed to a
                 // managed float.
@@ -106,7 +106,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 void* obj = null;
-                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+                _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -120,7 +120,7 @@ namespace Rewired.InputManagers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 void* obj = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native string is copied into a managed string before returning.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -140,7 +140,7 @@ namespace Rewired.InputManagers
                 // Static call, so the instance pointer is zero and both records travel in the
                 // two-slot argument array; a null record is passed as a zero pointer, not rejected
                 // here.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -157,7 +157,7 @@ namespace Rewired.InputManagers
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(left);
                 ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(right);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vaOIFRGxbdKoLEgGssNuRmcCjDZib_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_vaOIFRGxbdKoLEgGssNuRmcCjDZib_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

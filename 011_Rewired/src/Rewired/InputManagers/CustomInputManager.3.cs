@@ -145,7 +145,7 @@ public partial class CustomInputManager : PlatformInputManager
 				// succeeds, and it must start at zero so an old value is never rethrown.
 				nint zero = IntPtr.Zero;
 				// No argument array is passed because the getter takes no parameters.
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeviceIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				// This must run before the result is read. When the native call throws, the
 				// returned pointer carries no valid value, and unboxing it would read garbage or
 				// crash.
@@ -163,7 +163,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControllerIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -176,7 +176,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -189,7 +189,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -203,7 +203,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native string is converted into a new managed string on every read, so
 				// repeated reads allocate each time.
@@ -218,7 +218,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The boxed result is handed to the wrapper's pointer constructor instead of being
 				// unboxed like the int getters, so the nullable keeps its native layout.
@@ -233,7 +233,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -247,7 +247,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Dereferencing copies the guid out of the box into a managed struct. Later
 				// changes to the native record do not reach a value already returned.
@@ -263,7 +263,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -276,7 +276,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint zero = IntPtr.Zero;
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				nint value2 = value;
 				// A null native pointer maps to null. Otherwise a fresh wrapper is built on every
@@ -292,7 +292,7 @@ public partial class CustomInputManager : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = IntPtr.Zero;
 			// The call returns nothing useful, so only the exception slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -304,7 +304,7 @@ public partial class CustomInputManager : PlatformInputManager
 			nint zero = IntPtr.Zero;
 			// Runs the record's native refresh in place. Nothing is returned, and failures surface
 			// only as a rethrown exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -314,7 +314,7 @@ public partial class CustomInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -330,7 +330,7 @@ public partial class CustomInputManager : PlatformInputManager
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Unlike the receiver, the argument goes through the plain conversion, so a null
 			// record is passed on as a null pointer rather than rejected here.
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareOrder_Public_Int32_ControllerRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareOrder_Public_Int32_ControllerRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The comparison result is read from the boxed int only after the exception check has
 			// passed.
@@ -347,7 +347,7 @@ public partial class CustomInputManager : PlatformInputManager
 			// null pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -360,7 +360,7 @@ public partial class CustomInputManager : PlatformInputManager
 			// A null bridged controller is passed through unchecked as a null pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(a);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -374,7 +374,7 @@ public partial class CustomInputManager : PlatformInputManager
 			// object. A null updater reaches it as a null pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -384,7 +384,7 @@ public partial class CustomInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = IntPtr.Zero;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			nint value2 = value;
 			// A null native result becomes null, so callers must check before use. Each non-null
@@ -398,7 +398,7 @@ public partial class CustomInputManager : PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = IntPtr.Zero;
-			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref zero);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			nint value2 = value;
 			// Same mapping as GetHardwareInfo: zero gives null, and anything else gives a new

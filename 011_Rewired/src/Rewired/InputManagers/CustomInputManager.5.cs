@@ -144,7 +144,7 @@ namespace Rewired.InputManagers
                 private unsafe nint InvokeNative(nint method)
                 {
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result;
                 }

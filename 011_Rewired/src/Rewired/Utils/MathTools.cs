@@ -131,7 +131,7 @@ namespace Rewired.Utils
       IntPtr exception = IntPtr.Zero;
       // IntPtr.Zero is passed as the instance because the target is static. parms is passed as a
       // void** array holding one pointer per argument.
-      IntPtr value = IL2CPP.il2cpp_runtime_invoke(MathTools.NativeMethodInfoPtr_TransformTo_Public_Static_Matrix4x4_Transform_Transform_0, IntPtr.Zero, (void**)parms, ref exception);
+      IntPtr value = IL2CPP.il2cpp_runtime_invoke(MathTools.NativeMethodInfoPtr_TransformTo_Public_Static_Matrix4x4_Transform_Transform_0, IntPtr.Zero, (void**)parms, out exception);
       // This must run before the unbox. When the native call throws, the result is not a usable
       // box, so the native exception is turned into a managed throw here and the last line is
       // never reached.

@@ -15,7 +15,7 @@ public class InvalidHeaderException : TarException
 		System.IntPtr exception = System.IntPtr.Zero;
 		// The object was already allocated by the chained constructor. Any error thrown natively
 		// comes back through exception, and the next line rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -28,7 +28,7 @@ public class InvalidHeaderException : TarException
 		System.IntPtr* args = stackalloc System.IntPtr[1];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
 		System.IntPtr exception = System.IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -43,7 +43,7 @@ public class InvalidHeaderException : TarException
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(exception);
 		// Named raised because the parameter already uses the name exception.
 		System.IntPtr raised = System.IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref raised);
+		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out raised);
 		Il2CppException.RaiseExceptionIfNecessary(raised);
 	}
 
@@ -58,7 +58,7 @@ public class InvalidHeaderException : TarException
 		// a pointer to its data.
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		System.IntPtr exception = System.IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(InvalidHeaderException.NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

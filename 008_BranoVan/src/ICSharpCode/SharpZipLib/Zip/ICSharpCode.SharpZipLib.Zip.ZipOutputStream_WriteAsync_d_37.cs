@@ -82,7 +82,7 @@ public partial class ZipOutputStream : ICSharpCode.SharpZipLib.Zip.Compression.S
 			// No arguments for MoveNext, so the argument array is null.
 			System.IntPtr* ptr = null;
 			// The native call receives the unboxed struct address as its instance.
-			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
 			// Rethrows any native exception raised during this step as a managed one.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -96,7 +96,7 @@ public partial class ZipOutputStream : ICSharpCode.SharpZipLib.Zip.Compression.S
 			// One-slot argument array; a null state machine is sent as a zero pointer.
 			System.IntPtr* value = stackalloc System.IntPtr[1];
 			*value = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stateMachine);
-			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)value, ref intPtr);
+			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)value, out intPtr);
 			// Surfaces a native exception from the call as a managed exception.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

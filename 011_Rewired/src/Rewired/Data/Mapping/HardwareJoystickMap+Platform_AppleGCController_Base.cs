@@ -100,7 +100,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IntPtr exc = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // A native exception comes back through exc and is rethrown here as a managed
                 // exception; without this the unbox below would read a null result.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -118,7 +118,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -137,7 +137,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -151,7 +151,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native enum is boxed like an int and read through the managed InputPlatform
                 // type, so both enums must keep the same underlying size and values.
@@ -172,7 +172,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppReferenceArray<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis> result;
@@ -198,7 +198,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppReferenceArray<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button> result;
@@ -229,7 +229,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IntPtr* args = null;
                 // The method pointer is passed straight in with no virtual lookup, which is what
                 // keeps this call non-virtual.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppReferenceArray<Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.Axis> result;
@@ -254,7 +254,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppReferenceArray<Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.Button> result;
@@ -279,7 +279,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boxed native bool is read as one byte through a managed bool pointer.
                 return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
@@ -294,7 +294,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -309,7 +309,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -327,7 +327,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value = intPtr;
                 Il2CppSystem.Collections.Generic.IList<Rewired.Data.Mapping.HardwareJoystickMap.Platform> result;
@@ -355,7 +355,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = intPtr;
             Il2CppSystem.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Axis> result;
@@ -382,7 +382,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Rewired.Data.Mapping.HardwareJoystickMap.Platform_AppleGCController_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = intPtr;
             Il2CppSystem.Collections.Generic.IEnumerable<Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button> result;

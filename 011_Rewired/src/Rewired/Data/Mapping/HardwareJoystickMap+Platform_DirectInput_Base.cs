@@ -51,7 +51,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr asPointer = default;
 				// Virtual dispatch is resolved against the native object first, so an override in
 				// a native subclass runs instead of this class's own body.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				// Any exception thrown on the native side comes back through asPointer and is
 				// rethrown here as a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
@@ -70,7 +70,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr asPointer = default;
 				// Axes_orig is not virtual, so its method pointer is invoked directly without a
 				// virtual lookup.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
 				IntPtr intPtr = obj;
 				// A null native array maps to a null managed wrapper rather than an empty array,
@@ -86,7 +86,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asPointer = default;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
 				IntPtr intPtr = obj;
 				return (intPtr == IntPtr.Zero) ? null : new(intPtr);
@@ -100,7 +100,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asPointer = default;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
 				IntPtr intPtr = obj;
 				return (intPtr == IntPtr.Zero) ? null : new(intPtr);
@@ -114,7 +114,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asPointer = default;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
 				// The count comes back boxed and is read as a 32-bit int straight from the box.
 				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
@@ -128,7 +128,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asPointer = default;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 				Il2CppException.RaiseExceptionIfNecessary(asPointer);
 				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(obj);
 			}
@@ -141,7 +141,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asPointer = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 			IntPtr intPtr = obj;
 			return (intPtr == IntPtr.Zero) ? null : new(intPtr);
@@ -158,7 +158,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			// A null identifier is passed as a zero pointer rather than rejected here, leaving the
 			// native method to decide the outcome.
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(elementIdentifier);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref asPointer);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 			// The element type is unboxed the same way as the other enum results, so a null return
 			// would fault here.
@@ -171,7 +171,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asPointer = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 			IntPtr intPtr = obj;
 			// The returned enumerable wraps a native sequence; enumeration steps through native
@@ -185,7 +185,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asPointer = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 			IntPtr intPtr = obj;
 			return (intPtr == IntPtr.Zero) ? null : new(intPtr);
@@ -197,7 +197,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asPointer = default;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 			IntPtr intPtr = obj;
 			// The clone is returned as a plain native object wrapper, so callers cast it to the
@@ -217,7 +217,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(destination);
 			// The method returns nothing, so the invoke result is ignored and only the exception
 			// slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref asPointer);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 		}
 
@@ -229,7 +229,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			IntPtr asPointer = default;
 			// The native constructor is invoked directly rather than virtually, because
 			// constructors are not dispatched through the object's method table.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asPointer);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asPointer);
 			Il2CppException.RaiseExceptionIfNecessary(asPointer);
 		}
 	}

@@ -33,7 +33,7 @@ namespace Rewired.Data.Mapping
 					// This getter calls its native method directly and does not look up an
 					// override on the runtime type, so a subclass override of this getter in the
 					// native runtime is never reached through this path.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					// The exception must be raised before the return value is used. On a native
 					// throw the returned pointer is not a valid result.
 					Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ namespace Rewired.Data.Mapping
 					IntPtr* ptr = null;
 					// Like Axes_orig, this is bound to this class's native getter rather than
 					// resolved virtually.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A null native array comes back as null.
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HardwareJoystickMap.Platform_WindowsWGI_Base.Button>(intPtr);
@@ -70,7 +70,7 @@ namespace Rewired.Data.Mapping
 					IntPtr* ptr = null;
 					// The method pointer is resolved against the object's runtime class, so a
 					// native subclass override runs instead of this class's own body.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// il2cpp_runtime_invoke returns value types boxed. The int is read out of the
 					// box, so a null result here would be dereferenced rather than turned into a
@@ -87,7 +87,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The same unboxing rule applies: the native getter must return a boxed Int32.
 					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -103,7 +103,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native string is converted into a managed string. A null native string
 					// yields null, so callers comparing names must handle null.
@@ -119,7 +119,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The boxed enum is read with the layout of InputPlatform. If the native
 					// enum's underlying type changes, this reads the wrong width.
@@ -139,7 +139,7 @@ namespace Rewired.Data.Mapping
 					// The overridden getter returns the base Platform_Custom axis type, not this
 					// class's own Axis type. Elements may need casting through Il2Cpp type checks,
 					// not C# casts.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// A null native array stays null here, as in the non-virtual accessors.
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HardwareJoystickMap.Platform_Custom.Axis>(intPtr);
@@ -155,7 +155,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The same null rule applies to the button list.
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<HardwareJoystickMap.Platform_Custom.Button>(intPtr);
@@ -170,7 +170,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The native bool is read as a single byte from the box.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -185,7 +185,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -200,7 +200,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 				}
@@ -214,7 +214,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// The list wraps the native object without copying it. Changes made through it
 					// affect the native map, and a null native list returns null.
@@ -229,7 +229,7 @@ namespace Rewired.Data.Mapping
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native enumerable is lazy. Enumerating it later runs native code at that
 				// time, not at this call.
@@ -243,7 +243,7 @@ namespace Rewired.Data.Mapping
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The same deferred enumeration applies to buttons.
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<HardwareJoystickMap.Platform_Custom.Button>(intPtr);
@@ -256,7 +256,7 @@ namespace Rewired.Data.Mapping
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// One array is produced per call. Null means the native side supplied no
 				// calibration data.
@@ -274,7 +274,7 @@ namespace Rewired.Data.Mapping
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(elementIdentifier);
 				// elementIdentifier goes in as a raw object pointer without a null check. If it is
 				// null, the native method receives null and may throw, which is raised below.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The returned enum is unboxed. A native failure never reaches this line because
 				// of the raise above.
@@ -288,7 +288,7 @@ namespace Rewired.Data.Mapping
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HardwareJoystickMap.Platform_WindowsWGI_Base.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The clone comes back typed only as Il2CppSystem.Object. Callers must convert it
 				// with Il2Cpp casting to reach the platform members, because a plain C# cast on

@@ -31,7 +31,7 @@ namespace Rewired.Data.Mapping
                     // No arguments are passed, so the argument array is null; any managed
                     // exception thrown natively comes back through the exception slot rather than
                     // unwinding through this frame.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
                     // Turns a native exception into a managed one; this must run before the result
                     // pointer is used, since the pointer is meaningless when the call threw.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -211,7 +211,7 @@ namespace Rewired.Data.Mapping
                     IntPtr exception = IntPtr.Zero;
                     // Dispatches through the native method handle resolved in the static
                     // constructor, so the native override runs, not a managed one.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return num == IntPtr.Zero ? ((Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform>)null) : new Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform>(num);
                 }
@@ -227,7 +227,7 @@ namespace Rewired.Data.Mapping
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return num == IntPtr.Zero ? ((Il2CppSystem.Object)null) : new Il2CppSystem.Object(num);
             }
@@ -247,7 +247,7 @@ namespace Rewired.Data.Mapping
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)destination);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -262,7 +262,7 @@ namespace Rewired.Data.Mapping
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HardwareJoystickMap.Platform_XboxOne>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XboxOne.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

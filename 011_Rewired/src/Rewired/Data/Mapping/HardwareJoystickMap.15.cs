@@ -52,7 +52,7 @@ namespace Rewired.Data.Mapping
                     void** param_ = null;
                     // The return pointer is ignored because the native method returns void; only
                     // the exception slot is checked.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     // A native exception is written into intPtr rather than thrown, so this check
                     // is what turns it into a managed exception; without it the failure would pass
                     // silently.
@@ -65,7 +65,7 @@ namespace Rewired.Data.Mapping
                 {
                     IntPtr intPtr = default(IntPtr);
                     void** param_ = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // MoveNext returns a boxed bool, so the result is unboxed and read as one
                     // byte-sized bool; the value is only meaningful after the exception check
@@ -84,7 +84,7 @@ namespace Rewired.Data.Mapping
                         // This calls the generic IEnumerator of Button Current implementation,
                         // which is distinct from the non-generic Current below even though both
                         // take no arguments.
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // A null native reference maps to a managed null instead of a wrapper
                         // around a zero pointer, so callers must check for null before using the
@@ -100,7 +100,7 @@ namespace Rewired.Data.Mapping
                 {
                     IntPtr intPtr = default(IntPtr);
                     void** param_ = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
                 
@@ -112,7 +112,7 @@ namespace Rewired.Data.Mapping
                     {
                         IntPtr intPtr = default(IntPtr);
                         void** param_ = null;
-                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr);
                         // The non-generic Current returns the element as a plain
                         // Il2CppSystem.Object, so callers needing a Button must use CurrentButton
@@ -127,7 +127,7 @@ namespace Rewired.Data.Mapping
                 {
                     IntPtr intPtr = default(IntPtr);
                     void** param_ = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The returned enumerator is wrapped as the interface type, so members are
                     // dispatched through the native interface rather than through this wrapper
@@ -141,7 +141,7 @@ namespace Rewired.Data.Mapping
                 {
                     IntPtr intPtr = default(IntPtr);
                     void** param_ = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
                 }
@@ -297,7 +297,7 @@ namespace Rewired.Data.Mapping
                     void** param_ = null;
                     // The getter dispatches through the native virtual method, so the list comes
                     // from the native override, not from the variants field read directly.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The list is wrapped as the native IList interface; changes made through it
                     // act on the native collection, not on a managed copy.

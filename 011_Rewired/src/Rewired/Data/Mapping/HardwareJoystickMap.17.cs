@@ -173,7 +173,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr* param = null;
                 // Invoking by method pointer through the runtime dispatches into native code; any
                 // native exception is captured in intPtr rather than thrown directly.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                 // Turns a captured native exception into a managed one; without this call a
                 // failure inside the game's Dispose would pass silently.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -187,7 +187,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* param = null;
                 // The method takes no arguments, so the argument array is null.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns the bool boxed, so it must be unboxed and read as one byte;
                 // the exception check above has to come first, because after a failure obj may be
@@ -207,7 +207,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     // Goes through the generic IEnumerator<Button>.Current implementation on the
                     // native side, so the result is whatever that getter computes, not a stored
                     // field read.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var p = intPtr2;
                     // A zero result maps to null, so callers must handle a null button, for
@@ -225,7 +225,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr* param = null;
                 // Calls the native explicit IEnumerator.Reset; whether it actually rewinds or
                 // throws is decided by the native code, and any exception is rethrown below.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -238,7 +238,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = IntPtr.Zero;
                     IntPtr* param = null;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var p = intPtr2;
                     // The non-generic Current comes back as a plain object wrapper; callers need
@@ -259,7 +259,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr* param = null;
                 // Calls the native explicit GetEnumerator, which may hand back this same
                 // enumerator or a new one; the wrapper below does not tell which.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 var p = intPtr2;
                 // Wraps the returned pointer as a generic enumerator interface; a zero pointer
@@ -277,7 +277,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = IntPtr.Zero;
                 IntPtr* param = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 var p = intPtr2;
                 // Same as the generic form but returns the non-generic enumerator interface.

@@ -196,7 +196,7 @@ namespace Rewired.Data.Mapping
                     // before the invoke.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = default;
-                    IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // A native exception is rethrown here as a managed one, and the result pointer
                     // is not read when that happens.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -221,7 +221,7 @@ namespace Rewired.Data.Mapping
                 IntPtr exception = default;
                 // The virtual method takes no arguments, so null is passed in place of an argument
                 // array.
-                IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 if (returned == 0)
                 {
@@ -242,7 +242,7 @@ namespace Rewired.Data.Mapping
                 // Uses the nullable conversion, so a null destination reaches native code as a
                 // null pointer and whatever check happens there decides the outcome.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -257,7 +257,7 @@ namespace Rewired.Data.Mapping
                 IntPtr exception = default;
                 // The native constructor has to run before any member is used, or the native
                 // fields keep their zeroed defaults.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -128,7 +128,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IntPtr intPtr = default;
                 // A null argument array is passed because the native method takes no parameters.
                 void* ptr = (void*)System.IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // A native exception comes back through intPtr rather than being thrown, and is
                 // rethrown here as a managed exception; the invoke result is ignored because the
                 // method returns void.
@@ -142,7 +142,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IntPtr intPtr = default;
                 void* ptr = (void*)System.IntPtr.Zero;
                 // The native bool comes back boxed, so it has to be unboxed before it is read.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // MoveNext must return true before Current is read, following the usual enumerator
                 // contract the native method implements.
@@ -161,7 +161,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     // wrapper is built as the base Platform_Custom.Axis even when the native
                     // object is the GameCore subclass; casting it to the derived wrapper needs a
                     // separate step.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     HardwareJoystickMap.Platform_Custom.Axis result;
@@ -185,7 +185,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void* ptr = (void*)System.IntPtr.Zero;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -199,7 +199,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     void* ptr = (void*)System.IntPtr.Zero;
                     // BoxedCurrent reads through the non-generic IEnumerator, so it yields the
                     // same element as Current but wrapped only as Il2CppSystem.Object.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -224,7 +224,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 // The enumerable and enumerator are the same native class, so what the native
                 // GetEnumerator returns is wrapped afresh here and is not necessarily this wrapper
                 // object.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Custom.Axis> result;
@@ -245,7 +245,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void* ptr = (void*)System.IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AxisBinding.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Collections.IEnumerator result;

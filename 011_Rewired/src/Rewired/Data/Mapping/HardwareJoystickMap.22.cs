@@ -26,7 +26,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr2 = default(IntPtr);
                     // Destination goes in as the single argument slot; a null destination is
                     // passed as a zero pointer and the native method decides what that means.
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     // Native exceptions come back through the out pointer rather than unwinding;
                     // this rethrows them as managed exceptions so failures are not silently lost.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -40,7 +40,7 @@ namespace Rewired.Data.Mapping
                     void* ptr = null;
                     IntPtr intPtr = default(IntPtr);
                     // The constructor takes no arguments, so a null argument array is passed.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
@@ -76,7 +76,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void* ptr = null;
                     IntPtr intPtr2 = default(IntPtr);
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -87,7 +87,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void* ptr = null;
                     IntPtr intPtr2 = default(IntPtr);
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     // The native call returns the bool boxed; it is unboxed and read here, which
                     // relies on a non-null result from a call that did not throw.
@@ -103,7 +103,7 @@ namespace Rewired.Data.Mapping
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void* ptr = null;
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // A zero pointer maps to null; otherwise a new wrapper is made on each
                         // read, so two reads of Current are not reference-equal even for the same
@@ -119,7 +119,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void* ptr = null;
                     IntPtr intPtr2 = default(IntPtr);
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 }
 
@@ -132,7 +132,7 @@ namespace Rewired.Data.Mapping
                         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         void* ptr = null;
                         IntPtr intPtr2 = default(IntPtr);
-                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                         // The non-generic Current comes back as a plain object wrapper; cast it
                         // with the interop cast helpers rather than a C# cast to get an axis.
@@ -147,7 +147,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void* ptr = null;
                     IntPtr intPtr2 = default(IntPtr);
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     // Returns a wrapper over whatever enumerator the native side hands back, which
                     // may be this same native object.
@@ -161,7 +161,7 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     void* ptr = null;
                     IntPtr intPtr2 = default(IntPtr);
-                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+                    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                     return intPtr3 == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3);
                 }

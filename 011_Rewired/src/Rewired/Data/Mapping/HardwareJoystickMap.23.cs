@@ -86,7 +86,7 @@ namespace Rewired.Data.Mapping
                     // Methods here take no arguments, so the argument array is null; a native
                     // exception is returned through the out pointer instead of being thrown, and
                     // must be checked before the result is used.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result;
                 }

@@ -142,7 +142,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
         // There are no arguments, so the argument array is null. The native call writes any thrown
         // exception into exc, and RaiseExceptionIfNecessary rethrows it on the managed side, so
         // failures are not silently dropped.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -155,7 +155,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (nint)0;
         nint* intPtr = (nint*)null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed, so it is unboxed before reading. A native exception
         // is raised first, so the unbox only runs on a successful call.
@@ -173,7 +173,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = (nint)0;
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result maps to a managed null rather than to a wrapper around zero.
             // This is the explicit generic Current getter, invoked through the runtime, as
@@ -191,7 +191,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (nint)0;
         nint* intPtr = (nint*)null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -206,7 +206,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = (nint)0;
             nint* intPtr = (nint*)null;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // This is the non-generic Current, returned as a plain object wrapper. Callers that
             // need an Axis should use CurrentAxis rather than cast this result.
@@ -223,7 +223,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (nint)0;
         nint* intPtr = (nint*)null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native enumerator maps to a managed null. A non-null result is wrapped as the
         // generic interface type without any check of the runtime type.
@@ -239,7 +239,7 @@ public sealed class AxisEnumerator : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = (nint)0;
         nint* intPtr = (nint*)null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (num == 0L) ? null : new Il2CppSystem.Collections.IEnumerator(num);
     }

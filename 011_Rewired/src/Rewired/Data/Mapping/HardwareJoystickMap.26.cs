@@ -23,7 +23,7 @@ namespace Rewired.Data.Mapping
                         void** ptr = null;
                         // The null argument pointer is valid because get_Current takes no
                         // parameters.
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                         Il2CppException.RaiseExceptionIfNecessary(val);
                         IntPtr intPtr2 = intPtr;
                         // A zero pointer from the runtime means a null reference, so it maps to
@@ -40,7 +40,7 @@ namespace Rewired.Data.Mapping
                     IntPtr val = default(IntPtr);
                     void** ptr = null;
                     // Reset has no return value to wrap. Only the exception slot is checked.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                 }
 
@@ -53,7 +53,7 @@ namespace Rewired.Data.Mapping
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                         IntPtr val = default(IntPtr);
                         void** ptr = null;
-                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                         Il2CppException.RaiseExceptionIfNecessary(val);
                         IntPtr intPtr2 = intPtr;
                         // The non-generic Current comes back as a plain object wrapper. Casting it
@@ -71,7 +71,7 @@ namespace Rewired.Data.Mapping
                     void** ptr = null;
                     // Asking the enumerator itself for an enumerator is answered by the native
                     // code. Whether it returns this instance or a new one is decided there.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     IntPtr intPtr2 = intPtr;
                     return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Custom.Button>(intPtr2);
@@ -84,7 +84,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     IntPtr val = default(IntPtr);
                     void** ptr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     IntPtr intPtr2 = intPtr;
                     return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr2);
@@ -230,7 +230,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                     IntPtr val = default(IntPtr);
                     void** ptr = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     IntPtr intPtr2 = intPtr;
                     return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform>(intPtr2);
@@ -246,7 +246,7 @@ namespace Rewired.Data.Mapping
                 void** ptr = null;
                 // The clone is returned as a base object wrapper even though the native copy is a
                 // full object. Callers must cast it, and a null native result gives null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 IntPtr intPtr2 = intPtr;
                 return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Object(intPtr2);
@@ -263,7 +263,7 @@ namespace Rewired.Data.Mapping
                 // itself.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)destination);
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                 // Native exceptions come back through val rather than unwinding into managed code.
                 // They are rethrown here, so a failed copy surfaces as a managed exception after
                 // the call returns.
@@ -277,7 +277,7 @@ namespace Rewired.Data.Mapping
             {
                 IntPtr val = default(IntPtr);
                 void** ptr = null;
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
 

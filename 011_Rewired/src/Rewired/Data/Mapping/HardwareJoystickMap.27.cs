@@ -259,7 +259,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr exc = default(IntPtr);
 				void** ptr = null;
 				// No arguments are passed, so the argument pointer is null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 				// Any exception thrown inside the game is rethrown here as a managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr value = intPtr;
@@ -278,7 +278,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		{
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -290,7 +290,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
 			// The clone comes back typed as a plain object; callers must cast it to the concrete
@@ -309,7 +309,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			// One slot on the stack holds the single argument pointer for the native call.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(destination);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -113,7 +113,7 @@ namespace Rewired.Data.Mapping
 				// throws before any invoke if not. The out pointer receives any managed exception
 				// raised natively, and RaiseExceptionIfNecessary rethrows it here, so the check
 				// must follow the invoke.
-				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -123,7 +123,7 @@ namespace Rewired.Data.Mapping
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// il2cpp_runtime_invoke returns value types boxed, so the bool is read out of the
 				// unboxed payload; reading the returned pointer directly would read object header
@@ -143,7 +143,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__get_Current_Private_Virtual_Final_New_get_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__get_Current_Private_Virtual_Final_New_get_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					IControllerElementIdentifierCommon_Internal result;
@@ -167,7 +167,7 @@ namespace Rewired.Data.Mapping
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -183,7 +183,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -209,7 +209,7 @@ namespace Rewired.Data.Mapping
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Interfaces_IControllerElementIdentifierCommon_Internal__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IControllerElementIdentifierCommon_Internal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.Generic.IEnumerator<IControllerElementIdentifierCommon_Internal> result;
@@ -230,7 +230,7 @@ namespace Rewired.Data.Mapping
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.ControllerElementIdentifierEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Collections.IEnumerator result;

@@ -109,7 +109,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 // il2cpp_object_get_virtual_method lookup, so the native Platform_DirectInput
                 // getter runs even on a derived native instance. That is acceptable only while the
                 // class stays sealed on both sides.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 // A native exception is rethrown here as a managed one before the result is used,
                 // so a failed call never yields a half-built wrapper.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -123,7 +123,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         {
             IntPtr ex = default;
             // A null argument array is passed because the native constructor takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -133,7 +133,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex = default;
-            var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The clone comes back typed only as Il2CppSystem.Object. The caller must cast it, for
             // example with TryCast, to reach the platform type.
@@ -151,7 +151,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             // method does with null decides the outcome.
             var array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr(destination);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -218,7 +218,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr ex = default;
                 // The native override is looked up on the live object's class so that a subclass's
                 // getter runs instead of this base implementation.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The unbox is needed because il2cpp_runtime_invoke always returns a boxed object
                 // for a value-type result; the enum value is read from the box payload. A null
@@ -236,7 +236,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr ex = default;
                 // This is a non-virtual call. Subclasses cannot redirect it, unlike the platform
                 // and count getters.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (ptr2 == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<HardwareJoystickMap.Platform_RawInput_Base.Axis>(ptr2);
             }
@@ -249,7 +249,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (ptr2 == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<HardwareJoystickMap.Platform_RawInput_Base.Button>(ptr2);
             }
@@ -264,7 +264,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr ex = default;
                 // The dispatch is virtual, as in platform, so derived raw-input platforms return
                 // their own variant list.
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return (ptr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform>(ptr2);
             }
@@ -277,7 +277,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 // The count comes back boxed, so it is read through the unboxed payload rather
                 // than the returned pointer itself.
@@ -292,7 +292,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = default;
-                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
             }

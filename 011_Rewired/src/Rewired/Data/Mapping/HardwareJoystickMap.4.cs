@@ -59,7 +59,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr* val2 = null;
 				// No arguments are passed, so the argument array stays null; any native exception
 				// comes back through val and is rethrown on the next line.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Button_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Button_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				// A null native result maps to null, so callers must check before enumerating.
@@ -73,7 +73,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
 				IntPtr* val2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 != IntPtr.Zero) ? new global::Il2CppSystem.Collections.IEnumerator(intPtr2) : null;
@@ -92,7 +92,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 					IntPtr val = default(IntPtr);
 					IntPtr* val2 = null;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 					Il2CppException.RaiseExceptionIfNecessary(val);
 					IntPtr intPtr2 = intPtr;
 					return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
@@ -229,7 +229,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr val = default(IntPtr);
 				IntPtr* val2 = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr2 != IntPtr.Zero) ? new IList<Platform>(intPtr2) : null;
@@ -243,7 +243,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IntPtr val = default(IntPtr);
 			IntPtr* val2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 			// If the native constructor throws, the exception surfaces here after allocation, and
 			// the allocated object is left unused.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -256,7 +256,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
 			IntPtr* val2 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)val2, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
@@ -272,7 +272,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			// call.
 			IntPtr* array = stackalloc IntPtr[1];
 			*array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)destination);
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)array, ref val);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)array, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 

@@ -129,7 +129,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				// No arguments are passed, so the argument array stays null; any native exception
 				// comes back through the out pointer and is rethrown as a managed exception on the
 				// next line.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -144,7 +144,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 					void** ptr = null;
 					// The result is the boxed current element typed as a plain object; a zero
 					// return, such as before the first move, comes back as null.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object @object;
@@ -169,7 +169,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				void** ptr = null;
 				// Returns the native enumerator interface wrapped for the button type; a null
 				// native result is passed through as null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_XInput_Base.Button> ienumerator_;
@@ -193,7 +193,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				void** ptr = null;
 				// Non-generic enumeration entry point with the same null handling as the generic
 				// one.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.IEnumerator @enumerator;
@@ -259,7 +259,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				void** ptr = null;
 				// Property getter forwarded to the native override; the list returned is the
 				// native one, so changes through the wrapper affect the native data.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform> ilist;
@@ -284,7 +284,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			void** ptr = null;
 			// The clone is produced natively and returned typed as a plain object; callers must
 			// cast to the concrete platform type themselves.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Object @object;
@@ -312,7 +312,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(destination);
 			// Copies this entry's settings into the destination in native code; nothing is
 			// returned.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -322,7 +322,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		{
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_XInput.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -176,7 +176,7 @@ namespace Rewired.Data.Mapping
 					IntPtr intPtr = IntPtr.Zero;
 					// Dispose takes no arguments, so a null argument array is passed.
 					void* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					// A native exception is reported through intPtr and rethrown here as a managed
 					// exception.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -189,7 +189,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					// The exception check comes first. If MoveNext throws, control never reaches
 					// the unbox, so a missing boxed result is never dereferenced.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -210,7 +210,7 @@ namespace Rewired.Data.Mapping
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						void* ptr = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						Button result;
@@ -235,7 +235,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -251,7 +251,7 @@ namespace Rewired.Data.Mapping
 						// This is the non-generic Current. It yields the same entry wrapped only
 						// as Il2CppSystem.Object, so a caller needing a Button must cast it or use
 						// CurrentButton2.
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr intPtr3 = intPtr2;
 						Il2CppSystem.Object result;
@@ -274,7 +274,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.Generic.IEnumerator<Button> result;
@@ -296,7 +296,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void* ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Collections.IEnumerator result;

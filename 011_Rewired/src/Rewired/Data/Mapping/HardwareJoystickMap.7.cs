@@ -147,7 +147,7 @@ namespace Rewired.Data.Mapping
 					// Calls the native getter directly through its method handle, without a
 					// virtual lookup, so a native subclass override is not reached through this
 					// wrapper.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 					// Any exception thrown on the native side comes back in value and is rethrown
 					// here as a managed exception before the result is used.
 					Il2CppException.RaiseExceptionIfNecessary(value);
@@ -164,7 +164,7 @@ namespace Rewired.Data.Mapping
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr value = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 				IntPtr pointer = intPtr;
 				// The clone is returned as a plain object wrapper; callers must cast it to the
@@ -182,7 +182,7 @@ namespace Rewired.Data.Mapping
 				// invoke expects for a reference argument.
 				void** ptr = stackalloc void*[1];
 				*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(destination);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 
@@ -195,7 +195,7 @@ namespace Rewired.Data.Mapping
 			public unsafe Platform_OSX() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Platform_OSX>.NativeClassPtr))
 			{
 				IntPtr value = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_OSX.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 				Il2CppException.RaiseExceptionIfNecessary(value);
 			}
 
@@ -266,7 +266,7 @@ namespace Rewired.Data.Mapping
 					IntPtr value = default(IntPtr);
 					// Unlike the OSX getters, this resolves the virtual override on the actual
 					// native object first, so a derived native platform reports its own value.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Platform_Linux_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Platform_Linux_Base.NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 					Il2CppException.RaiseExceptionIfNecessary(value);
 					// The native call returns a boxed value; it is unboxed and read in place, so a
 					// zero result pointer would make this read fail.

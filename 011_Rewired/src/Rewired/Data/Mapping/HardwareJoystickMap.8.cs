@@ -18,7 +18,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     // The enumerator is passed as the instance and no arguments are needed; the
                     // native call returns a raw object pointer, or zero when there is no current
                     // button.
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     // Any managed exception thrown on the native side is reported through the out
                     // pointer and rethrown here, so a failure never returns a half-built wrapper.
                     Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -41,7 +41,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                 get
                 {
                     nint exception = default;
-                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     nint num = intPtr;
                     // Same contract as the typed Current, but the result is wrapped as a plain
@@ -53,7 +53,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Button> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator()
             {
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num = intPtr;
                 // Returns the enumerator the native side hands back, which may be this same object
@@ -64,7 +64,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num = intPtr;
                 return num != 0 ? new Il2CppSystem.Collections.IEnumerator(num) : null;
@@ -224,7 +224,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             get
             {
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num = intPtr;
                 return num != 0 ? new Il2CppSystem.Collections.Generic.IList<Platform>(num) : null;
@@ -238,7 +238,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
         public override unsafe Il2CppSystem.Object DeepClone()
         {
             nint exception = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint num = intPtr;
             return num != 0 ? new Il2CppSystem.Object(num) : null;
@@ -253,7 +253,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(destination);
             // The return value is ignored because the native method returns void; only the
             // exception pointer is inspected.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

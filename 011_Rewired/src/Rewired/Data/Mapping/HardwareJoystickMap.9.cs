@@ -164,7 +164,7 @@ namespace Rewired.Data.Mapping
                     System.IntPtr exc = default(System.IntPtr);
                     // The native method takes no parameters, so the argument array stays null.
                     System.IntPtr* args = default(System.IntPtr*);
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     // Any native exception is rethrown as a managed one before the boxed result is
                     // touched. Without this, a failed call would leave a zero result pointer to be
                     // unboxed.
@@ -186,7 +186,7 @@ namespace Rewired.Data.Mapping
                         // This is the generic Current, typed as Axis. CurrentObject calls the
                         // non-generic one, typed as object, and both wrap whatever native pointer
                         // comes back.
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var intPtr2 = intPtr;
                         HardwareJoystickMap.Platform_WindowsUWP_Base.Axis result;
@@ -214,7 +214,7 @@ namespace Rewired.Data.Mapping
                     System.IntPtr* args = default(System.IntPtr*);
                     // Reset returns nothing, so the invoke result is ignored; only the exception
                     // check matters.
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 
@@ -229,7 +229,7 @@ namespace Rewired.Data.Mapping
                         System.IntPtr* args = default(System.IntPtr*);
                         // The value comes back as a plain object wrapper. Callers that need an
                         // Axis must use CurrentAxis, since this wrapper is not retyped.
-                        var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                        var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         var intPtr2 = intPtr;
                         Il2CppSystem.Object result;
@@ -255,7 +255,7 @@ namespace Rewired.Data.Mapping
                     System.IntPtr* args = default(System.IntPtr*);
                     // The native GetEnumerator may hand back this same native object or a new one.
                     // Either way a fresh managed wrapper is made around the pointer.
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_WindowsUWP_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var intPtr2 = intPtr;
                     Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_WindowsUWP_Base.Axis> result;
@@ -278,7 +278,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = default(System.IntPtr);
                     System.IntPtr* args = default(System.IntPtr*);
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var intPtr2 = intPtr;
                     Il2CppSystem.Collections.IEnumerator result;
@@ -339,7 +339,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = default(System.IntPtr);
                     System.IntPtr* args = default(System.IntPtr*);
-                    var intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    var intPtr = IL2CPP.il2cpp_runtime_invoke(ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
 

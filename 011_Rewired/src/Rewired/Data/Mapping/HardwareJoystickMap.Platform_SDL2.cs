@@ -203,7 +203,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 IntPtr exc = default(IntPtr);
                 // The virtual getter is invoked through the runtime so native overrides and
                 // dispatch apply; no arguments are passed, hence null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
                 // A native exception comes back in exc instead of unwinding; this converts it into
                 // a managed throw, so the result is used only after the call succeeded.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -263,7 +263,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             IntPtr exc = default(IntPtr);
             // The clone is done fully in native code; the result is typed only as
             // Il2CppSystem.Object, so callers must cast it to Platform_SDL2 themselves.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Object result;
@@ -289,7 +289,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             // is enough for the single destination parameter and is freed when the method returns.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)destination);
-            IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -299,7 +299,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Platform_SDL2>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(Platform_SDL2.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -25,7 +25,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 var intPtr1F = default(IntPtr);
                 // No arguments go to the native side, so a null argument array is passed; the
                 // runtime writes any thrown native exception into the out pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, ref intPtr1F);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, out intPtr1F);
                 // Turns a non-zero exception pointer into a managed exception; a zero pointer
                 // means the call completed normally.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
@@ -38,7 +38,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 var intPtr1F = default(IntPtr);
                 // The runtime hands back the bool boxed as a native object; the boxed value must
                 // be read after the exception check, because a failed call leaves no valid box.
-                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, ref intPtr1F);
+                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                 // Unboxing yields a pointer to the raw value inside the box, which is read in
                 // place.
@@ -57,7 +57,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     var intPtr1F = default(IntPtr);
-                    var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, this.Pointer, (void**)null, ref intPtr1F);
+                    var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, this.Pointer, (void**)null, out intPtr1F);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                     var intPtr21 = @intPtr20;
                     return @intPtr20 == 0 ? null : new HardwareJoystickMap.Platform_Custom.Axis(intPtr21);
@@ -73,7 +73,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 var intPtr1F = default(IntPtr);
-                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, ref intPtr1F);
+                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
             }
 
@@ -88,7 +88,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 get
                 {
                     var intPtr1F = default(IntPtr);
-                    var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, ref intPtr1F);
+                    var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, (void**)null, out intPtr1F);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                     var intPtr21 = @intPtr20;
                     return @intPtr20 == 0 ? null : new Il2CppSystem.Object(intPtr21);
@@ -104,7 +104,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Custom.Axis> System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator()
             {
                 var intPtr1F = default(IntPtr);
-                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, this.Pointer, (void**)null, ref intPtr1F);
+                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                 var intPtr21 = @intPtr20;
                 return @intPtr20 == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Custom.Axis>(intPtr21);
@@ -119,7 +119,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
             {
                 var intPtr1F = default(IntPtr);
-                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, (void**)null, ref intPtr1F);
+                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                 var intPtr21 = @intPtr20;
                 return @intPtr20 == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr21);
@@ -297,7 +297,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             public unsafe void System_IDisposable_Dispose()
             {
                 var intPtr1F = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, ref intPtr1F);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
             }
 
@@ -308,7 +308,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 var intPtr1F = default(IntPtr);
                 // The boolean comes back boxed and is unboxed only after the exception check, as
                 // in the axis iterator.
-                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, ref intPtr1F);
+                var intPtr20 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, (void**)null, out intPtr1F);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr1F);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr20);
             }

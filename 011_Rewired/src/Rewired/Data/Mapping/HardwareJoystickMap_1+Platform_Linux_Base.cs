@@ -27,7 +27,7 @@ namespace Rewired.Data.Mapping
 						// Forwards to the native typed Current; a native exception is captured in
 						// exc and rethrown as a managed exception on the next line, so the result
 						// is never used after a failure.
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr intPtr2 = intPtr;
 						HardwareJoystickMap.Platform_Linux_Base.Axis result;
@@ -58,7 +58,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -70,7 +70,7 @@ namespace Rewired.Data.Mapping
 					{
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr exc = IntPtr.Zero;
-						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 						Il2CppException.RaiseExceptionIfNecessary(exc);
 						IntPtr intPtr2 = intPtr;
 						Il2CppSystem.Object result;
@@ -96,7 +96,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Linux_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_Linux_Base.Axis> result;
@@ -121,7 +121,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Collections.IEnumerator result;
@@ -351,7 +351,7 @@ namespace Rewired.Data.Mapping
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = IntPtr.Zero;
-					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
@@ -363,7 +363,7 @@ namespace Rewired.Data.Mapping
 					IntPtr exc = IntPtr.Zero;
 					// The boxed native result is unboxed in place; a native exception is raised
 					// before the unbox, so a failed call never reads the box.
-					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Linux_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					// Reads a single byte from the unboxed value as the bool result, true while
 					// there is a current button.

@@ -26,7 +26,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				IntPtr intPtr = IntPtr.Zero;
 				// Passing null as the argument array is correct because the native method takes no
 				// parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A null native result becomes null rather than a wrapper around a zero pointer.
 				// The clone comes back typed as a plain object, so callers must cast it.
@@ -50,7 +50,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				// The destination is converted without a null check, so a null destination reaches
 				// native code as a zero pointer. Only this object is checked for null before the
 				// call.
-				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -64,7 +64,7 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			public unsafe Axis() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HardwareJoystickMap.Platform_Stadia_Base.Axis>.NativeClassPtr))
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_Stadia_Base.Axis.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

@@ -20,7 +20,7 @@ namespace Rewired.Data.Mapping
 					IntPtr intPtr = IntPtr.Zero;
 					// The native methods take no arguments, so a null argument array is passed.
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					// Any managed exception thrown inside the native call is surfaced here as a
 					// managed exception before the result is touched, so the result is never read
 					// after a failure.
@@ -42,7 +42,7 @@ namespace Rewired.Data.Mapping
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						void** value = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr value2 = intPtr2;
 						// A zero pointer maps to null rather than a wrapper around nothing, so
@@ -61,7 +61,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -72,7 +72,7 @@ namespace Rewired.Data.Mapping
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						void** value = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr value2 = intPtr2;
 						return (value2 != IntPtr.Zero) ? new Il2CppSystem.Object(value2) : null;
@@ -88,7 +88,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr value2 = intPtr2;
 					return (value2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<HardwareJoystickMap.Platform_XInput_Base.Axis>(value2) : null;
@@ -99,7 +99,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.AxisEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr value2 = intPtr2;
 					return (value2 != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(value2) : null;
@@ -264,7 +264,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				}
 
@@ -273,7 +273,7 @@ namespace Rewired.Data.Mapping
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** value = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 				}
@@ -289,7 +289,7 @@ namespace Rewired.Data.Mapping
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 						IntPtr intPtr = IntPtr.Zero;
 						void** value = null;
-						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+						IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_XInput_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Button__get_Current_Private_Virtual_Final_New_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 						IntPtr value2 = intPtr2;
 						return (value2 != IntPtr.Zero) ? new HardwareJoystickMap.Platform_XInput_Base.Button(value2) : null;

@@ -65,7 +65,7 @@ namespace Rewired.Data.Mapping
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 // Direct, non-virtual call to this class's DeepClone.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The copy comes back as a plain Il2CppSystem.Object; callers cast it to the type
                 // they need.
@@ -82,7 +82,7 @@ namespace Rewired.Data.Mapping
                 // on the native side.
                 parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(destination);
                 IntPtr intPtr = default;
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -90,7 +90,7 @@ namespace Rewired.Data.Mapping
             [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Platform_PS4() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HardwareJoystickMap.Platform_PS4>.NativeClassPtr)) {
                 IntPtr intPtr = default;
-                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(HardwareJoystickMap.Platform_PS4.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }

@@ -235,7 +235,7 @@ namespace Rewired.Data.Mapping
 				// il2cpp_object_get_virtual_method picks the slot for the object's actual class;
 				// il2cpp_runtime_invoke writes any thrown managed exception into exception instead
 				// of unwinding through native code.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, methodInfo), self, args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, methodInfo), self, args, out exception);
 				// Must run before result is used: when the call threw, result is not a valid
 				// return value, and this rethrows the error on the managed side.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -250,7 +250,7 @@ namespace Rewired.Data.Mapping
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result;
 			}

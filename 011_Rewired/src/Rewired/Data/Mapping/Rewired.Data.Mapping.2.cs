@@ -27,7 +27,7 @@ namespace Rewired.Data.Mapping
                     // Any managed exception thrown on the native side is returned through exc
                     // instead of unwinding across the boundary; the returned pointer is unused
                     // because the method returns void.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                     // Rethrows the captured native exception as a managed one, so callers see
                     // failures after the call rather than a silent return.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ namespace Rewired.Data.Mapping
                         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                         IntPtr exc = default(IntPtr);
                         IntPtr* arg2 = null;
-                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The result is wrapped as a plain object; callers must cast to the button
                         // type themselves.
@@ -57,7 +57,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* arg2 = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_Custom_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer from the native side maps to null, so callers must handle a
                     // missing enumerator.
@@ -71,7 +71,7 @@ namespace Rewired.Data.Mapping
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     IntPtr exc = default(IntPtr);
                     IntPtr* arg2 = null;
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(ptr);
                 }
@@ -233,7 +233,7 @@ namespace Rewired.Data.Mapping
                     IntPtr* arg2 = null;
                     // Dispatch goes through the method handle resolved for this class, not a
                     // managed virtual call.
-                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                    IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ptr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<HardwareJoystickMap.Platform>(ptr);
                 }
@@ -248,7 +248,7 @@ namespace Rewired.Data.Mapping
                 IntPtr* arg2 = null;
                 // The clone is made entirely on the native side; the result is typed as a plain
                 // object and needs a cast to the platform type.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
             }
@@ -263,7 +263,7 @@ namespace Rewired.Data.Mapping
                 // destination becomes a zero pointer and any resulting failure surfaces as the
                 // rethrown native exception.
                 IntPtr* arg2 = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)destination) };
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -276,7 +276,7 @@ namespace Rewired.Data.Mapping
                 // The native parameterless constructor is then run on the new object; if it
                 // throws, the exception is rethrown here and the wrapper is left pointing at a
                 // partly initialized object.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)arg2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

@@ -18,7 +18,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr exception = default;
 			// Looks up the override on the native object's own runtime class, so a subclass's
 			// version runs, not only this class's.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native array comes back as null rather than as an empty array.
 			return result == IntPtr.Zero ? null : new Il2CppReferenceArray<AxisCalibrationData>(result);
@@ -32,7 +32,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(elementIdentifier);
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed enum; unboxing reads its value in place. A result of
 			// null here would be read through an invalid pointer.
@@ -44,7 +44,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Platform_RawOrDirectInput.Axis_Base> IterateAxes()
 		{
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Platform_RawOrDirectInput.Axis_Base>(result);
 		}
@@ -54,7 +54,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Platform_RawOrDirectInput.Button_Base> IterateButtons()
 		{
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_Base_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Platform_RawOrDirectInput.Button_Base>(result);
 		}
@@ -64,7 +64,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		public unsafe override Il2CppSystem.Object DeepClone()
 		{
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 		}
@@ -80,7 +80,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			IntPtr exception = default;
 			// No result is read: the call only changes the destination, and any native failure
 			// surfaces on the next line.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, Platform_RawInput_Base.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -89,7 +89,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 		public unsafe Platform_RawInput_Base() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Platform_RawInput_Base>.NativeClassPtr))
 		{
 			IntPtr exception = default;
-			IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is rethrown here as a managed one, and the partly built wrapper
 			// is left unused.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -225,7 +225,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					IntPtr exception = default;
 					// Invoked through the cached handle for this class, not looked up per object,
 					// so a subclass override on the native side is not chosen here.
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_get_buttonCount_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_get_buttonCount_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The count comes back boxed; it is unboxed and read as a 32-bit integer.
 					return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -238,7 +238,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				get
 				{
 					IntPtr exception = default;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					return *(int*)IL2CPP.il2cpp_object_unbox(result);
 				}
@@ -252,7 +252,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr exception = default;
 				// Same argument layout as the outer method, but dispatched without a per-object
 				// virtual lookup.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(ControllerElementType*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -264,7 +264,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr exception = default;
 				// A null clone comes back as null; otherwise the result is an untyped native
 				// object that the caller must cast.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
 			}
@@ -276,7 +276,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(destination);
 				IntPtr exception = default;
-				IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -285,7 +285,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			public unsafe Elements() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Platform_RawInput_Base.Elements>.NativeClassPtr))
 			{
 				IntPtr exception = default;
-				IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(Platform_RawInput_Base.Elements.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -234,7 +234,7 @@ namespace Rewired.Dev.Tools
             // Instance methods pass the object pointer as the receiver and a null argument array
             // because the method takes no parameters. A native exception is returned through the
             // last out parameter instead of unwinding into managed code.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             // Rethrows any native exception as a managed one. Skipping this step would let a
             // failed native call look like a success.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -246,7 +246,7 @@ namespace Rewired.Dev.Tools
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -258,7 +258,7 @@ namespace Rewired.Dev.Tools
             IntPtr intPtr = default(IntPtr);
             // Runs the native OnGUI body. Calling it outside Unity's GUI event pass may fail on
             // the native side, and such a failure surfaces as an exception from the call below.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -277,7 +277,7 @@ namespace Rewired.Dev.Tools
             // only through this stack slot while the call runs.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(label);
             // Static methods are invoked with a zero receiver.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -291,7 +291,7 @@ namespace Rewired.Dev.Tools
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_RefreshFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_RefreshFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -306,7 +306,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(joysticks);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyJoystickFlags_Private_Static_Void_IList_1_Joystick_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyJoystickFlags_Private_Static_Void_IList_1_Joystick_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -320,7 +320,7 @@ namespace Rewired.Dev.Tools
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ResetFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ResetFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -333,7 +333,7 @@ namespace Rewired.Dev.Tools
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ClearFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ClearFlagsNamed_Private_Static_Void_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -347,7 +347,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(customControllers);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyCustomControllerFlags_Private_Static_Void_IList_1_CustomController_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyCustomControllerFlags_Private_Static_Void_IList_1_CustomController_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -361,7 +361,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyInputBehaviorFlags_Private_Static_Void_IList_1_InputBehavior_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyInputBehaviorFlags_Private_Static_Void_IList_1_InputBehavior_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -376,7 +376,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerFlags_Private_Static_Void_Controller_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerFlags_Private_Static_Void_Controller_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -390,7 +390,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(axes);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyAxisFlags_Private_Static_Void_IList_1_Axis_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyAxisFlags_Private_Static_Void_IList_1_Axis_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -404,7 +404,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(map);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerMapFlags_Private_Static_Void_ControllerMap_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerMapFlags_Private_Static_Void_ControllerMap_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -418,7 +418,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(map);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerMapWithAxesFlags_Private_Static_Void_ControllerMapWithAxes_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerMapWithAxesFlags_Private_Static_Void_ControllerMapWithAxes_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -431,7 +431,7 @@ namespace Rewired.Dev.Tools
             // pointer.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(aem);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetActionElementLabel_Private_Static_String_ActionElementMap_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetActionElementLabel_Private_Static_String_ActionElementMap_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The returned native string is converted to a managed string. A zero result is passed
             // straight to the conversion without a separate check.
@@ -448,7 +448,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(clmgr);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyLayoutManagerFlags_Private_Static_Void_ControllerMapLayoutManager_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyLayoutManagerFlags_Private_Static_Void_ControllerMapLayoutManager_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -462,7 +462,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(cmenb);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyEnablerFlags_Private_Static_Void_ControllerMapEnabler_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyEnablerFlags_Private_Static_Void_ControllerMapEnabler_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -476,7 +476,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(csmgr);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplySetSelectorFlags_Private_Static_Void_ControllerSetSelector_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplySetSelectorFlags_Private_Static_Void_ControllerSetSelector_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -491,7 +491,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(label);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerStateFlags_Private_Static_Void_Controller_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyControllerStateFlags_Private_Static_Void_Controller_IDictionary_2_String_Boolean_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -513,7 +513,7 @@ namespace Rewired.Dev.Tools
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(axisName);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(prefix);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisFlags_Private_Static_Void_IControllerTemplateAxis_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisFlags_Private_Static_Void_IControllerTemplateAxis_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -528,7 +528,7 @@ namespace Rewired.Dev.Tools
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(buttonName);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(prefix);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonFlags_Private_Static_Void_IControllerTemplateButton_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonFlags_Private_Static_Void_IControllerTemplateButton_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -545,7 +545,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(axis);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(axisName);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisNameFlags_Private_Static_Void_IControllerTemplateAxis_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisNameFlags_Private_Static_Void_IControllerTemplateAxis_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -559,7 +559,7 @@ namespace Rewired.Dev.Tools
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(button);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(buttonName);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonNameFlags_Private_Static_Void_IControllerTemplateButton_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonNameFlags_Private_Static_Void_IControllerTemplateButton_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -574,7 +574,7 @@ namespace Rewired.Dev.Tools
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(axisName);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(prefix);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisSourceFlags_Private_Static_Void_IControllerTemplateAxisSource_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateAxisSourceFlags_Private_Static_Void_IControllerTemplateAxisSource_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -589,7 +589,7 @@ namespace Rewired.Dev.Tools
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(buttonName);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(prefix);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonSourceFlags_Private_Static_Void_IControllerTemplateButtonSource_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyTemplateButtonSourceFlags_Private_Static_Void_IControllerTemplateButtonSource_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -604,7 +604,7 @@ namespace Rewired.Dev.Tools
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(targetName);
             ptr[2] = IL2CPP.ManagedStringToIl2Cpp(prefix);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyElementTargetFlags_Private_Static_Void_IControllerElementTarget_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_ApplyElementTargetFlags_Private_Static_Void_IControllerElementTarget_String_String_IDictionary_2_String_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -617,7 +617,7 @@ namespace Rewired.Dev.Tools
         public unsafe static GUIStyle GetLabelStyle()
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetLabelStyle_Private_Static_GUIStyle_0, IntPtr.Zero, (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetLabelStyle_Private_Static_GUIStyle_0, IntPtr.Zero, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             GUIStyle result;
@@ -641,7 +641,7 @@ namespace Rewired.Dev.Tools
         public unsafe static GUIStyle GetToggleStyle()
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetToggleStyle_Public_Static_GUIStyle_0, IntPtr.Zero, (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_GetToggleStyle_Public_Static_GUIStyle_0, IntPtr.Zero, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             GUIStyle result;
@@ -667,7 +667,7 @@ namespace Rewired.Dev.Tools
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(toggleStyle);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_CopyStyle_Private_Static_GUIStyle_GUIStyle_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr_CopyStyle_Private_Static_GUIStyle_GUIStyle_0, IntPtr.Zero, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             GUIStyle result;
@@ -691,7 +691,7 @@ namespace Rewired.Dev.Tools
         public unsafe DebugInformation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugInformation>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -798,7 +798,7 @@ namespace Rewired.Dev.Tools
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(label);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(controllerName);
                 ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr__ctor_Public_Void_String_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr__ctor_Public_Void_String_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -814,7 +814,7 @@ namespace Rewired.Dev.Tools
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(label);
                 ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_MatchesFilter_Private_Boolean_String_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_MatchesFilter_Private_Boolean_String_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Native invoke returns value types boxed. Unboxing and reading one byte yields
                 // the bool, so this read width must stay matched to a bool return.
@@ -830,7 +830,7 @@ namespace Rewired.Dev.Tools
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(key);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(dict);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_MatchesKey_Private_Boolean_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_MatchesKey_Private_Boolean_String_IDictionary_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed bool result is unboxed in the same way as MatchesFilter.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -844,7 +844,7 @@ namespace Rewired.Dev.Tools
                 IntPtr intPtr = default(IntPtr);
                 // Runs the native Dispose on the native instance. The managed wrapper is not
                 // cleared by this call.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.BindingFilter.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -903,7 +903,7 @@ namespace Rewired.Dev.Tools
                 get
                 {
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputLimits.NativeMethodInfoPtr_DefaultSlots_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputLimits.NativeMethodInfoPtr_DefaultSlots_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The getter's int result comes back boxed and is unboxed to 32 bits.
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -955,7 +955,7 @@ namespace Rewired.Dev.Tools
             {
                 IntPtr intPtr = default(IntPtr);
                 // There are no arguments and no return value. Only the exception slot is checked.
-                IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_ResetDebugState_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_ResetDebugState_Public_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -964,7 +964,7 @@ namespace Rewired.Dev.Tools
             public unsafe static void FlushDebugState()
             {
                 IntPtr intPtr = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_FlushDebugState_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_FlushDebugState_Public_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -978,7 +978,7 @@ namespace Rewired.Dev.Tools
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(label);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(alternateInfo);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_LogDebugPair_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_LogDebugPair_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -991,7 +991,7 @@ namespace Rewired.Dev.Tools
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(label);
                 // The curve goes across as an object pointer and is not copied by this wrapper.
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(curve);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_LogCurve_Public_Static_Void_String_AnimationCurve_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugActions.NativeMethodInfoPtr_LogCurve_Public_Static_Void_String_AnimationCurve_0, IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -1056,7 +1056,7 @@ namespace Rewired.Dev.Tools
                     // this call.
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = (IntPtr)(&value);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugTiming.NativeMethodInfoPtr_HorizontalScale_Public_Static_set_Void_Single_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugTiming.NativeMethodInfoPtr_HorizontalScale_Public_Static_set_Void_Single_0, IntPtr.Zero, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -1071,7 +1071,7 @@ namespace Rewired.Dev.Tools
                     // Same by-address passing as HorizontalScale.
                     IntPtr* ptr = stackalloc IntPtr[1];
                     *ptr = (IntPtr)(&value);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugTiming.NativeMethodInfoPtr_VerticalScale_Public_Static_set_Void_Single_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.DebugTiming.NativeMethodInfoPtr_VerticalScale_Public_Static_set_Void_Single_0, IntPtr.Zero, (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
             }
@@ -1122,7 +1122,7 @@ namespace Rewired.Dev.Tools
             public unsafe InputActionComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugInformation.InputActionComparer>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputActionComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputActionComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -1135,7 +1135,7 @@ namespace Rewired.Dev.Tools
                 IntPtr* ptr = stackalloc IntPtr[2];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputActionComparer.NativeMethodInfoPtr_CompareActions_Internal_Int32_InputAction_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputActionComparer.NativeMethodInfoPtr_CompareActions_Internal_Int32_InputAction_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The comparison result is unboxed as a 32-bit int. Its sign gives the ordering of
                 // x relative to y.
@@ -1228,7 +1228,7 @@ namespace Rewired.Dev.Tools
             public unsafe InputCategoryFilter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugInformation.InputCategoryFilter>.NativeClassPtr))
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputCategoryFilter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputCategoryFilter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -1239,7 +1239,7 @@ namespace Rewired.Dev.Tools
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputCategoryFilter.NativeMethodInfoPtr_ContainsAction_Internal_Boolean_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInformation.InputCategoryFilter.NativeMethodInfoPtr_ContainsAction_Internal_Boolean_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The result comes back as a boxed bool and is unboxed to a single byte.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

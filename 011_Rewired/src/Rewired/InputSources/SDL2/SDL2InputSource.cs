@@ -219,7 +219,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr exception = default(System.IntPtr);
 			// Any exception thrown by the native method comes back through this out value instead
 			// of unwinding through managed frames.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDeviceChangedHandler_Private_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDeviceChangedHandler_Private_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Turns a native exception into a managed one, so a failure on the native side reaches
 			// the caller as a thrown exception and not as a silent return.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -234,7 +234,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDeviceChangedHandler_Private_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDeviceChangedHandler_Private_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -249,7 +249,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr exception = default(System.IntPtr);
 			// Forwards to the native event accessor; what adding the same delegate twice or
 			// removing one that was never added does is decided on the native side.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -262,7 +262,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr* args = stackalloc System.IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -277,7 +277,7 @@ namespace Rewired.InputSources.SDL2
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
 			// No arguments are passed, so the argument array is null.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -287,7 +287,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -303,7 +303,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr exception = default(System.IntPtr);
 			// The method pointer comes from the per-T store, not the open generic pointer, because
 			// the native runtime can only invoke a method closed over a concrete type argument.
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result means the native method returned null, which reaches the caller as
 			// null rather than as a wrapper around a zero pointer.
@@ -316,7 +316,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetJoystickCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke returns the int boxed as an object, so it is unboxed and read in
 			// place; the result is assumed to be non-null once no exception was raised.
@@ -333,7 +333,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -343,7 +343,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PollDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -353,7 +353,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -363,7 +363,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -377,7 +377,7 @@ namespace Rewired.InputSources.SDL2
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -393,7 +393,7 @@ namespace Rewired.InputSources.SDL2
 			System.IntPtr exception = default(System.IntPtr);
 			// Finalize is resolved against the object's runtime class before the call, so a native
 			// override runs instead of the base slot cached in the static constructor.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -941,7 +941,7 @@ namespace Rewired.HID.Drivers
 				// reading. A native exception comes back through the out pointer instead of being
 				// thrown.
 				var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isVibrating_Private_get_Boolean_0, 
-				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 				// Checked before unboxing, because on an exception the returned box is not valid.
 				Il2CppException.RaiseExceptionIfNecessary(__0);
 				var __2 = *(bool*) IL2CPP.il2cpp_object_unbox(__1);
@@ -961,7 +961,7 @@ namespace Rewired.HID.Drivers
 				var used = (IntPtr*)null;
 
 				var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AccelerometerValue_Public_Virtual_Final_New_get_Vector3_0, 
-				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 				Il2CppException.RaiseExceptionIfNecessary(__0);
 				var __2 = *(Vector3*) IL2CPP.il2cpp_object_unbox(__1);
 				
@@ -980,7 +980,7 @@ namespace Rewired.HID.Drivers
 				var used = (IntPtr*)null;
 
 				var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Orientation_Public_Virtual_Final_New_get_Quaternion_0, 
-				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 				Il2CppException.RaiseExceptionIfNecessary(__0);
 				var __2 = *(Quaternion*) IL2CPP.il2cpp_object_unbox(__1);
 				
@@ -998,7 +998,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetOrientation_Public_Virtual_Final_New_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1014,7 +1014,7 @@ namespace Rewired.HID.Drivers
 				var used = (IntPtr*)null;
 
 				var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTouches_Public_Virtual_Final_New_get_Int32_0, 
-				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+				                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 				Il2CppException.RaiseExceptionIfNecessary(__0);
 				var __2 = *(int*) IL2CPP.il2cpp_object_unbox(__1);
 				
@@ -1032,7 +1032,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1048,7 +1048,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(args)};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1065,7 +1065,7 @@ namespace Rewired.HID.Drivers
 			// Looks up the override on the object's actual class before invoking, so a subclass
 			// override runs. The other methods here call the exact method info and skip overrides.
 			var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			// A zero result maps to null, so callers must check for no extension.
 			var __2 = __1 == IntPtr.Zero ? null : new Controller.Extension(__1);
@@ -1082,7 +1082,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendOutputReport_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1097,7 +1097,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadInputReport_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1114,7 +1114,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{buffer == null ? default : buffer.Pointer};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseInputBuffer_Private_Void_NativeBuffer_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1129,7 +1129,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTouchState_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1143,7 +1143,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{input == null ? default : input.Pointer};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertToVector3_Private_Vector3_Il2CppStructArray_1_Single_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			var __2 = *(Vector3*) IL2CPP.il2cpp_object_unbox(__1);
 			return __2;
@@ -1161,7 +1161,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{output == null ? default : output.Pointer, input == null ? default : input.Pointer};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteHapticData_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1176,7 +1176,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{output == null ? default : output.Pointer, input == null ? default : input.Pointer};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteAudioData_Private_Void_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Single_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1190,7 +1190,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAxisValue_Private_Single_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			var __2 = *(float*) IL2CPP.il2cpp_object_unbox(__1);
 			
@@ -1209,7 +1209,7 @@ namespace Rewired.HID.Drivers
 			IntPtr* used = stackalloc IntPtr[]{readBuffer == null ? default : readBuffer.Pointer, output == null ? default : output.Pointer};
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTouchData_Private_Void_NativeBuffer_Il2CppStructArray_1_TouchData_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1223,7 +1223,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearOutputReport_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1237,7 +1237,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTriggers_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1251,7 +1251,7 @@ namespace Rewired.HID.Drivers
 			var used = (IntPtr*)null;
 
 			var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyLightState_Private_Void_0, 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1268,7 +1268,7 @@ namespace Rewired.HID.Drivers
 			// Dispatched through the object's actual class like CreateControllerExtension, so a
 			// subclass finalizer runs.
 			var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), 
-			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+			                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 			Il2CppException.RaiseExceptionIfNecessary(__0);
 			
 		}
@@ -1448,7 +1448,7 @@ namespace Rewired.HID.Drivers
 						var used = (IntPtr*)null;
 
 						var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, 
-						                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, ref __0);
+						                                       IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) used, out __0);
 						Il2CppException.RaiseExceptionIfNecessary(__0);
 						
 					}

@@ -76,7 +76,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 			// This throws if the wrapper has no native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is rethrown as a managed one. The result is only unboxed once the
 			// call is known to have succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -90,7 +90,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -100,7 +100,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Initialize_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Initialize_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -117,7 +117,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(report));
 		// A null array is passed as a zero pointer and is not rejected on the managed side.
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ProcessRawReport_Private_Boolean_RawReport_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ProcessRawReport_Private_Boolean_RawReport_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -130,7 +130,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HandleBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_HandleBuffer_Private_Void_NativeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -140,7 +140,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_CheckConnection_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_CheckConnection_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -150,7 +150,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ReadStatusByte_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ReadStatusByte_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(byte*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -161,7 +161,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_IsCalibrated_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_IsCalibrated_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -175,7 +175,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(first);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(second);
 		// Static methods are invoked with a zero instance pointer.
-		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ApplyCalibration_Private_Static_Void_Il2CppStructArray_1_Byte_StickCalibration_StickCalibration_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.NativeMethodInfoPtr_ApplyCalibration_Private_Static_Void_Il2CppStructArray_1_Byte_StickCalibration_StickCalibration_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -187,7 +187,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		nint exception = default;
 		// The method is resolved against the runtime type of this object, so an override in a
 		// derived native class is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -586,7 +586,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_get_Attitude_Public_get_FloatVector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_get_Attitude_Public_get_FloatVector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(NintendoSwitchGamepadDriver.FloatVector4*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -600,7 +600,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 			nint exception = default;
 			nint* args = stackalloc nint[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(state);
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr__ctor_Public_Void_InputDeviceState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -610,7 +610,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -619,7 +619,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.MotionSample.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -718,7 +718,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		public unsafe static NintendoSwitchGamepadDriver.FloatVector4 Identity()
 		{
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.FloatVector4.NativeMethodInfoPtr_Identity_Public_Static_FloatVector4_0, IntPtr.Zero, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.FloatVector4.NativeMethodInfoPtr_Identity_Public_Static_FloatVector4_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The struct is returned boxed and is copied out by value.
 			return *(NintendoSwitchGamepadDriver.FloatVector4*)IL2CPP.il2cpp_object_unbox(result);
@@ -828,7 +828,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string result is converted to a managed string.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -839,7 +839,7 @@ public class NintendoSwitchGamepadDriver : HIDDeviceDriver
 		public unsafe StickCalibration() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NintendoSwitchGamepadDriver.StickCalibration>.NativeClassPtr))
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NintendoSwitchGamepadDriver.StickCalibration.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -155,7 +155,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		// constructor takes.
 		void** intPtr = stackalloc void*[1];
 		*(nint*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
-		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
 		// A native exception comes back through ptr and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
 	}
@@ -169,7 +169,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		void** intPtr = null;
 		// Resolves the virtual slot on the actual object, so a subclass override runs instead of
 		// this class's method.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateControllerExtension_Public_Virtual_Extension_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
 		IntPtr ptr2 = num;
 		// A zero result means no extension was created and is returned as null.
@@ -183,7 +183,7 @@ public class RailDriverDriver : HIDDeviceDriver
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint ptr = 0;
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary((IntPtr)ptr);
 	}
 

@@ -157,7 +157,7 @@ namespace Rewired.Utils.Classes.Data {
                 // any constructor, then the native parameterless constructor is invoked on it.
                 // Skipping the invoke would leave native fields at their zero defaults.
                 IntPtr exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
                 // A native exception is rethrown here as a managed one, after the object has
                 // already been allocated.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -172,7 +172,7 @@ namespace Rewired.Utils.Classes.Data {
                 IntPtr exc = default;
                 var array = stackalloc IntPtr[1];
                 *array = IL2CPP.Il2CppObjectBaseToPtr(field);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NnLfgRhpbQVprakyweYkUFoentAp_Internal_Boolean_FieldInfo_0, this.Pointer, (void**) array, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NnLfgRhpbQVprakyweYkUFoentAp_Internal_Boolean_FieldInfo_0, this.Pointer, (void**) array, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boolean comes back boxed and is read in place from the unboxed storage. A
                 // null return would make this dereference fault.
@@ -186,7 +186,7 @@ namespace Rewired.Utils.Classes.Data {
                 IntPtr exc = default;
                 var array = stackalloc IntPtr[1];
                 *array = IL2CPP.Il2CppObjectBaseToPtr(field);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DPGonHlzSHapWvoOfhKPXCTWSUlT_Internal_String_FieldInfo_0, this.Pointer, (void**) array, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DPGonHlzSHapWvoOfhKPXCTWSUlT_Internal_String_FieldInfo_0, this.Pointer, (void**) array, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native name string is copied into a new managed string. A null native result
                 // is returned as null.
@@ -202,7 +202,7 @@ namespace Rewired.Utils.Classes.Data {
                 IntPtr exc = default;
                 var array = stackalloc IntPtr[1];
                 *array = IL2CPP.Il2CppObjectBaseToPtr(property);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gGAauUriuXNvtqdSQYcsLBRUQYLr_Internal_Boolean_PropertyInfo_0, this.Pointer, (void**) array, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gGAauUriuXNvtqdSQYcsLBRUQYLr_Internal_Boolean_PropertyInfo_0, this.Pointer, (void**) array, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -216,7 +216,7 @@ namespace Rewired.Utils.Classes.Data {
                 *array = IL2CPP.Il2CppObjectBaseToPtr(property);
                 // The argument array holds exactly one pointer, matching the single PropertyInfo
                 // parameter of the native method.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_juCFKbGoPNFHuucnRGledkgVkHxeb_Internal_String_PropertyInfo_0, this.Pointer, (void**) array, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_juCFKbGoPNFHuucnRGledkgVkHxeb_Internal_String_PropertyInfo_0, this.Pointer, (void**) array, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }

@@ -18,7 +18,7 @@ namespace Rewired.Utils.Classes.Data {
             arguments[1] = IL2CPP.ManagedStringToIl2Cpp(xmlString);
             // A static method is invoked with a zero instance pointer; the argument array order
             // must match the native parameter order, type first.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromXml_Public_Static_SerializedObject_Type_String_0, 0, (void**)arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromXml_Public_Static_SerializedObject_Type_String_0, 0, (void**)arguments, out exception);
             // Any exception thrown on the native side comes back through this out pointer and is
             // rethrown here as a managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -198,7 +198,7 @@ namespace Rewired.Utils.Classes.Data {
                 nint exception = default;
                 // For a value type the instance argument must point at the unboxed data, not at
                 // the box header, so the box is unboxed before invoking.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(instance), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(instance), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string; a zero result gives null.
                 return IL2CPP.Il2CppStringToManaged(result);
