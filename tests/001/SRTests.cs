@@ -16,5 +16,15 @@ namespace Tests.Part001
 
             Assert.Equal("{0} with arg", SR.Format("{0}", arg));
         }
+
+        [Fact]
+        public void ModuleTypeResolvesToTheClassNamedByAssemblyAndName()
+        {
+#pragma warning disable CS0618
+            var type = ClassCompilerGeneratedPrivate23.Il2CppType;
+#pragma warning restore CS0618
+            var klass = NativeHost.ClassOfTypeObject(type.Pointer);
+            Assert.Equal(("System.Numerics", "", "<Module>"), (klass.Assembly, klass.Namespace, klass.Name));
+        }
     }
 }

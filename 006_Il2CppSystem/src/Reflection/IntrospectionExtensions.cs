@@ -15,6 +15,11 @@ public static class IntrospectionExtensions
 {
     private static readonly nint NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0;
 
+    static IntrospectionExtensions()
+    {
+        NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "IntrospectionExtensions"), false, "GetTypeInfo", "System.Reflection.TypeInfo", "System.Type");
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 770815, RefRangeEnd = 770816, XrefRangeStart = 770800, XrefRangeEnd = 770815, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe TypeInfo GetTypeInfo(this Il2CppSystem.Type type) {
