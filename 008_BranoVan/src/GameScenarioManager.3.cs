@@ -7,7 +7,7 @@ using Rewired;
 using Il2CppInterop.Common.Attributes;
 
 
-public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioManager.GameScenarioState>
+public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState>
 {
     public unsafe bool shouldLaunchDirectlyToContinue
     {

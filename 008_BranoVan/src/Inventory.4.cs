@@ -431,23 +431,4 @@ public partial class Inventory : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 	}
-
-	public partial class QueuedNewItem : Il2CppSystem.Object
-	{
-		private static readonly nint NativeFieldInfoPtr_item;
-
-		private static readonly nint NativeFieldInfoPtr_source;
-
-		private static readonly nint NativeFieldInfoPtr_select;
-
-		private static readonly nint NativeFieldInfoPtr_quantity;
-
-		private static readonly nint NativeFieldInfoPtr_ressurected;
-
-		private static readonly nint NativeFieldInfoPtr_disableGoldScale;
-
-		private static readonly nint NativeFieldInfoPtr_sourceObject;
-
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-	}
 }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
-public class Inventory : MonoBehaviour {
+public partial class Inventory : MonoBehaviour {
     /// <summary>
     /// Managed view of a pending new-item record. Every property reads or writes the native
     /// object's memory directly, so changes are visible to native code at once and nothing is

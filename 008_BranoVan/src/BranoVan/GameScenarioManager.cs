@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
-namespace BranoVan
-{
-	public partial class GameScenarioManager : global::BranoVan.CoroutineStateMachine<global::BranoVan.GameScenarioState>
+	public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState>
 	{
 		public sealed partial class _OnNormal_d__47 : global::Il2CppSystem.Object
 		{
@@ -11,27 +9,27 @@ namespace BranoVan
 				// The nested class is found by its generated name inside the outer class's
 				// pointer. The outer class pointer must therefore be set before this constructor
 				// runs, or the lookup has no parent to search.
-				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager>.NativeClassPtr, "<OnNormal>d__47");
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager>.NativeClassPtr, "<OnNormal>d__47");
 				// The native class is initialized before its fields and methods are looked up, so
 				// its static state is ready before any wrapper touches an instance.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr);
 				// Field handles are looked up once by exact native name and cached in statics. The
 				// accessors below depend on these names, so a renamed native field breaks every
 				// read and write of it.
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>1__state");
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>2__current");
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>4__this");
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<playerDamage>5__2");
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<playerBrain>5__3");
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<ok>5__4");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>1__state");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>2__current");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<>4__this");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<playerDamage>5__2");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<playerBrain>5__3");
+				global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, "<ok>5__4");
 				// Methods are resolved by metadata token rather than by name. The tokens only hold
 				// for the native build they were taken from.
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672880);
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672881);
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672882);
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672883);
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672884);
-				global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672885);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672880);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672881);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672882);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672883);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672884);
+				global::GameScenarioManager._OnNormal_d__47.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnNormal_d__47>.NativeClassPtr, 100672885);
 			}
 
 			/// <summary>
@@ -53,11 +51,11 @@ namespace BranoVan
 					// The state is read straight from native memory with no runtime call. Writing
 					// it through the setter moves the coroutine to another step without running
 					// any of its code.
-					return *(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state)));
+					return *(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state)));
 				}
 				set
 				{
-					*(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___1__state))) = value;
 				}
 			}
 
@@ -72,7 +70,7 @@ namespace BranoVan
 					// The field is read at the object's base address plus the offset the runtime
 					// reports for this field, so the layout follows whatever the loaded native
 					// class declares.
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current)));
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current)));
 					global::Il2CppSystem.Object result;
 					if (valuePointer == (nint)0)
 					{
@@ -94,33 +92,33 @@ namespace BranoVan
 					// pointer store, so the native collector sees the new reference from this heap
 					// object. A plain store could leave the referenced object looking unreachable.
 					// A null value is written as a zero pointer, which clears the field.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___2__current))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
 			/// <summary>
 			/// This is the manager instance that owns this coroutine.
 			/// </summary>
-			public unsafe global::BranoVan.GameScenarioManager __4__this
+			public unsafe global::GameScenarioManager __4__this
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this)));
-					global::BranoVan.GameScenarioManager result;
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this)));
+					global::GameScenarioManager result;
 					if (valuePointer == (nint)0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new global::BranoVan.GameScenarioManager(valuePointer);
+						result = new global::GameScenarioManager(valuePointer);
 					}
 					return result;
 				}
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr___4__this))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
@@ -128,52 +126,52 @@ namespace BranoVan
 			/// This holds the player's damage component, captured by the coroutine while it runs.
 			/// It is null until the coroutine sets it.
 			/// </summary>
-			public unsafe global::BranoVan.SimulationDamageableComponent _playerDamage_5__2
+			public unsafe global::SimulationDamageableComponent _playerDamage_5__2
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2)));
-					global::BranoVan.SimulationDamageableComponent result;
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2)));
+					global::SimulationDamageableComponent result;
 					if (valuePointer == (nint)0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new global::BranoVan.SimulationDamageableComponent(valuePointer);
+						result = new global::SimulationDamageableComponent(valuePointer);
 					}
 					return result;
 				}
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerDamage_5__2))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
 			/// <summary>
 			/// This holds the player's brain component, which the coroutine keeps across steps.
 			/// </summary>
-			public unsafe global::BranoVan.SimulationBrainComponent _playerBrain_5__3
+			public unsafe global::SimulationBrainComponent _playerBrain_5__3
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3)));
-					global::BranoVan.SimulationBrainComponent result;
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3)));
+					global::SimulationBrainComponent result;
 					if (valuePointer == (nint)0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new global::BranoVan.SimulationBrainComponent(valuePointer);
+						result = new global::SimulationBrainComponent(valuePointer);
 					}
 					return result;
 				}
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__playerBrain_5__3))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
@@ -185,7 +183,7 @@ namespace BranoVan
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4)));
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4)));
 					global::Il2CppSystem.Collections.IEnumerator result;
 					if (valuePointer == (nint)0)
 					{
@@ -200,7 +198,7 @@ namespace BranoVan
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnNormal_d__47.NativeFieldInfoPtr__ok_5__4))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 		}
@@ -243,7 +241,7 @@ namespace BranoVan
 				// Passing null as the argument array matches the native method, which takes no
 				// arguments. An exception raised natively is stored in exc, not thrown across the
 				// boundary.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A native exception is rethrown here as a managed exception, so callers see the
 				// failure after the call returns.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -257,7 +255,7 @@ namespace BranoVan
 				nint exc = 0;
 				// The native bool comes back boxed, so it must be unboxed before it is read. A
 				// false result means the coroutine has finished.
-				IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Unboxing happens only after the exception check, because a failed call gives no
 				// valid box to read.
@@ -274,7 +272,7 @@ namespace BranoVan
 					nint exc = 0;
 					// Current is taken through the runtime method rather than the field, so any
 					// logic in the native getter still runs.
-					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint valuePointer = returnPointer;
 					global::Il2CppSystem.Object result;
@@ -299,7 +297,7 @@ namespace BranoVan
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = 0;
 				// Reset runs the native implementation, and whatever it raises is rethrown below.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -311,7 +309,7 @@ namespace BranoVan
 				{
 					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint exc = 0;
-					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+					IntPtr returnPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 					nint valuePointer = returnPointer;
 					global::Il2CppSystem.Object result;
@@ -331,21 +329,21 @@ namespace BranoVan
 			{
 				// This resolves the nested class inside the manager class and needs the manager's
 				// class pointer to be set first.
-				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager>.NativeClassPtr, "<OnPlayerDead>d__48");
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager>.NativeClassPtr, "<OnPlayerDead>d__48");
 				// The class is initialized before any field or method handle is taken from it.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>1__state");
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>2__current");
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>4__this");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>1__state");
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>2__current");
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<>4__this");
 				// This handle is the cinematic enumerator that the death coroutine holds across
 				// steps.
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<cinematic>5__2");
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672886);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672887);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672888);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672889);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672890);
-				global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BranoVan.GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672891);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, "<cinematic>5__2");
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672886);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672887);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672888);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672889);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672890);
+				global::GameScenarioManager._OnPlayerDead_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::GameScenarioManager._OnPlayerDead_d__48>.NativeClassPtr, 100672891);
 			}
 
 			public _OnPlayerDead_d__48(global::System.IntPtr pointer) : base(pointer)
@@ -360,11 +358,11 @@ namespace BranoVan
 			{
 				get
 				{
-					return *(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state)));
+					return *(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state)));
 				}
 				set
 				{
-					*(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state))) = value;
+					*(int*)((long)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___1__state))) = value;
 				}
 			}
 
@@ -372,7 +370,7 @@ namespace BranoVan
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current)));
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current)));
 					global::Il2CppSystem.Object result;
 					if (valuePointer == (nint)0)
 					{
@@ -387,30 +385,30 @@ namespace BranoVan
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___2__current))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
-			public unsafe global::BranoVan.GameScenarioManager __4__this
+			public unsafe global::GameScenarioManager __4__this
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this)));
-					global::BranoVan.GameScenarioManager result;
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this)));
+					global::GameScenarioManager result;
 					if (valuePointer == (nint)0)
 					{
 						result = null;
 					}
 					else
 					{
-						result = new global::BranoVan.GameScenarioManager(valuePointer);
+						result = new global::GameScenarioManager(valuePointer);
 					}
 					return result;
 				}
 				set
 				{
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr___4__this))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 
@@ -421,7 +419,7 @@ namespace BranoVan
 			{
 				get
 				{
-					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2)));
+					nint valuePointer = *(nint*)((ulong)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2)));
 					global::Il2CppSystem.Collections.IEnumerator result;
 					if (valuePointer == (nint)0)
 					{
@@ -438,7 +436,7 @@ namespace BranoVan
 					nint thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The value is stored through the write barrier so the collector tracks the
 					// new enumerator reference. Null clears the field.
-					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BranoVan.GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
+					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((ulong)thisPointer + (ulong)((long)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::GameScenarioManager._OnPlayerDead_d__48.NativeFieldInfoPtr__cinematic_5__2))), (value != null) ? global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
 				}
 			}
 		}
@@ -469,4 +467,3 @@ namespace BranoVan
 			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		}
 	}
-}

@@ -1,7 +1,5 @@
 #pragma warning disable CS0108
 #pragma warning disable CS1591
-namespace BranoVan
-{
     public partial class PlayerController : UnityEngine.MonoBehaviour
     {
         /// <summary>
@@ -115,7 +113,7 @@ namespace BranoVan
         /// Nested PlayerItemState reference. It is wrapped with that nested type's pointer
         /// constructor, so the native object behind it has to be of that type.
         /// </summary>
-        public BranoVan.PlayerController.PlayerItemState playerItemState
+        public PlayerController.PlayerItemState playerItemState
         {
             get
             {
@@ -123,7 +121,7 @@ namespace BranoVan
                 {
                     var __this = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __value = *(System.IntPtr*)(void*)(System.IntPtr)((byte*)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerItemState));
-                    return __value == System.IntPtr.Zero ? null : new BranoVan.PlayerController.PlayerItemState(__value);
+                    return __value == System.IntPtr.Zero ? null : new PlayerController.PlayerItemState(__value);
                 }
             }
             set
@@ -669,7 +667,7 @@ namespace BranoVan
         /// Nested QueuedInput reference. It is wrapped with that nested type's pointer constructor
         /// and reads as null when the field is unset.
         /// </summary>
-        public BranoVan.PlayerController.QueuedInput exitInput
+        public PlayerController.QueuedInput exitInput
         {
             get
             {
@@ -677,7 +675,7 @@ namespace BranoVan
                 {
                     var __this = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __value = *(System.IntPtr*)(void*)(System.IntPtr)((byte*)__this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitInput));
-                    return __value == System.IntPtr.Zero ? null : new BranoVan.PlayerController.QueuedInput(__value);
+                    return __value == System.IntPtr.Zero ? null : new PlayerController.QueuedInput(__value);
                 }
             }
             set
@@ -690,6 +688,5 @@ namespace BranoVan
             }
         }
     }
-}
 #pragma warning restore CS0108
 #pragma warning restore CS1591

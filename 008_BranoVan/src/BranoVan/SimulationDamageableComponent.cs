@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
-namespace BranoVan;
 
 public partial class SimulationDamageableComponent : UpdateableSimulationBehaviour
 {
@@ -251,10 +250,6 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (obj == IntPtr.Zero) ? null : new global::Il2CppSystem.IAsyncResult(obj);
         }
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0;
-        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
-        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
     }
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace Il2Cpp;
 
 public partial class MansionSimulationManager : MonoBehaviour
 {

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace Il2Cpp;
 
 public partial class PlayerProfile : Il2CppSystem.Object
 {

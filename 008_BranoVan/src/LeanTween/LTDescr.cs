@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 
-namespace LeanTween;
 
 public partial class LTDescr : Il2CppSystem.Object
 {

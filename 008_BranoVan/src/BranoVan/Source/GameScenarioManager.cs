@@ -1,7 +1,6 @@
 using System;
 using Il2CppDalsaNex.AssemblyCSharp;
 
-namespace BranoVan.Source;
 
 public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState> {
     public sealed partial class _OnTitle_d__35 : Il2CppSystem.Object {

@@ -65,7 +65,6 @@ using UnityEngine.SceneManagement;
 
 #pragma warning disable CS0618
 
-namespace BranoVan.Scripts.Il2Cpp;
 
 public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState>
 {
