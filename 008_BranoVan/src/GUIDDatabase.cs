@@ -86,7 +86,7 @@ public class GUIDDatabase<T> : GUIDDatabaseBase where T : GUIDReferenceable
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native return is turned into T by the generic helper, which copes with both
 			// reference and value forms of T.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGcObject: false, isFieldPointer: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 		}
 
 		static __c()
@@ -148,7 +148,7 @@ public class GUIDDatabase<T> : GUIDDatabaseBase where T : GUIDReferenceable
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unlike CardForGUIDUntyped, this has no explicit zero check; the generic conversion
 		// decides what a missing card becomes.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewGcObject: false, isFieldPointer: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	[CallerCount(12)]

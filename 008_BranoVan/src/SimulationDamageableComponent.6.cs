@@ -39,7 +39,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 				// Writes go through the GC write barrier so the native collector sees the new
 				// reference; a plain pointer store could let the target be collected while still
 				// referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemEffect)), targetPointer: IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -87,7 +87,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer: intPtr, fieldPtr: (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemEffect)), targetPointer: IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemEffect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

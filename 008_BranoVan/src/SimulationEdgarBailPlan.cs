@@ -113,7 +113,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 			// The write goes through the GC write barrier so the collector sees the new reference;
 			// a plain pointer store could let the referenced object be freed. Assigning null
 			// clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), targetAddress: (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acceptableRoomCards));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_acceptableRoomCards), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -126,7 +126,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), targetAddress: (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromMood));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromMood), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -139,7 +139,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), targetAddress: (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toMood));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toMood), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -152,7 +152,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), targetAddress: (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectToRemove));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effectToRemove), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,7 +165,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr(value), obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), targetAddress: (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_edgarDisappeared));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_edgarDisappeared), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
