@@ -53,7 +53,7 @@ public class DynamicOutcomeLorePage : LoreItem
         return page;
     }
 
-    public override Il2CppSystem.Object GetDynamicSaveData(SaveStyle style)
+    public override Il2CppSystem.Object GetDynamicSaveData(InventoryState.SaveStyle style)
     {
         return instanceData.Cast<Il2CppSystem.Object>();
     }

@@ -57,11 +57,11 @@ public abstract class EquippableItemEffect : ScriptableObject
     public virtual void OnUnequip(SimulationDamageableComponent damageable) { }
 
     public virtual void ModifyIncomingDamage(SimulationDamageableComponent damageable, Damage damage,
-        DamageModificationType modificationType)
+        Damage.DamageModificationType modificationType)
     { 
         // Only the Applied modification type is forwarded; every other type is ignored here unless
         // a subclass overrides this method.
-        if (modificationType == DamageModificationType.Applied)
+        if (modificationType == Damage.DamageModificationType.Applied)
         {
             ModifyIncomingAppliedDamage(damageable, damage);
         }
@@ -85,7 +85,7 @@ public abstract class EquippableItemEffect : ScriptableObject
     /// <summary>
     /// Healing is allowed unless a subclass returns false.
     /// </summary>
-    public virtual bool AllowHeal(LifeStat lifeStat, int healAmount, SimulationDamageableComponent.HealSource source) => true;
+    public virtual bool AllowHeal(LifeStat lifeStat, int healAmount, LifeStat.HealSource source) => true;
 
     public abstract string DescribeLocalized();
 

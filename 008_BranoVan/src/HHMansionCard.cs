@@ -1,4 +1,5 @@
 using System;
+using BranoVan;
 
 public class HHMansionCard : ProceduralCard
 {

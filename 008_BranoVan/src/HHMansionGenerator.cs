@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
+using BranoVan;
 
 public class HHMansionGenerator : Il2CppSystem.Object
 {

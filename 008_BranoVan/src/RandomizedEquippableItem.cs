@@ -49,7 +49,7 @@ public class RandomizedEquippableItem : EquippableItem
 		return base.CreateDynamicItemOnGive(parentNameForRand);
 	}
 
-	public override object GetDynamicSaveData(GameDataManager.SaveStyle style)
+	public override object GetDynamicSaveData(InventoryState.SaveStyle style)
 	{
 		// Level 1 or lower returns null, so no effects or appearance seed are saved; loading null
 		// leaves the current data untouched.

@@ -15,7 +15,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 	/// By default there is no saved state to restore and duplicates are not allowed; callers must
 	/// opt in to either.
 	/// </summary>
-	public void AddStatusEffect(StatusEffect statusEffect, StatusEffectInstanceSaveState saveState = null, bool allowDuplicates = false)
+	public void AddStatusEffect(StatusEffect statusEffect, StatusEffectInstance.StatusEffectInstanceSaveState saveState = null, bool allowDuplicates = false)
 	{
 	}
 
@@ -47,7 +47,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 		return 0;
 	}
 
-	public bool AllowHeal(LifeStat lifeStat, int amountToHeal, HealSource healSource)
+	public bool AllowHeal(LifeStat lifeStat, int amountToHeal, LifeStat.HealSource healSource)
 	{
 		return false;
 	}
@@ -56,7 +56,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 	{
 	}
 
-	public void TestProcessDamage(Damage damage, DamageModificationType debugModificationType)
+	public void TestProcessDamage(Damage damage, Damage.DamageModificationType debugModificationType)
 	{
 	}
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using System;
 using UnityEngine;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed proxy for a native game object; every member reads or writes the native instance at

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 
-namespace BranoVan
-{
     [Serializable]
     public class DialogSequenceEntry : Il2CppSystem.Object
     {
@@ -400,4 +398,3 @@ namespace BranoVan
             }
         }
     }
-}

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-namespace BranoVan;
 
 public partial class DialogSequence : GUIDReferenceable
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 // ReSharper disable all
 
 #nullable enable
-namespace BranoVan;
 
 /// <summary>
 /// Explicit offsets mirror the native layout: two floats, then two ints, 16 bytes in all, so the

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-namespace BranoVan;
 
 public class EnterSeedWidgetController : EnterComboUIWidgetBase
 {

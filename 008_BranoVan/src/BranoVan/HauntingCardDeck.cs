@@ -1,8 +1,6 @@
 using System;
 using BranoVan;
 
-namespace BranoVan
-{
     /// <summary>
     /// Binds haunting cards, their entries and HauntingDeckPreset into one deck type; adds no
     /// members of its own.
@@ -11,4 +9,3 @@ namespace BranoVan
     public class HauntingCardDeck : ProceduralCardDeck<HauntingCard, HauntingCardEntry, HauntingDeckPreset>
     {
     }
-}

@@ -1,8 +1,6 @@
 using System;
 using BranoVan;
 
-namespace BranoVan
-{
     /// <summary>
     /// Preset for haunting decks; all content comes from ProceduralDeckPreset specialised to
     /// HauntingCardEntry.
@@ -11,4 +9,3 @@ namespace BranoVan
     public class HauntingDeckPreset : ProceduralDeckPreset<HauntingCardEntry>
     {
     }
-}

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace BranoVan;
 
 public class HauntingStyleLiveInstance : Il2CppSystem.Object
 {

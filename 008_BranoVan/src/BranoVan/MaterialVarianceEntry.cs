@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed proxy for a native serializable variant entry holding a material reference, an optional

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed view over a native ScriptableObject; every property reads or writes the native object's

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.UI;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed view over a native MonoBehaviour; calls are forwarded into the native runtime rather

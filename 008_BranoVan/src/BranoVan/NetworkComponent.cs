@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections.Generic;
 
-namespace BranoVan
-{
 	public class NetworkComponent : MonoBehaviour
 	{
 		/// <summary>
@@ -344,4 +342,3 @@ namespace BranoVan
 			}))));
 		}
 	}
-}

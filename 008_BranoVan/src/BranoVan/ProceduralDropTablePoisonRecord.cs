@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 
-namespace BranoVan;
 
 public class ProceduralDropTablePoisonRecord : Il2CppSystem.Object
 {

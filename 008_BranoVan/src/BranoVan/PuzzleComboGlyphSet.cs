@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed proxy for a native ScriptableObject; every member reads or calls into the native object
@@ -21,7 +20,7 @@ public class PuzzleComboGlyphSet : UnityEngine.ScriptableObject
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 83254, XrefRangeEnd = 83255, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public PuzzleComboGlyphSet() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr))
+    public PuzzleComboGlyphSet() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr))
     {
         System.IntPtr exc;
         unsafe
@@ -38,11 +37,11 @@ public class PuzzleComboGlyphSet : UnityEngine.ScriptableObject
     {
         // Class lookup must come before class init and field lookups, since every later call needs
         // this class pointer.
-        Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "PuzzleComboGlyphSet");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr);
-        NativeFieldInfoPtr_glyphTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr, "glyphTexture");
-        NativeFieldInfoPtr_count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr, "count");
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BranoVan.PuzzleComboGlyphSet>.NativeClassPtr, 100670228);
+        Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "PuzzleComboGlyphSet");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr);
+        NativeFieldInfoPtr_glyphTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr, "glyphTexture");
+        NativeFieldInfoPtr_count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr, "count");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PuzzleComboGlyphSet>.NativeClassPtr, 100670228);
     }
 
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-namespace BranoVan
-{
     /// <summary>
     /// Managed view of the native QuestContext; all state lives in the native object and each
     /// property reads or writes it directly.
@@ -238,4 +236,3 @@ namespace BranoVan
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     }
-}

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 
-namespace BranoVan;
 
 [System.Serializable]
 public class QuickBugReportReason : OptionsDropDown

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace BranoVan;
 
 /// <summary>
 /// Managed wrapper over the native wall generator asset; generation and validation both dispatch

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
-namespace Highrise;
 
 /// <summary>
 /// Managed wrapper over a native sound group asset holding a play limit and an interrupt flag.

@@ -6,8 +6,6 @@ using UnityEngine;
 using System;
 #nullable enable
 
-namespace Il2Cpp
-{
 	/// <summary>
 	/// Managed wrapper for a native trigger status; the methods forward to the native
 	/// implementations found by metadata token.
@@ -100,4 +98,3 @@ namespace Il2Cpp
 		{
 		}
 	}
-}

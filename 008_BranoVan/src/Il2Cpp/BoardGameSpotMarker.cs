@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.UI;
 
 #nullable disable
-namespace Il2Cpp;
 
 /// <summary>
 /// Wraps a native marker object; this instance reads and writes the native object's fields

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2Cpp;
 
-namespace Il2Cpp;
 
 /// <summary>
 /// Managed handle onto the native board-game controller; only its constructor is bound here.

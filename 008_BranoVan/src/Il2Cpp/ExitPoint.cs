@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.Injection;
 
 #pragma warning disable CS0109
 
-namespace Il2Cpp
-{
 	/// <summary>
 	/// Managed proxy for the native ExitPoint component; every member forwards to the game's
 	/// compiled code through the handles resolved in the static constructor.
@@ -135,4 +133,3 @@ namespace Il2Cpp
 			}
 		}
 	}
-}

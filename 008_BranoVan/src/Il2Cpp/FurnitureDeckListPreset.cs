@@ -24,7 +24,7 @@ namespace Il2Cpp
 
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 35, RefRangeEnd = 37, XrefRangeStart = 35, XrefRangeEnd = 37, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<Il2Cpp.FurnitureCardEntry> GetEntries()
+		public unsafe override Il2CppSystem.Collections.Generic.IEnumerable<FurnitureCardEntry> GetEntries()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr exception;
@@ -34,7 +34,7 @@ namespace Il2Cpp
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			var ptr1 = ret;
 			// A null native result is returned as null; callers must check before enumerating.
-			return (ret == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Il2Cpp.FurnitureCardEntry>(ptr1);
+			return (ret == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<FurnitureCardEntry>(ptr1);
 		}
 
 		[CallerCount(0)]
@@ -64,13 +64,13 @@ namespace Il2Cpp
 		/// Returns a new wrapper over the same native list each time, so edits through it change
 		/// the preset's entries.
 		/// </summary>
-		public unsafe Il2CppSystem.Collections.Generic.List<Il2Cpp.FurnitureCardEntry> entries
+		public unsafe Il2CppSystem.Collections.Generic.List<FurnitureCardEntry> entries
 		{
 			get
 			{
 				var ptr1 = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entries));
 				var ptr2 = *(System.IntPtr*)ptr1;
-				return (ptr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Il2Cpp.FurnitureCardEntry>(ptr2);
+				return (ptr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<FurnitureCardEntry>(ptr2);
 			}
 			set
 			{

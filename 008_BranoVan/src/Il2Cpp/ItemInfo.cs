@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
-namespace Il2Cpp;
 
 [Serializable]
 public class ItemInfo : Il2CppSystem.Object

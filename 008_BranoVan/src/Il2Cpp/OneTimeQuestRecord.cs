@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
-namespace Il2Cpp;
 
 [Serializable]
 public class OneTimeQuestRecord : Il2CppSystem.Object

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over the native OptionsItem, an Item with its own category and options type

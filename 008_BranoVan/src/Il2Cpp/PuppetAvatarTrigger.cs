@@ -6,8 +6,6 @@ using UnityEngine;
 using System;
 #nullable enable
 
-namespace Il2Cpp
-{
 	/// <summary>
 	/// Managed wrapper over a native IL2CPP object; every member reads or writes the native
 	/// instance through its pointer, so the wrapper itself holds no state.
@@ -95,4 +93,3 @@ namespace Il2Cpp
 		{
 		}
 	}
-}

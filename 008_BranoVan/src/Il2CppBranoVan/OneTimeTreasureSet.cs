@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
-namespace Il2CppBranoVan;
 
 /// <summary>
 /// Managed wrapper over a native game object; holds only a pointer, so every property reads and

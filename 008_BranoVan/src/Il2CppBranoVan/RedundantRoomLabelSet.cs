@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
-namespace Il2CppBranoVan;
 
 /// <summary>
 /// Asset holding room labels, with a flag saying whether the labels are shared across all rooms.

@@ -11,7 +11,6 @@ using ClassInjector = Il2CppInterop.Runtime.Injection.ClassInjector;
 using Il2CppDunGen;
 using Il2CppDungeon.FX;
 
-namespace Il2CppDungeon;
 
 /// <summary>
 /// Managed wrapper over a native component instance. It holds no state of its own: each property

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-namespace Il2CppNightingale;
 
 /// <summary>
 /// Managed wrapper for the native SharedDoorPool asset, which holds the list of allowable door

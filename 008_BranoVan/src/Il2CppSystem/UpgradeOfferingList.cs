@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace Il2CppSystem;
 
 /// <summary>
 /// Wrapper over the native UpgradeOfferingList asset. Every member resolves a native field or

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 
-namespace Il2CppVisualArt
-{
     public class HideableComponent : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_quality;
@@ -490,4 +488,3 @@ namespace Il2CppVisualArt
         {
         }
     }
-}

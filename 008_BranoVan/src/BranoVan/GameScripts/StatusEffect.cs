@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using BranoVan;
 
-namespace BranoVan.GameScripts
-{
 
     /// <summary>
     /// Managed view of a native status effect definition. Each property computes the object address
@@ -417,4 +415,3 @@ namespace BranoVan.GameScripts
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatusEffect>.NativeClassPtr, 100666777);
         }
     }
-}

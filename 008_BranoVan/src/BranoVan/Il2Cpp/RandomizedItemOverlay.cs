@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
-namespace BranoVan.Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over the native overlay asset; every member reaches native memory through

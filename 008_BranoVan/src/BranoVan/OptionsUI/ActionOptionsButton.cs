@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace BranoVan.OptionsUI
-{
 public class ActionOptionsButton : OptionsButton
 {
 		private static readonly IntPtr NativeFieldInfoPtr_title;
@@ -227,5 +225,4 @@ public sealed class OnActivate : Il2CppSystem.MulticastDelegate
 				return null;
 			}
 		}
-}
 }

@@ -3,8 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace BranoVan.OptionsUI
-{
 public class OptionsLabel : Il2CppSystem.Object
 {
 		private static readonly IntPtr NativeMethodInfoPtr_GetLabel_Public_Abstract_Virtual_New_String_0;
@@ -47,5 +45,4 @@ public class OptionsLabel : Il2CppSystem.Object
 			OptionsLabel.NativeMethodInfoPtr_GetLabel_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionsLabel>.NativeClassPtr, 100673013);
 			OptionsLabel.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionsLabel>.NativeClassPtr, 100673014);
 		}
-}
 }

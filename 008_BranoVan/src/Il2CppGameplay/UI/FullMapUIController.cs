@@ -8,7 +8,6 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Il2CppGameplay.UI;
 
 /// <summary>
 /// Wraps a native FullMapUIController. Every property reads or writes the native field in place, so

@@ -7,8 +7,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using BranoVan;
 
-namespace Il2CppGenerated.Runtime;
 
 /// <summary>
 /// Managed proxy for the game's combo-entry panel. Every member forwards to the native object, so

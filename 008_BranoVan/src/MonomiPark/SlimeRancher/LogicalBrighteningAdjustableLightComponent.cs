@@ -12,7 +12,6 @@ using MonomiPark.SlimeRancher.Player.CharacterController;
 using MonomiPark.SlimeRancher.Regions;
 using UnityEngine;
 
-namespace MonomiPark.SlimeRancher;
 
 /// <summary>
 /// Managed wrapper over a native object; every member forwards to the native runtime through method

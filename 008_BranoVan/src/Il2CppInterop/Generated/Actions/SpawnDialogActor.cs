@@ -5,7 +5,7 @@ namespace Il2CppInterop.Generated.Actions
     /// the named waypoint and waits there. All state lives in the native object, and every member
     /// reads or writes it through the handles resolved in the static constructor.
     /// </summary>
-    public class SpawnDialogActor : global::Il2CppInterop.Generated.Actions.ActionBase
+    public class SpawnDialogActor : global::ActionBase
     {
         private static readonly global::System.IntPtr NativeFieldInfoPtr_speaker;
 
@@ -19,7 +19,7 @@ namespace Il2CppInterop.Generated.Actions
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 5941, XrefRangeEnd = 5944, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe global::Il2CppSystem.Collections.IEnumerator Act(global::Il2CppInterop.Generated.Actions.ActionState state, global::Il2CppInterop.Generated.Actions.ActionData actionData)
+        public override unsafe global::Il2CppSystem.Collections.IEnumerator Act(global::ActionState state, global::ActionData actionData)
         {
             global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Two slots hold the native pointers for state and actionData, in the same order as
@@ -114,7 +114,7 @@ namespace Il2CppInterop.Generated.Actions
             }
         }
 
-        public unsafe global::Il2CppInterop.Generated.MonsterCard target
+        public unsafe global::MonsterCard target
         {
             get
             {
@@ -122,7 +122,7 @@ namespace Il2CppInterop.Generated.Actions
                 global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
                 // A zero pointer reads as null; any other value is wrapped in a new managed object
                 // on each read, so two reads give different wrappers for the same native object.
-                return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppInterop.Generated.MonsterCard(intPtr);
+                return (intPtr == global::System.IntPtr.Zero) ? null : new global::MonsterCard(intPtr);
             }
             set
             {
@@ -299,13 +299,13 @@ namespace Il2CppInterop.Generated.Actions
             /// <summary>
             /// The ActionState passed to Act, kept so later steps can still reach it.
             /// </summary>
-            public unsafe global::Il2CppInterop.Generated.Actions.ActionState state
+            public unsafe global::ActionState state
             {
                 get
                 {
                     global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppInterop.Generated.Actions.ActionState(intPtr);
+                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::ActionState(intPtr);
                 }
                 set
                 {
@@ -355,13 +355,13 @@ namespace Il2CppInterop.Generated.Actions
             /// The waypoint component resolved from the destination waypoint name, kept so it is
             /// not looked up again on each step.
             /// </summary>
-            public unsafe global::Il2CppInterop.Generated.WaypointComponent _waypoint_5__3
+            public unsafe global::WaypointComponent _waypoint_5__3
             {
                 get
                 {
                     global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waypoint_5__3));
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppInterop.Generated.WaypointComponent(intPtr);
+                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::WaypointComponent(intPtr);
                 }
                 set
                 {
@@ -374,13 +374,13 @@ namespace Il2CppInterop.Generated.Actions
             /// The creature instance placed in the scene, kept so later steps can move it and check
             /// on it.
             /// </summary>
-            public unsafe global::Il2CppInterop.Generated.MonsterInstance _monster_5__4
+            public unsafe global::MonsterInstance _monster_5__4
             {
                 get
                 {
                     global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__monster_5__4));
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppInterop.Generated.MonsterInstance(intPtr);
+                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::MonsterInstance(intPtr);
                 }
                 set
                 {

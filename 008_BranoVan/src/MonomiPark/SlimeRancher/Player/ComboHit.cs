@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using MonomiPark.SlimeRancher.DataModel;
 using MonomiPark.SlimeRancher.Player.CharacterController;
 
-namespace MonomiPark.SlimeRancher.Player;
 
 /// <summary>
 /// Each property reads or writes a native field at an offset looked up at runtime, so values live
