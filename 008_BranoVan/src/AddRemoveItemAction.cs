@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppNightingale;
-using Il2CppNightingale.Common.Character.Item;
-using Il2CppNightingale.Items.Items;
 
 public class AddRemoveItemAction : ActionBase
 {

@@ -1,11 +1,7 @@
 using System;
-using SLZ.AI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
-using SLZ.NPC;
 using System.Collections;
-using SLZ.Marrow.Utilities;
-using SLZ.Bonelab;
 using UnityEngine;
 using Il2Collections = Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.Injection;

@@ -1,4 +1,3 @@
-using GameDataEditor.DesignerScripts;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;
 using Il2CppSystem.IO;
-using SafeCoroutine;
 
 /// <summary>
 /// Holds settings for turning a texture's alpha into a gradient; only fields are declared here.

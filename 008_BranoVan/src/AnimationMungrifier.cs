@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;
 using Il2CppSystem.IO;
-using SafeCoroutine;
 
 public class AnimationMungrifier : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Characters;
-using Enums;
 
 public class AsPlayerConditionAction : ActionBase
 {

@@ -1,9 +1,6 @@
 using System;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Nightingale.Exploration;
-using Nightingale.Exploration.UI;
-using Nightingale.Utilities;
 using BranoVan.AutoManor;
 using Rewired;
 using Rewired.Data;

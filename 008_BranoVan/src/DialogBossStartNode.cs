@@ -1,12 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Nightingale.Architecture;
-using Nightingale.Content;
-using Nightingale.Core;
-using Nightingale.Core.Dialog;
-using Nightingale.Monsters;
-using Nightingale.Simulation;
-using Nightingale.UI.Dialog;
 
 public class DialogBossStartNode : DialogTreeNode
 {

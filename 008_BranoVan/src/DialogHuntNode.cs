@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using DorvoLor.Gameplay;
 using UnityEngine;
 using Color = UnityEngine.Color;
 using Object = UnityEngine.Object;

@@ -1,4 +1,3 @@
-using SafeCoroutine;
 using UnityEngine;
 using Random = System.Random;
 

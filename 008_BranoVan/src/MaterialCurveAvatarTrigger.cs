@@ -1,4 +1,3 @@
-using CG.Game.Player;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;

@@ -1,6 +1,5 @@
 using System;
 using Dalbedor.Coroutine;
-using GameplayIngredients;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Rewired;

@@ -5,7 +5,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Spine.Unity;
 using TMPro;
 using Rewired;
 using I2.Loc;
@@ -19,8 +18,6 @@ using Random = System.Random;
 using Type = System.Type;
 using Il2CppInterop.Runtime.Attributes;
 using UObject = UnityEngine.Object;
-using NightingaleCommon.Interops;
-using NightingaleCommon.Higher;
 
 /// <summary>
 /// Runs its configured action once when started.

@@ -1,4 +1,3 @@
-using MijuTools;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

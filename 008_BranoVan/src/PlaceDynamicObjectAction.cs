@@ -1,7 +1,5 @@
-using AI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Pathfinding;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 

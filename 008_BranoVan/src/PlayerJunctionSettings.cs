@@ -1,4 +1,3 @@
-using Il2CppFirstPersonExplorer;
 using Il2CppInterop.Runtime;
 using System;
 

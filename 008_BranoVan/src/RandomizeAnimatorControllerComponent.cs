@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MapGen;
 using UnityEngine;
 
 /// <summary>

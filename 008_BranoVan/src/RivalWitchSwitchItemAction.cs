@@ -1,5 +1,4 @@
 using System.Collections;
-using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 
 public class RivalWitchSwitchItemAction : AIActionBase

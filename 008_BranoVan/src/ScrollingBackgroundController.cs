@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BranoVan;
-using BranoVan.Core.Utils;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Rewired.UI.ControlMapper;
-using SafeCoroutine;
 using Steamworks;
 using UnityEngine;
 

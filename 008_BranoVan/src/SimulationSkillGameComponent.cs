@@ -6,12 +6,10 @@ using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.AI;
 
-using SafeCoroutine;
 
 using Rewired;
 using Rewired.Utils.Classes.Data;
 using TMPro;
-using BranoVan.MiscComponents;
 
 
 /// <summary>

@@ -1,4 +1,3 @@
-using GameplayEntities;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using UnityEngine;

@@ -1,9 +1,7 @@
 using System;
-using GameplaySystems;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
-using BranoVan.Frames.Frames;
 using UnityEngine;
 
 [Serializable]

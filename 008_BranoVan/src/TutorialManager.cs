@@ -1,10 +1,3 @@
-using DataAccess;
-using BranoVan.Data.Enums;
-using BranoVan.Data.Models;
-using BranoVan.ModData;
-using BranoVan.Plugin;
-using BranoVan.UI;
-using BranoVan.UI.PauseMenu;
 using UnityEngine;
 
 public partial class TutorialManager : MonoBehaviour

@@ -3,7 +3,6 @@ using EasyPerformanceOptions;
 using NightTime;
 using BranoVan;
 using Rewired;
-using SafeCoroutine;
 using UnityEngine;
 using UnityEngine.UI;
 

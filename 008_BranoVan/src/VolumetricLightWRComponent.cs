@@ -1,9 +1,6 @@
-using Assets.Scripts.Unity;
-using Assets.Scripts.Unity.Player.Loadout.Unlocks;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MelonLoader;
 using BranoVan;
-using BranoVan.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

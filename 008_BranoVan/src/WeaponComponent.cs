@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Nightingale.Utils;
-using Nightingale.Timers;
-using Nightingale.Tracking;
 
 public partial class WeaponComponent : HeldComponent
 {

@@ -1,4 +1,3 @@
-using BepInEx.Logging;
 using BepInEx.Unity.IL2CPP.Utils.Collections;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

@@ -1,9 +1,7 @@
-using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UI.Common;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using Il2CppSystem.Linq;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Il2CppSystem.Linq;
-using UI.Common;
-using UI.Screens;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,5 +1,4 @@
 using System;
-using MonoMod.RuntimeDetour;
 using UnityEngine;
 using static BranoVan.UberBootstrap;
 using static BranoVan.Utility;

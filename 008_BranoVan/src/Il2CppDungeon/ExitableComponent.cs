@@ -1,15 +1,12 @@
 #nullable disable
 using System;
 using System.Security;
-using Il2CppDungeon;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using ClassInjector = Il2CppInterop.Runtime.Injection.ClassInjector;
-using Il2CppDunGen;
-using Il2CppDungeon.FX;
 
 
 /// <summary>

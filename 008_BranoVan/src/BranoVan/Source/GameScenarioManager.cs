@@ -1,5 +1,4 @@
 using System;
-using Il2CppDalsaNex.AssemblyCSharp;
 
 
 public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState> {

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using MonomiPark.SlimeRancher.DataModel;
-using MonomiPark.SlimeRancher.Player.CharacterController;
 
 
 /// <summary>
