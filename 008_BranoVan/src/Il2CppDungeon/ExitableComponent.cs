@@ -1,17 +1,13 @@
 #nullable disable
 using System;
 using System.Security;
-using Il2CppDungeon;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using ClassInjector = Il2CppInterop.Runtime.Injection.ClassInjector;
-using Il2CppDunGen;
-using Il2CppDungeon.FX;
 
-namespace Il2CppDungeon;
 
 /// <summary>
 /// Managed wrapper over a native component instance. It holds no state of its own: each property

@@ -7,12 +7,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using MonomiPark.SlimeRancher;
-using MonomiPark.SlimeRancher.Player.CharacterController;
-using MonomiPark.SlimeRancher.Regions;
 using UnityEngine;
 
-namespace MonomiPark.SlimeRancher;
 
 /// <summary>
 /// Managed wrapper over a native object; every member forwards to the native runtime through method

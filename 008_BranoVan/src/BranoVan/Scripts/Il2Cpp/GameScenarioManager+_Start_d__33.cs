@@ -17,56 +17,15 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Architecture;
-using Architecture.Content;
-using Architecture.Events;
-using Architecture.Settings;
-using Architecture.Utility;
-using Cinematics;
-using Cinematics.BMV;
-using FMOD.Studio;
-using FMODUnity;
-using FullscreenShaders;
-using GameplayLibrary.BMV.Data;
-using HellTap.BabouMobileFramework.Interface;
-using HotWheels;
-using IQ.Systems.ComputerManager;
 using Il2CppInterop.Runtime.Injection;
-using MBMV;
-using Nightingale.Agents;
-using Nightingale.World;
-using Nightingale.BMV;
-using Nightingale.BMV.Accessibility;
-using Nightingale.Creatures;
-using Nightingale.Sound;
-using Nightingale.Systems;
-using Nightingale.Overlay;
 using Rewired;
 using Rewired.Data;
-using SafeCoroutine;
-using Toys;
-using Toys.Hackable;
-using Toys.Instrumented;
-using Toys.Vending;
-using Toys.Shooting;
-using UI;
-using UI.Intel;
-using UI.Menu;
-using UI.Input;
-using UI.View;
-using UI.View.Overlay;
-using VolumetricLines;
-using Accessibility;
-using WindowsProxy;
-using UnityStandardAssets.Characters.FirstPerson;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Localization;
 using UnityEngine.SceneManagement;
 
 #pragma warning disable CS0618
 
-namespace BranoVan.Scripts.Il2Cpp;
 
 public partial class GameScenarioManager : CoroutineStateMachine<GameScenarioState>
 {

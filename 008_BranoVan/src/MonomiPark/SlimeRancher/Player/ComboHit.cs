@@ -7,10 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
-using MonomiPark.SlimeRancher.DataModel;
-using MonomiPark.SlimeRancher.Player.CharacterController;
 
-namespace MonomiPark.SlimeRancher.Player;
 
 /// <summary>
 /// Each property reads or writes a native field at an offset looked up at runtime, so values live
