@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 #nullable disable
 [Serializable]
-public class Damage : Il2CppSystem.Object
+public partial class Damage : Il2CppSystem.Object
 {
   private static readonly IntPtr NativeFieldInfoPtr_sourceType;
   private static readonly IntPtr NativeFieldInfoPtr_v;

@@ -1,0 +1,10 @@
+using System;
+
+/// <summary>
+/// The game's FurnitureFlags enum, read by value from native fields and results, so it keeps the
+/// native int layout. It names only the values that the code uses.
+/// </summary>
+[Flags]
+public enum FurnitureFlags
+{
+}

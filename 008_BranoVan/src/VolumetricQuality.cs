@@ -1,0 +1,10 @@
+/// <summary>
+/// The game's VolumetricQuality enum, read by value from native fields and results, so it keeps the
+/// native int layout. It names only the values that the code uses.
+/// </summary>
+public enum VolumetricQuality
+{
+    Off,
+    On32,
+    On128,
+}
