@@ -1,7 +1,7 @@
 /// <summary>
 /// Wraps a native converter for the FullSerializer library. Every method here only marshals
 /// arguments, forwards the call into the native runtime and converts the result back, so the actual
-/// conversion rules live on the native side. ToAddress, TrySerialize and TryDeserialize are
+/// conversion rules live on the native side. TrySerialize and TryDeserialize are
 /// resolved in the static constructor but have no forwarding method in this class.
 /// </summary>
 public class AddressSerializerBase<T> : FullSerializer.fsConverter {
@@ -74,6 +74,17 @@ public class AddressSerializerBase<T> : FullSerializer.fsConverter {
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), AddressSerializerBase<T>.NativeMethodInfoPtr_RequestInheritanceSupport_Public_Virtual_Boolean_Type_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+    }
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public virtual unsafe string ToAddress(T obj) {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        nint exception;
+        nint* args = stackalloc nint[1];
+        // A reference-type T is passed as its object pointer; T here is always a wrapped class.
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), AddressSerializerBase<T>.NativeMethodInfoPtr_ToAddress_Public_Abstract_Virtual_New_String_T_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     public virtual unsafe T FromAddress(string address) {

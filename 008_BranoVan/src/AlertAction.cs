@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using GameDataEditor.DesignerScripts;
 using UnityEngine;
 using System.Collections;
@@ -37,7 +38,13 @@ public static class TransformDeepChildExtension {
 public class AlertAction : AIActionBase {
     public AvatarTrigger trigger;
     public bool clearUrge;
-    public override IEnumerator Act(AIState state, ActionData actionData) {
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData) {
 
         // The trigger is enabled before the urge is cleared and the listener is added.
         trigger.SetTriggerEnabled(true);

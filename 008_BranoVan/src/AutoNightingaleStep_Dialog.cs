@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -74,7 +75,13 @@ public partial class AutoNightingaleStep_Dialog : AutoNightingaleStep
     /// Preconditions: choices must be non-null, and each choiceIndex should appear once, or the
     /// RemoveAll check below throws.
     /// </summary>
-    public override System.Collections.IEnumerator Run(AutoNightingaleRunner runner)
+    public override Il2CppSystem.Collections.IEnumerator Run(AutoNightingaleRunner runner)
+    {
+        return RunRoutine(runner).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator RunRoutine(AutoNightingaleRunner runner)
     {
         runner.LogDebug("Checking for monster/furniture dialog...");
 

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,7 +22,13 @@ public class BlemishedRewardDialogTreeNode : DialogTreeNode
 
 	public DialogSequence empty;
 
-	public override IEnumerator Run(DialogSetup setup) {	
+	public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+	{
+		return RunRoutine(setup).WrapToIl2Cpp();
+	}
+
+	[Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+	private System.Collections.IEnumerator RunRoutine(DialogSetup setup) {	
 		var items = Inventory.items
 					.Where(i => i.hasInfo && i.info.fullRepairItem && i.info.repairPool.sprite.Contains("Hard_Hat")).ToList<ItemInfo>();
 		if (items.Count > 0) {

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using UnityEngine;
 
@@ -18,7 +19,13 @@ public class CinematicControlAction : AIActionBase
     /// </summary>
     public override float GetScore(AIState state) => 0f;
 
-    public override IEnumerator Act(
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(
         AIState state,
         ActionData actionData)
     {

@@ -13,7 +13,7 @@ public class DialogCommentNode : DialogTreeNode
 
 	public DialogSequence between;
 
-	public override bool GatherRequirementsForAction(ActionBase action, HashSet<DialogTreeNode> alreadyVisited, List<DialogTree.ActionRequirement> requirements)
+	public override bool GatherRequirementsForAction(ActionBase action, Il2CppSystem.Collections.Generic.HashSet<DialogTreeNode> alreadyVisited, Il2CppSystem.Collections.Generic.List<DialogTree.ActionRequirement> requirements)
 	{
 		// The base result is what gets returned; walking between and next only adds to
 		// requirements.

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,7 +10,7 @@ public partial class DialogConditionNode : DialogTreeNode
 	{
 	}
 
-	public override bool GatherRequirementsForAction(ActionBase action, HashSet<DialogTreeNode> alreadyVisited, List<DialogTree.ActionRequirement> requirements)
+	public override bool GatherRequirementsForAction(ActionBase action, Il2CppSystem.Collections.Generic.HashSet<DialogTreeNode> alreadyVisited, Il2CppSystem.Collections.Generic.List<DialogTree.ActionRequirement> requirements)
 	{
 		DialogSequence dialogSequence = null;
 		// A passed-branch need is recorded as menu enabled, a failed-branch need as disabled.
@@ -53,7 +54,13 @@ public partial class DialogConditionNode : DialogTreeNode
 		return dialogSequence != null;
 	}
 
-	public override IEnumerator Run(DialogSetup setup)
+	public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+	{
+		return RunRoutine(setup).WrapToIl2Cpp();
+	}
+
+	[Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+	private System.Collections.IEnumerator RunRoutine(DialogSetup setup)
 	{
 		if (this.item)
 		{

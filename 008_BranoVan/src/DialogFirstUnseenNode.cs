@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -8,7 +9,13 @@ public class DialogFirstUnseenNode : DialogTreeNode
 
 	public DialogTreeNode next;
 
-	public override System.Collections.IEnumerator Run(DialogSetup setup)
+	public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+	{
+		return RunRoutine(setup).WrapToIl2Cpp();
+	}
+
+	[Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+	private System.Collections.IEnumerator RunRoutine(DialogSetup setup)
 	{
 		// Plays only the first listed sequence and ends; the fallback runs only when the list is
 		// empty.

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,7 +25,13 @@ public class DialogHuntNode : DialogTreeNode
         return null;
     }
 
-    public override IEnumerator Run(DialogSetup setup)
+    public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+    {
+        return RunRoutine(setup).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator RunRoutine(DialogSetup setup)
     {
         var result = new List<CraftingCombination>();
         foreach (var item in items)

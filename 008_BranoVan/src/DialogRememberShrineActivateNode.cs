@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +8,13 @@ using UnityEngine;
 public class DialogRememberShrineActivateNode : DialogQuestItemSwapNode
 {
 
-    public override IEnumerator Run(DialogSetup setup)
+    public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+    {
+        return RunRoutine(setup).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator RunRoutine(DialogSetup setup)
     {
         // An entry matches only if it has an item, the room's storage holds at least one of that
         // item, and the quest keys agree. An empty key on either side counts as agreeing.

@@ -10,7 +10,7 @@ public class DialogSequenceNode : DialogTreeNode
     /// found are left in the passed list.
     /// </summary>
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 27977, XrefRangeEnd = 28001, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool GatherRequirementsForAction(ActionBase action, HashSet<DialogTreeNode> alreadyVisited, List<DialogTree.ActionRequirement> requirements)
+    public override unsafe bool GatherRequirementsForAction(ActionBase action, Il2CppSystem.Collections.Generic.HashSet<DialogTreeNode> alreadyVisited, Il2CppSystem.Collections.Generic.List<DialogTree.ActionRequirement> requirements)
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = stackalloc IntPtr[3];

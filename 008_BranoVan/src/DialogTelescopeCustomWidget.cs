@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using TMPro;
@@ -59,7 +60,13 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
         Destroy(gameObject);
     }
 
-    protected override IEnumerator RunInternal(InputPlayer input) {
+    public override Il2CppSystem.Collections.IEnumerator RunInternal(InputPlayer input)
+    {
+        return RunInternalRoutine(input).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator RunInternalRoutine(InputPlayer input) {
         // Position the steps return to.
         var restPosition = rectTransform.localPosition;
         bool snap = false;
@@ -228,7 +235,7 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
     /// <summary>
     /// Returning false keeps the popup from fading out.
     /// </summary>
-    protected override bool ShouldFadeOut() {
+    public override bool ShouldFadeOut() {
         return false;
     }
 }

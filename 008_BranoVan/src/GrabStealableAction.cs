@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -36,7 +37,13 @@ public class GrabStealableAction : AIActionBase
 		return 75f;
 	}
  
-	public override IEnumerator Act(AIState state, ActionData actionData)
+	public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+	{
+		return ActRoutine(state, actionData).WrapToIl2Cpp();
+	}
+
+	[Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+	private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData)
 	{
 		SimulationStealableFurnitureComponent nearestStealable = this.GetNearestStealable(state);
 		// Started once with the first match, which may be null; later loop passes find the

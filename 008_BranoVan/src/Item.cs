@@ -752,6 +752,22 @@ public class Item : ProceduralCard
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// The counterpart of Equip; the handle was resolved with the others but had no forwarding
+	/// method. The flag is passed by value as one byte.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe virtual void Unequip(AIState state, bool immediate)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** intPtr2 = stackalloc void*[2];
+		*(IntPtr*)intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(state);
+		intPtr2[1] = &immediate;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Unequip_Public_Virtual_New_Void_AIState_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(0)]
 	public unsafe virtual bool IsStackable()
 	{

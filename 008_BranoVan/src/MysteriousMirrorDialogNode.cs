@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,7 +28,13 @@ public class MysteriousMirrorDialogNode : DialogTreeNode
     public Item rewardItem;
     public float timeBetweenNumbers = 4;
 
-    public override IEnumerator Run(DialogSetup setup) {
+    public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
+    {
+        return RunRoutine(setup).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator RunRoutine(DialogSetup setup) {
         var element = PlayerValuesScript.GetMirrorElement(setup.processor.mainContext);
         var possibilities = PlayerValuesScript.I.possibleMirrorNumbers[element];
         var wallNumber = WallNumberComponent.GetComponent(setup.processor.mainContext);

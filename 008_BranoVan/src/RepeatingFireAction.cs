@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +16,13 @@ public class RepeatingFireAction : AIActionBase
     public bool seekTarget = false;
     public float minTargetDistance, maxTargetDistance;
 
-    public override IEnumerator Act(AIState state, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData)
     {
         GameObject spawnedObject = null;
         // The closure reads spawnedObject when it runs, not when it is created, so it must only be

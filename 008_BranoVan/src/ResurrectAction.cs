@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -10,7 +11,13 @@ public class ResurrectAction : AIActionBase
 
     public float deadTime;
 
-    public override IEnumerator Act(AIState state, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData)
     {
         // deadTime of zero or less accepts any dead monster of the target kind; otherwise only
         // those dead for less than deadTime, e.g. 5 means under five seconds.

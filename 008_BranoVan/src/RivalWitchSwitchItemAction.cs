@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
@@ -21,7 +22,13 @@ public class RivalWitchSwitchItemAction : AIActionBase
     /// Runs as a coroutine: the item prefab is delivered through a callback, so the method waits
     /// for it before playing the equip animation.
     /// </summary>
-    public override IEnumerator Act(AIState aiState, ActionData data)
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState aiState, ActionData data)
+    {
+        return ActRoutine(aiState, data).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState aiState, ActionData data)
     {
         RivalWitchComponent rivalWitch = aiState.GetComponent<RivalWitchComponent>();
         SimulationRivalWitchComponent.RivalWitchItem chosenItem =

@@ -8,7 +8,7 @@ public class SimulationInvestigatePlan : SimulationPlan
 
     public UrgeType foundSomethingBetterUrge;
 
-    protected override float GetScoreInternal(MonsterInstance simObj)
+    public override float GetScoreInternal(MonsterInstance simObj)
     {
         bool flag = false;
         // Score is zero only when a walk-past urge is configured and the creature currently has

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,7 +35,13 @@ public class SwitchItemNPCAction : AIActionBase
         }
     }
 
-    public override IEnumerator Act(AIState aiState, ActionData data)
+    public override Il2CppSystem.Collections.IEnumerator Act(AIState aiState, ActionData data)
+    {
+        return ActRoutine(aiState, data).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState aiState, ActionData data)
     {
         if (connectedAction != null)
         {

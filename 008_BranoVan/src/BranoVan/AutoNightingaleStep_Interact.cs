@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -11,7 +12,13 @@ namespace BranoVan
     /// </summary>
     public class AutoNightingaleStep_Interact : AutoNightingaleStep
     {
-        public override IEnumerator Run(AutoNightingaleRunner runner)
+        public override Il2CppSystem.Collections.IEnumerator Run(AutoNightingaleRunner runner)
+        {
+            return RunRoutine(runner).WrapToIl2Cpp();
+        }
+
+        [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+        private System.Collections.IEnumerator RunRoutine(AutoNightingaleRunner runner)
         {
             while (card == card.mover.card)
                 yield return null;

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using UnityEngine;
@@ -42,7 +43,13 @@ namespace BranoVan {
             });
         }
 
-        public override IEnumerator Act(AIState state, ActionData actionData) {
+        public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+        {
+            return ActRoutine(state, actionData).WrapToIl2Cpp();
+        }
+
+        [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+        private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData) {
             AvatarComponent avatar = state.avatar;
             if (avatar == null) yield break;
 
