@@ -41,6 +41,24 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
     
     private static readonly nint NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0;
     
+    private static readonly nint NativeMethodInfoPtr_AddModifier_Public_Void_Action_2_TSender_TProperty_0;
+    
+    private static readonly nint NativeMethodInfoPtr_RemoveModifier_Public_Void_Action_2_TSender_TProperty_0;
+    
+    /// <summary>
+    /// Allocates a new native object, then runs the native constructor with its sender.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe ModifiablePropertyChangeNotifier(TSender a_Sender)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr))
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)a_Sender);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TSender_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     /// <summary>
     /// Explicit IDisposable.Dispose on the native side. Any exception raised natively is rethrown
     /// here as a managed exception.
@@ -59,8 +77,7 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
     }
     
     /// <summary>
-    /// Read-only from managed code. Changes go through the native setter, which is what triggers
-    /// notification.
+    /// Changes go through the native setter, which is what triggers notification.
     /// </summary>
     public unsafe TProperty Value
     {
@@ -75,6 +92,17 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
             // Unboxes or wraps the returned object as TProperty; a null result gives the default
             // for reference types.
             return IL2CPP.PointerToValueGeneric<TProperty>(ptr2, false, true);
+        }
+        [CallerCount(0)]
+        set
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exc = default;
+            // A value type is passed by its address, an object by its native pointer.
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = typeof(TProperty).IsValueType ? (System.IntPtr)Unsafe.AsPointer(ref value) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Value_Public_set_Void_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
     
@@ -133,6 +161,33 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
     }
     
     /// <summary>
+    /// Attaches a modifier that is called with the sender and the new value on each change, until
+    /// it is removed.
+    /// </summary>
+    public unsafe void AddModifier(System.Action<TSender, TProperty> a_Modifier)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Action<TSender, TProperty>>(a_Modifier));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddModifier_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    /// <summary>
+    /// Detaches a modifier that AddModifier attached.
+    /// </summary>
+    public unsafe void RemoveModifier(System.Action<TSender, TProperty> a_Modifier)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Action<TSender, TProperty>>(a_Modifier));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveModifier_Public_Void_Action_2_TSender_TProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    /// <summary>
     /// Runs once per closed TSender/TProperty pair, so each pair resolves its own native class,
     /// field handles and method handles.
     /// </summary>
@@ -168,6 +223,9 @@ public class ModifiablePropertyChangeNotifier<TSender, TProperty> : Object
         NativeMethodInfoPtr_get_PropertyChangeNotifier_Public_get_PropertyChangeNotifier_2_TSender_TProperty_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr, 100663302);
         NativeMethodInfoPtr_Subscribe_Public_Void_Action_1_TProperty_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr, 100663303);
         NativeMethodInfoPtr_Subscribe_Public_Void_Action_2_TSender_TProperty_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr, 100663304);
+        // The modifier methods have no token here, so they are found by name.
+        NativeMethodInfoPtr_AddModifier_Public_Void_Action_2_TSender_TProperty_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr, false, "AddModifier", "System.Void", "System.Action<TSender,TProperty>");
+        NativeMethodInfoPtr_RemoveModifier_Public_Void_Action_2_TSender_TProperty_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModifiablePropertyChangeNotifier<TSender, TProperty>>.NativeClassPtr, false, "RemoveModifier", "System.Void", "System.Action<TSender,TProperty>");
     }
     
     /// <summary>

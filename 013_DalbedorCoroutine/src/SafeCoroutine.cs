@@ -9,7 +9,7 @@ public partial class SafeCoroutine<G> : SafeCoroutine
 {
     public ModifiablePropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState> m_StateChangeNotifier;
 
-    public new PropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState> GenericStateChangeNotifier => m_StateChangeNotifier;
+    public new PropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState> GenericStateChangeNotifier => m_StateChangeNotifier.PropertyChangeNotifier;
 
     public override IEnumerator WrappedCoroutine => m_CoroutineInstruction;
 
@@ -22,11 +22,18 @@ public partial class SafeCoroutine<G> : SafeCoroutine
     public SafeCoroutine(IEnumerator a_InternalCoroutine)
     {
         m_InternalCoroutine = a_InternalCoroutine;
+        // One native notifier, seen through the base's wrapper and this typed one.
+        m_StateChangeNotifier = new ModifiablePropertyChangeNotifier<SafeCoroutine<G>, SafeCoroutineState>(base.m_StateChangeNotifier.Pointer);
+        m_CoroutineInstruction = WrappingCoroutine(a_InternalCoroutine);
+    }
+
+    public SafeCoroutine(IntPtr pointer) : base(pointer)
+    {
     }
 
     /// <summary>
     /// Runs a_Coroutine one step at a time. If MoveNext throws, the wrapper stops without
-    /// rethrowing, and the Done state is not set in that case.
+    /// rethrowing, and the Finished state is not set in that case. A yielded G is kept as the result.
     /// </summary>
     public IEnumerator WrappingCoroutine(IEnumerator a_Coroutine)
     {
@@ -44,6 +51,11 @@ public partial class SafeCoroutine<G> : SafeCoroutine
                 if (!l_HasEncapsulatedSafeCoroutine) break;
                 l_Yield = a_Coroutine.Current;
                 l_EncapsulatedSafeCoroutine = l_Yield as SafeCoroutine;
+                if (l_Yield is G l_Result)
+                {
+                    m_Result = l_Result;
+                    m_HasResult = true;
+                }
             }
             catch (Exception l_Exception)
             {
@@ -66,6 +78,6 @@ public partial class SafeCoroutine<G> : SafeCoroutine
         }
 
         // This is reached only when a_Coroutine finishes normally.
-        m_StateChangeNotifier.Value = SafeCoroutineState.Done;
+        m_StateChangeNotifier.Value = SafeCoroutineState.Finished;
     }
 }

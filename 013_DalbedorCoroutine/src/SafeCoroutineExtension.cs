@@ -6,8 +6,6 @@ using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
-using UnityEngine.Internal;
-using UnityEngine.SceneManagement;
 using pDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>;
 using pException = Il2CppSystem.Exception;
 
@@ -20,6 +18,15 @@ namespace Dalbedor.Coroutine
     {
         private static readonly IntPtr NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_MonoBehaviour_IEnumerator_0;
         private static readonly IntPtr NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0;
+        static SafeCoroutineExtension()
+        {
+            // No token is known for these methods here, so both are found by name; the generic one
+            // is closed over TResult in its store below.
+            IntPtr l_Class = IL2CPP.GetIl2CppClass("Dalbedor.Coroutine.dll", "Dalbedor.Coroutine", "SafeCoroutineExtension");
+            NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_MonoBehaviour_IEnumerator_0 = IL2CPP.GetIl2CppMethod(l_Class, false, "StartSafeCoroutine", "Dalbedor.Coroutine.SafeCoroutine", "UnityEngine.MonoBehaviour", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0 = IL2CPP.GetIl2CppMethod(l_Class, true, "StartSafeCoroutine", "Dalbedor.Coroutine.SafeCoroutine<TResult>", "UnityEngine.MonoBehaviour", "System.Collections.IEnumerator");
+        }
+
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 666926, RefRangeEnd = 666929, XrefRangeStart = 666921, XrefRangeEnd = 666926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 
@@ -62,6 +69,11 @@ namespace Dalbedor.Coroutine
         private sealed class MethodInfoStoreGeneric_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0<TResult>
         {
             internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+            }
         }
     }
 }

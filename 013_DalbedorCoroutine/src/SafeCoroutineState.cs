@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Internal;
-using UnityEngine.SceneManagement;
 using pDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>;
 using pException = Il2CppSystem.Exception;
 

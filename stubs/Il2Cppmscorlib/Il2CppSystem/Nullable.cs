@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
-    public class Nullable<T> : ValueType where T : new()
+    public class Nullable<T> : ValueType
     {
         static Nullable()
         {

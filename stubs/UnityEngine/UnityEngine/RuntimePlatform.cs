@@ -1,0 +1,19 @@
+// Stand-in for the Unity engine: UnityEngine.RuntimePlatform.
+namespace UnityEngine
+{
+    public enum RuntimePlatform
+    {
+        OSXEditor = 0,
+        OSXPlayer = 1,
+        WindowsPlayer = 2,
+        WindowsEditor = 7,
+        IPhonePlayer = 8,
+        Android = 11,
+        LinuxPlayer = 13,
+        LinuxEditor = 16,
+        PS4 = 25,
+        XboxOne = 27,
+        Switch = 32,
+        PS5 = 44,
+    }
+}
