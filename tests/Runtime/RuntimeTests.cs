@@ -4,7 +4,7 @@ using Il2CppSystem.Numerics;
 using Il2CppSystem.Reflection;
 using Xunit;
 
-namespace Tests.Runtime
+namespace Tests.InteropRuntime
 {
     /// <summary>The rules of the interop runtime that every proxy rests on.</summary>
     public class RuntimeTests
