@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 
-namespace BranoVan;
 
 public class GameManager : MonoBehaviour
 {

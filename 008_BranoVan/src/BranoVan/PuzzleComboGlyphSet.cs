@@ -62,7 +62,7 @@ public class PuzzleComboGlyphSet : UnityEngine.ScriptableObject
 
                 // Boxing copies the inline struct, so the returned wrapper is a snapshot and
                 // changes to it do not reach this object.
-                return new AssetReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BranoVan.AssetReference>.NativeClassPtr, valuePtr));
+                return new AssetReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, valuePtr));
             }
         }
     }
