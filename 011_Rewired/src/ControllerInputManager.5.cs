@@ -1,35 +1,19 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Rewired;
-using Rewired.Internal;
-using Rewired.Config;
 using Rewired.ComponentControls;
-using Rewired.ComponentControls.Data;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Data.Plugin;
-using Rewired.Demos;
-using Rewired.Integration.UnityUI;
-using Rewired.Integration.UnityUI.Plugin;
 using Rewired.Interfaces;
 using Rewired.Platforms.Custom;
-using Rewired.Platforms.VisionOS;
-using Rewired.Platforms.Windows;
 using Rewired.Platforms.XboxOne;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Data;
-using Rewired.Utils.Interfaces;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Internal.Platforms.Custom;
-using Rewired.Internal.Platforms.Win;
-using Rewired.Internal.Platforms.XboxOne;
-using Rewired.Internal.Platforms.XR;
 
 public partial class ControllerInputManager : Rewired.PlatformInputManager
 {

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
+using Rewired;
 
 public partial class ControllerInputManager : Rewired.PlatformInputManager
 {
@@ -115,16 +116,6 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
             return *(global::Rewired.InputSource*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
     }
-
-    /// <summary>
-    /// Wraps an existing native object at ptr. No native constructor runs here, so ptr must already
-    /// address an instance of this class.
-    /// </summary>
-    public ControllerInputManager(IntPtr ptr)
-        : base(ptr)
-    {
-    }
-
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220418, XrefRangeEnd = 220431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Initialize()

@@ -5,7 +5,6 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
     /// </summary>
     private static readonly nint NativeFieldInfoPtr_Timer;
     private static readonly nint NativeFieldInfoPtr_UpdateCallback;
-    private static readonly nint nativeFallbackManagerFieldPtr;
     private static readonly nint NativeFieldInfoPtr_Keyboard;
     private static readonly nint NativeFieldInfoPtr_Mouse;
     private static readonly nint NativeFieldInfoPtr_DeviceNames;

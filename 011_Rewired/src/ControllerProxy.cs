@@ -1,7 +1,6 @@
 using System;
 using Rewired;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Xml;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -9,7 +9,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Xml;
 using Rewired;
 using UnityEngine;
 

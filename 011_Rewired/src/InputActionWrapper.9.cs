@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.XrefScans;
 

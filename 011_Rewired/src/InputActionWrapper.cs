@@ -3,15 +3,11 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Rewired;
-using Rewired.Config;
-using Rewired.Controllers;
 using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using UnityEngine;
-using UnityEngine.EventSystems;
 
 public sealed partial class InputActionWrapper : Il2CppSystem.Object
 {

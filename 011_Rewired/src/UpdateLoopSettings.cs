@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired.Utils.Classes.Data;
+using Rewired.UI.ControlMapper;
 
 public class UpdateLoopSettings : Il2CppSystem.Object
 {

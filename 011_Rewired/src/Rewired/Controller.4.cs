@@ -5,9 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Xml;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Rewired
 {

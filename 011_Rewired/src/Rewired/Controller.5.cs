@@ -3,14 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using UnityEngine;
-using Rewired.Config;
 
 using Rewired.Utils;
-using Rewired.Utils.Attributes;
-using Rewired.Internal;
 using System.Runtime.CompilerServices;
-using Rewired.Utils.Classes.Collections;
-using Rewired.Utils.Interfaces;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

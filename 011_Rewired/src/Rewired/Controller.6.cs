@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using System;
+using Rewired.Data.Mapping;
 
 namespace Rewired
 {

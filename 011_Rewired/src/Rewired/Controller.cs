@@ -7,6 +7,7 @@ using Rewired.Data;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 using System.Collections;
+using Rewired.Data.Mapping;
 
 namespace Rewired;
 
@@ -17,21 +18,8 @@ public partial class Controller : Il2CppSystem.Object
 	/// static constructor in another part of this partial class must fill it before any member
 	/// below runs; a zero method handle reaches il2cpp_runtime_invoke unchanged.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_id;
-
-	private static readonly IntPtr NativeFieldInfoPtr__tag;
-
-	private static readonly IntPtr NativeFieldInfoPtr__name;
-
-	private static readonly IntPtr NativeFieldInfoPtr__hardwareName;
-
-	private static readonly IntPtr NativeFieldInfoPtr__type;
 
 	private static readonly IntPtr NativeFieldInfoPtr_ihkjMfBWpfytIuRUeWOGeccaglVc;
-
-	private static readonly IntPtr NativeFieldInfoPtr__hardwareIdentifier;
-
-	private static readonly IntPtr NativeFieldInfoPtr__isConnected;
 
 	private static readonly IntPtr NativeFieldInfoPtr_rOUeIlpFUwdThdrbSfYVJhDGpxTX;
 
@@ -41,12 +29,6 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
 
-	private static readonly IntPtr NativeFieldInfoPtr__buttonCount;
-
-	private static readonly IntPtr NativeFieldInfoPtr_buttons;
-
-	private static readonly IntPtr NativeFieldInfoPtr_buttons_readOnly;
-
 	private static readonly IntPtr NativeFieldInfoPtr_yEeGjhERBVOULobLsUYZDByZtzcj;
 
 	private static readonly IntPtr NativeFieldInfoPtr_MOpiLgxkJikcbGaNxvgoJPeJhYZO;
@@ -55,15 +37,7 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr_tSFpxPHIehudJIuLUVaYUfHBioDQ;
 
-	private static readonly IntPtr NativeFieldInfoPtr_inputSource;
-
-	private static readonly IntPtr _elementMap;
-
 	private static readonly IntPtr NativeFieldInfoPtr_lCwGbQaUkghhUqYpHLzQcOIaumAtA;
-
-	private static readonly IntPtr _lastElementChangeTime;
-
-	private static readonly IntPtr _lastButtonChangeTime;
 
 	private static readonly IntPtr NativeFieldInfoPtr_ybyYLhKMtJkxJOujfieTQLSlBoQT;
 
@@ -79,37 +53,7 @@ public partial class Controller : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_CegKijPLKgyPYPAqegEbkrcHfnUOA_Internal_get_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_get_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_tag_Public_get_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_set_tag_Public_set_Void_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_hardwareName_Public_get_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_type_Public_get_ControllerType_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_hardwareTypeGuid_Public_get_Guid_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_deviceInstanceGuid_Public_Abstract_Virtual_New_get_Guid_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_identifier_Public_get_ControllerIdentifier_0;
-
 	private static readonly IntPtr NativeMethodInfoPtr_ETLEICeWlEdhxTPypfuQQQHGeSUV_Internal_set_Void_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_hardwareIdentifier_Public_get_String_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_buttonCount_Public_get_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_Buttons_Public_get_IList_1_Button_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_get_Extension_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_ButtonElementIdentifiers_Public_get_IList_1_ControllerElementIdentifier_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ymQWzctGJLNWUsCscsxEVFTTJcDy_Internal_add_Void_Action_1_Boolean_0;
 
@@ -120,51 +64,10 @@ public partial class Controller : Il2CppSystem.Object
 	/// strings, type, Guid, count, arrays, flag, maps, extension, updater); a wrapper calling it
 	/// must pack arguments in exactly that order.
 	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Int32_InputSource_String_String_String_ControllerType_Guid_Int32_Il2CppStructArray_1_Boolean_Il2CppReferenceArray_1_HardwareButtonInfo_HardwareControllerMap_Game_Extension_ControllerDataUpdater_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_EAmruHNuruFHlYMAJMdGSAkIYGtA_Internal_Virtual_New_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetElementById_Public_Virtual_New_Element_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetButtonIndexById_Public_Int32_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetElementIdentifierById_Public_ControllerElementIdentifier_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetButton_Public_Virtual_New_Boolean_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetButtonDown_Public_Virtual_New_Boolean_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetAnyButtonDown_Public_Virtual_New_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PollForFirstElementDown_Public_Virtual_New_ControllerPollingInfo_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PollForFirstButtonDown_Public_Virtual_New_ControllerPollingInfo_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PollForAllElementsDown_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PollForAllButtonsDown_Public_Virtual_New_IEnumerable_1_ControllerPollingInfo_0;
-
 	private static readonly IntPtr NativeMethodInfoPtr_nPrfPwSWYosXhYdYksAfCdlOfbIAA_Private_Boolean_Int32_byref_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_UpdatePollingFrameTracking_Protected_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetLastTimeAnyElementChanged_Public_Virtual_New_Double_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetLastTimeAnyElementChanged_Public_Virtual_New_Double_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetLastTimeAnyButtonChanged_Public_Double_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetExtension_Public_T_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_Templates_Public_get_IList_1_IControllerTemplate_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_templateCount_Public_get_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_GetTemplate_Public_T_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ImplementsTemplate_Public_Boolean_Guid_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ImplementsTemplate_Public_Boolean_Type_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_HPqEeBEhrOaCXeJmhDnnaRarisjC_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0;
 
@@ -193,10 +96,6 @@ public partial class Controller : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_zHSOxsezDvthNFaVkXhjYckSomyJ_Internal_Void_CompoundElement_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_wjCyEpmnBcnOngdUWTdGYFdDqipf_Internal_Virtual_New_Void_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Connected_Protected_Virtual_New_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Disconnected_Protected_Virtual_New_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_EadxABtRGOwaGEPrCAvFsspOWAQs_Internal_Static_get_Func_3_Controller_Type_Boolean_0;
 

@@ -4,12 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Rewired.HardwareInfo;
 using Rewired.Utils.Classes;
 using Rewired.Utils.Classes.Utility;
 using Rewired.Utils.Classes.Data;
 using Rewired.Data;
-using Rewired.DebugUtils;
 
 namespace Rewired {
     /// <summary>

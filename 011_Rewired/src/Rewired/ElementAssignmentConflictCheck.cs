@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.UI;
+using Rewired.Data.Mapping;
 
 namespace Rewired;
 

@@ -9,23 +9,23 @@ namespace Rewired
 	{
 		public partial class Options : Il2CppSystem.Object
 		{
-			private static readonly nint NativeFieldInfoPtr_TQSQNCcoQEaxzLQprsLbGgrCgsuIA;
-			private static readonly nint NativeFieldInfoPtr_ZUDWZNrbmGzimiaKPbBqgvMQdNTT;
-			private static readonly nint NativeFieldInfoPtr_VpKSNaivrZvqSAXUKyXPwQPFrTee;
-			private static readonly nint NativeFieldInfoPtr_eYGlhIfOjASLBniQmqLMbCePGxd;
-			private static readonly nint NativeFieldInfoPtr_JGtkLIXbPvCQQqRUGPGVDHMechue;
-			private static readonly nint NativeFieldInfoPtr_dxDDoTbbSyBNifOfrbsgDfXMACHWA;
-			private static readonly nint NativeFieldInfoPtr_thFFLsrMFhETbCjMrjEjqHrCyBYx;
-			private static readonly nint NativeFieldInfoPtr_jzZjWAtPRBdYkMWGeKHbKnfsQive;
-			private static readonly nint NativeFieldInfoPtr_jiJpBYklRpoMfEEGNwOzIvunVjnI;
-			private static readonly nint NativeFieldInfoPtr_FXZcGUdVQBEzZFBPyeMRurAigGdgb;
-			private static readonly nint NativeFieldInfoPtr_EtfAfNWXDlPTfQcagTGPdnvXWQbO;
-			private static readonly nint NativeFieldInfoPtr_aIxLrpneswVoYNevmRFMzTTojCAc;
-			private static readonly nint NativeFieldInfoPtr_mfXFhGCWRQwWwyeHaTfaVAqJZXfJ;
-			private static readonly nint NativeFieldInfoPtr_zilwpRjkUaHFttWSLbOVRYIYEpVh;
-			private static readonly nint NativeFieldInfoPtr_OTOVmeEYqFcunssygRDUZDxBqblG;
-			private static readonly nint NativeFieldInfoPtr_wzLtTylAwQfQDKdgiFGqHzUGtBQs;
-			private static readonly nint NativeFieldInfoPtr_FuODSJgVAJpHhMkSDVqCWKHMpUiCb;
+			private static readonly nint NativeFieldInfoPtr_AllowAxes;
+			private static readonly nint NativeFieldInfoPtr_AllowButtons;
+			private static readonly nint NativeFieldInfoPtr_AllowButtonsOnFullAxisAssignment;
+			private static readonly nint NativeFieldInfoPtr_Timeout;
+			private static readonly nint NativeFieldInfoPtr_CheckForConflicts;
+			private static readonly nint NativeFieldInfoPtr_CheckForConflictsWithAllPlayers;
+			private static readonly nint NativeFieldInfoPtr_CheckForConflictsWithSelf;
+			private static readonly nint NativeFieldInfoPtr_CheckForConflictsWithSystemPlayer;
+			private static readonly nint NativeFieldInfoPtr_CheckForConflictsWithPlayerIds;
+			private static readonly nint NativeFieldInfoPtr_DefaultActionWhenConflictFound;
+			private static readonly nint NativeFieldInfoPtr_IgnoreMouseXAxis;
+			private static readonly nint NativeFieldInfoPtr_IgnoreMouseYAxis;
+			private static readonly nint NativeFieldInfoPtr_AllowKeyboardKeysWithModifiers;
+			private static readonly nint NativeFieldInfoPtr_AllowKeyboardModifierKeyAsPrimary;
+			private static readonly nint NativeFieldInfoPtr_HoldDurationToMapKeyboardModifierKeyAsPrimary;
+			private static readonly nint NativeFieldInfoPtr_InternalState;
+			private static readonly nint NativeFieldInfoPtr_InternalIndex;
 			private static readonly nint NativeMethodInfoPtr_get_allowAxes_Public_get_Boolean_0;
 			private static readonly nint NativeMethodInfoPtr_get_allowButtons_Public_get_Boolean_0;
 			private static readonly nint NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_get_Boolean_0;

@@ -159,22 +159,6 @@ namespace Rewired {
                     }
                 }
                 public sealed partial class ControllerPollingInfoEnumerator : Il2CppSystem.Object {
-                    private static readonly IntPtr NativeFieldInfoPtr_Index;
-                    private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
-                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
-                    private static readonly IntPtr NativeFieldInfoPtr_CurrentIndex;
-                    private static readonly IntPtr NativeFieldInfoPtr_Interval;
-                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
-                    private static readonly IntPtr NativeFieldInfoPtr_Source;
-                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_RefreshPollingInfo_Private_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
                     /// <summary>
                     /// Runs the native Dispose on the underlying object; the wrapper itself stays
                     /// usable as a managed object afterwards.

@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Classes;
+using Rewired.Data.Mapping;
 
 namespace Rewired;
 

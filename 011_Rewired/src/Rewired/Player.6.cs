@@ -3,21 +3,11 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Playables;
-using UnityEngine.Animations;
-using UnityEngine.Rendering;
-using UnityEngine.Profiling;
-using UnityEngine.LowLevel;
-using UnityEngine.SceneManagement;
 namespace Rewired
 {
     public sealed partial class Player : Il2CppSystem.Object

@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired;
 using Rewired.Utils.Classes;
 using UnityEngine;
+using Rewired.Data.Mapping;
 
 namespace Rewired
 {

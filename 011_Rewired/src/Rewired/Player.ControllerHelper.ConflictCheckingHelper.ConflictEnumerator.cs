@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.VersionSpecificTypes;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.InteropServices;
 
 namespace Rewired;
 

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.CustomControllers;
 using Rewired.Dev;
 using Rewired.Platforms;
 using Rewired.Platforms.Custom;
@@ -16,7 +15,6 @@ using Rewired.UI.ControlMapper;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Utility;
 using UnityEngine;
-using UnityEngine.UI;
 
 namespace Rewired;
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 using System;
 
 namespace Rewired

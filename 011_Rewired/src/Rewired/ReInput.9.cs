@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using UnityEngine.SceneManagement;
-using UnityEngine.LowLevel;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.XrefScans;
-using UnityEngine.Rendering;
 using UnityEngine;
 using System.Collections;
 using Il2CppInterop.Runtime.Runtime;
@@ -17,8 +12,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
-using UnityEngine.EventSystems;
 using Rewired;
+using Rewired.Data.Mapping;
 namespace Rewired
 {
     public abstract partial class ReInput : Il2CppSystem.Object

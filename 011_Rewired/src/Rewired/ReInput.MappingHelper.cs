@@ -1,20 +1,10 @@
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using System;
 using System.Collections.Generic;
 using Rewired.Interfaces;
 using Rewired.ComponentControls;
-using Rewired.Components;
-using Rewired.Config;
-using Rewired.ControllerTemplates;
 using Rewired.Data;
-using Rewired.Internal;
 using Rewired.Platforms;
-using Rewired.Utils.Classes.Collections;
-using Rewired.Utils.Extensions;
-using Rewired.Utils.Libraries;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Utils.Platforms;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

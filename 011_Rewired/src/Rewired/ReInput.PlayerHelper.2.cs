@@ -1,5 +1,4 @@
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using System;
 
 namespace Rewired {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Rewired;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using Rewired.Data;
 namespace Rewired;
 

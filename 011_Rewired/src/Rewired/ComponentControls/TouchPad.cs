@@ -2,8 +2,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Il2CppSystem.Collections.Generic;
+using UnityEngine.EventSystems;
 
 namespace Rewired.ComponentControls;
 

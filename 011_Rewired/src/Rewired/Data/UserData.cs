@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Rewired.Data.Mapping;
 using Rewired.Interfaces;
-using Rewired.Config;
-using Rewired.Serialization;
-using Rewired.Utils.Attributes;
 using Rewired.Utils;
-using Rewired.Utils.Interfaces;
 using Rewired.Utils.Classes.Data;
 
 namespace Rewired.Data {

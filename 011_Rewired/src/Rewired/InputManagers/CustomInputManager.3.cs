@@ -1,18 +1,13 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Xml;
 using System;
 using System.Runtime.CompilerServices;
 using Rewired;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.Integration.BridgedPlatform;
 using Rewired.Interfaces;
-using Rewired.InternalInterfaces;
 using Rewired.UI;
 using UnityEngine;
-using UnityEngine.EventSystems;
 
 namespace Rewired.InputManagers;
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 using String = System.String;
 using Void = System.Void;
 using Guid = System.Guid;

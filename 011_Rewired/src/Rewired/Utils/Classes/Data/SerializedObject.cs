@@ -2,6 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
+using Rewired.UI.ControlMapper;
 
 namespace Rewired.Utils.Classes.Data {
 

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.PlatformInputManager (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class PlatformInputManager : Il2CppSystem.Object
+    {
+        static PlatformInputManager()
+        {
+            Il2CppClassPointerStore<PlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "PlatformInputManager");
+        }
+
+        public PlatformInputManager(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,8 +1,0 @@
-namespace Rewired;
-
-public sealed partial class Player : Il2CppSystem.Object
-{
-	public sealed partial class ControllerHelper : Il2CppSystem.Object
-	{
-	}
-}
