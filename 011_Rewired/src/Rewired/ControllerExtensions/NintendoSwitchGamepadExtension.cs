@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.ControllerExtensions
 {
-    public partial class NintendoSwitchGamepadExtension : Il2CppSystem.Object
+    public partial class NintendoSwitchGamepadExtension : Controller.Extension
     {
         static NintendoSwitchGamepadExtension()
         {

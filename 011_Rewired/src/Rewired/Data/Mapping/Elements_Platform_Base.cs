@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Rewired.Data.Mapping
 {
-    public partial class Elements_Platform_Base : Il2CppSystem.Object
+    public partial class Elements_Platform_Base : Elements_Base
     {
         static Elements_Platform_Base()
         {
