@@ -437,6 +437,10 @@ namespace Il2CppInterop.Runtime
                 if (Methods.TryGetValue(method, out var m))
                 {
                     if (m.GenericDefinition != null && Bodies.TryGetValue(m.GenericDefinition.Handle, out b)) return b;
+                    // A method of a closed generic class runs the body given on its generic definition.
+                    var definition = m.Class.GenericDefinition;
+                    if (definition != null && m.Token != 0 && definition.MethodsByToken.TryGetValue(m.Token, out var dm) && Bodies.TryGetValue(dm.Handle, out b)) return b;
+                    if (definition != null && m.Name != null && definition.MethodsByName.TryGetValue(m.Name, out dm) && Bodies.TryGetValue(dm.Handle, out b)) return b;
                     if (m.Name != null && Intrinsics.TryGetValue((m.Class.FullName, m.Name), out b)) return b;
                 }
                 if (obj != IntPtr.Zero && Delegates.TryGetValue(obj, out var d))
