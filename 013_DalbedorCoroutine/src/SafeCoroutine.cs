@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using Dalbedor.Pattern;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
 namespace Dalbedor.Coroutine;
@@ -18,6 +20,12 @@ public partial class SafeCoroutine<G> : SafeCoroutine
 
     public G Result => m_Result;
     public bool HasResult => m_HasResult;
+
+    static SafeCoroutine()
+    {
+        // The native SafeCoroutine`1 closed over G, which the notifier's class is closed over.
+        Il2CppClassPointerStore<SafeCoroutine<G>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Dalbedor.Coroutine.dll", "Dalbedor.Coroutine", "SafeCoroutine`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<G>.NativeClassPtr)) })).TypeHandle.value);
+    }
 
     public SafeCoroutine(IEnumerator a_InternalCoroutine)
     {

@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+using Dalbedor.Coroutine;
+using Tests.Part009;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Part013
+{
+    public class SafeCoroutineTests
+    {
+        public SafeCoroutineTests()
+        {
+            NotifierHost<SafeCoroutine, SafeCoroutineState>.Install();
+            NotifierHost<SafeCoroutine<int>, SafeCoroutineState>.Install();
+        }
+
+        private static SafeCoroutine<int> Run(IEnumerator a_Inner)
+        {
+            var coroutine = new SafeCoroutine<int>(a_Inner);
+            new GameObject("runner").AddComponent<MonoBehaviour>().StartCoroutine(coroutine.WrappedCoroutine);
+            return coroutine;
+        }
+
+        private static IEnumerator Finishing()
+        {
+            yield return null;
+            yield return new WaitForSeconds(0.05f);
+            yield return 42;
+        }
+
+        private static IEnumerator Throwing()
+        {
+            yield return null;
+            throw new InvalidOperationException("broken");
+        }
+
+        private static IEnumerator Waiting(SafeCoroutine a_Nested)
+        {
+            yield return a_Nested;
+            while (true) yield return null;
+        }
+
+        [Fact]
+        public void FinishingCoroutineReachesFinishedWithItsResult()
+        {
+            var coroutine = Run(Finishing());
+            Assert.Equal(SafeCoroutineState.Created, coroutine.m_StateChangeNotifier.Value);
+
+            EngineLoop.Step(10);
+
+            Assert.Equal(SafeCoroutineState.Finished, coroutine.m_StateChangeNotifier.Value);
+            Assert.True(coroutine.HasResult);
+            Assert.Equal(42, coroutine.Result);
+        }
+
+        [Fact]
+        public void ThrowingCoroutineStopsQuietlyWithoutFinishing()
+        {
+            bool logged = false;
+            Application.LogCallback log = (condition, stackTrace, type) => logged |= condition.Contains("broken");
+            Application.logMessageReceived += log;
+            var coroutine = Run(Throwing());
+
+            EngineLoop.Step(5);
+            Application.logMessageReceived -= log;
+
+            Assert.False(logged);
+            Assert.Equal(SafeCoroutineState.Created, coroutine.m_StateChangeNotifier.Value);
+            Assert.False(coroutine.HasResult);
+        }
+
+        [Fact]
+        public void NestedStateReachesOuterOnlyWhileItIsPending()
+        {
+            var nested = new SafeCoroutine<int>(Finishing());
+            var outer = Run(Waiting(nested));
+
+            nested.m_StateChangeNotifier.Value = SafeCoroutineState.Paused;
+            Assert.Equal(SafeCoroutineState.Paused, outer.m_StateChangeNotifier.Value);
+
+            EngineLoop.Step(1);
+            nested.m_StateChangeNotifier.Value = SafeCoroutineState.Stopped;
+            Assert.Equal(SafeCoroutineState.Paused, outer.m_StateChangeNotifier.Value);
+        }
+    }
+}
