@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using Dalbedor.Coroutine;
+using Il2CppInterop.Runtime;
 using Tests.Part009;
 using UnityEngine;
 using Xunit;
@@ -39,6 +40,19 @@ namespace Tests.Part013
         {
             yield return a_Nested;
             while (true) yield return null;
+        }
+
+        [Fact]
+        public void StartSafeCoroutineHandsBehaviourAndRoutineToNativeAndWrapsItsResult()
+        {
+            var behaviour = new GameObject("starter").AddComponent<MonoBehaviour>();
+            var routine = new Il2CppSystem.Collections.IEnumerator(new Il2CppSystem.Object().Pointer);
+            var started = new SafeCoroutine<int>(Finishing());
+            var method = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Dalbedor.Coroutine.dll", "Dalbedor.Coroutine", "SafeCoroutineExtension"), false, "StartSafeCoroutine", null);
+            NativeHost.SetBody(method, call => call.Arg(0) == behaviour.Pointer && call.Arg(1) == routine.Pointer ? started.Pointer : System.IntPtr.Zero);
+
+            Assert.Equal(started.Pointer, behaviour.StartSafeCoroutine(routine).Pointer);
+            Assert.Equal(started.Pointer, behaviour.StartSafeCoroutine<int>(routine).Pointer);
         }
 
         [Fact]
