@@ -1,4 +1,4 @@
-// Stand-in for the game's interop mscorlib: Il2CppSystem.Collections.IEnumerator, a native enumerator (a coroutine).
+// Stand-in for the game's interop mscorlib: Il2CppSystem.Collections.IEnumerator, a native enumerator.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -22,20 +22,28 @@ namespace Il2CppSystem.Collections
 
         public unsafe bool MoveNext()
         {
-            IntPtr result = Invoke(NativeMethodInfoPtr_MoveNext);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_MoveNext), self, (void**)null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
-        public Object Current => IL2CPP.Il2CppObjectPtrToIl2CppObject<Object>(Invoke(NativeMethodInfoPtr_get_Current));
+        public unsafe Object Current
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_Current), self, (void**)null, out var exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<Object>(result);
+            }
+        }
 
-        public void Reset() => Invoke(NativeMethodInfoPtr_Reset);
-
-        private unsafe IntPtr Invoke(IntPtr method)
+        public unsafe void Reset()
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, (void**)null, out IntPtr exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Reset), self, (void**)null, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }
