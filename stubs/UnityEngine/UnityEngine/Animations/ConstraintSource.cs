@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Animations.ConstraintSource.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Animations
+{
+    public class ConstraintSource : Il2CppSystem.ValueType
+    {
+        static ConstraintSource()
+        {
+            Il2CppClassPointerStore<ConstraintSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AnimationModule.dll", "UnityEngine.Animations", "ConstraintSource");
+        }
+
+        public ConstraintSource(IntPtr pointer) : base(pointer) { }
+    }
+}

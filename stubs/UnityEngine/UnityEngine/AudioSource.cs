@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.AudioSource.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class AudioSource : UnityEngine.Behaviour
+    {
+        static AudioSource()
+        {
+            Il2CppClassPointerStore<AudioSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.AudioModule.dll", "UnityEngine", "AudioSource");
+        }
+
+        public AudioSource(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Camera.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Camera : UnityEngine.Behaviour
+    {
+        static Camera()
+        {
+            Il2CppClassPointerStore<Camera>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera");
+        }
+
+        public Camera(IntPtr pointer) : base(pointer) { }
+    }
+}

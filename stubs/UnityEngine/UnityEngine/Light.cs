@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Light.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Light : UnityEngine.Behaviour
+    {
+        static Light()
+        {
+            Il2CppClassPointerStore<Light>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Light");
+        }
+
+        public Light(IntPtr pointer) : base(pointer) { }
+    }
+}

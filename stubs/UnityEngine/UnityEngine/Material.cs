@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Material.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Material : UnityEngine.Object
+    {
+        static Material()
+        {
+            Il2CppClassPointerStore<Material>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material");
+        }
+
+        public Material(IntPtr pointer) : base(pointer) { }
+    }
+}

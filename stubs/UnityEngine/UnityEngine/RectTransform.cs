@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.RectTransform.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class RectTransform : UnityEngine.Transform
+    {
+        static RectTransform()
+        {
+            Il2CppClassPointerStore<RectTransform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RectTransform");
+        }
+
+        public RectTransform(IntPtr pointer) : base(pointer) { }
+    }
+}

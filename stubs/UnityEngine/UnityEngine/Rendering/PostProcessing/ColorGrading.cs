@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Rendering.PostProcessing.ColorGrading.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Rendering.PostProcessing
+{
+    public class ColorGrading : UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings
+    {
+        static ColorGrading()
+        {
+            Il2CppClassPointerStore<ColorGrading>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Postprocessing.Runtime.dll", "UnityEngine.Rendering.PostProcessing", "ColorGrading");
+        }
+
+        public ColorGrading(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Rendering.PostProcessing.PostProcessEffectRenderer`1.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine.Rendering.PostProcessing
+{
+    public class PostProcessEffectRenderer<T> : Il2CppSystem.Object
+    {
+        static PostProcessEffectRenderer()
+        {
+            Il2CppClassPointerStore<PostProcessEffectRenderer<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Postprocessing.Runtime.dll", "UnityEngine.Rendering.PostProcessing", "PostProcessEffectRenderer`1");
+        }
+
+        public PostProcessEffectRenderer(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine: UnityEngine.Rigidbody.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Rigidbody : UnityEngine.Component
+    {
+        static Rigidbody()
+        {
+            Il2CppClassPointerStore<Rigidbody>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "Rigidbody");
+        }
+
+        public Rigidbody(IntPtr pointer) : base(pointer) { }
+    }
+}
