@@ -56,6 +56,8 @@ namespace UnityEngine
 
         public bool activeSelf => State.ActiveSelf;
 
+        public bool active { get => activeInHierarchy; set => SetActive(value); }
+
         public bool activeInHierarchy
         {
             get

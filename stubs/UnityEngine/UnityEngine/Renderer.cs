@@ -12,5 +12,16 @@ namespace UnityEngine
         }
 
         public Renderer(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The renderer's material, kept per object; there is no renderer behind it.</summary>
+        public Material material
+        {
+            get => State.Values.TryGetValue("material", out var m) ? (Material)m : null;
+            set => State.Values["material"] = value;
+        }
+
+        public Material sharedMaterial { get => material; set => material = value; }
+
+        public bool enabled { get => State.Enabled; set => State.Enabled = value; }
     }
 }

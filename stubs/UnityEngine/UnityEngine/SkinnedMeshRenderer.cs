@@ -12,5 +12,11 @@ namespace UnityEngine
         }
 
         public SkinnedMeshRenderer(IntPtr pointer) : base(pointer) { }
+
+        public Transform[] bones
+        {
+            get => State.Values.TryGetValue("bones", out var b) ? (Transform[])b : new Transform[0];
+            set => State.Values["bones"] = value;
+        }
     }
 }

@@ -12,5 +12,7 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public PostProcessEffectSettings(IntPtr pointer) : base(pointer) { }
+
+        public PostProcessEffectSettings() { }
     }
 }
