@@ -1,10 +1,10 @@
-// Stand-in for the Unity engine: UnityEngine.EventSystems.PointerEventData, the data of one pointer event.
+// Stand-in for the Unity engine: UnityEngine.EventSystems.PointerEventData.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.EventSystems
 {
-    public class PointerEventData : Il2CppSystem.Object
+    public class PointerEventData : UnityEngine.EventSystems.BaseEventData
     {
         static PointerEventData()
         {
