@@ -13,17 +13,6 @@ public partial class ComponentHost : Il2CppSystem.Object {
         /// writes through it.
         /// </summary>
         public NestedWrapper(System.IntPtr pointer) : base(pointer) { }
-        /// <summary>
-        /// Raw address field, stored with a plain write and no GC write barrier, so the collector
-        /// does not treat this value as an object reference.
-        /// </summary>
-        public unsafe System.IntPtr NativeHandle
-        {
-            // The field offset is looked up on every access rather than cached, so each get and
-            // set makes one runtime call before touching memory.
-            get => *(System.IntPtr*) ((System.IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeHandle));
-            set => *(System.IntPtr*) ((System.IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeHandle)) = value;
-        }
         public unsafe System.IntPtr NativeContext
         {
             get => *(System.IntPtr*) ((System.IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeContext));

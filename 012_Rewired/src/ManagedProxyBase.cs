@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.HID.Drivers;
 using Rewired.Platforms.Windows.RawInput;
 

@@ -2,7 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-public sealed class NativeStructHolder : Il2CppSystem.ValueType
+public sealed partial class NativeStructHolder : Il2CppSystem.ValueType
 {
     private static readonly IntPtr NativeFieldInfoPtr_Value;
     private static readonly IntPtr NativeFieldInfoPtr_Label;

@@ -9,7 +9,7 @@ using Rewired;
 /// native class, its field handles and its method handles once, and each instance then gives raw
 /// read and write access to one native handle field.
 /// </summary>
-public unsafe class PlatformInputManagerProxy : PlatformInputManager
+public unsafe partial class PlatformInputManagerProxy : PlatformInputManager
 {
     // Fields
     public static nint NativeFieldInfoPtr_NativeHandle;
@@ -45,19 +45,6 @@ public unsafe class PlatformInputManagerProxy : PlatformInputManager
     /// </summary>
     public static nint NativeMethodInfoPtr_set_Settings_Public_Virtual_Final_New_set_Void_PlatformSettings_0;
     public static nint NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_PlatformSettings_IntPtr_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
-    public static nint NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
-    public static nint NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
-    public static nint NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
-    public static nint NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
-    public static nint NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
-    public static nint NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
-    public static nint NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
-    public static nint NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
-    public static nint NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
-    public static nint NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
-    public static nint NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
-    public static nint NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
-    public static nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
     public static nint NativeMethodInfoPtr_Internal01_Private_Void_0;
     public static nint NativeMethodInfoPtr_Internal02_Private_List_1_MatchPair_0;
     public static nint NativeMethodInfoPtr_Internal03_Private_Void_0;

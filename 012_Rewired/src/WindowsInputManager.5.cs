@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Rewired;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.Data;
 using Rewired.Interfaces;
 using Rewired.Platforms;
@@ -100,14 +100,6 @@ public partial class WindowsInputManager : PlatformInputManager {
         IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(field), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
-    /// <summary>
-    /// A plain value field, so it is read and written in place without a write barrier, since it
-    /// holds no object reference.
-    /// </summary>
-    public unsafe bool IsInitialized {
-        get => *(bool*)FieldAddress(this, NativeFieldInfoPtr_IsInitialized);
-        set => *(bool*)FieldAddress(this, NativeFieldInfoPtr_IsInitialized) = value;
-    }
     public unsafe PlatformFilter ControllerFilter {
         get {
             // Each reference-field getter follows the same rule: a zero pointer becomes null, and
@@ -148,20 +140,6 @@ public partial class WindowsInputManager : PlatformInputManager {
         get => *(WindowsStandalonePrimaryInputSource*)FieldAddress(this, NativeFieldInfoPtr_PrimaryInputSource);
         set => *(WindowsStandalonePrimaryInputSource*)FieldAddress(this, NativeFieldInfoPtr_PrimaryInputSource) = value;
     }
-    public unsafe PlatformInputManager FallbackInputManager {
-        get {
-            IntPtr pointer = *(IntPtr*)FieldAddress(this, NativeFieldInfoPtr_FallbackInputManager);
-            return pointer == IntPtr.Zero ? null : new PlatformInputManager(pointer);
-        }
-        set => SetReferenceField(this, NativeFieldInfoPtr_FallbackInputManager, value);
-    }
-    public unsafe Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> JoystickMapFactory {
-        get {
-            IntPtr pointer = *(IntPtr*)FieldAddress(this, NativeFieldInfoPtr_JoystickMapFactory);
-            return pointer == IntPtr.Zero ? null : new Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>(pointer);
-        }
-        set => SetReferenceField(this, NativeFieldInfoPtr_JoystickMapFactory, value);
-    }
     /// <summary>
     /// The native constructor receives this delegate. Clearing or replacing it after construction
     /// changes what later native code sees.
@@ -177,13 +155,6 @@ public partial class WindowsInputManager : PlatformInputManager {
     /// When this is null the getter returns null. Whether native code then skips device filtering
     /// depends on the native side, not on this wrapper.
     /// </summary>
-    public unsafe Il2CppSystem.Func<PidVid, bool> DeviceFilter {
-        get {
-            IntPtr pointer = *(IntPtr*)FieldAddress(this, NativeFieldInfoPtr_DeviceFilter);
-            return pointer == IntPtr.Zero ? null : new Il2CppSystem.Func<PidVid, bool>(pointer);
-        }
-        set => SetReferenceField(this, NativeFieldInfoPtr_DeviceFilter, value);
-    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450356, XrefRangeEnd = 450517, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -292,69 +263,6 @@ public partial class WindowsInputManager : PlatformInputManager {
         return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeInstance(NativeMethodInfoPtr_IsControllerExcluded_Private_Boolean_ConfigVars_PlatformFilter_0, this, (void**)args));
     }
 
-    public override unsafe PlatformInputManager primaryInputManager {
-        [CallerCount(4)]
-        [CachedScanResults(RefRangeStart = 58842, RefRangeEnd = 58846, XrefRangeStart = 58842, XrefRangeEnd = 58846, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        get {
-            // This goes through the virtual path so a native subclass override is honoured. A null
-            // native result gives null, not a wrapper around a zero pointer.
-            IntPtr value = InvokeVirtual(NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0, this, null);
-            return value == IntPtr.Zero ? null : new PlatformInputManager(value);
-        }
-    }
-
-    public override unsafe IInputSource inputSource {
-        [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450780, XrefRangeEnd = 450781, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        get {
-            IntPtr value = InvokeVirtual(NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0, this, null);
-            // The interface wrapper is built straight from the returned pointer, with no type
-            // check on the native object.
-            return value == IntPtr.Zero ? null : new IInputSource(value);
-        }
-    }
-
-    public override unsafe InputSource inputSourceType {
-        [CallerCount(0)]
-        get => *(InputSource*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0, this, null));
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450781, XrefRangeEnd = 450799, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void Initialize() => InvokeVirtual(NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0, this, null);
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450804, XrefRangeEnd = 450820, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnDestroy() => InvokeVirtual(NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0, this, null);
-
-    [CallerCount(0)]
-    public override unsafe Il2CppSystem.Action<int, ControllerDataUpdater> GetInputDataUpdateDelegate() {
-        // The same null rule applies: a zero pointer means the native side returned no delegate.
-        IntPtr value = InvokeVirtual(NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0, this, null);
-        return value == IntPtr.Zero ? null : new Il2CppSystem.Action<int, ControllerDataUpdater>(value);
-    }
-
-    [CallerCount(12)]
-    [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void SystemDeviceConnected() => InvokeVirtual(NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0, this, null);
-
-    [CallerCount(12)]
-    [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void SystemDeviceDisconnected() => InvokeVirtual(NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0, this, null);
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450829, XrefRangeEnd = 450834, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe IUnifiedMouseSource GetUnifiedMouseSource() {
-        IntPtr value = InvokeVirtual(NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0, this, null);
-        return value == IntPtr.Zero ? null : new IUnifiedMouseSource(value);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450834, XrefRangeEnd = 450839, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe IUnifiedKeyboardSource GetUnifiedKeyboardSource() {
-        IntPtr value = InvokeVirtual(NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0, this, null);
-        return value == IntPtr.Zero ? null : new IUnifiedKeyboardSource(value);
-    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 450839, XrefRangeEnd = 450840, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -16,6 +16,14 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
+
+        /// <summary>The native object's Equals, which proxies of classes that redefine it override: by default, the same native object.</summary>
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+
+        /// <summary>The native object's finalizer, which proxies override; System.Object's own does nothing.</summary>
+#pragma warning disable CS0465
+        public virtual void Finalize() { }
+#pragma warning restore CS0465
     }
 
     public class ValueType : Object

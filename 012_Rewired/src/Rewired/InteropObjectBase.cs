@@ -3,8 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-namespace Rewired
-{
 	public abstract partial class InteropObjectBase : Il2CppSystem.Object
 	{
 		public partial struct PackedRecord
@@ -298,4 +296,3 @@ namespace Rewired
 			private static readonly IntPtr nativeFieldInfoPtrSixteenthShort;
 		}
 	}
-}

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.Interfaces;
 using UnityEngine;
 

@@ -1,0 +1,8 @@
+// Value type LayoutRecord (Rewired_Core.dll).
+using System;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential)]
+public partial struct LayoutRecord
+{
+}

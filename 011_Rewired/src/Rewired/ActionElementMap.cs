@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ActionElementMap (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ActionElementMap : Il2CppSystem.Object
+    {
+        static ActionElementMap()
+        {
+            Il2CppClassPointerStore<ActionElementMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ActionElementMap");
+        }
+
+        public ActionElementMap(IntPtr pointer) : base(pointer) { }
+    }
+}

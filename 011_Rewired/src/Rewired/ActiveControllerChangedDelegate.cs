@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ActiveControllerChangedDelegate (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ActiveControllerChangedDelegate : Il2CppSystem.MulticastDelegate
+    {
+        static ActiveControllerChangedDelegate()
+        {
+            Il2CppClassPointerStore<ActiveControllerChangedDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ActiveControllerChangedDelegate");
+        }
+
+        public ActiveControllerChangedDelegate(IntPtr pointer) : base(pointer) { }
+    }
+}

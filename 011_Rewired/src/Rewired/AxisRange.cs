@@ -1,0 +1,9 @@
+// Enum Rewired.AxisRange (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum AxisRange
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.BridgedController (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class BridgedController : Il2CppSystem.Object
+    {
+        static BridgedController()
+        {
+            Il2CppClassPointerStore<BridgedController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "BridgedController");
+        }
+
+        public BridgedController(IntPtr pointer) : base(pointer) { }
+    }
+}

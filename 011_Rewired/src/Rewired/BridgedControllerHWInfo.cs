@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.BridgedControllerHWInfo (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class BridgedControllerHWInfo : Il2CppSystem.Object
+    {
+        static BridgedControllerHWInfo()
+        {
+            Il2CppClassPointerStore<BridgedControllerHWInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "BridgedControllerHWInfo");
+        }
+
+        public BridgedControllerHWInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

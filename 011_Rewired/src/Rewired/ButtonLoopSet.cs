@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ButtonLoopSet (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ButtonLoopSet : Il2CppSystem.Object
+    {
+        static ButtonLoopSet()
+        {
+            Il2CppClassPointerStore<ButtonLoopSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ButtonLoopSet");
+        }
+
+        public ButtonLoopSet(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ControllerDataUpdater (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ControllerDataUpdater : Il2CppSystem.Object
+    {
+        static ControllerDataUpdater()
+        {
+            Il2CppClassPointerStore<ControllerDataUpdater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerDataUpdater");
+        }
+
+        public ControllerDataUpdater(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ControllerElementTarget (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ControllerElementTarget : Il2CppSystem.Object
+    {
+        static ControllerElementTarget()
+        {
+            Il2CppClassPointerStore<ControllerElementTarget>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerElementTarget");
+        }
+
+        public ControllerElementTarget(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ControllerIdentifier (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ControllerIdentifier : Il2CppSystem.Object
+    {
+        static ControllerIdentifier()
+        {
+            Il2CppClassPointerStore<ControllerIdentifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerIdentifier");
+        }
+
+        public ControllerIdentifier(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ControllerPollingInfo (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ControllerPollingInfo : Il2CppSystem.Object
+    {
+        static ControllerPollingInfo()
+        {
+            Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerPollingInfo");
+        }
+
+        public ControllerPollingInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

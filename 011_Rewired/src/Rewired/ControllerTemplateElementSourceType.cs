@@ -1,0 +1,9 @@
+// Enum Rewired.ControllerTemplateElementSourceType (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum ControllerTemplateElementSourceType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Enum Rewired.ControllerTemplateElementType (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum ControllerTemplateElementType
+    {
+    }
+}

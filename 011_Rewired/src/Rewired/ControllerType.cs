@@ -1,0 +1,9 @@
+// Enum Rewired.ControllerType (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum ControllerType
+    {
+    }
+}

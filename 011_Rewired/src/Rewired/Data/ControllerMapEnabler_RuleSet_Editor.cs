@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Data.ControllerMapEnabler_RuleSet_Editor (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Data
+{
+    public partial class ControllerMapEnabler_RuleSet_Editor : Il2CppSystem.Object
+    {
+        static ControllerMapEnabler_RuleSet_Editor()
+        {
+            Il2CppClassPointerStore<ControllerMapEnabler_RuleSet_Editor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ControllerMapEnabler_RuleSet_Editor");
+        }
+
+        public ControllerMapEnabler_RuleSet_Editor(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Data.Mapping.Axis_Base (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Data.Mapping
+{
+    public partial class Axis_Base : Il2CppSystem.Object
+    {
+        static Axis_Base()
+        {
+            Il2CppClassPointerStore<Axis_Base>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data.Mapping", "Axis_Base");
+        }
+
+        public Axis_Base(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Data.Mapping.HardwareAxisInfo (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Data.Mapping
+{
+    public partial class HardwareAxisInfo : Il2CppSystem.Object
+    {
+        static HardwareAxisInfo()
+        {
+            Il2CppClassPointerStore<HardwareAxisInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data.Mapping", "HardwareAxisInfo");
+        }
+
+        public HardwareAxisInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

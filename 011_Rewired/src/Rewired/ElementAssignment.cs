@@ -1,0 +1,11 @@
+// Value type Rewired.ElementAssignment (Rewired_Core.dll).
+using System;
+using System.Runtime.InteropServices;
+
+namespace Rewired
+{
+    [StructLayout(LayoutKind.Sequential)]
+    public partial struct ElementAssignment
+    {
+    }
+}

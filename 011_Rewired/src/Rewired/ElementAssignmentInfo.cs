@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.ElementAssignmentInfo (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class ElementAssignmentInfo : Il2CppSystem.Object
+    {
+        static ElementAssignmentInfo()
+        {
+            Il2CppClassPointerStore<ElementAssignmentInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ElementAssignmentInfo");
+        }
+
+        public ElementAssignmentInfo(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.HardwareControllerMap_Game (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class HardwareControllerMap_Game : Il2CppSystem.Object
+    {
+        static HardwareControllerMap_Game()
+        {
+            Il2CppClassPointerStore<HardwareControllerMap_Game>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "HardwareControllerMap_Game");
+        }
+
+        public HardwareControllerMap_Game(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerElementTarget (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerElementTarget : Il2CppSystem.Object
+    {
+        static IControllerElementTarget()
+        {
+            Il2CppClassPointerStore<IControllerElementTarget>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerElementTarget");
+        }
+
+        public IControllerElementTarget(IntPtr pointer) : base(pointer) { }
+    }
+}

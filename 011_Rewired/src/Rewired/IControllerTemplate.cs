@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplate (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplate : Il2CppSystem.Object
+    {
+        static IControllerTemplate()
+        {
+            Il2CppClassPointerStore<IControllerTemplate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplate");
+        }
+
+        public IControllerTemplate(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplateAxis (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplateAxis : Il2CppSystem.Object
+    {
+        static IControllerTemplateAxis()
+        {
+            Il2CppClassPointerStore<IControllerTemplateAxis>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateAxis");
+        }
+
+        public IControllerTemplateAxis(IntPtr pointer) : base(pointer) { }
+    }
+}

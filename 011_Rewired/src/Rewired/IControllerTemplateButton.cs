@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplateButton (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplateButton : Il2CppSystem.Object
+    {
+        static IControllerTemplateButton()
+        {
+            Il2CppClassPointerStore<IControllerTemplateButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateButton");
+        }
+
+        public IControllerTemplateButton(IntPtr pointer) : base(pointer) { }
+    }
+}

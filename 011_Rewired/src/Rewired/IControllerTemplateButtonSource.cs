@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplateButtonSource (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplateButtonSource : Il2CppSystem.Object
+    {
+        static IControllerTemplateButtonSource()
+        {
+            Il2CppClassPointerStore<IControllerTemplateButtonSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateButtonSource");
+        }
+
+        public IControllerTemplateButtonSource(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplateElement (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplateElement : Il2CppSystem.Object
+    {
+        static IControllerTemplateElement()
+        {
+            Il2CppClassPointerStore<IControllerTemplateElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateElement");
+        }
+
+        public IControllerTemplateElement(IntPtr pointer) : base(pointer) { }
+    }
+}

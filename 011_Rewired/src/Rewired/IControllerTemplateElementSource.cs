@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.IControllerTemplateElementSource (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class IControllerTemplateElementSource : Il2CppSystem.Object
+    {
+        static IControllerTemplateElementSource()
+        {
+            Il2CppClassPointerStore<IControllerTemplateElementSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateElementSource");
+        }
+
+        public IControllerTemplateElementSource(IntPtr pointer) : base(pointer) { }
+    }
+}

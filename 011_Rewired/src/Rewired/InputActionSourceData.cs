@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.InputActionSourceData (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class InputActionSourceData : Il2CppSystem.Object
+    {
+        static InputActionSourceData()
+        {
+            Il2CppClassPointerStore<InputActionSourceData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputActionSourceData");
+        }
+
+        public InputActionSourceData(IntPtr pointer) : base(pointer) { }
+    }
+}

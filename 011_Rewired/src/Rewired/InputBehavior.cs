@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.InputBehavior (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class InputBehavior : Il2CppSystem.Object
+    {
+        static InputBehavior()
+        {
+            Il2CppClassPointerStore<InputBehavior>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputBehavior");
+        }
+
+        public InputBehavior(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.InputLayout (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class InputLayout : Il2CppSystem.Object
+    {
+        static InputLayout()
+        {
+            Il2CppClassPointerStore<InputLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "InputLayout");
+        }
+
+        public InputLayout(IntPtr pointer) : base(pointer) { }
+    }
+}

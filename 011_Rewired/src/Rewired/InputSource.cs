@@ -1,0 +1,9 @@
+// Enum Rewired.InputSource (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum InputSource
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Interfaces.IControllerAssigner (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Interfaces
+{
+    public partial class IControllerAssigner : Il2CppSystem.Object
+    {
+        static IControllerAssigner()
+        {
+            Il2CppClassPointerStore<IControllerAssigner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Interfaces", "IControllerAssigner");
+        }
+
+        public IControllerAssigner(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Interfaces.IInputSource (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Interfaces
+{
+    public partial class IInputSource : Il2CppSystem.Object
+    {
+        static IInputSource()
+        {
+            Il2CppClassPointerStore<IInputSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Interfaces", "IInputSource");
+        }
+
+        public IInputSource(IntPtr pointer) : base(pointer) { }
+    }
+}

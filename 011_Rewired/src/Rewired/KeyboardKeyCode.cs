@@ -1,0 +1,9 @@
+// Enum Rewired.KeyboardKeyCode (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum KeyboardKeyCode
+    {
+    }
+}

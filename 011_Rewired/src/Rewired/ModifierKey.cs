@@ -1,0 +1,9 @@
+// Enum Rewired.ModifierKey (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum ModifierKey
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Enum Rewired.ModifierKeyFlags (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum ModifierKeyFlags
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.PlatformInitializer (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class PlatformInitializer : Il2CppSystem.Object
+    {
+        static PlatformInitializer()
+        {
+            Il2CppClassPointerStore<PlatformInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "PlatformInitializer");
+        }
+
+        public PlatformInitializer(IntPtr pointer) : base(pointer) { }
+    }
+}

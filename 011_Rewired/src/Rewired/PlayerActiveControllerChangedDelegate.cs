@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.PlayerActiveControllerChangedDelegate (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class PlayerActiveControllerChangedDelegate : Il2CppSystem.MulticastDelegate
+    {
+        static PlayerActiveControllerChangedDelegate()
+        {
+            Il2CppClassPointerStore<PlayerActiveControllerChangedDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "PlayerActiveControllerChangedDelegate");
+        }
+
+        public PlayerActiveControllerChangedDelegate(IntPtr pointer) : base(pointer) { }
+    }
+}

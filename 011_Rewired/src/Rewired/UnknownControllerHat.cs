@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.UnknownControllerHat (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public partial class UnknownControllerHat : Il2CppSystem.Object
+    {
+        static UnknownControllerHat()
+        {
+            Il2CppClassPointerStore<UnknownControllerHat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "UnknownControllerHat");
+        }
+
+        public UnknownControllerHat(IntPtr pointer) : base(pointer) { }
+    }
+}

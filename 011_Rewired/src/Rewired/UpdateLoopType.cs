@@ -1,0 +1,9 @@
+// Enum Rewired.UpdateLoopType (Rewired_Core.dll).
+using System;
+
+namespace Rewired
+{
+    public enum UpdateLoopType
+    {
+    }
+}

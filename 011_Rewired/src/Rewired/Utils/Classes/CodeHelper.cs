@@ -1,0 +1,16 @@
+// Proxy of the native class Rewired.Utils.Classes.CodeHelper (Rewired_Core.dll).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Rewired.Utils.Classes
+{
+    public partial class CodeHelper : Il2CppSystem.Object
+    {
+        static CodeHelper()
+        {
+            Il2CppClassPointerStore<CodeHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes", "CodeHelper");
+        }
+
+        public CodeHelper(IntPtr pointer) : base(pointer) { }
+    }
+}
