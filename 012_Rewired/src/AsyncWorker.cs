@@ -413,7 +413,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public static unsafe void Start()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Void_0, default, null, out exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -422,7 +422,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
         public static unsafe void Shutdown()
         {
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, default, null, out exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Static_Void_0, IntPtr.Zero, null, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -437,7 +437,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(w);
             IntPtr exc = default;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit_Public_Static_Void_WaitCallback_0, default, (void**)intPtr, out exc);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Submit_Public_Static_Void_WaitCallback_0, IntPtr.Zero, (void**)intPtr, out exc);
             if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -452,7 +452,7 @@ public class AsyncWorker<T0> : Il2CppSystem.Object
             get
             {
                 IntPtr exc = default;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_ThreadScheduler_0, default, null, out exc);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_ThreadScheduler_0, IntPtr.Zero, null, out exc);
                 if (exc != (IntPtr)0) throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
                 // Each call wraps the pointer anew, so two reads are separate wrappers over the
                 // same native object.

@@ -95,7 +95,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 			// whatever layout the loaded native class reports; the slot holds a pointer to a
 			// native string, converted to a managed copy on each read.
 			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawLabel);
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
 		{

@@ -24,8 +24,8 @@ public class EntryRegistry : Il2CppSystem.Object
 			{
 				// A getter builds a new managed string on every call. Changing the returned string
 				// does not write back to the native field.
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Key));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			// Reference fields are stored through the write barrier so the native garbage
 			// collector sees the new string. Storing the pointer directly could leave it
@@ -43,8 +43,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -57,8 +57,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -71,8 +71,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Description));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -85,8 +85,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -99,8 +99,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -113,7 +113,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
 				return *(int*)(void*)field;
 			}
 			// Plain value fields hold no references, so they are written straight into memory
@@ -128,7 +128,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 				return *(int*)(void*)field;
 			}
 			set
@@ -144,7 +144,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
 				return *(bool*)(void*)field;
 			}
 			set
@@ -157,8 +157,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Path));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -246,7 +246,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
 				return *(int*)(void*)field;
 			}
 			set
@@ -262,7 +262,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				return *(uint*)(void*)field;
 			}
 			set
@@ -275,8 +275,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Tag));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -323,7 +323,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				return *(uint*)(void*)field;
 			}
 			set
@@ -336,8 +336,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Title));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -507,8 +507,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -525,7 +525,7 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Comparison));
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Comparison));
 				return *(Il2CppSystem.StringComparison*)(void*)field;
 			}
 			set
@@ -594,8 +594,8 @@ public class EntryRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{

@@ -144,10 +144,10 @@ public sealed class NativeAttributeProxy : Il2CppSystem.Attribute
 		NativeAttributeProxy.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, "tVBkPFERlexaoWmeQXAhDhtGBXqv");
 		// These constructors are resolved by metadata token rather than by name. The four
 		// overloads differ only in the parameter lists their field names record.
-		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_ControllerInfo_DeviceHandle3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664927U);
-		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_ControllerInfo_DeviceHandle3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664928U);
-		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_ControllerInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664929U);
-		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664930U);
+		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_ControllerInfo_DeviceHandle3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664927);
+		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_ControllerInfo_DeviceHandle3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664928);
+		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_String_Int32_ControllerInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664929);
+		NativeAttributeProxy.NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeAttributeProxy>.NativeClassPtr, 100664930);
 	}
 
 	// Token: 0x0400014B RID: 331

@@ -81,11 +81,11 @@ public class NativeInputController : InputStateBlock
 		// Methods are resolved by metadata token rather than by name, so these tokens must match
 		// the loaded native assembly exactly; a mismatch yields a different or missing method
 		// handle.
-		NativeInputController.NativeMethodInfoPtr_get_Priority_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664249U);
-		NativeInputController.NativeMethodInfoPtr__ctor_Public_Void_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664250U);
-		NativeInputController.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664251U);
-		NativeInputController.NativeMethodInfoPtr_Evaluate_Private_Static_Single_Single_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664252U);
-		NativeInputController.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664253U);
+		NativeInputController.NativeMethodInfoPtr_get_Priority_Public_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664249);
+		NativeInputController.NativeMethodInfoPtr__ctor_Public_Void_Byte_UInt16_UInt16_Int32_Int32_Int32_Int32_Int32_Int32_UInt32_UInt32_Int32_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664250);
+		NativeInputController.NativeMethodInfoPtr_Apply_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664251);
+		NativeInputController.NativeMethodInfoPtr_Evaluate_Private_Static_Single_Single_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664252);
+		NativeInputController.NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputController>.NativeClassPtr, 100664253);
 	}
 
 	/// <summary>

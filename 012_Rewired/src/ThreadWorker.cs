@@ -107,8 +107,8 @@ public class ThreadWorker : Il2CppSystem.Object
             // Each field accessor recomputes the address from the live object pointer plus the
             // runtime field offset, because the native object can move or be replaced between
             // calls. Caching the address would make later reads go to stale memory.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handler);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Handler);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             // A zero pointer maps to a managed null, so callers must null-check Handler before
             // invoking or combining it.
             return pointer == IntPtr.Zero ? null : new UpdateHandler(pointer);
@@ -127,8 +127,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             return pointer == IntPtr.Zero ? null : new NativeAsyncRequest(pointer);
         }
         set
@@ -142,8 +142,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorkerThread);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WorkerThread);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             return pointer == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.ThreadHelper(pointer);
         }
         set
@@ -157,15 +157,15 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
             // Value-type fields like this one are read and written in place as raw ints. No
             // barrier is needed because no object reference is stored.
-            return *(int*)field.ToPointer();
+            return *(int*)@field.ToPointer();
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
-            *(int*)field.ToPointer() = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority);
+            *(int*)@field.ToPointer() = value;
         }
     }
 
@@ -173,13 +173,13 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval);
-            return *(int*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval);
+            return *(int*)@field.ToPointer();
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval);
-            *(int*)field.ToPointer() = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Interval);
+            *(int*)@field.ToPointer() = value;
         }
     }
 
@@ -187,10 +187,10 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
             // The native string is converted to a fresh managed string on every read, so two reads
             // never share an instance. Editing the result does not change the worker.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {
@@ -206,8 +206,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buffer);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             // The wrapper views the native array without copying it. Element writes through it
             // therefore change the worker's own buffer, and so do writes through Data.
             return pointer == IntPtr.Zero ? null : new Il2CppStructArray<Byte>(pointer);
@@ -223,8 +223,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             return pointer == IntPtr.Zero ? null : new Il2CppStructArray<Byte>(pointer);
         }
         set
@@ -238,13 +238,13 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
-            return *(int*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
+            return *(int*)@field.ToPointer();
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
-            *(int*)field.ToPointer() = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Count);
+            *(int*)@field.ToPointer() = value;
         }
     }
 
@@ -252,8 +252,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             return pointer == IntPtr.Zero ? null : new NativeClassProxy(pointer);
         }
         set
@@ -267,8 +267,8 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target);
-            IntPtr pointer = *(IntPtr*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target);
+            IntPtr pointer = *(IntPtr*)@field.ToPointer();
             return pointer == IntPtr.Zero ? null : new NativeClassProxy(pointer);
         }
         set
@@ -282,15 +282,15 @@ public class ThreadWorker : Il2CppSystem.Object
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
             // The field is read as a one-byte bool in place. Writes take effect immediately,
             // without any call into the worker.
-            return *(bool*)field.ToPointer();
+            return *(bool*)@field.ToPointer();
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
-            *(bool*)field.ToPointer() = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
+            *(bool*)@field.ToPointer() = value;
         }
     }
 
