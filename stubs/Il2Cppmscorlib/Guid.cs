@@ -1,16 +1,14 @@
-// Stand-in for the game's interop mscorlib: Il2CppSystem.Guid.
-using System;
-using Il2CppInterop.Runtime;
+// Stand-in for the game's interop mscorlib: Il2CppSystem.Guid, the 16-byte value as native code lays it out.
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-    public class Guid : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Guid
     {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
-        public Guid(IntPtr pointer) : base(pointer) { }
+        public int _a;
+        public short _b;
+        public short _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
     }
 }
