@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: UnityEngine.ScriptableObject, an engine object that holds data.
+// Stand-in for the Unity engine: UnityEngine.ScriptableObject, a data object that is no part of a GameObject.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -12,5 +12,21 @@ namespace UnityEngine
         }
 
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>One made by managed code: a new native object, kept loose; Awake and OnEnable run as the engine runs them.</summary>
+        public ScriptableObject() : base(NewNative(Il2CppClassPointerStore<ScriptableObject>.NativeClassPtr))
+        {
+            lock (NativeState.Loose) NativeState.Loose.Add(Pointer);
+        }
+
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            var made = (ScriptableObject)Activator.CreateInstance(type, true);
+            EngineLoop.Call(made, "Awake");
+            EngineLoop.Call(made, "OnEnable");
+            return made;
+        }
     }
 }
