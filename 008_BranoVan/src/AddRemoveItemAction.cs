@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -5,7 +6,13 @@ using Il2CppNightingale;
 
 public class AddRemoveItemAction : ActionBase
 {
-    public override IEnumerator Act(ActionState actionBase, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(ActionState actionBase, ActionData actionData)
+    {
+        return ActRoutine(actionBase, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(ActionState actionBase, ActionData actionData)
     {
         try
         {

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using System.Linq;
 
@@ -13,7 +14,13 @@ public class ArbitraryComponentActivationAction : ActionBase
 
     public float maxSecondsToActivate;
 
-    public override IEnumerator Act(ActionState actionBase, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(ActionState actionBase, ActionData actionData)
+    {
+        return ActRoutine(actionBase, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(ActionState actionBase, ActionData actionData)
     {
         // The component is looked up before the wait, so one added during it is not found.
         MonoBehaviour[] components = attachment._ragdoll.body._sentientBody.GetComponentsInChildren<MonoBehaviour>();

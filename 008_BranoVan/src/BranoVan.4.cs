@@ -21,10 +21,6 @@ public class UpdateableSimulationBehaviour : SimulationBehaviour
 {
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0;
-    /// <summary>
-    /// The abstract UpdateSim handle is only looked up here; no managed method in this class
-    /// invokes it.
-    /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_UpdateSim_Public_Abstract_Virtual_New_SimulationUpdateRate_Single_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     [CallerCount(0)]
@@ -52,6 +48,19 @@ public class UpdateableSimulationBehaviour : SimulationBehaviour
         IntPtr ptr1;
         IntPtr* ptr = (IntPtr*)(void*)null;
         IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), UpdateableSimulationBehaviour.NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ptr1);
+        Il2CppException.RaiseExceptionIfNecessary(ptr1);
+    }
+    /// <summary>
+    /// Abstract natively: resolved through the object's virtual table, so the subclass's body runs.
+    /// </summary>
+    public virtual unsafe void UpdateSim(SimulationUpdateRate updateRate, float dt)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IntPtr ptr1;
+        IntPtr* ptr = stackalloc IntPtr[2];
+        ptr[0] = (IntPtr)(&updateRate);
+        ptr[1] = (IntPtr)(&dt);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), UpdateableSimulationBehaviour.NativeMethodInfoPtr_UpdateSim_Public_Abstract_Virtual_New_SimulationUpdateRate_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ptr1);
         Il2CppException.RaiseExceptionIfNecessary(ptr1);
     }
     [CallerCount(0)]

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
@@ -9,7 +10,13 @@ public class ChangeScrollingBackgroundAction : ActionBase
     public float secondsForCurve = 10f;
     
 
-    public override IEnumerator Act(ActionState actionBase, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(ActionState actionBase, ActionData actionData)
+    {
+        return ActRoutine(actionBase, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(ActionState actionBase, ActionData actionData)
     {
         float seconds = 0.0f;
         // A secondsForCurve of zero or less skips the loop, leaving the speed unchanged.

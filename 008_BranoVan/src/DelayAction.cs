@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -6,7 +7,13 @@ using UnityEngine;
 
 public class DelayAction : ActionBase
 {
-    public override IEnumerator Act(ActionState state, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(ActionState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(ActionState state, ActionData actionData)
     {
         // Float Range includes both ends; if minTime exceeds maxTime the result still falls
         // between them.

@@ -1,4 +1,6 @@
 using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine;
 using UnityEngine.Experimental.Rendering;
@@ -6,6 +8,21 @@ using UnityEngine.Experimental.Rendering;
 [Serializable]
 public class GraphicsOptions : OptionsData
 {
+    static GraphicsOptions()
+    {
+        Il2CppClassPointerStore<GraphicsOptions>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "GraphicsOptions");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GraphicsOptions>.NativeClassPtr);
+    }
+
+    public GraphicsOptions(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public GraphicsOptions() : base(ClassInjector.DerivedConstructorPointer<GraphicsOptions>())
+    {
+        ClassInjector.DerivedConstructorBody(this);
+    }
+
     public bool fullscreen;
     public ResolutionOptionsDropDown resolution;
     public float resolutionScale;

@@ -661,6 +661,20 @@ public class Item : ProceduralCard
 	}
 
 	/// <summary>
+	/// The item's own state to save; the style is passed as its enum value. A zero result is null.
+	/// </summary>
+	public unsafe virtual Il2CppSystem.Object GetDynamicSaveData(InventoryState.SaveStyle style)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void* intPtr2 = stackalloc void*[1];
+		*(IntPtr*)intPtr2 = (IntPtr)(&style);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDynamicSaveData_Public_Virtual_New_Object_SaveStyle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr3) : null;
+	}
+
+	/// <summary>
 	/// obj is passed through as a native object pointer. A null obj becomes a zero pointer.
 	/// </summary>
 	[CallerCount(12)]

@@ -29,6 +29,17 @@ public class ItemDisplayUIBase : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	public unsafe virtual void OnLeftRight(bool left)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&left);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ItemDisplayUIBase.NativeMethodInfoPtr_OnLeftRight_Public_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	public unsafe virtual bool HasControl()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -10,7 +10,7 @@ public class LanguageOptionsDropDown : OptionsDropDown
     
     public string localeCode;
     
-    public override IEnumerable<string> GetOptions()
+    public override Il2CppSystem.Collections.Generic.IEnumerable<string> GetOptions()
     {
         // Keeps only fully localized locales, plus both default locales so they always show even
         // when incomplete.
@@ -19,7 +19,9 @@ public class LanguageOptionsDropDown : OptionsDropDown
                 l.Key == LocalizationManager.DEFAULT_LOCALE || l.Key == LocalizationManager.SECONDARY_DEFAULT_LOCALE)
             .Select(l => l.Value);
 
-        return locales;
+        var options = new Il2CppSystem.Collections.Generic.List<string>();
+        foreach (var locale in locales) options.Add(locale);
+        return options.Cast<Il2CppSystem.Collections.Generic.IEnumerable<string>>();
     }
     
     /// <summary>

@@ -386,6 +386,16 @@ public class LoreItem : Item
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	public override unsafe Il2CppSystem.Object GetDynamicSaveData(InventoryState.SaveStyle style)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[1];
+		*(nint*)ptr = (nint)(&style);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LoreItem.NativeMethodInfoPtr_GetDynamicSaveData_Public_Virtual_Object_SaveStyle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr != 0) ? new Il2CppSystem.Object(intPtr) : null;
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 62888L, XrefRangeEnd = 62894L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void SetDynamicSaveData(Il2CppSystem.Object obj)

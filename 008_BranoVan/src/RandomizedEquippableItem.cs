@@ -49,7 +49,7 @@ public class RandomizedEquippableItem : EquippableItem
 		return base.CreateDynamicItemOnGive(parentNameForRand);
 	}
 
-	public override object GetDynamicSaveData(InventoryState.SaveStyle style)
+	public override Il2CppSystem.Object GetDynamicSaveData(InventoryState.SaveStyle style)
 	{
 		// Level 1 or lower returns null, so no effects or appearance seed are saved; loading null
 		// leaves the current data untouched.
@@ -67,13 +67,13 @@ public class RandomizedEquippableItem : EquippableItem
 		return instanceData;
 	}
 
-	public override void SetDynamicSaveData(object obj)
+	public override void SetDynamicSaveData(Il2CppSystem.Object obj)
 	{
 		if (obj == null)
 		{
 			return;
 		}
-		RandomizedEquippableItem.InstanceData savedData = (RandomizedEquippableItem.InstanceData)obj;
+		RandomizedEquippableItem.InstanceData savedData = obj.Cast<RandomizedEquippableItem.InstanceData>();
 		RandomizedEquippableItem.InstanceData instanceData = new RandomizedEquippableItem.InstanceData();
 		instanceData.level = savedData.level;
 		// Null lists from a save are replaced with empty ones so equip, unequip and title code can
@@ -294,7 +294,7 @@ public class RandomizedEquippableItem : EquippableItem
 	}
 
 	[Serializable]
-	public class InstanceData
+	public class InstanceData : Il2CppSystem.Object
 	{
 		public List<RandomizedEquippableItem.EquippableItemEffectChoice> positiveEffects;
 

@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,7 +33,13 @@ public class SequenceAction : ActionBase
         }
     }
 
-    public override IEnumerator Act(ActionState state, ActionData actionData)
+    public override Il2CppSystem.Collections.IEnumerator Act(ActionState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(ActionState state, ActionData actionData)
     {
         Logger.Msg("Starting SequenceAction");
         foreach (var action in actions)

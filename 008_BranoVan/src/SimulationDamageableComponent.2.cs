@@ -103,7 +103,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 
     [CallerCount(20)]
     [CachedScanResults(RefRangeStart = 21004, RefRangeEnd = 21024, XrefRangeStart = 20794, XrefRangeEnd = 21004, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe DamageOutcome DoDamage(Damage damage)
+    public unsafe Damage.DamageOutcome DoDamage(Damage damage)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
@@ -113,7 +113,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // DamageOutcome is read by value from the box, so its managed layout must match the native
         // struct exactly.
-        return *(DamageOutcome*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(Damage.DamageOutcome*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(2)]
