@@ -52,10 +52,10 @@ public class AnimationSimpleTagComponent : SimpleTagComponent
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = new IntPtr((byte*)self.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trigger));
+            IntPtr @field = new IntPtr((byte*)self.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trigger));
             // Null value becomes a zero pointer, clearing the field; the write barrier keeps the
             // collector aware of the reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

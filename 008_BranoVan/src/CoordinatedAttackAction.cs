@@ -101,8 +101,8 @@ public unsafe partial class CoordinatedAttackAction : AIActionBase
 		NativeFieldInfoPtr_recoveryTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoordinatedAttackAction>.NativeClassPtr, "recoveryTime");
 		// Methods are found by metadata token, so these numbers must match the loaded
 		// BranoVan.dll or the lookups resolve to the wrong method or fail.
-		NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction>.NativeClassPtr, 100663520u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction>.NativeClassPtr, 100663521u);
+		NativeMethodInfoPtr_Act_Public_Virtual_IEnumerator_AIState_ActionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction>.NativeClassPtr, 100663520);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction>.NativeClassPtr, 100663521);
 	}
 
 	public CoordinatedAttackAction(IntPtr pointer)

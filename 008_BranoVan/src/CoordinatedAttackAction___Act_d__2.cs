@@ -251,12 +251,12 @@ public partial class CoordinatedAttackAction
 			NativeFieldInfoPtr__timeLeft_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, "<timeLeft>5__3");
 			// The Int32 constructor that takes the starting state is resolved but has no wrapper
 			// in this class.
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663524u);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663525u);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663526u);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663527u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663528u);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663529u);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663524);
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663525);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663526);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663527);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663528);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction._Act_d__2>.NativeClassPtr, 100663529);
 		}
 
 		public _Act_d__2(IntPtr pointer)

@@ -72,8 +72,8 @@ public partial class CoordinatedAttackAction
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr);
 			NativeFieldInfoPtr_c = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr, "c");
 			// Token lookups depend on the exact build of the native assembly.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr, 100663522u);
-			NativeMethodInfoPtr__Act_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr, 100663523u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr, 100663522);
+			NativeMethodInfoPtr__Act_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoordinatedAttackAction.__c__DisplayClass2_0>.NativeClassPtr, 100663523);
 		}
 
 		public __c__DisplayClass2_0(IntPtr pointer)

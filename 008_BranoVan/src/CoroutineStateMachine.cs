@@ -58,10 +58,10 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
             {
                 // The field address is the object base plus the runtime-reported offset. This
                 // throws if the wrapper has no native object behind it.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutineName);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutineName);
                 // Converts the native string to a managed copy, so editing the returned string
                 // never changes the native field.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
             }
             set
             {
@@ -77,10 +77,10 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowableTransitions);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allowableTransitions);
                 // The array is wrapped, not copied, so element writes through the wrapper change
                 // the native array.
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)field);
+                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)@field);
             }
             set
             {
@@ -159,8 +159,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             // Same offset pattern as the StateInfo fields. The wrapper must point to a live native
             // machine.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainCoroutine);
-            IntPtr value = *(IntPtr*)(void*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mainCoroutine);
+            IntPtr value = *(IntPtr*)(void*)@field;
             SafeCoroutine result;
             if (value == IntPtr.Zero)
             {
@@ -184,14 +184,14 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStarted);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStarted);
             // The native bool is read as one byte at the field offset.
-            return *(bool*)(void*)field;
+            return *(bool*)(void*)@field;
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStarted);
-            *(bool*)(void*)field = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hasStarted);
+            *(bool*)(void*)@field = value;
         }
     }
 
@@ -199,10 +199,10 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentState);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentState);
             // Reads T directly from the field's storage, not through a managed copy of the native
             // object.
-            return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+            return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
         }
     }
 
@@ -210,8 +210,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastState);
-            return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lastState);
+            return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
         }
     }
 
@@ -219,8 +219,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedState);
-            return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedState);
+            return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
         }
     }
 
@@ -231,8 +231,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedArgs);
-            IntPtr value = *(IntPtr*)(void*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedArgs);
+            IntPtr value = *(IntPtr*)(void*)@field;
             Il2CppReferenceArray<Il2CppSystem.Object> result;
             if (value == IntPtr.Zero)
             {
@@ -364,8 +364,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         get
         {
             // A zero field means no exit callback is set, and null is returned.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onExit);
-            IntPtr value = *(IntPtr*)(void*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onExit);
+            IntPtr value = *(IntPtr*)(void*)@field;
             CoroutineStateMachine<T>.OnExit result;
             if (value == IntPtr.Zero)
             {
@@ -391,13 +391,13 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             // Read and written as one byte at the field offset, with no barrier because this is a
             // value field.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLoop);
-            return *(bool*)(void*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLoop);
+            return *(bool*)(void*)@field;
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLoop);
-            *(bool*)(void*)field = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLoop);
+            *(bool*)(void*)@field = value;
         }
     }
 
@@ -607,13 +607,13 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-                return *(int*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+                return *(int*)(void*)@field;
             }
             set
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-                *(int*)(void*)field = value;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+                *(int*)(void*)@field = value;
             }
         }
 
@@ -621,8 +621,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 Il2CppSystem.Object result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -648,8 +648,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_owner);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 CoroutineStateMachine<T> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -677,8 +677,8 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentEnumerator);
-                IntPtr intPtr = *(IntPtr*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentEnumerator);
+                IntPtr intPtr = *(IntPtr*)(void*)@field;
                 IEnumerator result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -701,13 +701,13 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shouldContinue);
-                return *(bool*)(void*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shouldContinue);
+                return *(bool*)(void*)@field;
             }
             set
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shouldContinue);
-                *(bool*)(void*)field = value;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shouldContinue);
+                *(bool*)(void*)@field = value;
             }
         }
 

@@ -70,7 +70,7 @@ public partial class DialogGenericSellNode
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueMapping>.NativeClassPtr);
 			NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueMapping>.NativeClassPtr, "value");
 			NativeFieldInfoPtr_price = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueMapping>.NativeClassPtr, "price");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueMapping>.NativeClassPtr, 100667386u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ValueMapping>.NativeClassPtr, 100667386);
 		}
 
 		public ValueMapping(IntPtr pointer)

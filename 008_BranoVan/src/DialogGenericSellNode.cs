@@ -211,8 +211,8 @@ public partial class DialogGenericSellNode : DialogTreeNode
 		NativeFieldInfoPtr_allowedItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogGenericSellNode>.NativeClassPtr, "allowedItems");
 		// Methods are looked up by metadata token, not by name, so these numbers have to match the
 		// loaded game assembly.
-		NativeMethodInfoPtr_Run_Public_Virtual_IEnumerator_DialogSetup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogGenericSellNode>.NativeClassPtr, 100667384u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogGenericSellNode>.NativeClassPtr, 100667385u);
+		NativeMethodInfoPtr_Run_Public_Virtual_IEnumerator_DialogSetup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogGenericSellNode>.NativeClassPtr, 100667384);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogGenericSellNode>.NativeClassPtr, 100667385);
 	}
 
 	public DialogGenericSellNode(IntPtr pointer)

@@ -173,16 +173,16 @@ public class DoorInteractableComponent : StandardInteractableComponent
         NativeFieldInfoPtr_rightOpenOffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, "rightOpenOffer");
         // Methods are looked up by metadata token rather than by name. The tokens are tied to the
         // native assembly they were taken from and must be updated together if it changes.
-        NativeMethodInfoPtr_SetToFlipped_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668020u);
-        NativeMethodInfoPtr_OnPeeked_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668021u);
-        NativeMethodInfoPtr_GetWrongRoom_Public_Static_RoomInstance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668022u);
-        NativeMethodInfoPtr_Interact_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668023u);
-        NativeMethodInfoPtr_SetDoorType_Public_Void_DoorType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668024u);
-        NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668025u);
-        NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668026u);
-        NativeMethodInfoPtr_Unlock_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668027u);
-        NativeMethodInfoPtr_GetOffer_Public_Virtual_InteractOffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668028u);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668029u);
+        NativeMethodInfoPtr_SetToFlipped_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668020);
+        NativeMethodInfoPtr_OnPeeked_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668021);
+        NativeMethodInfoPtr_GetWrongRoom_Public_Static_RoomInstance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668022);
+        NativeMethodInfoPtr_Interact_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668023);
+        NativeMethodInfoPtr_SetDoorType_Public_Void_DoorType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668024);
+        NativeMethodInfoPtr_IsLocked_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668025);
+        NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668026);
+        NativeMethodInfoPtr_Unlock_Public_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668027);
+        NativeMethodInfoPtr_GetOffer_Public_Virtual_InteractOffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668028);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInteractableComponent>.NativeClassPtr, 100668029);
     }
 
     /// <summary>

@@ -45,8 +45,8 @@ public class FXAnimationEventComponent : MonoBehaviour
 		NativeFieldInfoPtr_eventPairs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXAnimationEventComponent>.NativeClassPtr, "eventPairs");
 		// Methods are resolved by metadata token, so these numbers must match the loaded native
 		// assembly.
-		NativeMethodInfoPtr_FX_Public_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventComponent>.NativeClassPtr, 100671046u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventComponent>.NativeClassPtr, 100671047u);
+		NativeMethodInfoPtr_FX_Public_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventComponent>.NativeClassPtr, 100671046);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventComponent>.NativeClassPtr, 100671047);
 	}
 
 	[CallerCount(0)]

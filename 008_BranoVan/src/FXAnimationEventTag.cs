@@ -36,7 +36,7 @@ public class FXAnimationEventTag : ScriptableObject
 		// resolved from it.
 		Il2CppClassPointerStore<FXAnimationEventTag>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "FXAnimationEventTag");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FXAnimationEventTag>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventTag>.NativeClassPtr, 100671048u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXAnimationEventTag>.NativeClassPtr, 100671048);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -41,8 +41,8 @@ public class FXCompoundAction : FXActionBase
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr);
 		NativeFieldInfoPtr_actions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr, "actions");
 		// The Play handle is the base slot that the virtual lookup above starts from.
-		NativeMethodInfoPtr_Play_Public_Virtual_Void_Rand_ProceduralDropTable_FXImpactRequest_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr, 100671049u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr, 100671050u);
+		NativeMethodInfoPtr_Play_Public_Virtual_Void_Rand_ProceduralDropTable_FXImpactRequest_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr, 100671049);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXCompoundAction>.NativeClassPtr, 100671050);
 	}
 
 	[CallerCount(0)]

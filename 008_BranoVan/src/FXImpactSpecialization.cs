@@ -138,7 +138,7 @@ public class FXImpactSpecialization : Il2CppSystem.Object
 		NativeFieldInfoPtr_toMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXImpactSpecialization>.NativeClassPtr, "toMaterial");
 		NativeFieldInfoPtr_actions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXImpactSpecialization>.NativeClassPtr, "actions");
 		NativeFieldInfoPtr_additive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXImpactSpecialization>.NativeClassPtr, "additive");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXImpactSpecialization>.NativeClassPtr, 100671051u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXImpactSpecialization>.NativeClassPtr, 100671051);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_fromMaterial;

@@ -91,7 +91,7 @@ public class FXSoundIconSpecialization : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FXSoundIconSpecialization>.NativeClassPtr);
 		NativeFieldInfoPtr_fromMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXSoundIconSpecialization>.NativeClassPtr, "fromMaterial");
 		NativeFieldInfoPtr_soundIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FXSoundIconSpecialization>.NativeClassPtr, "soundIcon");
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXSoundIconSpecialization>.NativeClassPtr, 100671052u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXSoundIconSpecialization>.NativeClassPtr, 100671052);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_fromMaterial;

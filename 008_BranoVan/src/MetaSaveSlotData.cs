@@ -50,7 +50,7 @@ public class MetaSaveSlotData : Il2CppSystem.Object
 		NativeFieldInfoPtr_ngCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaSaveSlotData>.NativeClassPtr, "ngCount");
 		NativeFieldInfoPtr_playTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetaSaveSlotData>.NativeClassPtr, "playTime");
 		// The constructor is found by metadata token, not by name.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetaSaveSlotData>.NativeClassPtr, 100673198u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MetaSaveSlotData>.NativeClassPtr, 100673198);
 	}
 
 	/// <summary>

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 
-[assembly: System.Reflection.AssemblyVersion("0.0.0.0")]
-
 /// <summary>
 /// Managed wrapper over a native QuestCard object; every member reads or calls through the native
 /// pointer held by the base, so an instance is only usable while that native object is alive.

@@ -299,12 +299,12 @@ public class SimulationBonusScalingComponent : SimulationBehaviour
 		NativeFieldInfoPtr_powerUpLive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, "powerUpLive");
 		// Methods are resolved by metadata token, not by name. The tokens must match the loaded
 		// game assembly.
-		NativeMethodInfoPtr_CreateSaveState_Public_Virtual_SimulationBehaviourSaveState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672125u);
-		NativeMethodInfoPtr_ApplySaveState_Public_Virtual_Void_SimulationBehaviourSaveState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672126u);
-		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672127u);
-		NativeMethodInfoPtr_OnMadeLive_Public_Virtual_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672128u);
-		NativeMethodInfoPtr_OnSuspended_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672129u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672130u);
+		NativeMethodInfoPtr_CreateSaveState_Public_Virtual_SimulationBehaviourSaveState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672125);
+		NativeMethodInfoPtr_ApplySaveState_Public_Virtual_Void_SimulationBehaviourSaveState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672126);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672127);
+		NativeMethodInfoPtr_OnMadeLive_Public_Virtual_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672128);
+		NativeMethodInfoPtr_OnSuspended_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672129);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationBonusScalingComponent>.NativeClassPtr, 100672130);
 	}
 
 	/// <summary>

@@ -302,19 +302,19 @@ public class TeleportUIController : InventoryUIBase
 		NativeFieldInfoPtr_selectButtonText = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, "selectButtonText");
 		// Methods are looked up by metadata token, not by name. The tokens must match the loaded
 		// BranoVan assembly exactly, or the wrong method or none is bound.
-		NativeMethodInfoPtr_SetUp_Public_Void_String_List_1_InventoryCategorization_OnSelectItem_SelectButtonText_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674420u);
-		NativeMethodInfoPtr_ShouldShowRememberedIcon_Protected_Virtual_Boolean_ItemInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674421u);
-		NativeMethodInfoPtr_ShutDown_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674422u);
-		NativeMethodInfoPtr_RefreshStore_Public_Void_List_1_InventoryCategorization_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674423u);
-		NativeMethodInfoPtr_OnRightPanelButtonClicked_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674424u);
-		NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674425u);
-		NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674426u);
-		NativeMethodInfoPtr_Teleport_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674427u);
-		NativeMethodInfoPtr_GetDestination_Public_RoomInstance_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674428u);
-		NativeMethodInfoPtr_OnItemSelect_Public_Virtual_Void_ItemInfo_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674429u);
-		NativeMethodInfoPtr_ForceClose_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674430u);
-		NativeMethodInfoPtr_IsDone_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674431u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674432u);
+		NativeMethodInfoPtr_SetUp_Public_Void_String_List_1_InventoryCategorization_OnSelectItem_SelectButtonText_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674420);
+		NativeMethodInfoPtr_ShouldShowRememberedIcon_Protected_Virtual_Boolean_ItemInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674421);
+		NativeMethodInfoPtr_ShutDown_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674422);
+		NativeMethodInfoPtr_RefreshStore_Public_Void_List_1_InventoryCategorization_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674423);
+		NativeMethodInfoPtr_OnRightPanelButtonClicked_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674424);
+		NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674425);
+		NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674426);
+		NativeMethodInfoPtr_Teleport_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674427);
+		NativeMethodInfoPtr_GetDestination_Public_RoomInstance_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674428);
+		NativeMethodInfoPtr_OnItemSelect_Public_Virtual_Void_ItemInfo_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674429);
+		NativeMethodInfoPtr_ForceClose_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674430);
+		NativeMethodInfoPtr_IsDone_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674431);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, 100674432);
 	}
 	/// <summary>
 	/// Native delegate taking an Item and returning a bool. It is built from a managed Func through
@@ -375,10 +375,10 @@ public class TeleportUIController : InventoryUIBase
 			// The nested type is resolved through the outer class pointer, so
 			// TeleportUIController's class pointer must already be set when this runs.
 			Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, "OnSelectItem");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674433u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674434u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Item_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674435u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674436u);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674433);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Item_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674434);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Item_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674435);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.OnSelectItem>.NativeClassPtr, 100674436);
 		}
 
 		public OnSelectItem(IntPtr pointer) : base(pointer)
@@ -424,10 +424,10 @@ public class TeleportUIController : InventoryUIBase
 			// Same as OnSelectItem: this depends on the outer class pointer having been resolved
 			// first.
 			Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TeleportUIController>.NativeClassPtr, "SelectButtonText");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674437u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Item_byref_String_byref_String_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674438u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Item_byref_String_byref_String_byref_Boolean_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674439u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_String_byref_String_byref_Boolean_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674440u);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674437);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Item_byref_String_byref_String_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674438);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Item_byref_String_byref_String_byref_Boolean_AsyncCallback_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674439);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_String_byref_String_byref_Boolean_IAsyncResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TeleportUIController.SelectButtonText>.NativeClassPtr, 100674440);
 		}
 		public SelectButtonText(IntPtr pointer) : base(pointer)
 		{

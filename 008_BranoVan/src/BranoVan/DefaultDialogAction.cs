@@ -1,5 +1,3 @@
-namespace BranoVan;
-
 /// <summary>
 /// The game's DefaultDialogAction enum, read by value from native fields and results, so it keeps the
 /// native int layout. It names only the values that the code uses.

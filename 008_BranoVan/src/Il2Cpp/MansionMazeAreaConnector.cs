@@ -166,13 +166,13 @@ public class MansionMazeAreaConnector : MansionAreaConnector
         MansionMazeAreaConnector.NativeFieldInfoPtr_endCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, "endCard");
         MansionMazeAreaConnector.NativeFieldInfoPtr_offPathQuests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, "offPathQuests");
         MansionMazeAreaConnector.NativeFieldInfoPtr_progressDoorType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, "progressDoorType");
-        MansionMazeAreaConnector.NativeMethodInfoPtr_Draw_Private_Static_RoomInstanceConfig_Rand_List_1_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669742u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr_Connect_Public_Virtual_Void_Rand_MansionAreaInstance_RoomInstanceConfig_List_1_RoomInstanceConfig_QuestDatabase_ProceduralDropTable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669743u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669744u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_0_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669745u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_1_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669746u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_2_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669747u);
-        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_3_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669748u);
+        MansionMazeAreaConnector.NativeMethodInfoPtr_Draw_Private_Static_RoomInstanceConfig_Rand_List_1_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669742);
+        MansionMazeAreaConnector.NativeMethodInfoPtr_Connect_Public_Virtual_Void_Rand_MansionAreaInstance_RoomInstanceConfig_List_1_RoomInstanceConfig_QuestDatabase_ProceduralDropTable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669743);
+        MansionMazeAreaConnector.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669744);
+        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_0_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669745);
+        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_1_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669746);
+        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_2_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669747);
+        MansionMazeAreaConnector.NativeMethodInfoPtr__Connect_b__8_3_Private_Boolean_RoomInstanceConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionMazeAreaConnector>.NativeClassPtr, 100669748);
     }
 
     /// <summary>
@@ -319,7 +319,7 @@ public class MansionMazeAreaConnector : MansionAreaConnector
             MansionMazeAreaConnector.LayerSize.NativeFieldInfoPtr_layerSizeMin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LayerSize>.NativeClassPtr, "layerSizeMin");
             MansionMazeAreaConnector.LayerSize.NativeFieldInfoPtr_layerSizeMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LayerSize>.NativeClassPtr, "layerSizeMax");
             MansionMazeAreaConnector.LayerSize.NativeFieldInfoPtr_useOffPathCards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LayerSize>.NativeClassPtr, "useOffPathCards");
-            MansionMazeAreaConnector.LayerSize.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LayerSize>.NativeClassPtr, 100669749u);
+            MansionMazeAreaConnector.LayerSize.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LayerSize>.NativeClassPtr, 100669749);
         }
 
         public LayerSize(IntPtr pointer)

@@ -30,7 +30,7 @@ public class OneTimeQuestRecord : Il2CppSystem.Object
 		NativeFieldInfoPtr_questGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OneTimeQuestRecord>.NativeClassPtr, "questGUID");
 		NativeFieldInfoPtr_monsterGUIDsDefeated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OneTimeQuestRecord>.NativeClassPtr, "monsterGUIDsDefeated");
 		// The constructor is found by metadata token, which must match the loaded game assembly.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OneTimeQuestRecord>.NativeClassPtr, 100666160u);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OneTimeQuestRecord>.NativeClassPtr, 100666160);
 	}
 
 	public OneTimeQuestRecord(IntPtr pointer)

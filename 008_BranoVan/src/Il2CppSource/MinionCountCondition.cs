@@ -71,11 +71,11 @@ public class MinionCountCondition : AIConditionBase
 		NativeFieldInfoPtr_minionCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, "minionCount");
 		NativeFieldInfoPtr_optionalMinionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, "optionalMinionType");
 		NativeFieldInfoPtr_comparison = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, "comparison");
-		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664991u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664992u);
+		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664991);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664992);
 		// Compiler-generated predicate used by the native GetScore, probably for filtering
 		// minions; its token comes right after the constructor's.
-		NativeMethodInfoPtr__GetScore_b__4_0_Private_Boolean_MansionSimulationObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664993u);
+		NativeMethodInfoPtr__GetScore_b__4_0_Private_Boolean_MansionSimulationObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MinionCountCondition>.NativeClassPtr, 100664993);
 	}
 
 	[CallerCount(0)]

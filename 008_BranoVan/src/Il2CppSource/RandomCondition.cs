@@ -50,8 +50,8 @@ public class RandomCondition : AIConditionBase
 		Il2CppClassPointerStore<RandomCondition>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "RandomCondition");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr);
 		NativeFieldInfoPtr_likelihood = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr, "likelihood");
-		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr, 100664994u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr, 100664995u);
+		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr, 100664994);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomCondition>.NativeClassPtr, 100664995);
 	}
 
 	public RandomCondition(IntPtr pointer)

@@ -66,9 +66,9 @@ public class UrgeCondition : AIConditionBase
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr);
 		NativeFieldInfoPtr_urgeType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, "urgeType");
 		NativeFieldInfoPtr_consumeUrge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, "consumeUrge");
-		NativeMethodInfoPtr_PostPassed_Public_Virtual_Void_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664996u);
-		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664997u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664998u);
+		NativeMethodInfoPtr_PostPassed_Public_Virtual_Void_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664996);
+		NativeMethodInfoPtr_GetScore_Public_Virtual_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664997);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeCondition>.NativeClassPtr, 100664998);
 	}
 
 	public UrgeCondition(IntPtr pointer)

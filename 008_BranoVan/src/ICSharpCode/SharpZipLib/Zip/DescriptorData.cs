@@ -84,13 +84,13 @@ public class DescriptorData : Il2CppSystem.Object
 		NativeFieldInfoPtr__Size_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, "<Size>k__BackingField");
 		// Accessors and the constructor are resolved by metadata token, so these numbers must
 		// match the loaded native assembly.
-		NativeMethodInfoPtr_get_CompressedSize_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677427u);
-		NativeMethodInfoPtr_set_CompressedSize_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677428u);
-		NativeMethodInfoPtr_get_Size_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677429u);
-		NativeMethodInfoPtr_set_Size_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677430u);
-		NativeMethodInfoPtr_get_Crc_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677431u);
-		NativeMethodInfoPtr_set_Crc_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677432u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677433u);
+		NativeMethodInfoPtr_get_CompressedSize_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677427);
+		NativeMethodInfoPtr_set_CompressedSize_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677428);
+		NativeMethodInfoPtr_get_Size_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677429);
+		NativeMethodInfoPtr_set_Size_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677430);
+		NativeMethodInfoPtr_get_Crc_Public_get_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677431);
+		NativeMethodInfoPtr_set_Crc_Public_set_Void_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677432);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DescriptorData>.NativeClassPtr, 100677433);
 	}
 
 	/// <summary>

@@ -1,0 +1,21 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace ICSharpCode.SharpZipLib.Zip;
+
+/// <summary>
+/// Proxy of the game's copy of SharpZipLib's ZipEntry: one entry of a zip archive.
+/// </summary>
+public class ZipEntry : Il2CppSystem.Object
+{
+    static ZipEntry()
+    {
+        Il2CppClassPointerStore<ZipEntry>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "ICSharpCode.SharpZipLib.Zip", "ZipEntry");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZipEntry>.NativeClassPtr);
+    }
+
+    public ZipEntry(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}
