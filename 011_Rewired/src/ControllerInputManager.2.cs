@@ -201,6 +201,31 @@ public partial class ControllerInputManager : PlatformInputManager
             *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.NativeFieldInfoPtr_IsPolling)) = value;
         }
     }
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveInputSource;
+    private static readonly IntPtr NativeFieldInfoPtr_Config;
+    private static readonly IntPtr NativeFieldInfoPtr_DataUpdateCallback;
+    private static readonly IntPtr NativeFieldInfoPtr_DeviceList;
+    private static readonly IntPtr NativeFieldInfoPtr_IdProvider;
+    private static readonly IntPtr NativeFieldInfoPtr_InputManager;
+    private static readonly IntPtr NativeFieldInfoPtr_InstanceId;
+    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+    private static readonly IntPtr NativeFieldInfoPtr_IsPolling;
+    private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
+    private static readonly IntPtr NativeFieldInfoPtr_MapFactory;
+    private static readonly IntPtr NativeFieldInfoPtr_ParentInputManager;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ContainsDevice_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CountDevices_Private_Int32_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDevices_Private_IList_1_DeviceInfo_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasDeviceWithId_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MatchDevices_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PollDevices_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessDevice_Private_Void_Int32_List_1_ControllerProxy_JoystickRecordState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessDeviceChange_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_JoystickRecordState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReleaseDevices_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetDeviceConnected_Private_Void_ControllerProxy_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SyncDeviceLists_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0;
 
     static ControllerInputManager()
     {
@@ -256,6 +281,28 @@ public partial class ControllerInputManager : PlatformInputManager
         ControllerInputManager.NativeMethodInfoPtr_SyncDeviceLists_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100666390);
         ControllerInputManager.NativeMethodInfoPtr_SetDeviceConnected_Private_Void_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100666391);
         ControllerInputManager.NativeMethodInfoPtr_ReleaseDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, 100666392);
+        NativeFieldInfoPtr_fieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr01");
+        NativeFieldInfoPtr_fieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr02");
+        NativeFieldInfoPtr_fieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr04");
+        NativeFieldInfoPtr_fieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr05");
+        NativeFieldInfoPtr_fieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr06");
+        NativeFieldInfoPtr_fieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr08");
+        NativeFieldInfoPtr_fieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr09");
+        NativeFieldInfoPtr_fieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr10");
+        NativeFieldInfoPtr_fieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "fieldInfoPtr11");
+        NativeMethodInfoPtr_ApplyEntryState_Private_Void_Int32_List_1_ControllerProxy_JoystickRecordState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ApplyEntryState", "");
+        NativeMethodInfoPtr_ClearControllerState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ClearControllerState", "");
+        NativeMethodInfoPtr_ContainsEntry_Private_Boolean_List_1_ControllerProxy_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ContainsEntry", "");
+        NativeMethodInfoPtr_CountEntries_Private_Int32_List_1_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "CountEntries", "");
+        NativeMethodInfoPtr_GetControllerEntries_Private_IList_1_InputDeviceEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "GetControllerEntries", "");
+        NativeMethodInfoPtr_HasEntry_Private_Boolean_List_1_ControllerProxy_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "HasEntry", "");
+        NativeMethodInfoPtr_ProcessControllerRange_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ProcessControllerRange", "");
+        NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_InputDeviceEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "RefreshDevices", "");
+        NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ReleaseResources", "");
+        NativeMethodInfoPtr_ResetBindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "ResetBindings", "");
+        NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "SyncControllerLists", "");
+        NativeMethodInfoPtr_TransferEntries_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_JoystickRecordState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "TransferEntries", "");
+        NativeMethodInfoPtr_UpdateControllerEntry_Private_Void_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "UpdateControllerEntry", "");
     }
 
     /// <summary>

@@ -316,12 +316,12 @@ public partial class ControllerInputManager : PlatformInputManager
 		{
 			// The bool is one byte at the field's offset from the object start, and any nonzero
 			// byte reads as true.
-			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xPnbCCxfEiKsWEKuTTdHekdVFvTT)) != 0;
+			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) != 0;
 		}
 		// Only 1 or 0 is written, so native code always sees a canonical bool.
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xPnbCCxfEiKsWEKuTTdHekdVFvTT)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -333,11 +333,11 @@ public partial class ControllerInputManager : PlatformInputManager
 	{
 		get
 		{
-			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItSXgEoybTRSJBdKiELbujSvgekI)) != 0;
+			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputManager)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ItSXgEoybTRSJBdKiELbujSvgekI)) = (value ? ((sbyte)1) : ((sbyte)0));
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputManager)) = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
 
@@ -345,7 +345,7 @@ public partial class ControllerInputManager : PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PtDWswjOyOdpWcbjzelNbhfTDCPgA));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory));
 			// A zero field means no factory is assigned, so null is returned instead of a wrapper
 			// around a null delegate.
 			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>(intPtr) : null;
@@ -357,7 +357,7 @@ public partial class ControllerInputManager : PlatformInputManager
 			// Reference fields must be stored through the GC write barrier. A plain pointer write
 			// could let the collector miss the new reference and free a delegate the manager still
 			// holds.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PtDWswjOyOdpWcbjzelNbhfTDCPgA)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -25,12 +25,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 				{
 					// The offset is in bytes, so the base is cast to byte* before the addition.
 					// Otherwise the sum would be scaled by the pointee size.
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_yhFvakqKIBQunrlFafVyeqVmDzO));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.deviceIndexFieldPtr));
 					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_yhFvakqKIBQunrlFafVyeqVmDzO)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.deviceIndexFieldPtr)) = value;
 				}
 			}
 
@@ -42,12 +42,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_wWNPaMufVjyiNyMrxANzAnBmJxNVA));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.instanceGuidFieldPtr));
 					return *(Il2CppSystem.Guid*)fieldPtr;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_wWNPaMufVjyiNyMrxANzAnBmJxNVA)) = value;
+					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.instanceGuidFieldPtr)) = value;
 				}
 			}
 
@@ -55,12 +55,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_qXKXqIqZlUfDCAbGzlVcUpXUMNab));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.productGuidFieldPtr));
 					return *(Il2CppSystem.Guid*)fieldPtr;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_qXKXqIqZlUfDCAbGzlVcUpXUMNab)) = value;
+					*(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.productGuidFieldPtr)) = value;
 				}
 			}
 
@@ -68,12 +68,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_eKXJJBZNFeedGBFYNtNmgRseUUHFA));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.vendorIdFieldPtr));
 					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_eKXJJBZNFeedGBFYNtNmgRseUUHFA)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.vendorIdFieldPtr)) = value;
 				}
 			}
 
@@ -98,12 +98,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_EKXrCczdnCyouTxyujjvOYUPLdai));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.axisCountFieldPtr));
 					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_EKXrCczdnCyouTxyujjvOYUPLdai)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.axisCountFieldPtr)) = value;
 				}
 			}
 
@@ -111,12 +111,12 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager
 			{
 				get
 				{
-					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_pPZzNbkopwvVDSmJAynEPSkQJDNl));
+					IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.buttonCountFieldPtr));
 					return *(int*)fieldPtr;
 				}
 				set
 				{
-					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.NativeFieldInfoPtr_pPZzNbkopwvVDSmJAynEPSkQJDNl)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerInputManager.JoystickMapping.JoystickEntry.buttonCountFieldPtr)) = value;
 				}
 			}
 		}

@@ -6,6 +6,16 @@ public partial class ControllerInputManager : Rewired.PlatformInputManager {
 	public partial class JoystickMapping : Il2CppSystem.Object {
 		public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_CurrentRecord;
+			private static readonly IntPtr NativeFieldInfoPtr_Generation;
+			private static readonly IntPtr NativeFieldInfoPtr_LastState;
+			private static readonly IntPtr NativeFieldInfoPtr_Position;
+			private static readonly IntPtr NativeFieldInfoPtr_PreviousState;
+			private static readonly IntPtr NativeFieldInfoPtr_PrimaryHandle;
+			private static readonly IntPtr NativeFieldInfoPtr_RecordCount;
+			private static readonly IntPtr NativeFieldInfoPtr_Records;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondaryHandle;
+			private static readonly IntPtr NativeFieldInfoPtr_StoredValue;
 			//
 			// Constructors
 			//

@@ -6,6 +6,60 @@ public partial class ControllerInputManager : PlatformInputManager
 {
     public partial class ControllerProxy : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler1;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler2;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler3;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler4;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler5;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler6;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionHandler7;
+        private static readonly IntPtr NativeFieldInfoPtr_Axes;
+        private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+        private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+        private static readonly IntPtr NativeFieldInfoPtr_Buttons;
+        private static readonly IntPtr NativeFieldInfoPtr_Capabilities;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerType;
+        private static readonly IntPtr NativeFieldInfoPtr_CreateHardwareInfoCallback;
+        private static readonly IntPtr NativeFieldInfoPtr_CustomController;
+        private static readonly IntPtr NativeFieldInfoPtr_DeviceHandle;
+        private static readonly IntPtr NativeFieldInfoPtr_ElementIds;
+        private static readonly IntPtr NativeFieldInfoPtr_HatCount;
+        private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+        private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
+        private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
+        private static readonly IntPtr NativeFieldInfoPtr_LastElement;
+        private static readonly IntPtr NativeFieldInfoPtr_MapFactory;
+        private static readonly IntPtr NativeFieldInfoPtr_SourceData;
+        private static readonly IntPtr NativeFieldInfoPtr_ValueSelector;
+        private static readonly IntPtr NativeMethodInfoPtr_AddAxis_Private_Void_Axis_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddButton_Private_Void_Button_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Apply_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Apply_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Assign_Public_Void_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearElements_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareAlternate_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_dBjIZMSLmQCPtdkUpcDQfSIaTYSsb_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetControlDeviceType_Private_ControlDeviceType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_iNBqQoezMlvKEQeXXVuoKzAOGqZm_Public_Static_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_FavOCNuESZcLmjabTEmJVjlWsDdSA_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InitializeElements_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_nbtbXITIpJkCJKZTXbDXVCJodCnX_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QdfDFUaIqEBkoeZEQIXbJQlFgTiZA_Public_Void_FavOCNuESZcLmjabTEmJVjlWsDdSA_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Reinitialize_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Private_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryAddHat_Private_Boolean_Int32_Int32_HatType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHats_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_upxhkADzKPMqcXrbCKDSsZPJwyar_Public_Static_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_FavOCNuESZcLmjabTEmJVjlWsDdSA_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0;
         /// <summary>
         /// Static constructor for the ControllerProxy wrapper. The runtime runs it once, before the
         /// first static member access or instance creation, so every field and method pointer below
@@ -115,6 +169,34 @@ public partial class ControllerInputManager : PlatformInputManager
             // CompareTo.
             NativeMethodInfoPtr_Compare_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666429);
             NativeMethodInfoPtr_CompareAlternate_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666430);
+            NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ApplyHardwareInfo", "");
+            NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ApplyHardwareInfo", "");
+            NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "bdudtfGDGDoFCbcFyEdjGieIKUTqc", "");
+            NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "BuildName", "");
+            NativeMethodInfoPtr_ClearState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ClearState", "");
+            NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CompareById", "");
+            NativeMethodInfoPtr_CompareByName_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CompareByName", "");
+            NativeMethodInfoPtr_CopyFrom_Public_Void_ControllerProxy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "CopyFrom", "");
+            NativeMethodInfoPtr_dBjIZMSLmQCPtdkUpcDQfSIaTYSsb_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "dBjIZMSLmQCPtdkUpcDQfSIaTYSsb", "");
+            NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetDeviceType", "");
+            NativeMethodInfoPtr_GetHatValue_Private_Boolean_Int32_Int32_HatType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "GetHatValue", "");
+            NativeMethodInfoPtr_iNBqQoezMlvKEQeXXVuoKzAOGqZm_Public_Static_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "iNBqQoezMlvKEQeXXVuoKzAOGqZm", "");
+            NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "Initialize", "");
+            NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "miqnSJuCNawFxWyNdcmPAaTMlfjW", "");
+            NativeMethodInfoPtr_nbtbXITIpJkCJKZTXbDXVCJodCnX_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "nbtbXITIpJkCJKZTXbDXVCJodCnX", "");
+            NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "PLTmDUnSvVnmLSJzEgAgMrhPjPlU", "");
+            NativeMethodInfoPtr_QdfDFUaIqEBkoeZEQIXbJQlFgTiZA_Public_Void_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "QdfDFUaIqEBkoeZEQIXbJQlFgTiZA", "");
+            NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ResetState", "");
+            NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "rghmxiocKrFajAoKKbyRrHGvMLjbA", "");
+            NativeMethodInfoPtr_SetAxisValue_Private_Void_Axis_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "SetAxisValue", "");
+            NativeMethodInfoPtr_SetButtonValue_Private_Void_Button_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "SetButtonValue", "");
+            NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UBNWHfavaKiQePgnmyMfIaTDcTuC", "");
+            NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UBNWHfavaKiQePgnmyMfIaTDcTuC", "");
+            NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UKvucyIGLVDHhOnGTvKGhnBuAhsx", "");
+            NativeMethodInfoPtr_UpdateState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "UpdateState", "");
+            NativeMethodInfoPtr_upxhkADzKPMqcXrbCKDSsZPJwyar_Public_Static_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "upxhkADzKPMqcXrbCKDSsZPJwyar", "");
+            NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "wbMSQMcuQJPlHrTGyrLjbvANnOED", "");
+            NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ybnbHTCCLZsuopDjalYXGBNJUBgQB", "");
         }
     }
 }

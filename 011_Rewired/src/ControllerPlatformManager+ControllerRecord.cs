@@ -9,6 +9,49 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 {
     public partial class ControllerRecord : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_bJuYiSIfLPjHiJoAJxRqeeqxLdiH;
+        private static readonly IntPtr NativeFieldInfoPtr_hymjdIhfjZHKGynKavVEDFhHoqPL;
+        private static readonly IntPtr NativeFieldInfoPtr_idtLvSviQRFMgMIDlhFSwBqSbCyaA;
+        private static readonly IntPtr NativeFieldInfoPtr_jhWakqjsDykpUMbuVyVCagLiemof;
+        private static readonly IntPtr NativeFieldInfoPtr_KybmuuYUwePRAenKfNKjtugTRMdt;
+        private static readonly IntPtr NativeFieldInfoPtr_lCwGbQaUkghhUqYpHLzQcOIaumAtA;
+        private static readonly IntPtr NativeFieldInfoPtr_MAnnvWrwzUHxoOypwTgUiUxEGVwu;
+        private static readonly IntPtr NativeFieldInfoPtr_owSHOpzqQzXHLyawNFoWPHsnkarJ;
+        private static readonly IntPtr NativeFieldInfoPtr_PIZbUpDBybKgKVsUykkEzhKMZSJDA;
+        private static readonly IntPtr NativeFieldInfoPtr_qhBOriqehEStlGFXLbIvrTUYwldS;
+        private static readonly IntPtr NativeFieldInfoPtr_sRweWvfzohkyYMCLniLXllJPMnuN;
+        private static readonly IntPtr NativeFieldInfoPtr_xBQFQbDqPyIkSIyCaLaUXMVDgUiZ;
+        private static readonly IntPtr NativeFieldInfoPtr_xcOYgqkDVLBmoGgVBnGNEihnQRYr;
+        private static readonly IntPtr NativeFieldInfoPtr_xFxmaJBhRwEdRcUisligYEKhOaDbA;
+        private static readonly IntPtr NativeFieldInfoPtr_xzxRSYiPKafWJQvZQxbWgdyyJMLF;
+        private static readonly IntPtr NativeFieldInfoPtr_ZGThJVNJcQfuleSKSZDvWywsYPzgA;
+        private static readonly IntPtr NativeFieldInfoPtr_zIkXwZqrVcIMieXkFGjxVhfXBCZcA;
+        private static readonly IntPtr NativeMethodInfoPtr_aonfjqELXzuUWmJNcCGPCCghNdbBA_Private_Static_String_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bLbhADDnonKGQSpFNRIcpeosVcZB_Private_InputSource_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bxtVUGKrnsjBZyHAOOLygYZPMMLm_Private_Boolean_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_eUNxANuFtkVfGIbFWIBLiTjIxQroA_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GrMWolxwJYJxgfahkOuBGklLAmmkA_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HjKykWawqsPzTKBjhrSMOdnLtuYk_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_LPHnNBRVHLOUzNHOtNOxXSnOFpwC_Private_Boolean_UnityAxis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_UnityAxis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NteGHrEOPEZLxHpZDqDbcpSVCpPfb_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ObYByWIycSfcwZforBORBsFtSVoZ_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PJdHBSIqVgZdufCBGRBqFRjefayd_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PwPbWQululDcixDzPatiQqxsrOrA_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_rghmxiocKrFajAoKKbyRrHGvMLjbA_Public_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UBNWHfavaKiQePgnmyMfIaTDcTuC_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_UnityButton_0;
+        private static readonly IntPtr NativeMethodInfoPtr_uVzdTghWwyRDtXFhiZHgDXePoogv_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WCTXZAWRdHlvgwlEaJOKJlvrwvpK_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0;
         /// <summary>
         /// Static constructor for the nested native record type. It runs once, before any member of
         /// this class is first used, and fills every cached handle below. Every wrapped field read
@@ -112,6 +155,49 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
             NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, 100664788);
             NativeMethodInfoPtr_ObYByWIycSfcwZforBORBsFtSVoZ_Public_Static_Int32_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, 100664789);
             NativeMethodInfoPtr_aonfjqELXzuUWmJNcCGPCCghNdbBA_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, 100664790);
+            NativeFieldInfoPtr_Capacity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Capacity");
+            NativeFieldInfoPtr_EnabledStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "EnabledStates");
+            NativeFieldInfoPtr_Field01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field01");
+            NativeFieldInfoPtr_Field02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field02");
+            NativeFieldInfoPtr_Field03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field03");
+            NativeFieldInfoPtr_Field04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field04");
+            NativeFieldInfoPtr_Field05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field05");
+            NativeFieldInfoPtr_Field06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field06");
+            NativeFieldInfoPtr_Field07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field07");
+            NativeFieldInfoPtr_Field08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field08");
+            NativeFieldInfoPtr_Field09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field09");
+            NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field13");
+            NativeFieldInfoPtr_Field14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field14");
+            NativeFieldInfoPtr_Field15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field15");
+            NativeFieldInfoPtr_Field16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Field16");
+            NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "IsActive");
+            NativeFieldInfoPtr_Weights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "Weights");
+            NativeMethodInfoPtr_Apply_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Apply", "");
+            NativeMethodInfoPtr_Apply_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Apply", "");
+            NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "BuildName", "");
+            NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Clear", "");
+            NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerRecord_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareById", "");
+            NativeMethodInfoPtr_CompareByOrder_Public_Static_Int32_ControllerRecord_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareByOrder", "");
+            NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareTo", "");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetAxisValue", "");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_UnityAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetAxisValue", "");
+            NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetButtonValue", "");
+            NativeMethodInfoPtr_GetButtonValue_Private_Boolean_UnityButton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetButtonValue", "");
+            NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetHardwareInfo", "");
+            NativeMethodInfoPtr_GetInputSource_Private_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetInputSource", "");
+            NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Initialize", "");
+            NativeMethodInfoPtr_IsAxisValid_Private_Boolean_UnityAxis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "IsAxisValid", "");
+            NativeMethodInfoPtr_ResetAxes_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ResetAxes", "");
+            NativeMethodInfoPtr_ResetButtons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ResetButtons", "");
+            NativeMethodInfoPtr_SanitizeName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "SanitizeName", "");
+            NativeMethodInfoPtr_SetId_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "SetId", "");
+            NativeMethodInfoPtr_TryGetCustomAxis_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "TryGetCustomAxis", "");
+            NativeMethodInfoPtr_TryGetCustomButton_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "TryGetCustomButton", "");
+            NativeMethodInfoPtr_TryGetCustomButtonAlternate_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "TryGetCustomButtonAlternate", "");
+            NativeMethodInfoPtr_UpdateAxes_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "UpdateAxes", "");
+            NativeMethodInfoPtr_UpdateButtons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "UpdateButtons", "");
+            NativeMethodInfoPtr_UpdateState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "UpdateState", "");
+            NativeMethodInfoPtr_ValuesDiffer_Private_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ValuesDiffer", "");
         }
     }
 }

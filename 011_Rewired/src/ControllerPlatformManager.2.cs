@@ -1,5 +1,34 @@
+using Il2CppInterop.Runtime;
 public partial class ControllerPlatformManager : Rewired.PlatformInputManager
 {
+    private static readonly nint ActiveDeviceFieldPtr;
+    private static readonly nint ControllerRecordsFieldPtr;
+    private static readonly nint DataUpdateLoopFieldPtr;
+    private static readonly nint DeviceCountFieldPtr;
+    private static readonly nint IsEnabledFieldPtr;
+    private static readonly nint IsPausedFieldPtr;
+    private static readonly nint NativeMethodInfoPtr_ClearRecords_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ContainsRecord_Private_Boolean_List_1_ControllerRecord_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_CopyRecords_Private_Void_List_1_ControllerRecord_List_1_ControllerRecord_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_CountRecords_Private_Int32_List_1_ControllerRecord_0;
+    private static readonly nint NativeMethodInfoPtr_HandleDeviceChange_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_HasRecordAt_Private_Boolean_List_1_ControllerRecord_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_JoystickNamesChanged_Private_Boolean_Il2CppStringArray_0;
+    private static readonly nint NativeMethodInfoPtr_MoveRecord_Private_Void_Int32_List_1_ControllerRecord_Int32_List_1_ControllerRecord_RecordChange_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshJoysticks_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RefreshJoysticks_Private_Void_Il2CppStringArray_0;
+    private static readonly nint NativeMethodInfoPtr_ReleaseRecords_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetRecordConnected_Private_Void_ControllerRecord_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SyncRecords_Private_Void_Int32_Int32_List_1_ControllerRecord_List_1_ControllerRecord_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateInternal_Private_Void_UpdateLoopType_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateRecord_Private_Void_Int32_List_1_ControllerRecord_RecordChange_0;
+    private static readonly nint PollingLoopFieldPtr;
+    private static readonly nint SpareFieldPtrFive;
+    private static readonly nint SpareFieldPtrFour;
+    private static readonly nint SpareFieldPtrOne;
+    private static readonly nint SpareFieldPtrSix;
+    private static readonly nint SpareFieldPtrThree;
+    private static readonly nint SpareFieldPtrTwo;
     /// <summary>
     /// Resolves the native class, its field handles and its method handles once, before any member
     /// of this wrapper can run; every accessor below reads these handles, so nothing here may be
@@ -59,6 +88,26 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
         ControllerPlatformManager.NativeMethodInfoPtr_CopyRecords_Private_Void_List_1_ControllerRecord_List_1_ControllerRecord_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664744);
         ControllerPlatformManager.NativeMethodInfoPtr_SetRecordConnected_Private_Void_ControllerRecord_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664745);
         ControllerPlatformManager.NativeMethodInfoPtr_ReleaseRecords_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664746);
+        NativeFieldInfoPtr_DeviceNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "DeviceNames");
+        NativeFieldInfoPtr_Keyboard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "Keyboard");
+        NativeFieldInfoPtr_Mouse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "Mouse");
+        NativeFieldInfoPtr_Timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "Timer");
+        NativeFieldInfoPtr_UpdateCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "UpdateCallback");
+        NativeMethodInfoPtr_ApplyConfiguration_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ApplyConfiguration", "");
+        NativeMethodInfoPtr_ApplyConfiguration_Private_Void_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ApplyConfiguration", "");
+        NativeMethodInfoPtr_AssignController_Private_Void_Int32_List_1_ControllerRecord_MatchKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "AssignController", "");
+        NativeMethodInfoPtr_ClearControllers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ClearControllers", "");
+        NativeMethodInfoPtr_ContainsControllerId_Private_Boolean_List_1_ControllerRecord_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ContainsControllerId", "");
+        NativeMethodInfoPtr_ContainsDeviceId_Private_Boolean_List_1_ControllerRecord_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "ContainsDeviceId", "");
+        NativeMethodInfoPtr_FindControllerIndex_Private_Int32_List_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "FindControllerIndex", "");
+        NativeMethodInfoPtr_HasDeviceTag_Private_Boolean_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "HasDeviceTag", "");
+        NativeMethodInfoPtr_MergeControllerLists_Private_Void_Int32_Int32_List_1_ControllerRecord_List_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "MergeControllerLists", "");
+        NativeMethodInfoPtr_MoveController_Private_Void_Int32_List_1_ControllerRecord_Int32_List_1_ControllerRecord_MatchKind_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "MoveController", "");
+        NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "PollDevices", "");
+        NativeMethodInfoPtr_RefreshDeviceList_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "RefreshDeviceList", "");
+        NativeMethodInfoPtr_SetControllerState_Private_Void_ControllerRecord_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SetControllerState", "");
+        NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerRecord_List_1_ControllerRecord_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SyncControllerLists", "");
+        NativeMethodInfoPtr_UpdateDevices_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "UpdateDevices", "");
     }
     
     /// <summary>

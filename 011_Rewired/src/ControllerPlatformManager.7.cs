@@ -3,6 +3,9 @@ using Il2CppInterop.Runtime;
 
 public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 	public unsafe partial class FallbackJoystickRecords : Il2CppSystem.Object {
+		private static readonly nint NativeFieldInfoPtr_BVJJWJRcFqYdpTSUnxwTvropakxK;
+		private static readonly nint NativeMethodInfoPtr_MKFvZQZYlzwiwXAXHfcbGKgCqNAxA_Public_IEnumerable_1_jXDQQUdOdPGUpAplrZBGczGWNctHA_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_dtxAcYioLfPYrrnZebzKZCzOQzVH_0;
+		private static readonly nint NativeMethodInfoPtr_tgRcXqiWQnYTSKciDiFAorExLjwbA_Private_Void_Int32_Int32_0;
 		static FallbackJoystickRecords() {
 			// The nested class is looked up by its native name under the outer class pointer, so
 			// the outer class pointer must already be set before this runs.
@@ -18,6 +21,9 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager {
 			clearMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664792);
 			NativeMethodInfoPtr_MKFvZQZYlzwiwXAXHfcbGKgCqNAxA_Public_IEnumerable_1_jXDQQUdOdPGUpAplrZBGczGWNctHA_HWNLCwpbgRAHJiYBEEzVmBEKDdgd_dtxAcYioLfPYrrnZebzKZCzOQzVH_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664793);
 			NativeMethodInfoPtr_tgRcXqiWQnYTSKciDiFAorExLjwbA_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664794);
+			NativeFieldInfoPtr_Records = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FallbackJoystickRecords>.NativeClassPtr, "Records");
+			NativeMethodInfoPtr_FindRecords = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FallbackJoystickRecords>.NativeClassPtr, false, "FindRecords", "");
+			NativeMethodInfoPtr_UpdateRange = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FallbackJoystickRecords>.NativeClassPtr, false, "UpdateRange", "");
 		}
 
 		public FallbackJoystickRecords(nint pointer) : base(pointer) {

@@ -49,6 +49,17 @@ public partial class ControllerPlatformManager : PlatformInputManager
                 IntPtr result = InvokeNative(getEnumeratorMethodInfoPtr);
                 return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
             }
+            private static readonly IntPtr ctorMethodInfoPtr;
+            private static readonly IntPtr currentMethodInfoPtr;
+            private static readonly IntPtr currentRecordFieldInfoPtr;
+            private static readonly IntPtr disposeMethodInfoPtr;
+            private static readonly IntPtr getEnumeratorMethodInfoPtr;
+            private static readonly IntPtr indexFieldInfoPtr;
+            private static readonly IntPtr moveNextMethodInfoPtr;
+            private static readonly IntPtr recordsFieldInfoPtr;
+            private static readonly IntPtr resetMethodInfoPtr;
+            private static readonly IntPtr typedCurrentMethodInfoPtr;
+            private static readonly IntPtr typedGetEnumeratorMethodInfoPtr;
 
             static JoystickRecordEnumerator()
             {
@@ -84,6 +95,14 @@ public partial class ControllerPlatformManager : PlatformInputManager
                 currentMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664802);
                 typedGetEnumeratorMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664803);
                 getEnumeratorMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664804);
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "_ctor", "");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "MoveNext", "");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator", "");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current", "");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "");
             }
 
             public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)

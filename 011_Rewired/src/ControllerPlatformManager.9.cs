@@ -13,7 +13,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
                 {
                     // The field offset is looked up at runtime and added to this object's native
                     // address.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MYfEqdcvlzfOMupzForNPTDbFqaw));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(sixthFieldInfoPtr));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     ControllerRecord result;
                     // A zero field means no record, and null is returned rather than a wrapper.
@@ -36,7 +36,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
                     // The write barrier is needed because a managed reference is stored inside a
                     // native object. A plain pointer write would leave the garbage collector
                     // unaware of the new reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MYfEqdcvlzfOMupzForNPTDbFqaw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(sixthFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -44,14 +44,14 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FeazshmiBuszMXbJggDOjFhYVDdS));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(seventhFieldInfoPtr));
                     // The native field is read as a 4-byte int, which matches the default int
                     // underlying type of MatchKind.
                     return *(MatchKind*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FeazshmiBuszMXbJggDOjFhYVDdS)) = (int)value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(seventhFieldInfoPtr)) = (int)value;
                 }
             }
 
@@ -85,12 +85,12 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(tenthFieldInfoPtr));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(tenthFieldInfoPtr)) = value;
                 }
             }
         }

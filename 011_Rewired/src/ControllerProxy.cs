@@ -41,14 +41,14 @@ public partial class ControllerInputManager : PlatformInputManager
         {
             get
             {
-                nint* ptr = (nint*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lCwGbQaUkghhUqYpHLzQcOIaumAtA));
+                nint* ptr = (nint*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap));
                 nint value = *ptr;
                 return (value == 0) ? null : new HardwareJoystickMap_InputManager(value);
             }
             set
             {
                 nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lCwGbQaUkghhUqYpHLzQcOIaumAtA)), Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap)), Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -60,14 +60,14 @@ public partial class ControllerInputManager : PlatformInputManager
         {
             get
             {
-                nint* ptr = (nint*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PtDWswjOyOdpWcbjzelNbhfTDCPgA));
+                nint* ptr = (nint*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory));
                 nint value = *ptr;
                 return (value == 0) ? null : new Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>(value);
             }
             set
             {
                 nint intPtr = Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PtDWswjOyOdpWcbjzelNbhfTDCPgA)), Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory)), Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -79,12 +79,12 @@ public partial class ControllerInputManager : PlatformInputManager
         {
             get
             {
-                byte* ptr = (byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WzqxpnvOXnXtcLrSqbSSoobTekUiA);
+                byte* ptr = (byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                 return *(bool*)ptr;
             }
             set
             {
-                byte* ptr = (byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WzqxpnvOXnXtcLrSqbSSoobTekUiA);
+                byte* ptr = (byte*)(nint)Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled);
                 *(bool*)ptr = (value ? true : false);
             }
         }

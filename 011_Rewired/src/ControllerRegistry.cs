@@ -456,7 +456,7 @@ public sealed class ControllerRegistry : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 203344, XrefRangeEnd = 203346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Finalize()
+	public unsafe void Finalize()
 	{
 		nint exception = default;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Finalize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);

@@ -72,7 +72,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TyPJfztRMDaKUeLsrKJYUjWNFZgm));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo32));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<InputActionSourceData> result;
             if (intPtr2 == IntPtr.Zero)
@@ -88,7 +88,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TyPJfztRMDaKUeLsrKJYUjWNFZgm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo32)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -96,13 +96,13 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoFhRoOePUVXjsDPHWnyeieFtHts));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo33));
             return *(bool*)(void*)intPtr;
         }
         // The native bool is written as a single byte, 1 for true and 0 for false.
         set
         {
-            *(byte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoFhRoOePUVXjsDPHWnyeieFtHts)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo33)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -110,13 +110,13 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CYNwuoGwztrllpSGmsfjuTFXQZbg));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo34));
             return *(bool*)(void*)intPtr;
         }
         // Same single-byte encoding as the enabled flag: 1 or 0.
         set
         {
-            *(byte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CYNwuoGwztrllpSGmsfjuTFXQZbg)) = (byte)(value ? 1 : 0);
+            *(byte*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo34)) = (byte)(value ? 1 : 0);
         }
     }
 
@@ -128,13 +128,13 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSkqgKFsgIrszaKbJyKceSYlKRD));
+            IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo35));
             return *(InputActionWrapper.ObjectState*)(void*)intPtr;
         }
         // The whole struct is copied straight into the object's memory at the field offset.
         set
         {
-            *(InputActionWrapper.ObjectState*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rSkqgKFsgIrszaKbJyKceSYlKRD)) = value;
+            *(InputActionWrapper.ObjectState*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldInfo35)) = value;
         }
     }
 
@@ -145,7 +145,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
             void* ptr;
             // A static field has no instance to offset from, so its value is copied into a local
             // pointer before it is wrapped.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YfUIcdMapLDXoBiKVjEGHblNqopz, &ptr);
+            IL2CPP.il2cpp_field_static_get_value(CachedFieldInfo36, &ptr);
             IntPtr intPtr = (IntPtr)ptr;
             ControllerBinding result;
             // An unset static field reads as zero and comes back as null.
@@ -162,7 +162,7 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
         set
         {
             // Writes the static field directly. No instance object is involved.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_YfUIcdMapLDXoBiKVjEGHblNqopz, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(CachedFieldInfo36, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -320,6 +320,62 @@ public sealed partial class InputActionWrapper : Object
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+            private static readonly IntPtr NativeFieldInfoPtr_BpyuNMMVKQvwmrmDRTYDSDlMjlwE;
+            private static readonly IntPtr NativeFieldInfoPtr_BUIFjikBXblpOvtqnjENhTURGPjKA;
+            private static readonly IntPtr NativeFieldInfoPtr_CUklAOrRdChpUNpbCjVlDCJylqhyA;
+            private static readonly IntPtr NativeFieldInfoPtr_CyddpmdrHKlNheVENBIXEtOONXmHA;
+            private static readonly IntPtr NativeFieldInfoPtr_cZtxKNVAgjLLtpIEMzNzceYIBvYm;
+            private static readonly IntPtr NativeFieldInfoPtr_DskbRNnMFiquiHOVaeCIEIWjQpHHA;
+            private static readonly IntPtr NativeFieldInfoPtr_FDwcHAlfYpfOAHTpCZbYAsPWyoZP;
+            private static readonly IntPtr NativeFieldInfoPtr_fXReZKElGUCQPiSxpgCZBncZaXgN;
+            private static readonly IntPtr NativeFieldInfoPtr_IDddQJtQWgVbUChndaZJFZEbjJYLA;
+            private static readonly IntPtr NativeFieldInfoPtr_ivTNCwbBQRRrgosPkbqaONAQOJiW;
+            private static readonly IntPtr NativeFieldInfoPtr_kHULrEzyVPCkqQtSZGeTBScAwPSU;
+            private static readonly IntPtr NativeFieldInfoPtr_lBAnaeCsaDfmZJbVcGyAhmHTguAD;
+            private static readonly IntPtr NativeFieldInfoPtr_RHCEWWaZdLSSIGLmXRuOSgZwWqHB;
+            private static readonly IntPtr NativeFieldInfoPtr_sCmfBUhRFntqNgrUPbnPRrWgNIKp;
+            private static readonly IntPtr NativeFieldInfoPtr_WuGeuhlTntriZclhihrFLaVWkfUR;
+            private static readonly IntPtr NativeFieldInfoPtr_yLxXFSydiENofFhHRYKZEcHVUIfd;
+            private static readonly IntPtr NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy;
+
+            static NativeInputSettings()
+            {
+                Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputSettingsInterop>.NativeClassPtr, "NativeInputSettings");
+                NativeFieldInfoPtr_BpyuNMMVKQvwmrmDRTYDSDlMjlwE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "BpyuNMMVKQvwmrmDRTYDSDlMjlwE");
+                NativeFieldInfoPtr_BUIFjikBXblpOvtqnjENhTURGPjKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "BUIFjikBXblpOvtqnjENhTURGPjKA");
+                NativeFieldInfoPtr_CUklAOrRdChpUNpbCjVlDCJylqhyA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "CUklAOrRdChpUNpbCjVlDCJylqhyA");
+                NativeFieldInfoPtr_CyddpmdrHKlNheVENBIXEtOONXmHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "CyddpmdrHKlNheVENBIXEtOONXmHA");
+                NativeFieldInfoPtr_cZtxKNVAgjLLtpIEMzNzceYIBvYm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "cZtxKNVAgjLLtpIEMzNzceYIBvYm");
+                NativeFieldInfoPtr_DskbRNnMFiquiHOVaeCIEIWjQpHHA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "DskbRNnMFiquiHOVaeCIEIWjQpHHA");
+                NativeFieldInfoPtr_FDwcHAlfYpfOAHTpCZbYAsPWyoZP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "FDwcHAlfYpfOAHTpCZbYAsPWyoZP");
+                NativeFieldInfoPtr_fXReZKElGUCQPiSxpgCZBncZaXgN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "fXReZKElGUCQPiSxpgCZBncZaXgN");
+                NativeFieldInfoPtr_IDddQJtQWgVbUChndaZJFZEbjJYLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "IDddQJtQWgVbUChndaZJFZEbjJYLA");
+                NativeFieldInfoPtr_ivTNCwbBQRRrgosPkbqaONAQOJiW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "ivTNCwbBQRRrgosPkbqaONAQOJiW");
+                NativeFieldInfoPtr_kHULrEzyVPCkqQtSZGeTBScAwPSU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "kHULrEzyVPCkqQtSZGeTBScAwPSU");
+                NativeFieldInfoPtr_lBAnaeCsaDfmZJbVcGyAhmHTguAD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "lBAnaeCsaDfmZJbVcGyAhmHTguAD");
+                NativeFieldInfoPtr_RHCEWWaZdLSSIGLmXRuOSgZwWqHB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "RHCEWWaZdLSSIGLmXRuOSgZwWqHB");
+                NativeFieldInfoPtr_sCmfBUhRFntqNgrUPbnPRrWgNIKp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "sCmfBUhRFntqNgrUPbnPRrWgNIKp");
+                NativeFieldInfoPtr_WuGeuhlTntriZclhihrFLaVWkfUR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "WuGeuhlTntriZclhihrFLaVWkfUR");
+                NativeFieldInfoPtr_yLxXFSydiENofFhHRYKZEcHVUIfd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "yLxXFSydiENofFhHRYKZEcHVUIfd");
+                NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, "ynHOLrSyKUMhbqlLPnHDqaKMrrzy");
+                NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "_ctor", "");
+                NativeMethodInfoPtr_Apply_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "Apply", "");
+                NativeMethodInfoPtr_Clear_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "Clear", "");
+                NativeMethodInfoPtr_GetAxisDeadZone_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetAxisDeadZone", "");
+                NativeMethodInfoPtr_GetAxisSensitivity_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetAxisSensitivity", "");
+                NativeMethodInfoPtr_GetDoublePressSpeed_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetDoublePressSpeed", "");
+                NativeMethodInfoPtr_GetHoldTime_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetHoldTime", "");
+                NativeMethodInfoPtr_GetMouseDeadZone_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetMouseDeadZone", "");
+                NativeMethodInfoPtr_GetMouseSensitivity_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetMouseSensitivity", "");
+                NativeMethodInfoPtr_GetRepeatDelay_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetRepeatDelay", "");
+                NativeMethodInfoPtr_GetRepeatRate_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "GetRepeatRate", "");
+                NativeMethodInfoPtr_IsActive_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "IsActive", "");
+                NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "Refresh", "");
+                NativeMethodInfoPtr_Release_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "Release", "");
+                NativeMethodInfoPtr_Reset_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "Reset", "");
+                NativeMethodInfoPtr_SetState_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "SetState", "");
+                NativeMethodInfoPtr_UpdateValue_Internal_Void_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr, false, "UpdateValue", "");
+            }
         }
     }
 }

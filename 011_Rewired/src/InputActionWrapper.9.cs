@@ -156,6 +156,16 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
+
+			static TransformState()
+			{
+			    Il2CppClassPointerStore<TransformState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TransformGroup>.NativeClassPtr, "TransformState");
+			    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformState>.NativeClassPtr, false, "_ctor", "");
+			}
+
+			public TransformState(nint pointer) : base(pointer)
+			{
+			}
 		}
 
 		private static readonly nint nativeSettingsByIdField;

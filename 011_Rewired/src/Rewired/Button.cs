@@ -32,6 +32,18 @@ public partial class Controller : Il2CppSystem.Object
 				private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_Boolean_0;
 
 				private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Void_0;
+
+				static ButtonInputState()
+				{
+				    Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ButtonInput>.NativeClassPtr, "ButtonInputState");
+				    NativeFieldInfoPtr_currentState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, "currentState");
+				    NativeFieldInfoPtr_pressTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, "pressTime");
+				    NativeFieldInfoPtr_previousState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, "previousState");
+				    NativeFieldInfoPtr_releaseTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, "releaseTime");
+				    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, false, "_ctor", "");
+				    NativeMethodInfoPtr_Reset_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, false, "Reset", "");
+				    NativeMethodInfoPtr_Update_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ButtonInputState>.NativeClassPtr, false, "Update", "");
+				}
 			}
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_Boolean_0;

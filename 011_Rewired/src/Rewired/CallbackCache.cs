@@ -44,6 +44,19 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__228_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly nint NativeFieldInfoPtr___9;
+		private static readonly nint NativeFieldInfoPtr___9__228_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly nint NativeMethodInfoPtr_CntLuCZEZyuPkhrXumNDDMJmfkar_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_EqPKYbokLAhFoPPUyZWazxIAumpb_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_jHLDRiQfbcjPvwIDbgVGDMacBccab_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_mDDajoieIYAqsZFFmPCUmsaxhLEDb_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_MPUSknXCKcalpDZjEgDwhqgWJbFU_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_NtixUGmVBJHxBylcdTwtOdYNROng_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_NwvcoBmSifTPFNbVCAnFmoQcbtZk_Internal_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_plnMstnJtkIbQoMwxlpnoyNOJspX_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_VMtOrPwDXITnXcSNDVQVEJsHOCDy_Internal_Void_Exception_0;
+		private static readonly nint NativeMethodInfoPtr_VNnRZvRhYJexdiLxDtkNxXSoGBEj_Internal_Void_Exception_0;
 
 		/// <summary>
 		/// Order matters here: the nested class pointer must be resolved and the class initialized

@@ -32,6 +32,13 @@ public abstract partial class ReInput
 						IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+				private static readonly IntPtr NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd;
+
+				static ConflictInfoEnumerator()
+				{
+				    Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator");
+				    NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "uNTxMNPOUhdGRtpBaZVDmdRVGfVd");
+				}
 			}
 		}
 	}

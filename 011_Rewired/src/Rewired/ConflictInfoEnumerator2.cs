@@ -200,6 +200,35 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+					private static readonly IntPtr NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo;
+					private static readonly IntPtr NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW;
+					private static readonly IntPtr NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN;
+					private static readonly IntPtr NativeFieldInfoPtr_JDWoxhvZWdFrolqDNrnblGHnEItiA;
+					private static readonly IntPtr NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA;
+					private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+					private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+					private static readonly IntPtr NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT;
+					private static readonly IntPtr NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu;
+					private static readonly IntPtr NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd;
+					private static readonly IntPtr NativeFieldInfoPtr_WAHXDJEPUNcXvALaWFuejHbdlcCt;
+					private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
+
+					static ConflictInfoEnumerator2()
+					{
+					    Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator2");
+					    NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "ALhaFYvKJRFEkAvqageSaXkIdBwo");
+					    NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "BGHMtSOyfLlEKVMhIaVWeFcijppW");
+					    NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "iUduIXVYQPoHntRxiMsdhjfSMXiN");
+					    NativeFieldInfoPtr_JDWoxhvZWdFrolqDNrnblGHnEItiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "JDWoxhvZWdFrolqDNrnblGHnEItiA");
+					    NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "JmpooChMiZMxVSOqMqAsGqPNechA");
+					    NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "rHMEBujSUAkZNssVOgZngarkfrsjA");
+					    NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "SdJhWFUIAWIBQyjeGUGnaXLpVTGo");
+					    NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "SkjaHpcwkzDEBrgURJZKRRNMpgQT");
+					    NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "TJFtcbotVOpGMFfWRCWbouihXwFu");
+					    NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "uNTxMNPOUhdGRtpBaZVDmdRVGfVd");
+					    NativeFieldInfoPtr_WAHXDJEPUNcXvALaWFuejHbdlcCt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "WAHXDJEPUNcXvALaWFuejHbdlcCt");
+					    NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "wJTWLyjONHFgHeBKAIPKASAefYod");
+					}
 				}
 
 				public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
@@ -340,6 +369,32 @@ namespace Rewired
 						// A zero result maps to null; otherwise a new wrapper around the native
 						// enumerator is returned on each call.
 						return (Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>)((intPtr == (IntPtr)0) ? ((object)null) : new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(value));
+					}
+
+					static ConflictInfoEnumerator3()
+					{
+					    Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ConflictInfoEnumerator3");
+					    NativeFieldInfoPtr_ActiveCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ActiveCheck");
+					    NativeFieldInfoPtr_AllowSwap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "AllowSwap");
+					    NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ConflictCount");
+					    NativeFieldInfoPtr_ConflictCount2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ConflictCount2");
+					    NativeFieldInfoPtr_Conflicts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "Conflicts");
+					    NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "CurrentConflict");
+					    NativeFieldInfoPtr_HasConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "HasConflict");
+					    NativeFieldInfoPtr_HasNext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "HasNext");
+					    NativeFieldInfoPtr_IsDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "IsDisposed");
+					    NativeFieldInfoPtr_IsResolved = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "IsResolved");
+					    NativeFieldInfoPtr_IsValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "IsValid");
+					    NativeFieldInfoPtr_PendingCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "PendingCheck");
+					    NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "_ctor", "");
+					    NativeMethodInfoPtr_CallNativeVoid_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "CallNativeVoid", "");
+					    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "MoveNext", "");
+					    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "");
+					    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "");
+					    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "");
+					    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "");
+					    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "");
+					    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, false, "System_IDisposable_Dispose", "");
 					}
 				}
 			}

@@ -134,6 +134,43 @@ namespace Rewired
 			// This handle belongs to a static getter, so any call through it takes no instance
 			// pointer.
 			NativeMethodInfoPtr_get_ImplementsTemplateTypeFunc_Internal_Static_get_Func_3_Controller_Type_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663680);
+			NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "DusGtCkgQOWAVvwKCaVMIivlYreP");
+			NativeFieldInfoPtr_ihkjMfBWpfytIuRUeWOGeccaglVc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "ihkjMfBWpfytIuRUeWOGeccaglVc");
+			NativeFieldInfoPtr_jEzulPljAUFMYKwUgWgvVLLIbVGz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "jEzulPljAUFMYKwUgWgvVLLIbVGz");
+			NativeFieldInfoPtr_lCwGbQaUkghhUqYpHLzQcOIaumAtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "lCwGbQaUkghhUqYpHLzQcOIaumAtA");
+			NativeFieldInfoPtr_MOpiLgxkJikcbGaNxvgoJPeJhYZO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "MOpiLgxkJikcbGaNxvgoJPeJhYZO");
+			NativeFieldInfoPtr_qaXOUHuMnASbkPrCchWkAESuuRaW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "qaXOUHuMnASbkPrCchWkAESuuRaW");
+			NativeFieldInfoPtr_rDtxkgfNivpjYteGMAtkRqeeGhHdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "rDtxkgfNivpjYteGMAtkRqeeGhHdA");
+			NativeFieldInfoPtr_rOUeIlpFUwdThdrbSfYVJhDGpxTX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "rOUeIlpFUwdThdrbSfYVJhDGpxTX");
+			NativeFieldInfoPtr_SCEHcpbwxGaIClEcbfJojaYxGyFyA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "SCEHcpbwxGaIClEcbfJojaYxGyFyA");
+			NativeFieldInfoPtr_tSFpxPHIehudJIuLUVaYUfHBioDQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "tSFpxPHIehudJIuLUVaYUfHBioDQ");
+			NativeFieldInfoPtr_UIIWgttfkeFETQDefmgIgzBoBqeA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "UIIWgttfkeFETQDefmgIgzBoBqeA");
+			NativeFieldInfoPtr_UxRJyJubciCyODEarkSDReAuGjLFb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "UxRJyJubciCyODEarkSDReAuGjLFb");
+			NativeFieldInfoPtr_ybyYLhKMtJkxJOujfieTQLSlBoQT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "ybyYLhKMtJkxJOujfieTQLSlBoQT");
+			NativeFieldInfoPtr_yEeGjhERBVOULobLsUYZDByZtzcj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "yEeGjhERBVOULobLsUYZDByZtzcj");
+			NativeFieldInfoPtr_zHSxqHffizJUHGoRsyGanqOcTThH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "zHSxqHffizJUHGoRsyGanqOcTThH");
+			NativeFieldInfoPtr_ZhyYbIVjhAHUGcxDfAnFfaFUNjQyA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller>.NativeClassPtr, "ZhyYbIVjhAHUGcxDfAnFfaFUNjQyA");
+			NativeMethodInfoPtr_AxigVABcjVKtJkYDzCgjibNyLSlD_Internal_Virtual_New_ButtonStateFlags_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AxigVABcjVKtJkYDzCgjibNyLSlD", "");
+			NativeMethodInfoPtr_AxJAKskGsPppimYmnqBwkDPRzrkK_Internal_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "AxJAKskGsPppimYmnqBwkDPRzrkK", "");
+			NativeMethodInfoPtr_BELTbSgwkFTmWjWthAZqkRfiaOfn_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "BELTbSgwkFTmWjWthAZqkRfiaOfn", "");
+			NativeMethodInfoPtr_CDIOAUkVLLVNOYCJHkoEeJOogJyF_Internal_Virtual_New_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "CDIOAUkVLLVNOYCJHkoEeJOogJyF", "");
+			NativeMethodInfoPtr_CegKijPLKgyPYPAqegEbkrcHfnUOA_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "CegKijPLKgyPYPAqegEbkrcHfnUOA", "");
+			NativeMethodInfoPtr_DxAGYIyrBayBLRKqYgQrZuKdUGxM_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "DxAGYIyrBayBLRKqYgQrZuKdUGxM", "");
+			NativeMethodInfoPtr_DxAGYIyrBayBLRKqYgQrZuKdUGxM_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "DxAGYIyrBayBLRKqYgQrZuKdUGxM", "");
+			NativeMethodInfoPtr_EadxABtRGOwaGEPrCAvFsspOWAQs_Internal_Static_get_Func_3_Controller_Type_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "EadxABtRGOwaGEPrCAvFsspOWAQs", "");
+			NativeMethodInfoPtr_EAmruHNuruFHlYMAJMdGSAkIYGtA_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "EAmruHNuruFHlYMAJMdGSAkIYGtA", "");
+			NativeMethodInfoPtr_ETLEICeWlEdhxTPypfuQQQHGeSUV_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "ETLEICeWlEdhxTPypfuQQQHGeSUV", "");
+			NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Internal_Void_Element_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "EVpedkVbGjcyjvGBEALuOiLADFQy", "");
+			NativeMethodInfoPtr_GeczaNqDwNWgkdDtACwyZeTArMsT_Internal_Virtual_New_Void_ControllerMap_ActionElementMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "GeczaNqDwNWgkdDtACwyZeTArMsT", "");
+			NativeMethodInfoPtr_HPqEeBEhrOaCXeJmhDnnaRarisjC_Internal_Void_Il2CppReferenceArray_1_IControllerTemplate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "HPqEeBEhrOaCXeJmhDnnaRarisjC", "");
+			NativeMethodInfoPtr_nPrfPwSWYosXhYdYksAfCdlOfbIAA_Private_Boolean_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "nPrfPwSWYosXhYdYksAfCdlOfbIAA", "");
+			NativeMethodInfoPtr_qZxILRxToHibZeJKsxaWmHagpflA_Internal_rem_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "qZxILRxToHibZeJKsxaWmHagpflA", "");
+			NativeMethodInfoPtr_sbNAUbFEMjbgWRIcbIfSORcdRlQAb_Internal_Virtual_New_Void_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "sbNAUbFEMjbgWRIcbIfSORcdRlQAb", "");
+			NativeMethodInfoPtr_wjCyEpmnBcnOngdUWTdGYFdDqipf_Internal_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "wjCyEpmnBcnOngdUWTdGYFdDqipf", "");
+			NativeMethodInfoPtr_ymQWzctGJLNWUsCscsxEVFTTJcDy_Internal_add_Void_Action_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "ymQWzctGJLNWUsCscsxEVFTTJcDy", "");
+			NativeMethodInfoPtr_YofRdSSfIScbQnUwpjwNroWfSkWu_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "YofRdSSfIScbQnUwpjwNroWfSkWu", "");
+			NativeMethodInfoPtr_YUijhfoyJfbIKcsAReqqHcjpSuSV_Internal_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "YUijhfoyJfbIKcsAReqqHcjpSuSV", "");
+			NativeMethodInfoPtr_zHSOxsezDvthNFaVkXhjYckSomyJ_Internal_Void_CompoundElement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "zHSOxsezDvthNFaVkXhjYckSomyJ", "");
 		}
 
 		/// <summary>

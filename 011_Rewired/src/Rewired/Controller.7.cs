@@ -103,6 +103,20 @@ public partial class Controller : Il2CppSystem.Object
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(genericMethodInfoPtrB, Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)) }))));
         }
+        private static readonly IntPtr genericMethodInfoPtrA;
+        private static readonly IntPtr genericMethodInfoPtrB;
+        private static readonly IntPtr NativeFieldInfoPtr_bRCaParVBybHPeuVkOQBufZQhwKM;
+        private static readonly IntPtr NativeFieldInfoPtr_gnOWnkcviRNYlayTIhBPzakhdsNx;
+        private static readonly IntPtr NativeFieldInfoPtr_OCzKSNzahGhdbeVCJRPSerCaFidDA;
+        private static readonly IntPtr NativeFieldInfoPtr_tEOzstqZwUEoaLcDnWybSLUkeSvB;
+        private static readonly IntPtr NativeFieldInfoPtr_WksaxyTlRelQREBqqxfjZZszXSog;
+        private static readonly IntPtr NativeFieldInfoPtr_yCaTBhaDmNsvAVKNoqYzhXZhXPhB;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_CompoundControllerElementType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_EVpedkVbGjcyjvGBEALuOiLADFQy_Internal_Boolean_Element_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_hWIRSwQJanTarkOUgVioVLiKavVcA_Private_Boolean_Element_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_pthNixvqgSVFTSWyuKFMFsMDFAtM_Private_Int32_Element_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ZlheqpXLdrewEdEWAtsMFBSSpKYv_Private_Int32_0;
 
         /// <summary>
         /// Resolves the native class, its fields and its methods once per process. Fields are found
@@ -135,6 +149,18 @@ public partial class Controller : Il2CppSystem.Object
 
         public CompoundElement(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public virtual unsafe int elementCapacity
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_elementCapacity_Public_Abstract_Virtual_New_get_Int32_0), self, (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
         }
 
         public unsafe int Id

@@ -65,6 +65,8 @@ namespace Rewired
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((void*)intPtr2) + (int)IL2CPP.il2cpp_field_get_offset(Axis2D.axisFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            private static readonly IntPtr NativeMethodInfoPtr_BkCbhWHLIMJzpDmrqLingyXIPVcX_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GGKBJMerVjKVcyxgQEughtjMYWNeA_Private_Vector2_0;
 
             /// <summary>
             /// Order matters: the class pointer has to be resolved and the native class initialized
@@ -96,6 +98,8 @@ namespace Rewired
                 Controller.Axis2D.NativeMethodInfoPtr_BkCbhWHLIMJzpDmrqLingyXIPVcX_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100663765);
 
                 Controller.Axis2D.NativeMethodInfoPtr_GGKBJMerVjKVcyxgQEughtjMYWNeA_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100663766);
+                NativeMethodInfoPtr_Calibrate_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "Calibrate", "");
+                NativeMethodInfoPtr_GetRawValue_Private_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "GetRawValue", "");
             }
         }
     }

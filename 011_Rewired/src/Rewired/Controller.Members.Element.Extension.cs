@@ -13,6 +13,16 @@ public partial class Controller : Il2CppSystem.Object
     {
         public partial class ElementBase : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_aXDBVdFPimTtObZQCbZsyUijYJpo;
+            private static readonly IntPtr NativeFieldInfoPtr_BmOhjWvGvPDvIaCBBJKSRsxKQGasA;
+            private static readonly IntPtr NativeFieldInfoPtr_bxTdAnPVXdMXlFJyKdpNthShrkQf;
+            private static readonly IntPtr NativeFieldInfoPtr_qprykCHGOfCKfNweHNJoLnYJfURQ;
+            private static readonly IntPtr NativeFieldInfoPtr_qTwGoyZTKtQWZPenoAqIcGPVHFiw;
+            private static readonly IntPtr NativeFieldInfoPtr_rxeVvCvoewurcVyVbCvbulgpJHXt;
+            private static readonly IntPtr NativeFieldInfoPtr_WnnazChplJOgPDgeTCeXDKkRZOlPA;
+            private static readonly IntPtr NativeMethodInfoPtr_QuOEjYWQSLBUmjfDfPNuYCqHmZVV_Public_set_Void_UpdateLoopType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_WRpHkKYYFMIqTkogghFxtJMggjrV_Public_get_IList_1_dYJicqTlECfNwcZhIVPiovPnywEJA_0;
             /// <summary>
             /// Resolves the nested native class by name under Element's class. Element's class
             /// pointer must already be set, because every lookup below depends on this one.
@@ -36,6 +46,9 @@ public partial class Controller : Il2CppSystem.Object
                 NativeMethodInfoPtr_QuOEjYWQSLBUmjfDfPNuYCqHmZVV_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, 100663687);
                 NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, 100663688);
                 NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, 100663689);
+                NativeMethodInfoPtr_Apply_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "Apply", "");
+                NativeMethodInfoPtr_get_Entries_Public_get_IList_1_ElementOptionsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "get_Entries", "");
+                NativeMethodInfoPtr_set_LoopType_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "set_LoopType", "");
             }
 
             /// <summary>

@@ -1,7 +1,24 @@
+using Il2CppInterop.Runtime;
 namespace Rewired {
     public sealed partial class Player {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
+                private static readonly nint NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
+                private static readonly nint NativeFieldInfoPtr_eDAqANXQeJMNDMcwerElDoKjdLdE;
+                private static readonly nint NativeFieldInfoPtr_ISgPzGYboiIhFgiNjcMtEsTkpsEy;
+                private static readonly nint NativeMethodInfoPtr_aRNaUehuFzhfHAJfzuOAykaWuNahA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_BktfrIDjbqhEolprMhHRCoKIpzcOc_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_chWrQmgmMKiGLkuwDWoXHABpRzpOA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_dcRMFofTuViajikcvSisROrRdifE_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_GxGMJKmbsIxXrhUQaGZrfZNvVret_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_IdrHuPfBSZeDRNDxlQDzdEBhYNOZ_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_LkRCBFohLbFnjONCUaXdSEcEBTYDA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_mpznnBwHvKZAfbcNWZmdJoHBztBw_Private_Boolean_InputMapCategory_ControllerMap_0;
+                private static readonly nint NativeMethodInfoPtr_pfmtFJnQeiCRRKbotEnOvDJRrkMi_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_qmJtjJOSqlExEaudGqyodDWqIKqh_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_UMjilVmXopepGIvFGWDuLJAPfgvI_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_WGOLZLfUpJKYaADZWYiXOornlNSK_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+                private static readonly nint NativeMethodInfoPtr_ZLAaBNItBVuQjLyIhynWmmVDGKYAA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
                 /// <summary>
                 /// Runs once, before any member is used. Every lookup below starts from this class
                 /// pointer, so resolving the nested type must come first. It in turn needs the
@@ -44,6 +61,22 @@ namespace Rewired {
                     ObjectPtrCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100665618);
                     TypePtrCache = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100665619);
                     NativeMethodInfoPtr_mpznnBwHvKZAfbcNWZmdJoHBztBw_Private_Boolean_InputMapCategory_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100665620);
+                    NativeFieldInfoPtr_CheckMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "CheckMode");
+                    NativeFieldInfoPtr_OwningHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "OwningHelper");
+                    NativeFieldInfoPtr_OwningPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "OwningPlayer");
+                    NativeMethodInfoPtr_DoesConflictA_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesConflictA", "");
+                    NativeMethodInfoPtr_DoesConflictB_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesConflictB", "");
+                    NativeMethodInfoPtr_DoesConflictC_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesConflictC", "");
+                    NativeMethodInfoPtr_DoesConflictD_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "DoesConflictD", "");
+                    NativeMethodInfoPtr_FindConflictsA_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "FindConflictsA", "");
+                    NativeMethodInfoPtr_FindConflictsB_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "FindConflictsB", "");
+                    NativeMethodInfoPtr_FindConflictsC_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "FindConflictsC", "");
+                    NativeMethodInfoPtr_FindConflictsD_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "FindConflictsD", "");
+                    NativeMethodInfoPtr_IsCategoryEnabled_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "IsCategoryEnabled", "");
+                    NativeMethodInfoPtr_RemoveConflictsA_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "RemoveConflictsA", "");
+                    NativeMethodInfoPtr_RemoveConflictsB_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "RemoveConflictsB", "");
+                    NativeMethodInfoPtr_RemoveConflictsC_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "RemoveConflictsC", "");
+                    NativeMethodInfoPtr_RemoveConflictsD_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, false, "RemoveConflictsD", "");
                 }
 
                 /// <summary>

@@ -261,6 +261,30 @@ namespace Rewired
                         // native object has already been allocated.
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
+
+                    static AxisValues()
+                    {
+                        Il2CppClassPointerStore<AxisValues>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AxisData>.NativeClassPtr, "AxisValues");
+                        NativeFieldInfoPtr_bLOWfJeViDhCWSKQKhdnxxbQZvoh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "bLOWfJeViDhCWSKQKhdnxxbQZvoh");
+                        NativeFieldInfoPtr_CMIsgPlFkzRxljNAOwIPcvGNuaCc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "CMIsgPlFkzRxljNAOwIPcvGNuaCc");
+                        NativeFieldInfoPtr_GKRXImZUvveJwdfWtdnpGKExExMc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "GKRXImZUvveJwdfWtdnpGKExExMc");
+                        NativeFieldInfoPtr_ItUgubOapTfBXeAofMoICSFkkjDQc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "ItUgubOapTfBXeAofMoICSFkkjDQc");
+                        NativeFieldInfoPtr_ixvXMKhaWkFsIovahvVHjIhIXNVQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "ixvXMKhaWkFsIovahvVHjIhIXNVQ");
+                        NativeFieldInfoPtr_MkOAksJUkyRJZGGSohSYOLrzGyKcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "MkOAksJUkyRJZGGSohSYOLrzGyKcb");
+                        NativeFieldInfoPtr_nBZbJUePLpYTuczqfeCXvZGNlJKtA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "nBZbJUePLpYTuczqfeCXvZGNlJKtA");
+                        NativeFieldInfoPtr_pUHRobArVRCyUQJgSeyRNYQAZMpD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "pUHRobArVRCyUQJgSeyRNYQAZMpD");
+                        NativeFieldInfoPtr_UEqGRhMhjPRmnfjzgoquJiQAfrBO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "UEqGRhMhjPRmnfjzgoquJiQAfrBO");
+                        NativeFieldInfoPtr_vCtSzRqsvGoHIfxGfwMItzQfZFAf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "vCtSzRqsvGoHIfxGfwMItzQfZFAf");
+                        NativeFieldInfoPtr_vQXfPHLamlqGbOXxjRSqBNwWGUmAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "vQXfPHLamlqGbOXxjRSqBNwWGUmAA");
+                        NativeFieldInfoPtr_xjjpGrMyiyArhWsiJxTZdHYpmlCT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "xjjpGrMyiyArhWsiJxTZdHYpmlCT");
+                        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "_ctor", "");
+                        NativeMethodInfoPtr_EdLxqDTjoOPulpuhyHyHYLfIBfYc_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "EdLxqDTjoOPulpuhyHyHYLfIBfYc", "");
+                        NativeMethodInfoPtr_jFubUwngAbupMMjjqTJynaztphLc_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "jFubUwngAbupMMjjqTJynaztphLc", "");
+                        NativeMethodInfoPtr_jZibachWDZaOIEaTAcMgqVxAGneVC_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "jZibachWDZaOIEaTAcMgqVxAGneVC", "");
+                        NativeMethodInfoPtr_LYGqAMMGOhUolUtWPLuYMqHGvRii_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "LYGqAMMGOhUolUtWPLuYMqHGvRii", "");
+                        NativeMethodInfoPtr_sCrFsINbYXMZGKRQoueIoixtaVUW_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "sCrFsINbYXMZGKRQoueIoixtaVUW", "");
+                        NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "sdlGOismxTlhEbMQoQmgQcDnDoiZ", "");
+                    }
                 }
             }
         }

@@ -130,6 +130,9 @@ namespace Rewired
                 // whatever its native subclass.
                 return __result == System.IntPtr.Zero ? null : new Rewired.Controller.Extension(__result);
             }
+            private static readonly nint NativeFieldInfoPtr_bRCaParVBybHPeuVkOQBufZQhwKM;
+            private static readonly nint NativeFieldInfoPtr_xwdKfCTsRRBQSEGAEWeCSqBIHuvlA;
+            private static readonly nint NativeMethodInfoPtr_JnFCbMUAmoJtzgTtvQNcYfyfrTEt_Private_Void_IControllerExtensionSource_0;
 
             static Extension()
             {
@@ -155,6 +158,9 @@ namespace Rewired
                 NativeMethodInfoPtr_SourceUpdated_Internal_Abstract_Virtual_New_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100663781);
                 NativeMethodInfoPtr_UpdateData_Internal_Abstract_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100663782);
                 NativeMethodInfoPtr_Clone_Internal_Abstract_Virtual_New_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Extension>.NativeClassPtr, 100663783);
+                NativeFieldInfoPtr_indexList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extension>.NativeClassPtr, "indexList");
+                NativeFieldInfoPtr_stateFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Extension>.NativeClassPtr, "stateFlags");
+                NativeMethodInfoPtr_AttachSource_Private_Void_IControllerExtensionSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extension>.NativeClassPtr, false, "AttachSource", "");
             }
 
             /// <summary>

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 namespace Rewired
 {
 	public abstract partial class ReInput : Il2CppSystem.Object
@@ -284,6 +285,16 @@ namespace Rewired
 			public DeviceStatus(nint pointer) : base(pointer)
 			{
 			}
+			private static readonly nint NativeFieldInfoPtr_auhtjldqpKEZYmcPIzdrVcjfJGaM;
+			private static readonly nint NativeFieldInfoPtr_FBxWXnhncDttSdKjUORDAqLaAafL;
+			private static readonly nint NativeFieldInfoPtr_grFClXWEaQCIFOojKxePfTUxyimb;
+			private static readonly nint NativeFieldInfoPtr_hnNeCyiDhNoofDoxOJAtKMeVOjMcb;
+			private static readonly nint NativeFieldInfoPtr_lQghAoLDLfLJQlayZbKOgMCuvQeC;
+			private static readonly nint NativeFieldInfoPtr_wIYhTQHvcBpaCYTTfgmoGREydXLS;
+			private static readonly nint NativeFieldInfoPtr_ZsDdLnHEqZBrIPTuTEkmnVnjzxre;
+			private static readonly nint NativeMethodInfoPtr_ffzDPcTzwkUOotRhtvHyqKqcYmIQ_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr_lKRhgdbxqHZAqZHLDHRdXSInhhJA_Public_get_Int32_0;
+			private static readonly nint NativeMethodInfoPtr_sCrFsINbYXMZGKRQoueIoixtaVUW_Public_Void_0;
 
 			/// <summary>
 			/// Runs once before first use of the type. The nested class is found by its runtime
@@ -314,6 +325,9 @@ namespace Rewired
 				DeviceStatus.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.DeviceStatus>.NativeClassPtr, 100666167);
 				DeviceStatus.NativeMethodInfoPtr_sCrFsINbYXMZGKRQoueIoixtaVUW_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.DeviceStatus>.NativeClassPtr, 100666168);
 				DeviceStatus.NativeMethodInfoPtr_ffzDPcTzwkUOotRhtvHyqKqcYmIQ_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.DeviceStatus>.NativeClassPtr, 100666169);
+				NativeMethodInfoPtr_get_Priority_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceStatus>.NativeClassPtr, false, "get_Priority", "");
+				NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceStatus>.NativeClassPtr, false, "Refresh", "");
+				NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DeviceStatus>.NativeClassPtr, false, "Reset", "");
 			}
 
 			[System.Serializable]
@@ -394,6 +408,25 @@ namespace Rewired
 					// Same unbox pattern as FirstCondition; the result is only valid after the
 					// exception check above has passed.
 					return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+				}
+
+				static PredicateCache()
+				{
+				    Il2CppClassPointerStore<PredicateCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DeviceStatus>.NativeClassPtr, "PredicateCache");
+				    NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9");
+				    NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_0");
+				    NativeFieldInfoPtr___9__12_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_1");
+				    NativeFieldInfoPtr___9__12_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_2");
+				    NativeFieldInfoPtr___9__12_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_3");
+				    NativeFieldInfoPtr___9__12_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_4");
+				    NativeFieldInfoPtr___9__12_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, "__9__12_5");
+				    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "_ctor", "");
+				    NativeMethodInfoPtr_FirstCondition_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "FirstCondition", "");
+				    NativeMethodInfoPtr_FloatValue_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "FloatValue", "");
+				    NativeMethodInfoPtr_IntValue_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "IntValue", "");
+				    NativeMethodInfoPtr_SecondCondition_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "SecondCondition", "");
+				    NativeMethodInfoPtr_StringValue_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "StringValue", "");
+				    NativeMethodInfoPtr_ThirdCondition_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PredicateCache>.NativeClassPtr, false, "ThirdCondition", "");
 				}
 			}
 		}

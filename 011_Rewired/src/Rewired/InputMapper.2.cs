@@ -7,6 +7,15 @@ namespace Rewired
 {
 	public sealed partial class InputMapper : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_ChufsmajEQylMrmjmpocHQXhCsfHc;
+		private static readonly IntPtr NativeFieldInfoPtr_dhuEVzXfVXNmKpMtWdNbHBiVFiaWA;
+		private static readonly IntPtr NativeFieldInfoPtr_lsdFmDwHGamQuTEYCyUDjsPwgKkm;
+		private static readonly IntPtr NativeFieldInfoPtr_mbhNWOPWnANUPkHlgehyQRyjzQSX;
+		private static readonly IntPtr NativeFieldInfoPtr_rmIWKakbcMhsEazbTwIsqDTIlIoM;
+		private static readonly IntPtr NativeFieldInfoPtr_TbtjusFVlxtRowxMgNLfESzadEdBA;
+		private static readonly IntPtr NativeFieldInfoPtr_zIPAHuKNgiEILzKHoTTBIZGHaQeYA;
+		private static readonly IntPtr NativeMethodInfoPtr_CtYBjeyzVARSyebHRiAWDDqNMjKEb_Private_Static_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_jQNwSprWRnyWjbSddMCyEycjEZyh_Private_Boolean_Context_Options_0;
 		static InputMapper()
 		{
 			// The class pointer must be resolved first, because every field and method lookup
@@ -41,6 +50,14 @@ namespace Rewired
 			InputMapper.NativeMethodInfoPtr_Start_Public_Boolean_Context_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100665353);
 			InputMapper.NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100665354);
 			InputMapper.NativeMethodInfoPtr_jQNwSprWRnyWjbSddMCyEycjEZyh_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100665355);
+			NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field2");
+			NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field3");
+			NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field4");
+			NativeFieldInfoPtr_Field5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field5");
+			NativeFieldInfoPtr_Field6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field6");
+			NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field7");
+			NativeMethodInfoPtr_CheckContext_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "CheckContext", "");
+			NativeMethodInfoPtr_GetStaticValue_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "GetStaticValue", "");
 		}
 
 		/// <summary>

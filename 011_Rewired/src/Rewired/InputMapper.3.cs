@@ -405,6 +405,12 @@ namespace Rewired
       /// own.
       /// </summary>
       private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_0;
+
+      static TimedOutEventData()
+      {
+          Il2CppClassPointerStore<TimedOutEventData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "TimedOutEventData");
+          NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimedOutEventData>.NativeClassPtr, false, "_ctor", "");
+      }
     }
   }
 }

@@ -266,6 +266,33 @@ namespace Rewired
                     // fields get their initial values.
                     InvokeWithoutArguments(NativeMethodInfoPtr_ctor);
                 }
+
+                static MappingSnapshot()
+                {
+                    Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "MappingSnapshot");
+                    NativeFieldInfoPtr_axisRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "axisRange");
+                    NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "context");
+                    NativeFieldInfoPtr_controllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "controllerType");
+                    NativeFieldInfoPtr_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "player");
+                    NativeFieldInfoPtr_pollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "pollingIndex");
+                    NativeFieldInfoPtr_pollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "pollingInfo");
+                    NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, "state");
+                    NativeMethodInfoPtr_Clear = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "Clear", "");
+                    NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "ctor", "");
+                    NativeMethodInfoPtr_get_ActiveController = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_ActiveController", "");
+                    NativeMethodInfoPtr_get_AxisBounds = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_AxisBounds", "");
+                    NativeMethodInfoPtr_get_MapContext = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_MapContext", "");
+                    NativeMethodInfoPtr_get_Player2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_Player2", "");
+                    NativeMethodInfoPtr_get_PollingIndex = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_PollingIndex", "");
+                    NativeMethodInfoPtr_get_PollingInfo2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "get_PollingInfo2", "");
+                    NativeMethodInfoPtr_Initialize_Player_Context = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "Initialize_Player_Context", "");
+                    NativeMethodInfoPtr_ToElementAssignment = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "ToElementAssignment", "");
+                    NativeMethodInfoPtr_ToElementAssignment_ControllerPollingInfo = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingSnapshot>.NativeClassPtr, false, "ToElementAssignment_ControllerPollingInfo", "");
+                }
+
+                public MappingSnapshot(nint pointer) : base(pointer)
+                {
+                }
             }
         }
     }

@@ -320,6 +320,8 @@ namespace Rewired
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fTeeCNaaKFqSkxtPqvEtqIhKeEZw)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
+				private static readonly IntPtr NativeFieldInfoPtr_fTeeCNaaKFqSkxtPqvEtqIhKeEZw;
+				private static readonly IntPtr NativeMethodInfoPtr_aXCGKoeiYICjvxuiUBiGMLwuiIojA_Internal_Boolean_ElementAssignmentConflictInfo_0;
 
 				/// <summary>
 				/// The order matters: the class pointer must be set and the class initialized
@@ -356,6 +358,43 @@ namespace Rewired
 				/// class pointer or the lookup fails.
 				/// </summary>
 				internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(FallbackMethodPtr, Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)) }))));
+			}
+			private static readonly IntPtr NativeFieldInfoPtr_EpnNGxfuonrdwENkSmjSgLDuwqjL;
+			private static readonly IntPtr NativeFieldInfoPtr_FuODSJgVAJpHhMkSDVqCWKHMpUiCb;
+			private static readonly IntPtr NativeFieldInfoPtr_hLAJWZYafLtOOqhzrkSUibZQpdNc;
+			private static readonly IntPtr NativeFieldInfoPtr_hoBhpHOBHpEsUKHANwKOTtdbGkbV;
+			private static readonly IntPtr NativeFieldInfoPtr_mbhNWOPWnANUPkHlgehyQRyjzQSX;
+			private static readonly IntPtr NativeFieldInfoPtr_PxfolTcVLlRUuqYEKRoeSAMUwaAH;
+			private static readonly IntPtr NativeFieldInfoPtr_QRuEsbPHjJYoiBQGnNcZPUsurChr;
+			private static readonly IntPtr NativeFieldInfoPtr_rdqMJCCFvMbSyJTXCDcogeKYwcSe;
+			private static readonly IntPtr NativeFieldInfoPtr_TbtjusFVlxtRowxMgNLfESzadEdBA;
+			private static readonly IntPtr NativeFieldInfoPtr_vqPwDIOpvfEEZYDeBCUnDSIwoWsdA;
+			private static readonly IntPtr NativeFieldInfoPtr_xSEmGsBxowWhVCSClfRMiakPxyGO;
+			private static readonly IntPtr NativeFieldInfoPtr_YIPaqVSopkuYsiskgvZKYoLPPlOs;
+			private static readonly IntPtr NativeMethodInfoPtr_bIjDGUrIYCNCixVIVnwOMDvxxEJh_Private_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_PGFGGOplhSxxwJnXCGXfTInGklNG_Private_Void_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_pLnmVRONKuoBmVxKDwatZXNULCXh_Private_Void_String_0;
+			private static readonly IntPtr NativeMethodInfoPtr_yHnfHDGFNctysZWzrZAZfssJMvCD_Private_Void_0;
+
+			static ConflictDetection()
+			{
+			    Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "ConflictDetection");
+			    NativeFieldInfoPtr_EpnNGxfuonrdwENkSmjSgLDuwqjL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "EpnNGxfuonrdwENkSmjSgLDuwqjL");
+			    NativeFieldInfoPtr_FuODSJgVAJpHhMkSDVqCWKHMpUiCb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "FuODSJgVAJpHhMkSDVqCWKHMpUiCb");
+			    NativeFieldInfoPtr_hLAJWZYafLtOOqhzrkSUibZQpdNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "hLAJWZYafLtOOqhzrkSUibZQpdNc");
+			    NativeFieldInfoPtr_hoBhpHOBHpEsUKHANwKOTtdbGkbV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "hoBhpHOBHpEsUKHANwKOTtdbGkbV");
+			    NativeFieldInfoPtr_mbhNWOPWnANUPkHlgehyQRyjzQSX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "mbhNWOPWnANUPkHlgehyQRyjzQSX");
+			    NativeFieldInfoPtr_PxfolTcVLlRUuqYEKRoeSAMUwaAH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "PxfolTcVLlRUuqYEKRoeSAMUwaAH");
+			    NativeFieldInfoPtr_QRuEsbPHjJYoiBQGnNcZPUsurChr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "QRuEsbPHjJYoiBQGnNcZPUsurChr");
+			    NativeFieldInfoPtr_rdqMJCCFvMbSyJTXCDcogeKYwcSe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "rdqMJCCFvMbSyJTXCDcogeKYwcSe");
+			    NativeFieldInfoPtr_TbtjusFVlxtRowxMgNLfESzadEdBA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "TbtjusFVlxtRowxMgNLfESzadEdBA");
+			    NativeFieldInfoPtr_vqPwDIOpvfEEZYDeBCUnDSIwoWsdA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "vqPwDIOpvfEEZYDeBCUnDSIwoWsdA");
+			    NativeFieldInfoPtr_xSEmGsBxowWhVCSClfRMiakPxyGO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "xSEmGsBxowWhVCSClfRMiakPxyGO");
+			    NativeFieldInfoPtr_YIPaqVSopkuYsiskgvZKYoLPPlOs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, "YIPaqVSopkuYsiskgvZKYoLPPlOs");
+			    NativeMethodInfoPtr_bIjDGUrIYCNCixVIVnwOMDvxxEJh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, false, "bIjDGUrIYCNCixVIVnwOMDvxxEJh", "");
+			    NativeMethodInfoPtr_PGFGGOplhSxxwJnXCGXfTInGklNG_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, false, "PGFGGOplhSxxwJnXCGXfTInGklNG", "");
+			    NativeMethodInfoPtr_pLnmVRONKuoBmVxKDwatZXNULCXh_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, false, "pLnmVRONKuoBmVxKDwatZXNULCXh", "");
+			    NativeMethodInfoPtr_yHnfHDGFNctysZWzrZAZfssJMvCD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, false, "yHnfHDGFNctysZWzrZAZfssJMvCD", "");
 			}
 		}
 	}

@@ -101,11 +101,27 @@ public sealed partial class Player : Il2CppSystem.Object
                         IL2CPP.il2cpp_gc_wbarrier_set_field(obj: ptr, targetAddress: (IntPtr)((Byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SWRDuyJJgionFzJHVIYugHgmXEUg)), (IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
+                private static readonly IntPtr NativeFieldInfoPtr_LBHfTsDfbyeyecJsdfsGWEycTmTWB;
+                private static readonly IntPtr NativeFieldInfoPtr_lEmQfPvfaRBsTCFkwFbfJCbnkBoY;
+                private static readonly IntPtr NativeFieldInfoPtr_PIGlAZxEKunrGyleCWyrjLqqQEnW;
+                private static readonly IntPtr NativeFieldInfoPtr_QgHAbSciuTdESgTSInQSQJdpCxDSB;
+                private static readonly IntPtr NativeFieldInfoPtr_SWRDuyJJgionFzJHVIYugHgmXEUg;
+
+                static ActionElementMapEnumerator2()
+                {
+                    Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator2");
+                    NativeFieldInfoPtr_LBHfTsDfbyeyecJsdfsGWEycTmTWB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "LBHfTsDfbyeyecJsdfsGWEycTmTWB");
+                    NativeFieldInfoPtr_lEmQfPvfaRBsTCFkwFbfJCbnkBoY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "lEmQfPvfaRBsTCFkwFbfJCbnkBoY");
+                    NativeFieldInfoPtr_PIGlAZxEKunrGyleCWyrjLqqQEnW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "PIGlAZxEKunrGyleCWyrjLqqQEnW");
+                    NativeFieldInfoPtr_QgHAbSciuTdESgTSInQSQJdpCxDSB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "QgHAbSciuTdESgTSInQSQJdpCxDSB");
+                    NativeFieldInfoPtr_SWRDuyJJgionFzJHVIYugHgmXEUg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "SWRDuyJJgionFzJHVIYugHgmXEUg");
+                }
             }
         
             private sealed class MethodInfoStoreGeneric_GetMaps_Public_IList_1_T_Int32_0<T>
             {
                 internal static IntPtr Pointer;
+                private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0;
                 static MethodInfoStoreGeneric_GetMaps_Public_IList_1_T_Int32_0()
                 {
                     // The static constructor runs once for each closed T, so the generic method is
@@ -113,24 +129,29 @@ public sealed partial class Player : Il2CppSystem.Object
                     // have a native class registered in Il2CppClassPointerStore, or the type
                     // lookup here fails inside the static constructor.
                     Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfoStoreGeneric_GetMaps_Public_IList_1_T_Int32_0<T>>.NativeClassPtr, false, "GetMaps", "");
                 }
             }
 
             private sealed class MethodInfoStoreGeneric_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0<T>
             {
                 internal static IntPtr Pointer;
+                private static readonly IntPtr NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
                 static MethodInfoStoreGeneric_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0()
                 {
                     Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+                    NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfoStoreGeneric_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0<T>>.NativeClassPtr, false, "GetAllMapSaveData", "");
                 }
             }
 
             private sealed class MethodInfoStoreGeneric_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0<T0>
             {
                 internal static IntPtr Pointer;
+                private static readonly IntPtr NativeMethodInfoPtr_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0;
                 static MethodInfoStoreGeneric_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0()
                 {
                     Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0, Il2CppClassPointerStore<MapHelper>.NativeClassPtr))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)) }))));
+                    NativeMethodInfoPtr_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfoStoreGeneric_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0<T0>>.NativeClassPtr, false, "ZHgWPMoxFTcfCeDBgvPMMTAVrmqI", "");
                 }
             }
 

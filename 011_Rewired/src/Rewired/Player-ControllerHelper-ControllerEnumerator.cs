@@ -200,6 +200,23 @@ public sealed partial class Player : Il2CppSystem.Object
 					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldInfoPtr)) = value;
 				}
 			}
+			private static readonly IntPtr NativeFieldInfoPtr_dfLjlrpWiPwpkZJtENZFZgmVElop;
+			private static readonly IntPtr NativeFieldInfoPtr_JTrtQaBmGTrkEveqhWGOIYAKeKSL;
+			private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+			private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+			private static readonly IntPtr NativeFieldInfoPtr_SjxFDwEiWepAgvMMKnJlkWkUagniA;
+			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+
+			static ControllerEnumerator()
+			{
+			    Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ControllerEnumerator");
+			    NativeFieldInfoPtr_dfLjlrpWiPwpkZJtENZFZgmVElop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "dfLjlrpWiPwpkZJtENZFZgmVElop");
+			    NativeFieldInfoPtr_JTrtQaBmGTrkEveqhWGOIYAKeKSL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "JTrtQaBmGTrkEveqhWGOIYAKeKSL");
+			    NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "rHMEBujSUAkZNssVOgZngarkfrsjA");
+			    NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "SdJhWFUIAWIBQyjeGUGnaXLpVTGo");
+			    NativeFieldInfoPtr_SjxFDwEiWepAgvMMKnJlkWkUagniA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "SjxFDwEiWepAgvMMKnJlkWkUagniA");
+			    NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "WZxUBjQUIZNJjosRArwcpADnQfmQ");
+			}
 		}
 
 		/// <summary>
@@ -245,6 +262,13 @@ public sealed partial class Player : Il2CppSystem.Object
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)),
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr))
 			})))));
+			private static readonly IntPtr NativeMethodInfoPtr_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
+
+			static MethodInfoStoreGeneric_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0()
+			{
+			    Il2CppClassPointerStore<MethodInfoStoreGeneric_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0<T0, T1>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MethodInfoStoreGeneric_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0");
+			    NativeMethodInfoPtr_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfoStoreGeneric_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0<T0, T1>>.NativeClassPtr, false, "QzHtgpXmkZcvrsYFhtVTaAjxOqdY", "");
+			}
 		}
 
 		/// <summary>

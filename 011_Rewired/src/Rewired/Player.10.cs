@@ -1,7 +1,25 @@
+using Il2CppInterop.Runtime;
 namespace Rewired {
   public sealed partial class Player {
     public sealed partial class ControllerHelper {
       public sealed partial class ControllerBinding<T0, T1> : Il2CppSystem.Object where T0 : Controller where T1 : ControllerMap {
+        private static readonly nint NativeFieldInfoPtr_DkdOICVAUBJoDDQvOgqdKtoSkymq;
+        private static readonly nint NativeFieldInfoPtr_MeafCASKOtNNjojeQOsqZCemDobt;
+        private static readonly nint NativeFieldInfoPtr_tEOzstqZwUEoaLcDnWybSLUkeSvB;
+        private static readonly nint NativeFieldInfoPtr_zlrtRJPKeturcTchCjJtThBofZMw;
+        private static readonly nint NativeMethodInfoPtr_BELTbSgwkFTmWjWthAZqkRfiaOfn_Public_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_dcFAKNOzbLFvSahHiIkoifrFBaPi_Private_Virtual_Final_New_Controller_String_0;
+        private static readonly nint NativeMethodInfoPtr_eaGiwEFWZUYjycLRekxiAJtUeNDr_Public_Virtual_Final_New_Boolean_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_hhvNGLdcjJaPGCQpBVxnDDWEHIIo_Public_Virtual_Final_New_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_mCLhiguKtFqSRcjwTpRzNizTfpuGA_Public_Virtual_Final_New_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_mMvDmxDVvAedcsWCVkHBlTQFVkORA_Private_Virtual_Final_New_Controller_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_MqStfWVHfgutyjkjHAibPXlbOYVe_Private_Virtual_Final_New_TeSgdmNaglxVBSsgwDrrbDAJfXyP_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_qaBkKUXzhetVxehIKNDbEPAVYGeR_Public_Virtual_Final_New_Int32_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_USUFQYXhJRNEFizuEdsbDcukPoTX_Private_Virtual_Final_New_Void_TeSgdmNaglxVBSsgwDrrbDAJfXyP_0;
+        private static readonly nint NativeMethodInfoPtr_UYMXSELiTVUbPoJfPFhhorYFYGeQ_Public_Virtual_Final_New_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_wFefjtebhjqQVYQvZxFzGvmLprmL_Public_Virtual_Final_New_Int32_String_0;
+        private static readonly nint NativeMethodInfoPtr_WmmYhEjoFTciwCpesOarsPPNLgoD_Private_Virtual_Final_New_get_TeSgdmNaglxVBSsgwDrrbDAJfXyP_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_XahXSKEUSCaAidRlIxElXorBDkOAA_Public_Virtual_Final_New_get_ControllerType_0;
         /// <summary>
         /// Resolves the native class for this exact pair of type arguments. The generic definition
         /// is found by its nested name under ControllerHelper, where the `2 suffix marks two type
@@ -52,6 +70,23 @@ namespace Rewired {
           NativeMethodInfoPtr_USUFQYXhJRNEFizuEdsbDcukPoTX_Private_Virtual_Final_New_Void_TeSgdmNaglxVBSsgwDrrbDAJfXyP_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100665680);
           NativeMethodInfoPtr_mMvDmxDVvAedcsWCVkHBlTQFVkORA_Private_Virtual_Final_New_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100665681);
           NativeMethodInfoPtr_dcFAKNOzbLFvSahHiIkoifrFBaPi_Private_Virtual_Final_New_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100665682);
+          NativeFieldInfoPtr_Field1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, "Field1");
+          NativeFieldInfoPtr_Field2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, "Field2");
+          NativeFieldInfoPtr_Field3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, "Field3");
+          NativeFieldInfoPtr_Field4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, "Field4");
+          NativeMethodInfoPtr_AddReading_Private_Void_ControllerMapping_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "AddReading", "");
+          NativeMethodInfoPtr_FindController_Private_Controller_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "FindController", "");
+          NativeMethodInfoPtr_get_Count_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "get_Count", "");
+          NativeMethodInfoPtr_get_Kind_Public_ControllerType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "get_Kind", "");
+          NativeMethodInfoPtr_get_Mapping_Private_ControllerMapping_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "get_Mapping", "");
+          NativeMethodInfoPtr_GetIndexByName_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "GetIndexByName", "");
+          NativeMethodInfoPtr_Private_Controller_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Private_Controller_Int32_0", "");
+          NativeMethodInfoPtr_Private_ControllerMapping_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Private_ControllerMapping_Int32_0", "");
+          NativeMethodInfoPtr_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Public_Boolean_Int32_0", "");
+          NativeMethodInfoPtr_Public_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Public_Int32_Int32_0", "");
+          NativeMethodInfoPtr_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Public_Void_Int32_0", "");
+          NativeMethodInfoPtr_Public_Void_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Public_Void_Int32_1", "");
+          NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerBinding<T0,T1>>.NativeClassPtr, false, "Reset", "");
         }
 
         /// <summary>

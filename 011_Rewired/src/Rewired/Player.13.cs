@@ -28,6 +28,22 @@ namespace Rewired {
                         // so callers must handle a null enumerator.
                         return (obj != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(obj) : null;
                     }
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
+					private static readonly IntPtr NativeFieldInfoPtr_Interval;
+					private static readonly IntPtr NativeFieldInfoPtr_nAefPuxOvEaUmehSNvLxdsRSIvgFA;
+					private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+					private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+					private static readonly IntPtr NativeFieldInfoPtr_Source;
+					private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0;
 					static PollingInfoEnumerable()
 					{
 						// The native class is found as a nested type of PollingHelper, so

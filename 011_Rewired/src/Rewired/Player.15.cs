@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using System;
 
 namespace Rewired
@@ -316,6 +317,17 @@ namespace Rewired
                 private static readonly IntPtr NativeMethodInfoPtr_HandleException_Internal_Void_Exception_0;
 
                 private static readonly IntPtr NativeMethodInfoPtr_HandleSecondaryException_Internal_Void_Exception_0;
+
+                static CallbackCache()
+                {
+                    Il2CppClassPointerStore<CallbackCache>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "CallbackCache");
+                    NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, "__9");
+                    NativeFieldInfoPtr___9__23_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, "__9__23_0");
+                    NativeFieldInfoPtr___9__23_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, "__9__23_1");
+                    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, false, "_ctor", "");
+                    NativeMethodInfoPtr_HandleException_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, false, "HandleException", "");
+                    NativeMethodInfoPtr_HandleSecondaryException_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CallbackCache>.NativeClassPtr, false, "HandleSecondaryException", "");
+                }
             }
         }
     }

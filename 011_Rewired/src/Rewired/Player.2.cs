@@ -40,6 +40,14 @@ namespace Rewired
 				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((ulong)pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_controllers))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		private static readonly IntPtr NativeFieldInfoPtr_dSFBOyBalPWZKkvWLBXUERKCawwic;
+		private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
+		private static readonly IntPtr NativeFieldInfoPtr_DWDUjBUzJxNMYUctKJDywOBmtVFK;
+		private static readonly IntPtr NativeFieldInfoPtr_gnOWnkcviRNYlayTIhBPzakhdsNx;
+		private static readonly IntPtr NativeFieldInfoPtr_QdCtiQPxphRWXAedJeELVpPIaZXK;
+		private static readonly IntPtr NativeFieldInfoPtr_VBgYExzrClHRXaXZBuHIYQqnRNpR;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Private_Void_0;
 
 		/// <summary>
 		/// Runs once, before first use of Player. It resolves the native class, every field handle
@@ -109,6 +117,8 @@ namespace Rewired
 			Player.NativeMethodInfoPtr_AddInputEventDelegate_Public_Void_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_Int32_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100665541);
 			Player.NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_UpdateLoopType_InputActionEventType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100665542);
 			Player.NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player>.NativeClassPtr, 100665543);
+			NativeMethodInfoPtr__ctor_Internal_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "_ctor", "");
+			NativeMethodInfoPtr_RunNativeVoid_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "RunNativeVoid", "");
 		}
 
 		/// <summary>

@@ -10,6 +10,38 @@ namespace Rewired
     {
 				public sealed partial class ControllerHelper : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_bWHHxbNTaZbcfWfHvAAaRseUUSll;
+					private static readonly IntPtr NativeFieldInfoPtr_dDtqcBvMwmEFFOFefoGbNAHKNBjN;
+					private static readonly IntPtr NativeFieldInfoPtr_DdUbGjKleccoEEKpeAuhUgQAqOxUb;
+					private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
+					private static readonly IntPtr NativeFieldInfoPtr_fKPTaGOsJQJDuWuyPMcioWRYBjpA;
+					private static readonly IntPtr NativeFieldInfoPtr_IfbeCvjomuETiLtPIEzSLZUVijWTA;
+					private static readonly IntPtr NativeFieldInfoPtr_ISgPzGYboiIhFgiNjcMtEsTkpsEy;
+					private static readonly IntPtr NativeFieldInfoPtr_IUQDipwZpMtYertXpdslkZzeHRdc;
+					private static readonly IntPtr NativeFieldInfoPtr_RYsInFgsmDvymDReXbJJUfJFFuRG;
+					private static readonly IntPtr NativeFieldInfoPtr_TmPHaeNfhWbzDhGjfrnDIbRoMxjJ;
+					private static readonly IntPtr NativeFieldInfoPtr_vEjNdyMlbnAguzWxuALNBihoJtuqA;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0;
+					private static readonly IntPtr NativeMethodInfoPtr_bMCDGLYlUrREJXzpmWqLojugpsDQ_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Joystick_0;
+					private static readonly IntPtr NativeMethodInfoPtr_dsxqzHnyPxjQRSFsWrxRrfCuBBUM_Internal_Void_Joystick_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_EZTAcjZOvtXyNrCepAYLEWzoQGLI_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_FiawEtLfhyfUDmUwMKJyiOBbtIRd_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_fYacOaXPlzPlsvgWlcBlOSmSiVOCA_Private_Static_Void_Keyboard_ControllerMap_ActionElementMap_qzmLQgRWpchbDgClEDiSMEkTDNSiA_ButtonStateFlags_0;
+					private static readonly IntPtr NativeMethodInfoPtr_kaqwuqTobwsZGxagsYeeOqYiBpZGA_Private_get_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_KeyboardMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_mjEHjlPKKwdMedhLAbaDYkxOddQU_Internal_Void_Keyboard_JAFLLaLMOTheeCATDFdgapqIJtSGA_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_pvuCTbHhMNhvcptUyBmpUBPDKATI_Private_get_QfHMjkDLMVoQoKBfPmhUcimMsTsE_2_Joystick_JoystickMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_qCdlPnWtBvGqRGRHZbIiacvuAhpO_Private_Void_ControllerType_byref_Controller_byref_Double_0;
+					private static readonly IntPtr NativeMethodInfoPtr_qUHeETIHpGCWkkwFkuALYmcdVuKV_Private_get_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_MouseMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_rGqQRLGcwRBGaxZYXaEtQYeshZjO_Internal_Double_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_RKfBhBDsgPiCDEqdcINshnWClvsKc_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_tdcaRyBubGfMOIFqteGJJELCwjEk_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_vTvvWflYzHpUpGjGjSMvZNHarfAL_Internal_Void_CustomController_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_CustomController_0;
+					private static readonly IntPtr NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_Int32_0;
 					/// <summary>
 					/// The static constructor runs once, before first use of the type. It fills
 					/// every native field and method handle the accessors below depend on, so no

@@ -158,11 +158,11 @@ namespace Rewired
 							// The struct is copied out of the object's memory. Changing the
 							// returned copy leaves the native field untouched until it is assigned
 							// back through the setter.
-							return *(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo));
+							return *(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_CurrentInfo));
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo)) = value;
+							*(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_CurrentInfo)) = value;
 						}
 					}
 
@@ -170,11 +170,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA));
+							return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Total));
 						}
 						set
 						{
-							*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA)) = value;
+							*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Total)) = value;
 						}
 					}
 
@@ -217,11 +217,11 @@ namespace Rewired
 						{
 							// This is a struct copy, like CurrentInfo. Edits reach the object only
 							// through the setter.
-							return *(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo));
+							return *(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_FirstCheck));
 						}
 						set
 						{
-							*(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo)) = value;
+							*(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_FirstCheck)) = value;
 						}
 					}
 
@@ -229,11 +229,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA));
+							return *(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SecondCheck));
 						}
 						set
 						{
-							*(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA)) = value;
+							*(ElementAssignmentConflictCheck*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SecondCheck)) = value;
 						}
 					}
 
@@ -241,11 +241,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT));
+							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsPending));
 						}
 						set
 						{
-							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT)) = value;
+							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsPending)) = value;
 						}
 					}
 
@@ -253,11 +253,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW));
+							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsSwapped));
 						}
 						set
 						{
-							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW)) = value;
+							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsSwapped)) = value;
 						}
 					}
 
@@ -265,11 +265,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN));
+							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsRemoved));
 						}
 						set
 						{
-							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN)) = value;
+							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsRemoved)) = value;
 						}
 					}
 
@@ -277,11 +277,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu));
+							return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsFinished));
 						}
 						set
 						{
-							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu)) = value;
+							*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_IsFinished)) = value;
 						}
 					}
 
@@ -289,7 +289,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ));
+							IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Owner));
 							// Each read wraps the stored pointer in a new helper wrapper. Zero
 							// maps to null.
 							return (intPtr != IntPtr.Zero) ? new Player.ControllerHelper.ConflictCheckingHelper(intPtr) : null;
@@ -298,7 +298,7 @@ namespace Rewired
 						{
 							// Owner is a reference, so the setter needs the write barrier like the
 							// map fields.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Owner), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -321,11 +321,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod));
+							return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Generation));
 						}
 						set
 						{
-							*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod)) = value;
+							*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Generation)) = value;
 						}
 					}
 
@@ -333,14 +333,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd));
+							IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Source));
 							// The stored object is wrapped as the IL2CPP generic IEnumerator
 							// interface type, not the System one. A zero pointer yields null.
 							return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>(intPtr) : null;
 						}
 						set
 						{
-							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckEnumerator<T0>.NativeFieldInfoPtr_Source), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

@@ -274,6 +274,19 @@ namespace Rewired
                             *(bool*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN)) = value;
                         }
                     }
+                    private static readonly IntPtr NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo;
+                    private static readonly IntPtr NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW;
+                    private static readonly IntPtr NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW;
+                    private static readonly IntPtr NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg;
+                    private static readonly IntPtr NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN;
+                    private static readonly IntPtr NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA;
+                    private static readonly IntPtr NativeFieldInfoPtr_KxVMtqKnewDXobLwtIZOyQnQbvNh;
+                    private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+                    private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+                    private static readonly IntPtr NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT;
+                    private static readonly IntPtr NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu;
+                    private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+                    private static readonly IntPtr NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0;
 
                     /// <summary>
                     /// Runs once, before first use of the type: resolves the native class as a
@@ -316,6 +329,18 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100665645);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100665646);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100665647);
+                        NativeFieldInfoPtr_AuxiliaryA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "AuxiliaryA");
+                        NativeFieldInfoPtr_AuxiliaryB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "AuxiliaryB");
+                        NativeFieldInfoPtr_ConflictCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "ConflictCount");
+                        NativeFieldInfoPtr_CurrentConflict = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "CurrentConflict");
+                        NativeFieldInfoPtr_HasCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "HasCurrent");
+                        NativeFieldInfoPtr_IsConflictDetected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "IsConflictDetected");
+                        NativeFieldInfoPtr_IsStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "IsStarted");
+                        NativeFieldInfoPtr_IsValid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "IsValid");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_SourceCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "SourceCheck");
+                        NativeFieldInfoPtr_TargetCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "TargetCheck");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, false, "Cleanup", "");
                     }
 
                     /// <summary>

@@ -34,6 +34,9 @@ namespace Rewired
                         return *(double*)IL2CPP.il2cpp_object_unbox(result);
                     }
                 }
+                private static readonly IntPtr NativeMethodInfoPtr_uDOkqZQHzhMxbjDhKrHMhXMisvVB_Public_Abstract_Virtual_New_get_Double_0;
+                private static readonly IntPtr NativeMethodInfoPtr_VHTTGKScqKXAlYYcXfCwRnbBqKD_Public_Abstract_Virtual_New_get_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ywsbHogufroTVoXdWPoDBnzJDuHX_Public_Abstract_Virtual_New_get_GFLYvaccgUeydAtIjkzWsNhaNColA_0;
 
                 /// <summary>
                 /// Every native handle used by this wrapper is resolved here, once per process,
@@ -50,6 +53,9 @@ namespace Rewired
                     NativeMethodInfoPtr_ywsbHogufroTVoXdWPoDBnzJDuHX_Public_Abstract_Virtual_New_get_GFLYvaccgUeydAtIjkzWsNhaNColA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100665661);
                     NativeMethodInfoPtr_VHTTGKScqKXAlYYcXfCwRnbBqKD_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100665662);
                     NativeMethodInfoPtr_uDOkqZQHzhMxbjDhKrHMhXMisvVB_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100665663);
+                    NativeMethodInfoPtr_ActiveController_Public_Abstract_Virtual_New_get_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, false, "ActiveController", "");
+                    NativeMethodInfoPtr_MappingInfo_Public_Abstract_Virtual_New_get_GFLYvaccgUeydAtIjkzWsNhaNColA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, false, "MappingInfo", "");
+                    NativeMethodInfoPtr_Value_Public_Abstract_Virtual_New_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, false, "Value", "");
                 }
 
                 /// <summary>

@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 namespace Rewired
 {
     public partial class PlayerController : global::Il2CppSystem.Object
@@ -22,6 +23,22 @@ namespace Rewired
                 MouseAxis = 2,
                 MouseWheelAxis = 3,
             }
+            private static readonly nint NativeFieldInfoPtr_defaultEnabled;
+            private static readonly nint NativeFieldInfoPtr_gnOWnkcviRNYlayTIhBPzakhdsNx;
+            private static readonly nint NativeFieldInfoPtr_hoBhpHOBHpEsUKHANwKOTtdbGkbV;
+            private static readonly nint NativeFieldInfoPtr_IsActive;
+            private static readonly nint NativeFieldInfoPtr_jmeiDFFRmtCQXNMBMeqHezKuCaHOA;
+            private static readonly nint NativeFieldInfoPtr_zfmgywaWQwjjoVbDjGgXFFTOxfqm;
+            private static readonly nint NativeFieldInfoPtr_zHSxqHffizJUHGoRsyGanqOcTThH;
+            private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0;
+            private static readonly nint NativeMethodInfoPtr_CreateDefinition_Internal_Static_Definition_Type_0;
+            private static readonly nint NativeMethodInfoPtr_EnabledStateChanged_Protected_Virtual_New_Void_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_get_player_Protected_get_Player_0;
+            private static readonly nint NativeMethodInfoPtr_get_selfAndParentEnabled_Protected_get_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_LezbkwEfHquvsmECKobqBmaEJiOCA_Internal_set_Void_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_LpdpBBbzokFFiCPIiXWShLhdipRS_Internal_get_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_sCrFsINbYXMZGKRQoueIoixtaVUW_Internal_Virtual_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_set_enabled_Public_set_Void_Boolean_0;
 
             static Element()
             {
@@ -415,6 +432,16 @@ namespace Rewired
                     System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out returnedException);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 }
+            }
+
+            static ElementWithSource()
+            {
+                Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ElementWithSource");
+                NativeFieldInfoPtr_defaultActionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "defaultActionId");
+                NativeFieldInfoPtr_Storage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, "Storage");
+                NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, false, "_ctor", "");
+                NativeMethodInfoPtr_get_actionId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, false, "get_actionId", "");
+                NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr, false, "set_actionName", "");
             }
         }
 

@@ -11,6 +11,70 @@ public sealed partial class Player : Il2CppSystem.Object
         // Nested Type: Rewired.Player+ControllerHelper+MapHelper
         public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
+            private static readonly IntPtr NativeFieldInfoPtr_eDAqANXQeJMNDMcwerElDoKjdLdE;
+            private static readonly IntPtr NativeFieldInfoPtr_ISgPzGYboiIhFgiNjcMtEsTkpsEy;
+            private static readonly IntPtr NativeFieldInfoPtr_UQwDDGMwFwqfjMfAEwGhaLeFfxYW;
+            private static readonly IntPtr NativeFieldInfoPtr_UTxpCxbdcugSahhAkhPKOpuSTKFHA;
+            private static readonly IntPtr NativeFlagsFieldInfoPtr;
+            private static readonly IntPtr NativeInternalGetJoystickMapMethodInfoPtr;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0;
+            private static readonly IntPtr NativeMethodInfoPtr_AddEmptyMap_Public_Void_ControllerType_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_AddMapFromJson_Public_Boolean_ControllerType_Int32_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BBGRFWlRlMBgzWVhPtnCAMVBggHiA_Private_Boolean_ControllerType_Int32_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_CghTEIXBqLeBQEpvKTFefUwJelkbb_Private_Void_Joystick_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_JoystickMap_vjDlgcrbysdHBWAsmJSAZIHeDeSM_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_ControllerType_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_dzbGvQZSooTTKvLQfjBMnSpzChIu_Internal_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Controller_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ElementMapsWithAction_Public_IEnumerable_1_ActionElementMap_String_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FNnZjkbmTvxslpeQQUqEJmcCUUuN_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetAllMapSaveData_Public_Il2CppArrayBase_1_T_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_ControllerType_String_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFirstElementMapWithAction_Public_ActionElementMap_String_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_ControllerType_Int32_String_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_T_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetMapSaveData_Public_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_HbiyebdtfDeIKnxgjBBTLgRaiSNh_Private_ControllerMap_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_HbiyebdtfDeIKnxgjBBTLgRaiSNh_Private_ControllerMap_ControllerType_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_HbiyebdtfDeIKnxgjBBTLgRaiSNh_Private_ControllerMap_ControllerType_Int32_String_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IoxXFexRSvBYCiNeFIOtmSiXMnQM_Private_Void_ControllerType_Int32_Int32_Int32_BoolOption_0;
+            private static readonly IntPtr NativeMethodInfoPtr_jBbzEkEKILGeLkXctHGGLhSHltvEb_Internal_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_CustomControllerMap_CustomController_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kNepngOJJelKGGszgITQidebadgGA_Private_Void_ControllerType_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_LNmxXBHamLmSUdeqGGCttKriBmPX_Private_ActionElementMap_ControllerType_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_LoadDefaultMaps_Public_Void_ControllerType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_ControllerType_Int32_Int32_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NIBLMDJLXHvaFhObOiEEhhDKcRgfb_Private_Void_Controller_ControllerMap_BoolOption_0;
+            private static readonly IntPtr NativeMethodInfoPtr_NIBLMDJLXHvaFhObOiEEhhDKcRgfb_Private_Void_ControllerType_Int32_ControllerMap_BoolOption_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OMZuRFJamEGSMifeITUtRvxfJIWyA_Private_ControllerMap_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_OohMSiEvKwcjYRQoVUJosbEbyuyg_Private_Void_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_qVgQcKZRvLpFanaTHNQvmNhXpMLN_Private_IEnumerable_1_ActionElementMap_ControllerType_Int32_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_RemoveMap_Public_Void_ControllerType_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sbNAUbFEMjbgWRIcbIfSORcdRlQAb_Internal_Void_Controller_ControllerMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SetMapsEnabled_Public_Int32_Boolean_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sumcJWAlSuJjKPKInCaAqCCPPszL_Internal_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_TjsPvaYyZYMBFVFWOuBCfdSEOoXk_Internal_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ULYOywkmMpEdRojlEkpWTvQuHhKy_Private_Void_CustomController_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_CustomControllerMap_vjDlgcrbysdHBWAsmJSAZIHeDeSM_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_wLXmKiMwvCiawDZmBPwCsWyGdVDl_Private_Il2CppReferenceArray_1_ControllerMapSaveData_ControllerType_Int32_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_XrEBGYEQjSGEXyrcBQmrNOiYWgoi_Internal_Void_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ZHgWPMoxFTcfCeDBgvPMMTAVrmqI_Private_MnuioawMLBxjPiMnYASvJTeyOmxdb_0;
+            private static readonly IntPtr NativeSpareHandle;
+            private static readonly IntPtr NativeSpareHandleTwo;
             static MapHelper()
             {
                 // The nested class is found by name under the outer helper's native class, so the

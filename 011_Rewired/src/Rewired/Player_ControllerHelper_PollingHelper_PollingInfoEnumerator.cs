@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 namespace Rewired;
 
 public sealed partial class Player
@@ -114,6 +115,12 @@ public sealed partial class Player
 					}
 					return result;
 				}
+				private static readonly nint NativeFieldInfoPtr_ayGvYuFMtnlQEWmZsieRRenUloUC;
+				private static readonly nint NativeFieldInfoPtr_iXLcnSbJXwfOsZIGOgyLVMGxUyTtA;
+				private static readonly nint NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+				private static readonly nint NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+				private static readonly nint NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+				private static readonly nint NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0;
 
 				/// <summary>
 				/// Resolves every native field and method handle once, before any member is used;
@@ -148,6 +155,7 @@ public sealed partial class Player
 					Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100665833);
 					Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100665834);
 					Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100665835);
+					NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, false, "ResetState", "");
 				}
 
 				/// <summary>

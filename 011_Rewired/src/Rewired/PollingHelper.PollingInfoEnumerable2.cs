@@ -165,6 +165,11 @@ namespace Rewired
                         var __returnVal = __result == IntPtr.Zero ? (Il2CppSystem.Collections.IEnumerator)null : new Il2CppSystem.Collections.IEnumerator(__result);
                         return __returnVal;
                     }
+                    private static readonly IntPtr nativeInfoFieldInfo;
+                    private static readonly IntPtr nativeOwnerFieldInfo;
+                    private static readonly IntPtr nativeRemainingFieldInfo;
+                    private static readonly IntPtr nativeStateValueFieldInfo;
+                    private static readonly IntPtr nativeStepFieldInfo;
 
                     static PollingInfoEnumerable2()
                     {
@@ -198,6 +203,11 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100665824);
                         NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100665825);
                         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerable2>.NativeClassPtr, 100665826);
+                        NativeFieldInfoPtr_Counter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "Counter");
+                        NativeFieldInfoPtr_Info = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "Info");
+                        NativeFieldInfoPtr_Limit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "Limit");
+                        NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "State");
                     }
 
                     /// <summary>

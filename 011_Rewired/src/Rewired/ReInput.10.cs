@@ -4,6 +4,17 @@ using Il2CppInterop.Runtime;
 namespace Rewired {
 	public abstract partial class ReInput : Il2CppSystem.Object {
 		public partial class InternalStateHolder : Il2CppSystem.Object {
+			private static readonly IntPtr NativeFieldInfoPtr_ElapsedTime;
+			private static readonly IntPtr NativeFieldInfoPtr_Entries;
+			private static readonly IntPtr NativeFieldInfoPtr_FrameCount;
+			private static readonly IntPtr NativeFieldInfoPtr_Stopwatch;
+			private static readonly IntPtr NativeMethodInfoPtr_ctor;
+			private static readonly IntPtr NativeMethodInfoPtr_Flush;
+			private static readonly IntPtr NativeMethodInfoPtr_get_Frame;
+			private static readonly IntPtr NativeMethodInfoPtr_get_InternalTime;
+			private static readonly IntPtr NativeMethodInfoPtr_get_Time;
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh;
+			private static readonly IntPtr NativeMethodInfoPtr_ResetAll;
 			/// <summary>
 			/// Order matters here. The nested class pointer must be resolved and initialised before
 			/// any field or method handle is looked up from it. The lookup is done through
@@ -29,6 +40,17 @@ namespace Rewired {
 				NativeMethodInfoPtr_ResetAll = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, 100666156);
 				NativeMethodInfoPtr_Flush = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, 100666157);
 				NativeMethodInfoPtr_Refresh = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, 100666158);
+				NativeFieldInfoPtr_fpRDSQNgzrFvGajDDykHUjxnkLFgb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, "fpRDSQNgzrFvGajDDykHUjxnkLFgb");
+				NativeFieldInfoPtr_kbUBCNdlOEAzqmuAXnMzQgLkqlAp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, "kbUBCNdlOEAzqmuAXnMzQgLkqlAp");
+				NativeFieldInfoPtr_mTokrdfZOVBMtovilFJkqpcHdohiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, "mTokrdfZOVBMtovilFJkqpcHdohiA");
+				NativeFieldInfoPtr_NvhntVkkOJMrsYsBrMMotOMPrVcw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, "NvhntVkkOJMrsYsBrMMotOMPrVcw");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "_ctor", "");
+				NativeMethodInfoPtr_eucOyFekbalfirGlFLnPGimoUJkG_Internal_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "eucOyFekbalfirGlFLnPGimoUJkG", "");
+				NativeMethodInfoPtr_kSnuskGBkYxLZVgIIbigaODUSRXSA_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "kSnuskGBkYxLZVgIIbigaODUSRXSA", "");
+				NativeMethodInfoPtr_KTFPTezdesjGkPOQNxZziALFCIobA_Public_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "KTFPTezdesjGkPOQNxZziALFCIobA", "");
+				NativeMethodInfoPtr_sCrFsINbYXMZGKRQoueIoixtaVUW_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "sCrFsINbYXMZGKRQoueIoixtaVUW", "");
+				NativeMethodInfoPtr_sdlGOismxTlhEbMQoQmgQcDnDoiZ_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "sdlGOismxTlhEbMQoQmgQcDnDoiZ", "");
+				NativeMethodInfoPtr_usIUeIDojqoMFoaNQZsTCMQjXpPB_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InternalStateHolder>.NativeClassPtr, false, "usIUeIDojqoMFoaNQZsTCMQjXpPB", "");
 			}
 			
 			/// <summary>

@@ -22,14 +22,14 @@ namespace Rewired
 					{
 						// Field offsets are resolved per access from the native field info, so the
 						// managed layout never needs to match the native one.
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YlHcBggjaznhygALubawTwfvixUnA));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrUpdateLoopMode));
 						// The read reinterprets raw memory as the enum, so UpdateLoopType must
 						// keep the native underlying size.
 						return *(UpdateLoopType*)(void*)num;
 					}
 					set
 					{
-						*(UpdateLoopType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YlHcBggjaznhygALubawTwfvixUnA)) = value;
+						*(UpdateLoopType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrUpdateLoopMode)) = value;
 					}
 				}
 
@@ -53,12 +53,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KVQjclfqPeNilYIlzfaAdbSyOAtA));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrHoldSeconds));
 						return *(double*)(void*)num;
 					}
 					set
 					{
-						*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KVQjclfqPeNilYIlzfaAdbSyOAtA)) = value;
+						*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrHoldSeconds)) = value;
 					}
 				}
 
@@ -66,12 +66,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nSEFjXbuzKLRVavJasmDwSaqwDBKB));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrRepeatSeconds));
 						return *(double*)(void*)num;
 					}
 					set
 					{
-						*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nSEFjXbuzKLRVavJasmDwSaqwDBKB)) = value;
+						*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrRepeatSeconds)) = value;
 					}
 				}
 
@@ -96,12 +96,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MhBeXhtniNeCwrWKABRxeSfsHurpA));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSample));
 						return *(uint*)(void*)num;
 					}
 					set
 					{
-						*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MhBeXhtniNeCwrWKABRxeSfsHurpA)) = value;
+						*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSample)) = value;
 					}
 				}
 
@@ -109,12 +109,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BJsvqSUZFgrvewfDthzUSSkAwrOT));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrRevision));
 						return *(uint*)(void*)num;
 					}
 					set
 					{
-						*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BJsvqSUZFgrvewfDthzUSSkAwrOT)) = value;
+						*(uint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrRevision)) = value;
 					}
 				}
 
@@ -125,12 +125,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ckpBLJJHHdpyHzePsaRZBCppWlnCb));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSensitivity));
 						return *(float*)(void*)num;
 					}
 					set
 					{
-						*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ckpBLJJHHdpyHzePsaRZBCppWlnCb)) = value;
+						*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrSensitivity)) = value;
 					}
 				}
 
@@ -138,12 +138,12 @@ namespace Rewired
 				{
 					get
 					{
-						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BEHmLzEjLRZUHprtidpJzJFYvoRn));
+						IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrDeadZone));
 						return *(float*)(void*)num;
 					}
 					set
 					{
-						*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BEHmLzEjLRZUHprtidpJzJFYvoRn)) = value;
+						*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtrDeadZone)) = value;
 					}
 				}
 			}

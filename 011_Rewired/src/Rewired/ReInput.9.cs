@@ -65,7 +65,7 @@ namespace Rewired
                         get
                         {
                             // The field handle has a generated name; it is used as it stands.
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictInfo);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             // The getter returns a copy of the inline value. Changing fields on
                             // the returned value leaves the native object unchanged until the
@@ -76,7 +76,7 @@ namespace Rewired
                         {
                             // The setter overwrites every byte of the inline value in one store,
                             // so all of its fields are replaced together.
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictInfo);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(ElementAssignmentConflictInfo*) ptr = value;
                         }
@@ -86,13 +86,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictCount);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Int32*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictCount);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Int32*) ptr = value;
                         }
@@ -106,13 +106,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrPrimaryCheck);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(ElementAssignmentConflictCheck*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_ALhaFYvKJRFEkAvqageSaXkIdBwo);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrPrimaryCheck);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(ElementAssignmentConflictCheck*) ptr = value;
                         }
@@ -122,13 +122,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrSecondaryCheck);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(ElementAssignmentConflictCheck*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_JmpooChMiZMxVSOqMqAsGqPNechA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrSecondaryCheck);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(ElementAssignmentConflictCheck*) ptr = value;
                         }
@@ -142,7 +142,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_WAHXDJEPUNcXvALaWFuejHbdlcCt);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIncludeAll);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             // System.Boolean is one byte in unmanaged memory, which matches the
                             // width read here.
@@ -150,7 +150,7 @@ namespace Rewired
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_WAHXDJEPUNcXvALaWFuejHbdlcCt);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIncludeAll);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -160,13 +160,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_JDWoxhvZWdFrolqDNrnblGHnEItiA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIncludeDefaults);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Boolean*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_JDWoxhvZWdFrolqDNrnblGHnEItiA);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIncludeDefaults);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -176,13 +176,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsConflicting);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Boolean*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_SkjaHpcwkzDEBrgURJZKRRNMpgQT);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsConflicting);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -192,13 +192,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsBlocked);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Boolean*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_BGHMtSOyfLlEKVMhIaVWeFcijppW);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsBlocked);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -208,13 +208,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsAssigned);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Boolean*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_iUduIXVYQPoHntRxiMsdhjfSMXiN);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsAssigned);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -224,13 +224,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsComplete);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Boolean*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_TJFtcbotVOpGMFfWRCWbouihXwFu);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrIsComplete);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Boolean*) ptr = value;
                         }
@@ -273,13 +273,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrControllerIndex);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             return *(System.Int32*) ptr;
                         }
                         set
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrControllerIndex);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             *(System.Int32*) ptr = value;
                         }
@@ -294,7 +294,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd);
+                            var offset = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictEnumerator);
                             System.Byte* ptr = (System.Byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + offset;
                             System.IntPtr obj;
                             // As with the player list, this gives null for an empty field and
@@ -304,7 +304,7 @@ namespace Rewired
                         set
                         {
                             var docastobject0 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                            var offset0 = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.NativeFieldInfoPtr_uNTxMNPOUhdGRtpBaZVDmdRVGfVd);
+                            var offset0 = (long)(int)IL2CPP.il2cpp_field_get_offset((System.IntPtr)ConflictCheckingHelper.ConflictInfoEnumerator4.nativeFieldInfoPtrConflictEnumerator);
                             // This is the same barrier rule as the player list. Assigning null
                             // detaches the enumerator from this object.
                             IL2CPP.il2cpp_gc_wbarrier_set_field(docastobject0, (System.IntPtr) ((byte*) docastobject0 + offset0), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));

@@ -161,6 +161,9 @@ namespace Rewired {
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<InputAction>(result);
             }
+            private static readonly IntPtr NativeFieldInfoPtr_CqmYaWfYOnskimANnqLhRhsHZwXv;
+            private static readonly IntPtr NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_MappingHelper_0;
+            private static readonly IntPtr NativeMethodInfoPtr_dcyjnQCfLWcAqWWhfOyDKQrDvjYrA_Internal_InputBehavior_Int32_0;
 
             /// <summary>
             /// Runs once before first use. The nested class is resolved under ReInput's class
@@ -216,6 +219,9 @@ namespace Rewired {
                 NativeMethodInfoPtr_GetCustomControllerMapInstance_Public_CustomControllerMap_ControllerIdentifier_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666135);
                 NativeMethodInfoPtr_GetControllerMapLayoutManagerRuleSetInstance_Public_RuleSet_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666136);
                 NativeMethodInfoPtr_GetControllerMapEnablerRuleSetInstance_Public_RuleSet_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666137);
+                NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, "instance");
+                NativeMethodInfoPtr_get_Instance_Internal_Static_get_MappingHelper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "get_Instance", "");
+                NativeMethodInfoPtr_GetInputBehaviorInternal_Internal_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MappingHelper>.NativeClassPtr, false, "GetInputBehaviorInternal", "");
             }
 
             /// <summary>

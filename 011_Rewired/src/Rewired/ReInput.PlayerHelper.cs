@@ -300,6 +300,12 @@ namespace Rewired
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.JoystickBinder.NativeBindEntryMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
+
+                static JoystickBinder()
+                {
+                    Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "JoystickBinder");
+                    NativeMethodInfoPtr__ctor_Public_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr, false, "_ctor", "");
+                }
             }
         }
     }

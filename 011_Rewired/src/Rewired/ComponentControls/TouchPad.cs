@@ -364,4 +364,35 @@ public sealed partial class TouchPad : TouchInteractable
 			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___fakePointerEventData), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+	private static readonly nint NativeFieldInfoPtr___fakePointerEventData;
+	private static readonly nint NativeFieldInfoPtr__currentCenter;
+	private static readonly nint NativeFieldInfoPtr__isEligibleForPress;
+	private static readonly nint NativeFieldInfoPtr__isEligibleForTap;
+	private static readonly nint NativeFieldInfoPtr__lastTapFrame;
+	private static readonly nint NativeFieldInfoPtr__pointerDownIsFake;
+	private static readonly nint NativeFieldInfoPtr__pressValue;
+	private static readonly nint NativeFieldInfoPtr__previousTouchPosition;
+	private static readonly nint NativeFieldInfoPtr__smoothDelta;
+	private static readonly nint NativeFieldInfoPtr__touchStartPosition;
+	private static readonly nint NativeFieldInfoPtr__touchStartTime;
+
+	static TouchPad()
+	{
+	    Il2CppClassPointerStore<TouchPad>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.ComponentControls", "TouchPad");
+	    NativeFieldInfoPtr___fakePointerEventData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "__fakePointerEventData");
+	    NativeFieldInfoPtr__currentCenter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_currentCenter");
+	    NativeFieldInfoPtr__isEligibleForPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_isEligibleForPress");
+	    NativeFieldInfoPtr__isEligibleForTap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_isEligibleForTap");
+	    NativeFieldInfoPtr__lastTapFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_lastTapFrame");
+	    NativeFieldInfoPtr__pointerDownIsFake = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_pointerDownIsFake");
+	    NativeFieldInfoPtr__pressValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_pressValue");
+	    NativeFieldInfoPtr__previousTouchPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_previousTouchPosition");
+	    NativeFieldInfoPtr__smoothDelta = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_smoothDelta");
+	    NativeFieldInfoPtr__touchStartPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_touchStartPosition");
+	    NativeFieldInfoPtr__touchStartTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TouchPad>.NativeClassPtr, "_touchStartTime");
+	}
+
+	public TouchPad(nint pointer) : base(pointer)
+	{
+	}
 }

@@ -234,4 +234,39 @@ public sealed partial class ConfigVars : Il2CppSystem.Object
 		nint ptr2 = num;
 		return (num == 0) ? null : new PlatformVars(ptr2);
 	}
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_10_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_11_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_12_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_13_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_14_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_15_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_16_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_4_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_5_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_6_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_7_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_8_Private_PlatformVars_0;
+    private static readonly IntPtr NativeMethodInfoPtr__get_platformVarsDict_b__57_9_Private_PlatformVars_0;
+
+    static ConfigVars()
+    {
+        Il2CppClassPointerStore<ConfigVars>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data", "ConfigVars");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_10_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_10", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_11_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_11", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_12_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_12", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_13_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_13", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_14_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_14", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_15_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_15", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_16_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_16", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_4_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_4", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_5_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_5", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_6_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_6", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_7_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_7", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_8_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_8", "");
+        NativeMethodInfoPtr__get_platformVarsDict_b__57_9_Private_PlatformVars_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfigVars>.NativeClassPtr, false, "_get_platformVarsDict_b__57_9", "");
+    }
+
+    public ConfigVars(nint pointer) : base(pointer)
+    {
+    }
 }

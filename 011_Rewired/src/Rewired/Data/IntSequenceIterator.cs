@@ -323,5 +323,16 @@ public sealed partial class UserData : Il2CppSystem.Object
 				*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm)) = value;
 			}
 		}
+		private static readonly IntPtr NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg;
+		private static readonly IntPtr NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm;
+		private static readonly IntPtr NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG;
+
+		static CategoryActionEnumerator()
+		{
+		    Il2CppClassPointerStore<CategoryActionEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "CategoryActionEnumerator");
+		    NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategoryActionEnumerator>.NativeClassPtr, "iJmPeZOEUDoRBiRNbgvNicASMoCg");
+		    NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategoryActionEnumerator>.NativeClassPtr, "OlXPxEbBZnEupmVtisEiExUcwTJm");
+		    NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategoryActionEnumerator>.NativeClassPtr, "YExlmGDNltocEnHAwBeEtqRNvjtG");
+		}
 	}
 }

@@ -107,6 +107,25 @@ namespace Rewired.Data
 
                 return result;
             }
+            private static readonly IntPtr NativeFieldInfoPtr_KxVMtqKnewDXobLwtIZOyQnQbvNh;
+            private static readonly IntPtr NativeFieldInfoPtr_LRWCxFuhSFiXofghYgkkcBPbVbkn;
+            private static readonly IntPtr NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB;
+            private static readonly IntPtr NativeFieldInfoPtr_nSUrZxEXzavUoADPMRQjSFRjWJCe;
+            private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+            private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+            private static readonly IntPtr NativeFieldInfoPtr_SfanbxAxuuMLBuizJKJDqiRtlZAF;
+            private static readonly IntPtr NativeFieldInfoPtr_uZflvvgUuyKscxlifqsAQkUiWMzg;
+            private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
+            private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputAction__get_Current_Private_Virtual_Final_New_get_InputAction_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_tysFIocQCBHZgenVHBAXLseKRHuOc_Private_Void_0;
 
             /// <summary>
             /// Runs once, before first use of the type. It resolves the native class nested in
@@ -412,6 +431,10 @@ namespace Rewired.Data
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
+        }
+
+        public UserData(nint pointer) : base(pointer)
+        {
         }
     }
 }

@@ -98,6 +98,16 @@ namespace Rewired.Data
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
             }
+            private static readonly IntPtr NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg;
+            private static readonly IntPtr NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB;
+            private static readonly IntPtr NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm;
+            private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+            private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+            private static readonly IntPtr NativeFieldInfoPtr_SfanbxAxuuMLBuizJKJDqiRtlZAF;
+            private static readonly IntPtr NativeFieldInfoPtr_TYsyihSgsvaTAReRsevASkNVfnrD;
+            private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+            private static readonly IntPtr NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG;
+            private static readonly IntPtr NativeFieldInfoPtr_YNUJsiPhWOjIQHJCwnPNcfuPePod;
 
             static CkumkedhOPyZWMsSCbbtNcapPYBt()
             {

@@ -176,6 +176,25 @@ namespace Rewired.Data
 					*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CategorySettings.NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB)) = value;
 				}
 			}
+			private static readonly IntPtr NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg;
+			private static readonly IntPtr NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB;
+			private static readonly IntPtr NativeFieldInfoPtr_nSUrZxEXzavUoADPMRQjSFRjWJCe;
+			private static readonly IntPtr NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm;
+			private static readonly IntPtr NativeFieldInfoPtr_SfanbxAxuuMLBuizJKJDqiRtlZAF;
+			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+			private static readonly IntPtr NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG;
+
+			static CategorySettings()
+			{
+			    Il2CppClassPointerStore<CategorySettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "CategorySettings");
+			    NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "iJmPeZOEUDoRBiRNbgvNicASMoCg");
+			    NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "MnYgzlHKQTkEMcoLjElqTHbTaloqB");
+			    NativeFieldInfoPtr_nSUrZxEXzavUoADPMRQjSFRjWJCe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "nSUrZxEXzavUoADPMRQjSFRjWJCe");
+			    NativeFieldInfoPtr_OlXPxEbBZnEupmVtisEiExUcwTJm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "OlXPxEbBZnEupmVtisEiExUcwTJm");
+			    NativeFieldInfoPtr_SfanbxAxuuMLBuizJKJDqiRtlZAF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "SfanbxAxuuMLBuizJKJDqiRtlZAF");
+			    NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "WZxUBjQUIZNJjosRArwcpADnQfmQ");
+			    NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "YExlmGDNltocEnHAwBeEtqRNvjtG");
+			}
 		}
 
 		public sealed partial class InputMapCategoryEnumerator : Il2CppSystem.Object

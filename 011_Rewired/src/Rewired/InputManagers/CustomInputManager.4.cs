@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using String = System.String;
-using Void = System.Void;
 using Guid = System.Guid;
 using System.Runtime.InteropServices;
 
@@ -79,6 +78,14 @@ namespace Rewired.InputManagers
             private static readonly IntPtr stringMethodPointer;
             private static readonly IntPtr firstStaticCompareMethodPointer;
             private static readonly IntPtr secondStaticCompareMethodPointer;
+            private static readonly IntPtr NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0;
+            private static readonly IntPtr NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vaOIFRGxbdKoLEgGssNuRmcCjDZib_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0;
 
             static ControllerRecord()
             {
@@ -151,6 +158,48 @@ namespace Rewired.InputManagers
                 stringMethodPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100666599);
                 firstStaticCompareMethodPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100666600);
                 secondStaticCompareMethodPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100666601);
+                NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "_ctor", "");
+                NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ApplyBridgedController", "");
+                NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ApplyHardwareInfo", "");
+                NativeMethodInfoPtr_bdudtfGDGDoFCbcFyEdjGieIKUTqc_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "bdudtfGDGDoFCbcFyEdjGieIKUTqc", "");
+                NativeMethodInfoPtr_CompareOrder_Public_Int32_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareOrder", "");
+                NativeMethodInfoPtr_CompareStatic1_Public_Static_Int32_ControllerRecord_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareStatic1", "");
+                NativeMethodInfoPtr_CompareStatic2_Public_Static_Int32_ControllerRecord_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "CompareStatic2", "");
+                NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "FillData", "");
+                NativeMethodInfoPtr_get_ControllerIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_ControllerIndex", "");
+                NativeMethodInfoPtr_get_DeviceIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_DeviceIndex", "");
+                NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_extension", "");
+                NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_inputManagerId", "");
+                NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_instanceGuid", "");
+                NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_name", "");
+                NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_persistentGuid", "");
+                NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_rewiredId", "");
+                NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_systemId", "");
+                NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "get_unityId", "");
+                NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetAxisValue", "");
+                NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetAxisValue", "");
+                NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetButtonValue", "");
+                NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetButtonValue", "");
+                NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetHardwareInfo", "");
+                NativeMethodInfoPtr_GetText_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "GetText", "");
+                NativeMethodInfoPtr_miqnSJuCNawFxWyNdcmPAaTMlfjW_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "miqnSJuCNawFxWyNdcmPAaTMlfjW", "");
+                NativeMethodInfoPtr_nLrHuwiBJGTBJoecaIpVCgptKlMv_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "nLrHuwiBJGTBJoecaIpVCgptKlMv", "");
+                NativeMethodInfoPtr_PLTmDUnSvVnmLSJzEgAgMrhPjPlU_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "PLTmDUnSvVnmLSJzEgAgMrhPjPlU", "");
+                NativeMethodInfoPtr_PrivateAction1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "PrivateAction1", "");
+                NativeMethodInfoPtr_PrivateAction2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "PrivateAction2", "");
+                NativeMethodInfoPtr_PrivateAction3_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "PrivateAction3", "");
+                NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Refresh", "");
+                NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "set_inputManagerId", "");
+                NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "set_rewiredId", "");
+                NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "SetVibration", "");
+                NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "StopVibration", "");
+                NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ToBridgedController", "");
+                NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "");
+                NativeMethodInfoPtr_UKvucyIGLVDHhOnGTvKGhnBuAhsx_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "UKvucyIGLVDHhOnGTvKGhnBuAhsx", "");
+                NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "Update", "");
+                NativeMethodInfoPtr_vaOIFRGxbdKoLEgGssNuRmcCjDZib_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "vaOIFRGxbdKoLEgGssNuRmcCjDZib", "");
+                NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ybnbHTCCLZsuopDjalYXGBNJUBgQB", "");
+                NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "YFWSgZjmGVELSkNRaeHzbYhfalbmb", "");
             }
 
             /// <summary>

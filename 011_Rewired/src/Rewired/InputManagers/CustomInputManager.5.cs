@@ -8,6 +8,14 @@ namespace Rewired.InputManagers
         {
             public partial class JoystickRecord : Il2CppSystem.Object
             {
+                private static readonly nint NativeFieldInfoPtr_eKXJJBZNFeedGBFYNtNmgRseUUHFA;
+                private static readonly nint NativeFieldInfoPtr_jhWakqjsDykpUMbuVyVCagLiemof;
+                private static readonly nint NativeFieldInfoPtr_qmlWSScvSLtNSXYnBSUDYGqamPlU;
+                private static readonly nint NativeFieldInfoPtr_UMdwXKxRAdhbyIgYMwejTVDGGdcH;
+                private static readonly nint NativeFieldInfoPtr_yhFvakqKIBQunrlFafVyeqVmDzO;
+                private static readonly nint nativeFieldPointer5;
+                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_Nullable_1_Int64_String_Int32_Int32_Int32_0;
+                private static readonly nint NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Boolean_VhuORcwOtchPJHawCBzuStxOjYPg_suKehmecKfgkoDBLeMuQtGuHjLYoB_0;
                 static JoystickRecord()
                 {
                     // The nested class is resolved by its runtime name under the outer
@@ -207,6 +215,23 @@ namespace Rewired.InputManagers
                     nint result = InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0);
                     return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
                 }
+
+                static JoystickRecordEnumerator()
+                {
+                    Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<JoystickRecords>.NativeClassPtr, "JoystickRecordEnumerator");
+                    NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "_ctor", "");
+                    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "MoveNext", "");
+                    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__GetEnumerator", "");
+                    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_InputManagers_CustomInputManager_JoystickRecords_Record__get_Current", "");
+                    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "");
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "");
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "");
+                    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "");
+                }
+            }
+
+            public JoystickRecords(nint pointer) : base(pointer)
+            {
             }
         }
     }

@@ -70,6 +70,20 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				IntPtr intPtr3 = intPtr2;
 				return (Il2CppSystem.Collections.IEnumerator)((intPtr2 == IntPtr.Zero) ? ((object)null) : new Il2CppSystem.Collections.IEnumerator(intPtr3));
 			}
+			private static readonly IntPtr NativeFieldInfoPtr_Index;
+			private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+			private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+			private static readonly IntPtr NativeFieldInfoPtr_vlKNKCRsutiDFTpGUePQYMYDAYSAA;
+			private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
+			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_Base_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Axis_Base__get_Current_Private_Virtual_Final_New_get_Axis_Base_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
 			/// <summary>
 			/// Resolves the native class by its nested-type name under the parent class and runs

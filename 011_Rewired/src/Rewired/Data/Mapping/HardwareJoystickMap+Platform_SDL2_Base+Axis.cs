@@ -17,6 +17,10 @@ namespace Rewired.Data.Mapping
 
                 public Axis(IntPtr pointer) : base(pointer) { }
             }
+
+            public Platform_SDL2_Base(nint pointer) : base(pointer)
+            {
+            }
         }
     }
 }

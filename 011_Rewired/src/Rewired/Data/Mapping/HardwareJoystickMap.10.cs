@@ -97,6 +97,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
 			}
+			private static readonly IntPtr FlagsFieldPtr;
 
 			static ButtonEnumerator()
 			{
@@ -222,6 +223,10 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				}
 			}
 		}
+
+		public Platform_WindowsUWP_Base(nint pointer) : base(pointer)
+		{
+		}
 	}
 
 	[Serializable]
@@ -268,5 +273,73 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 		}
+
+		static Platform_WindowsUWP()
+		{
+		    Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_WindowsUWP");
+		    NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, "variants");
+		    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, false, "_ctor", "");
+		    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, false, "CopyVars", "");
+		    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, false, "DeepClone", "");
+		    NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, false, "get_variants_base", "");
+		    NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_WindowsUWP>.NativeClassPtr, false, "Matches", "");
+		}
+
+		public Platform_WindowsUWP(nint pointer) : base(pointer)
+		{
+		}
+	}
+	private static readonly IntPtr NativeFieldInfoPtr_compoundElements;
+	private static readonly IntPtr NativeFieldInfoPtr_controllerGuid;
+	private static readonly IntPtr NativeFieldInfoPtr_directInput;
+	private static readonly IntPtr NativeFieldInfoPtr_elementIdentifiers;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_Android;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_iOS;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_Linux;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_Linux_PreConfigured;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_OSX;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_PS4;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_Windows;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_WindowsUWP;
+	private static readonly IntPtr NativeFieldInfoPtr_fallback_XBoxOne;
+	private static readonly IntPtr NativeFieldInfoPtr_hideInLists;
+	private static readonly IntPtr NativeFieldInfoPtr_joystickTypes;
+	private static readonly IntPtr NativeFieldInfoPtr_linux;
+	private static readonly IntPtr NativeFieldInfoPtr_osx;
+	private static readonly IntPtr NativeFieldInfoPtr_rawInput;
+	private static readonly IntPtr NativeFieldInfoPtr_templateGuids;
+	private static readonly IntPtr NativeFieldInfoPtr_windowsUWP;
+	private static readonly IntPtr NativeFieldInfoPtr_windowsWGI;
+	private static readonly IntPtr NativeFieldInfoPtr_xInput;
+
+	static HardwareJoystickMap()
+	{
+	    Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data.Mapping", "HardwareJoystickMap");
+	    NativeFieldInfoPtr_compoundElements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "compoundElements");
+	    NativeFieldInfoPtr_controllerGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "controllerGuid");
+	    NativeFieldInfoPtr_directInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "directInput");
+	    NativeFieldInfoPtr_elementIdentifiers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "elementIdentifiers");
+	    NativeFieldInfoPtr_fallback_Android = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_Android");
+	    NativeFieldInfoPtr_fallback_iOS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_iOS");
+	    NativeFieldInfoPtr_fallback_Linux = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_Linux");
+	    NativeFieldInfoPtr_fallback_Linux_PreConfigured = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_Linux_PreConfigured");
+	    NativeFieldInfoPtr_fallback_OSX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_OSX");
+	    NativeFieldInfoPtr_fallback_PS4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_PS4");
+	    NativeFieldInfoPtr_fallback_Windows = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_Windows");
+	    NativeFieldInfoPtr_fallback_WindowsUWP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_WindowsUWP");
+	    NativeFieldInfoPtr_fallback_XBoxOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "fallback_XBoxOne");
+	    NativeFieldInfoPtr_hideInLists = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "hideInLists");
+	    NativeFieldInfoPtr_joystickTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "joystickTypes");
+	    NativeFieldInfoPtr_linux = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "linux");
+	    NativeFieldInfoPtr_osx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "osx");
+	    NativeFieldInfoPtr_rawInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "rawInput");
+	    NativeFieldInfoPtr_templateGuids = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "templateGuids");
+	    NativeFieldInfoPtr_windowsUWP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "windowsUWP");
+	    NativeFieldInfoPtr_windowsWGI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "windowsWGI");
+	    NativeFieldInfoPtr_xInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "xInput");
+	}
+
+	public HardwareJoystickMap(nint pointer) : base(pointer)
+	{
 	}
 }

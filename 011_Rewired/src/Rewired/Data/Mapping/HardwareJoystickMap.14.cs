@@ -14,6 +14,9 @@ namespace Rewired.Data.Mapping
 		{
 			public sealed partial class Axis : HardwareJoystickMap.Platform_Custom.Axis
 			{
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+				private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
 				static Axis()
 				{
 					// Resolves the native class for this nested type from the parent's class

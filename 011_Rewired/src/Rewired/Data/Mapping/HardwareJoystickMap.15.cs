@@ -270,6 +270,10 @@ namespace Rewired.Data.Mapping
                     }
                 }
             }
+
+            public Platform_PS4_Base(nint pointer) : base(pointer)
+            {
+            }
         }
         
         [Serializable]

@@ -21,7 +21,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ);
+					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
 					// A zero pointer in the field maps to null instead of a wrapper around
 					// nothing.
 					nint num2 = *(nint*)(void*)num;
@@ -40,7 +40,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 					// Reference fields are written through the garbage collector's write barrier
 					// rather than by a raw pointer store, so the collector sees the new reference;
 					// a null value stores a zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(void*)intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -52,14 +52,14 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			{
 				get
 				{
-					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW);
+					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 					// Value-type fields are read and written in place at their offset, with no
 					// barrier, since they hold no reference for the collector to track.
 					return *(int*)(void*)num;
 				}
 				set
 				{
-					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW);
+					nint num = base.Pointer + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State);
 					*(int*)(void*)num = value;
 				}
 			}

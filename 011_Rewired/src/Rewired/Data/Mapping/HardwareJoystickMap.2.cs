@@ -289,6 +289,21 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				: base(pointer)
 			{
 			}
+			private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+			private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+			private static readonly IntPtr NativeFieldInfoPtr_vlKNKCRsutiDFTpGUePQYMYDAYSAA;
+			private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
+			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+
+			static JoystickAxisData()
+			{
+			    Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_DirectInput_Base>.NativeClassPtr, "JoystickAxisData");
+			    NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "rHMEBujSUAkZNssVOgZngarkfrsjA");
+			    NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "SdJhWFUIAWIBQyjeGUGnaXLpVTGo");
+			    NativeFieldInfoPtr_vlKNKCRsutiDFTpGUePQYMYDAYSAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "vlKNKCRsutiDFTpGUePQYMYDAYSAA");
+			    NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "wJTWLyjONHFgHeBKAIPKASAefYod");
+			    NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "WZxUBjQUIZNJjosRArwcpADnQfmQ");
+			}
 		}
 	}
 }

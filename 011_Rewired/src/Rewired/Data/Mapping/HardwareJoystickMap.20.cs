@@ -239,6 +239,45 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 				return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
+
+		static Platform_GameCore_Base()
+		{
+		    Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_GameCore_Base");
+		    NativeFieldInfoPtr__axesOrigGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, "_axesOrigGame");
+		    NativeFieldInfoPtr__buttonsOrigGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, "_buttonsOrigGame");
+		    NativeFieldInfoPtr_controllerName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, "controllerName");
+		    NativeFieldInfoPtr_elements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, "elements");
+		    NativeFieldInfoPtr_matchingCriteria = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, "matchingCriteria");
+		    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "_ctor", "");
+		    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "CopyVars", "");
+		    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "DeepClone", "");
+		    NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_assignedAxisCount", "");
+		    NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_assignedButtonCount", "");
+		    NativeMethodInfoPtr_get_Axes_Internal_Virtual_get_Il2CppReferenceArray_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_Axes", "");
+		    NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_Axes_orig", "");
+		    NativeMethodInfoPtr_get_Buttons_Internal_Virtual_get_Il2CppReferenceArray_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_Buttons", "");
+		    NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_Buttons_orig", "");
+		    NativeMethodInfoPtr_get_controllerNameOverride_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_controllerNameOverride", "");
+		    NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_disabled", "");
+		    NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_hasData", "");
+		    NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_isAllowed", "");
+		    NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_platform", "");
+		    NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "get_variants_base", "");
+		    NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetAxisCalibrationData", "");
+		    NativeMethodInfoPtr_GetAxisData_Internal_Virtual_Void_byref_Il2CppStructArray_1_AxisRange_byref_Il2CppReferenceArray_1_HardwareAxisInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetAxisData", "");
+		    NativeMethodInfoPtr_GetButtonData_Internal_Virtual_Void_byref_Il2CppReferenceArray_1_HardwareButtonInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetButtonData", "");
+		    NativeMethodInfoPtr_GetEffectiveAxisRange_Internal_Virtual_Boolean_ControllerElementIdentifier_byref_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetEffectiveAxisRange", "");
+		    NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "");
+		    NativeMethodInfoPtr_GetGameElementIdentifierIdMappings_Internal_Virtual_Void_byref_Il2CppStructArray_1_Int32_byref_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "GetGameElementIdentifierIdMappings", "");
+		    NativeMethodInfoPtr_IsElementIdentifierMapped_Internal_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "IsElementIdentifierMapped", "");
+		    NativeMethodInfoPtr_IterateAxes_Internal_Virtual_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "IterateAxes", "");
+		    NativeMethodInfoPtr_IterateButtons_Internal_Virtual_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "IterateButtons", "");
+		    NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_GameCore_Base>.NativeClassPtr, false, "Matches", "");
+		}
+
+		public Platform_GameCore_Base(nint pointer) : base(pointer)
+		{
+		}
 	}
 
 	[Serializable]

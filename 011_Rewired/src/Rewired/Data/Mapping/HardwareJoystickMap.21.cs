@@ -85,6 +85,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     *(AxisRange*)ptr.ToPointer() = value;
                 }
             }
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatType;
+            private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
             
             static Axis()
             {

@@ -43,6 +43,9 @@ namespace Rewired.Data.Mapping
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+                private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
 
                 static Axis()
                 {

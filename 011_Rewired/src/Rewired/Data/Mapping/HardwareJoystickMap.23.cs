@@ -222,7 +222,7 @@ namespace Rewired.Data.Mapping
                 {
                     get
                     {
-                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ);
+                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner);
                         nint pointer = *(nint*)address;
                         return pointer == 0 ? null : new Platform_PS5_Base(pointer);
                     }
@@ -231,7 +231,7 @@ namespace Rewired.Data.Mapping
                         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // Same barrier rule as the getter's offset math: the object store goes
                         // through il2cpp_gc_wbarrier_set_field.
-                        nint address = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ));
+                        nint address = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         IL2CPP.il2cpp_gc_wbarrier_set_field(self, address, IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
@@ -241,15 +241,19 @@ namespace Rewired.Data.Mapping
                     get
                     {
                         // The offset is fetched on every access rather than cached.
-                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW);
+                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2);
                         return *(int*)address;
                     }
                     set
                     {
-                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW);
+                        byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index2);
                         *(int*)address = value;
                     }
                 }
+            }
+
+            public Platform_PS5_Base(nint pointer) : base(pointer)
+            {
             }
         }
     }

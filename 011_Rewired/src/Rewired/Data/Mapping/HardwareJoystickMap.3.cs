@@ -29,7 +29,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(buttonFieldInfoPtr);
                     IntPtr value = *(nint*)ptr;
                     // A zero native pointer maps to null. Any other value gets a new wrapper on
                     // each read, so two reads are not reference-equal even for the same native
@@ -42,23 +42,23 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                     // Reference fields must be written through the GC write barrier, never by a
                     // raw pointer store, or the collector may miss the new reference and free the
                     // target while it is still held.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(buttonFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe int Code
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(codeFieldInfoPtr);
                     return *(int*)ptr;
                 }
-                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA)) = value;
+                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(codeFieldInfoPtr)) = value;
             }
             public unsafe Platform_DirectInput_Base Parent
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfoPtr);
                     IntPtr value = *(nint*)ptr;
                     // A fresh wrapper is made on every read, so comparisons must use the native
                     // pointer, not wrapper identity.
@@ -68,26 +68,26 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 {
                     var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Passing null stores a zero pointer, which clears the parent link.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(parentFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe int Depth
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sgbrbLfDAxzAyoHAkGAXEewLMrDsA);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(depthFieldInfoPtr);
                     return *(int*)ptr;
                 }
-                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sgbrbLfDAxzAyoHAkGAXEewLMrDsA)) = value;
+                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(depthFieldInfoPtr)) = value;
             }
             public unsafe int Count
             {
                 get
                 {
-                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod);
+                    var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr);
                     return *(int*)ptr;
                 }
-                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod)) = value;
+                set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldInfoPtr)) = value;
             }
         }
     }

@@ -15,6 +15,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 	{
 		public sealed partial class ButtonBaseEnumerator : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+			private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+			private static readonly IntPtr NativeFieldInfoPtr_sgbrbLfDAxzAyoHAkGAXEewLMrDsA;
+			private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
+			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
 			static ButtonBaseEnumerator()
 			{
 				// The native nested type is found by its name inside the parent class, so the
@@ -39,6 +44,11 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, 100667438);
 				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_RawOrDirectInput_Button_Base__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_Base_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, 100667439);
 				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, 100667440);
+				NativeFieldInfoPtr_ButtonBaseValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, "ButtonBaseValue");
+				NativeFieldInfoPtr_PlatformBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, "PlatformBase");
+				NativeFieldInfoPtr_RawCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, "RawCount");
+				NativeFieldInfoPtr_RawState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, "RawState");
+				NativeFieldInfoPtr_RawVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonBaseEnumerator>.NativeClassPtr, "RawVersion");
 			}
 
 			/// <summary>
@@ -287,5 +297,20 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 		private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		static Platform_RawInput()
+		{
+		    Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_RawInput");
+		    NativeFieldInfoPtr_variants = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, "variants");
+		    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, false, "_ctor", "");
+		    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, false, "CopyVars", "");
+		    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, false, "DeepClone", "");
+		    NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, false, "get_variants_base", "");
+		    NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_RawInput>.NativeClassPtr, false, "Matches", "");
+		}
+
+		public Platform_RawInput(nint pointer) : base(pointer)
+		{
+		}
 	}
 }

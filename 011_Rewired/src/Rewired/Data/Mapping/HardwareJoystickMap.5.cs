@@ -243,6 +243,10 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			{
 			}
 		}
+
+		public Platform_XInput_Base(nint pointer) : base(pointer)
+		{
+		}
 	}
 
 	[Serializable]

@@ -103,6 +103,10 @@ namespace Rewired.Data.Mapping
 						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Platform_OSX_Base.ButtonEnumerator.NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW)) = value;
 					}
 				}
+				private static readonly IntPtr NativeFieldInfoPtr_aWIPtWULdylGRHoHGgtIbCVYGqoW;
+				private static readonly IntPtr NativeFieldInfoPtr_rHMEBujSUAkZNssVOgZngarkfrsjA;
+				private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
+				private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
 				static ButtonEnumerator()
 				{
 					// Resolves the native class by its nested name inside the outer class, so the
@@ -129,6 +133,10 @@ namespace Rewired.Data.Mapping
 					Platform_OSX_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_OSX_Base.ButtonEnumerator>.NativeClassPtr, 100667576);
 					Platform_OSX_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_OSX_Base_Button__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_OSX_Base.ButtonEnumerator>.NativeClassPtr, 100667577);
 					Platform_OSX_Base.ButtonEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Platform_OSX_Base.ButtonEnumerator>.NativeClassPtr, 100667578);
+					NativeFieldInfoPtr_CurrentButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "CurrentButton");
+					NativeFieldInfoPtr_ExpectedCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "ExpectedCount");
+					NativeFieldInfoPtr_ItemIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "ItemIndex");
+					NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ButtonEnumerator>.NativeClassPtr, "Owner");
 				}
 			}
 		}
@@ -321,6 +329,39 @@ namespace Rewired.Data.Mapping
 			private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			static Platform_Linux_Base()
+			{
+			    Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Linux_Base");
+			    NativeFieldInfoPtr_elements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, "elements");
+			    NativeFieldInfoPtr_matchingCriteria = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, "matchingCriteria");
+			    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "_ctor", "");
+			    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "CopyVars", "");
+			    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "DeepClone", "");
+			    NativeMethodInfoPtr_get_assignedAxisCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_assignedAxisCount", "");
+			    NativeMethodInfoPtr_get_assignedButtonCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_assignedButtonCount", "");
+			    NativeMethodInfoPtr_get_Axes_orig_Internal_get_Il2CppReferenceArray_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_Axes_orig", "");
+			    NativeMethodInfoPtr_get_Buttons_orig_Internal_get_Il2CppReferenceArray_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_Buttons_orig", "");
+			    NativeMethodInfoPtr_get_disabled_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_disabled", "");
+			    NativeMethodInfoPtr_get_hasData_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_hasData", "");
+			    NativeMethodInfoPtr_get_isAllowed_Internal_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_isAllowed", "");
+			    NativeMethodInfoPtr_get_platform_Internal_Virtual_get_InputPlatform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_platform", "");
+			    NativeMethodInfoPtr_get_variants_base_Internal_Virtual_get_IList_1_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "get_variants_base", "");
+			    NativeMethodInfoPtr_GetAxisCalibrationData_Internal_Virtual_Il2CppReferenceArray_1_AxisCalibrationData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetAxisCalibrationData", "");
+			    NativeMethodInfoPtr_GetAxisData_Internal_Virtual_Void_byref_Il2CppStructArray_1_AxisRange_byref_Il2CppReferenceArray_1_HardwareAxisInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetAxisData", "");
+			    NativeMethodInfoPtr_GetButtonData_Internal_Virtual_Void_byref_Il2CppReferenceArray_1_HardwareButtonInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetButtonData", "");
+			    NativeMethodInfoPtr_GetEffectiveAxisRange_Internal_Virtual_Boolean_ControllerElementIdentifier_byref_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetEffectiveAxisRange", "");
+			    NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "");
+			    NativeMethodInfoPtr_GetGameElementIdentifierIdMappings_Internal_Virtual_Void_byref_Il2CppStructArray_1_Int32_byref_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "GetGameElementIdentifierIdMappings", "");
+			    NativeMethodInfoPtr_IsElementIdentifierMapped_Internal_Virtual_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "IsElementIdentifierMapped", "");
+			    NativeMethodInfoPtr_IterateAxes_Internal_IEnumerable_1_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "IterateAxes", "");
+			    NativeMethodInfoPtr_IterateButtons_Internal_IEnumerable_1_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "IterateButtons", "");
+			    NativeMethodInfoPtr_Matches_Internal_Virtual_Boolean_BridgedControllerHWInfo_Boolean_byref_Int32_byref_Platform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Platform_Linux_Base>.NativeClassPtr, false, "Matches", "");
+			}
+
+			public Platform_Linux_Base(nint pointer) : base(pointer)
+			{
+			}
 		}
 	}
 }

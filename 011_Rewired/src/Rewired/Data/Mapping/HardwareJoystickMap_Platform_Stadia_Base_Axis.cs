@@ -74,6 +74,9 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
 			public Axis(IntPtr pointer) : base(pointer)
 			{
 			}
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
+			private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
 
 			/// <summary>
 			/// Resolves the native class and its method handles once, before any member of this

@@ -104,6 +104,19 @@ namespace Rewired.Data.Mapping
 					IntPtr value2 = intPtr2;
 					return (value2 != IntPtr.Zero) ? new Il2CppSystem.Collections.IEnumerator(value2) : null;
 				}
+				private static readonly IntPtr NativeFieldInfoPtr_CachedAxis;
+				private static readonly IntPtr NativeFieldInfoPtr_Mode;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
+				private static readonly IntPtr NativeFieldInfoPtr_Position;
+				private static readonly IntPtr NativeFieldInfoPtr_Version;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Axis_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Data_Mapping_HardwareJoystickMap_Platform_XInput_Base_Axis__get_Current_Private_Virtual_Final_New_get_Axis_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
 
 				static AxisEnumerator() {
 					// The nested type and its fields are looked up by their native names, so these

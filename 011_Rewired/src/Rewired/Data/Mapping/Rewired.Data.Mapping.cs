@@ -306,6 +306,24 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			static Elements()
+			{
+			    Il2CppClassPointerStore<Elements>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Platform_RawInput_Base>.NativeClassPtr, "Elements");
+			    NativeFieldInfoPtr_axes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "axes");
+			    NativeFieldInfoPtr_buttons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Elements>.NativeClassPtr, "buttons");
+			    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "_ctor", "");
+			    NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Elements_Base_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "CopyVars", "");
+			    NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "DeepClone", "");
+			    NativeMethodInfoPtr_get_axisCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "get_axisCount", "");
+			    NativeMethodInfoPtr_get_buttonCount_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "get_buttonCount", "");
+			    NativeMethodInfoPtr_GetEffectiveAxisRange_Internal_Virtual_Boolean_ControllerElementIdentifier_byref_AxisRange_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "GetEffectiveAxisRange", "");
+			    NativeMethodInfoPtr_GetEffectiveElementIdentifierType_Internal_Virtual_ControllerElementType_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Elements>.NativeClassPtr, false, "GetEffectiveElementIdentifierType", "");
+			}
+
+			public Elements(nint pointer) : base(pointer)
+			{
+			}
 		}
 	}
 }

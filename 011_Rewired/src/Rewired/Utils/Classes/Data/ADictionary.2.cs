@@ -83,6 +83,16 @@ namespace Rewired.Utils.Classes.Data
 						return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TValue>(value, true, false);
 					}
 				}
+				private static readonly IntPtr NativeFieldInfoPtr_FBEWPUKnlkPIkwrUXTCqjlcsumy;
+				private static readonly IntPtr NativeFieldInfoPtr_McOOjbKkFCURkPqGCiXYaHrcYKAf;
+				private static readonly IntPtr NativeFieldInfoPtr_nbLsDbSlPEsGkPxEUyHnnejzixIv;
+				private static readonly IntPtr NativeFieldInfoPtr_WohEsjcIncJCYNfDhsPtGJuUSEkR;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_ADictionary_2_TKey_TValue_0;
+				private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0;
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 				/// <summary>
 				/// Runs once for each closed TKey/TValue pair, because static state in a generic

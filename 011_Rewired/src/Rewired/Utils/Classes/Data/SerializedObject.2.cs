@@ -8,6 +8,20 @@ namespace Rewired.Utils.Classes.Data {
     public sealed partial class SerializedObject : Il2CppSystem.Object {
         public partial class NodeGroup : Il2CppSystem.Object {
             public partial class ConfigNode : Il2CppSystem.Object {
+                private static readonly IntPtr NativeFieldInfoPtr_DlhMbIyoLBXFZwHLQIUNnTVwOBrK;
+                private static readonly IntPtr NativeFieldInfoPtr_eDAqANXQeJMNDMcwerElDoKjdLdE;
+                private static readonly IntPtr NativeFieldInfoPtr_GGDhQpLlQTkcdIoGFEPWmdmtVBTm;
+                private static readonly IntPtr NativeFieldInfoPtr_lepvULfArLGvTeOOiYvtnvZVDnTib;
+                private static readonly IntPtr NativeFieldInfoPtr_wOCMUhLDYloZmcgtWFwzoedtbPDR;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_HRNtazJDMoEgVxrmVKDVcmItiwVn_0;
+                private static readonly IntPtr NativeMethodInfoPtr_CYBvFsQCnYHnGOJWIhnWWknAnAEA_Public_Void_String_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_HsFviInUMIpVAhubinVsZzRvhaXT_Public_HRNtazJDMoEgVxrmVKDVcmItiwVn_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_IxfcNzJwHhWIBtpzSSTItdftTydnA_Public_get_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_KPccuiSbtHLLJCUpqdMvhFLnUtJk_Public_get_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_OyvMvnGvtngmZcBMRaGWBKcqhHtJ_Public_Void_HRNtazJDMoEgVxrmVKDVcmItiwVn_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WbTXIzIWWUqTAKhFFVnIsTXBJBpT_Private_String_String_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_WbTXIzIWWUqTAKhFFVnIsTXBJBpT_Public_Virtual_String_0;
+                private static readonly IntPtr NativeMethodInfoPtr_xmKBiotxHAgOzpCPivzXIBXgcAfM_Public_Object_0;
                 static ConfigNode() {
                     // The nested type is looked up by its runtime name under NodeGroup's class
                     // pointer, so NodeGroup's static constructor must have set that pointer first.
@@ -219,6 +233,21 @@ namespace Rewired.Utils.Classes.Data {
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_juCFKbGoPNFHuucnRGledkgVkHxeb_Internal_String_PropertyInfo_0, this.Pointer, (void**) array, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
+            }
+
+            static MemberInspector()
+            {
+                Il2CppClassPointerStore<MemberInspector>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SerializedObject>.NativeClassPtr, "MemberInspector");
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, "__9");
+                NativeFieldInfoPtr___9__63_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, "__9__63_0");
+                NativeFieldInfoPtr___9__63_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, "__9__63_1");
+                NativeFieldInfoPtr___9__63_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, "__9__63_2");
+                NativeFieldInfoPtr___9__63_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, "__9__63_3");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, false, "_ctor", "");
+                NativeMethodInfoPtr_DPGonHlzSHapWvoOfhKPXCTWSUlT_Internal_String_FieldInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, false, "DPGonHlzSHapWvoOfhKPXCTWSUlT", "");
+                NativeMethodInfoPtr_gGAauUriuXNvtqdSQYcsLBRUQYLr_Internal_Boolean_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, false, "gGAauUriuXNvtqdSQYcsLBRUQYLr", "");
+                NativeMethodInfoPtr_juCFKbGoPNFHuucnRGledkgVkHxeb_Internal_String_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, false, "juCFKbGoPNFHuucnRGledkgVkHxeb", "");
+                NativeMethodInfoPtr_NnLfgRhpbQVprakyweYkUFoentAp_Internal_Boolean_FieldInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemberInspector>.NativeClassPtr, false, "NnLfgRhpbQVprakyweYkUFoentAp", "");
             }
         }
     }

@@ -27,6 +27,46 @@ namespace Rewired.Utils.Classes.Data {
             // not as an empty object.
             return result == 0 ? null : new SerializedObject(result);
         }
+        private static readonly nint NativeFieldInfoPtr_cqKCpFgfzHHUrdKtsVnnUrictwAdA;
+        private static readonly nint NativeFieldInfoPtr_UcLFAZwXNbrdHClUgBCLVfSrOuRD;
+        private static readonly nint NativeFieldInfoPtr_WksaxyTlRelQREBqqxfjZZszXSog;
+        private static readonly nint NativeFieldInfoPtr_XNsNPGdxVkYcoFbCrKgJNYXsGnsd;
+        private static readonly nint NativeFieldInfoPtr_YegTsYsoCYruTxERGNixYoBFEkodA;
+        private static readonly nint nativeFieldsPtr;
+        private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Private_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Type_ObjectType_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Type_ObjectType_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_Add_Public_Void_String_Object_0;
+        private static readonly nint NativeMethodInfoPtr_Add_Public_Void_String_T_FieldOptions_0;
+        private static readonly nint NativeMethodInfoPtr_Add_Public_Void_Type_String_Object_FieldOptions_0;
+        private static readonly nint NativeMethodInfoPtr_bYLjjhQZIBdlGFzsJlRACbQHYTqS_Private_Virtual_Final_New_Void_XmlWriter_0;
+        private static readonly nint NativeMethodInfoPtr_dIWCKYJOPMiYSnngnMJwSXpcugmv_Private_Static_Boolean_Type_SerializedObject_byref_Object_NumberStyles_CultureInfo_0;
+        private static readonly nint NativeMethodInfoPtr_dWuTmzLNGcXjIkyVVPFeqgSytzxj_Private_Void_XmlWriter_0;
+        private static readonly nint NativeMethodInfoPtr_FromJson_Public_Static_SerializedObject_Type_String_0;
+        private static readonly nint NativeMethodInfoPtr_FromXml_Public_Static_SerializedObject_Type_String_0;
+        private static readonly nint NativeMethodInfoPtr_get_count_Public_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_Item_Public_get_Field_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_type_Public_get_Type_0;
+        private static readonly nint NativeMethodInfoPtr_get_xmlInfo_Public_get_XmlInfo_0;
+        private static readonly nint NativeMethodInfoPtr_lUPBTWNZOVYDNsAarkJswcdMSRbO_Private_Virtual_Final_New_Void_StringBuilder_Action_2_StringBuilder_Object_0;
+        private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_String_Object_0;
+        private static readonly nint NativeMethodInfoPtr_osxGBgDVsiOdouSmziFABrJIINNtA_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_oVxHoEsUQCfdrhovXTyQrTgqJFiS_Private_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_Rewired_Utils_Interfaces_IAddValue_System_Object__Add_Private_Virtual_Final_New_Void_Object_0;
+        private static readonly nint NativeMethodInfoPtr_RhQIqdlUpbBqwfcdQCkTzFhgtTdq_Private_Void_XmlWriter_0;
+        private static readonly nint NativeMethodInfoPtr_set_objectType_Public_set_Void_ObjectType_0;
+        private static readonly nint NativeMethodInfoPtr_set_xmlInfo_Public_set_Void_XmlInfo_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Utils_Classes_Data_SerializedObject_Field__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Field_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+        private static readonly nint NativeMethodInfoPtr_ToJsonString_Public_String_0;
+        private static readonly nint NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        private static readonly nint NativeMethodInfoPtr_ToXmlString_Public_String_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetDeserializedValue_Public_Boolean_Int32_byref_T_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetDeserializedValue_Public_Boolean_String_byref_T_0;
+        private static readonly nint NativeMethodInfoPtr_TryGetDeserializedValueByRef_Public_Boolean_String_byref_T_0;
+        private static readonly nint NativeMethodInfoPtr_UFqTlJLkvUBEveFFuOgrNIXFjBcD_Private_Static_Boolean_Type_Object_byref_Object_NumberStyles_CultureInfo_0;
+        private static readonly nint nativeParsePtr;
 
         /// <summary>
         /// Runs once before first use of the type: resolves the native class, runs its static
