@@ -303,6 +303,7 @@ public partial class ControllerInputManager : PlatformInputManager
         NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "SyncControllerLists", "");
         NativeMethodInfoPtr_TransferEntries_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_JoystickRecordState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "TransferEntries", "");
         NativeMethodInfoPtr_UpdateControllerEntry_Private_Void_ControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, false, "UpdateControllerEntry", "");
+        IdProviderFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputManager>.NativeClassPtr, "IdProvider");
     }
 
     /// <summary>

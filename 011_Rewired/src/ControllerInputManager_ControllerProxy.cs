@@ -197,6 +197,7 @@ public partial class ControllerInputManager : PlatformInputManager
             NativeMethodInfoPtr_upxhkADzKPMqcXrbCKDSsZPJwyar_Public_Static_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "upxhkADzKPMqcXrbCKDSsZPJwyar", "");
             NativeMethodInfoPtr_wbMSQMcuQJPlHrTGyrLjbvANnOED_Public_Int32_FavOCNuESZcLmjabTEmJVjlWsDdSA_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "wbMSQMcuQJPlHrTGyrLjbvANnOED", "");
             NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, false, "ybnbHTCCLZsuopDjalYXGBNJUBgQB", "");
+            MapFactoryFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "MapFactory");
         }
     }
 }

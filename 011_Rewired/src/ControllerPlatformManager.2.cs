@@ -108,6 +108,7 @@ public partial class ControllerPlatformManager : Rewired.PlatformInputManager
         NativeMethodInfoPtr_SetControllerState_Private_Void_ControllerRecord_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SetControllerState", "");
         NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerRecord_List_1_ControllerRecord_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "SyncControllerLists", "");
         NativeMethodInfoPtr_UpdateDevices_Private_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, false, "UpdateDevices", "");
+        nativeFallbackManagerFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPlatformManager>.NativeClassPtr, "FallbackManager");
     }
     
     /// <summary>

@@ -103,6 +103,9 @@ public partial class ControllerPlatformManager : PlatformInputManager
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "");
                 NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "");
                 NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "");
+                fourthFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "fourth");
+                secondFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "second");
+                thirdFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "third");
             }
 
             public JoystickRecordEnumerator(IntPtr pointer) : base(pointer)

@@ -214,10 +214,10 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			nativeLoopTypeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, "HlZVpNvHoyPJNGLkPUtGaAekOcYj");
 			// Methods are resolved by metadata token, so these values only hold for the exact game
 			// assembly they were taken from.
-			nativeGetCurrentSettingsMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664638u);
-			nativeConstructorMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664639u);
-			nativeUpdateLoopTypeMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664640u);
-			nativeRefreshMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664641u);
+			nativeGetCurrentSettingsMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664638);
+			nativeConstructorMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664639);
+			nativeUpdateLoopTypeMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664640);
+			nativeRefreshMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664641);
 		}
 
 		/// <summary>

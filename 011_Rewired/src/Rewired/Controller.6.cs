@@ -113,11 +113,11 @@ namespace Rewired
                 Controller.Element.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "bRCaParVBybHPeuVkOQBufZQhwKM");
                 Controller.Element.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "DusGtCkgQOWAVvwKCaVMIivlYreP");
                 Controller.Element.nativeCompoundFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, "gRyrbmbwnomBcQqECjGnkkRQvVNM");
-                Controller.Element.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663681U);
-                Controller.Element.NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663682U);
-                Controller.Element.NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_ControllerElementType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663683U);
-                Controller.Element.NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663684U);
-                Controller.Element.NativeMethodInfoPtr_JoinCompound_Internal_Void_CompoundElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663685U);
+                Controller.Element.NativeMethodInfoPtr_get_elementIdentifier_Public_get_ControllerElementIdentifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663681);
+                Controller.Element.NativeMethodInfoPtr_get_isMemberElement_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663682);
+                Controller.Element.NativeMethodInfoPtr__ctor_Internal_Void_Controller_Int32_String_ControllerElementType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663683);
+                Controller.Element.NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663684);
+                Controller.Element.NativeMethodInfoPtr_JoinCompound_Internal_Void_CompoundElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Element>.NativeClassPtr, 100663685);
             }
 
             /// <summary>

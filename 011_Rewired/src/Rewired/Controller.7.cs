@@ -118,6 +118,7 @@ public partial class Controller : Il2CppSystem.Object
         private static readonly IntPtr NativeMethodInfoPtr_pthNixvqgSVFTSWyuKFMFsMDFAtM_Private_Int32_Element_0;
         private static readonly IntPtr NativeMethodInfoPtr_ZlheqpXLdrewEdEWAtsMFBSSpKYv_Private_Int32_0;
 
+        private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
         /// <summary>
         /// Resolves the native class, its fields and its methods once per process. Fields are found
         /// by their native names and methods by metadata token, so both must match the loaded game

@@ -49,6 +49,13 @@ public partial class Controller : Il2CppSystem.Object
                 NativeMethodInfoPtr_Apply_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "Apply", "");
                 NativeMethodInfoPtr_get_Entries_Public_get_IList_1_ElementOptionsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "get_Entries", "");
                 NativeMethodInfoPtr_set_LoopType_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, false, "set_LoopType", "");
+                nativeEntriesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "Entries");
+                nativeLoopDelayFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "LoopDelay");
+                nativeLoopNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "LoopName");
+                nativeLoopRepeatFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "LoopRepeat");
+                nativeLoopStateFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "LoopState");
+                nativeSettingFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "Setting");
+                nativeTypeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementBase>.NativeClassPtr, "Type");
             }
 
             /// <summary>

@@ -250,6 +250,10 @@ namespace Rewired
                     
                     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+                    public AxisValues(IntPtr pointer) : base(pointer)
+                    {
+                    }
+
                     [CallerCount(12)]
                     [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     public unsafe AxisValues() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AxisData.AxisValues>.NativeClassPtr))

@@ -361,6 +361,10 @@ namespace Rewired
 
 				private static readonly nint NativeMethodInfoPtr_StringValue_Internal_String_0;
 
+				public PredicateCache(nint pointer) : base(pointer)
+				{
+				}
+
 				[Il2CppInterop.Common.Attributes.CallerCount(12)]
 				[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 				public unsafe PredicateCache() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.DeviceStatus.PredicateCache>.NativeClassPtr))

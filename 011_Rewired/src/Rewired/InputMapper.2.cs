@@ -58,6 +58,7 @@ namespace Rewired
 			NativeFieldInfoPtr_Field7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Field7");
 			NativeMethodInfoPtr_CheckContext_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "CheckContext", "");
 			NativeMethodInfoPtr_GetStaticValue_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "GetStaticValue", "");
+			ContextFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "Context");
 		}
 
 		/// <summary>

@@ -406,6 +406,10 @@ namespace Rewired
       /// </summary>
       private static readonly nint NativeMethodInfoPtr__ctor_Internal_Void_InputMapper_0;
 
+      public TimedOutEventData(nint pointer) : base(pointer)
+      {
+      }
+
       static TimedOutEventData()
       {
           Il2CppClassPointerStore<TimedOutEventData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, "TimedOutEventData");

@@ -323,6 +323,7 @@ namespace Rewired
 				private static readonly IntPtr NativeFieldInfoPtr_fTeeCNaaKFqSkxtPqvEtqIhKeEZw;
 				private static readonly IntPtr NativeMethodInfoPtr_aXCGKoeiYICjvxuiUBiGMLwuiIojA_Internal_Boolean_ElementAssignmentConflictInfo_0;
 
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 				/// <summary>
 				/// The order matters: the class pointer must be set and the class initialized
 				/// before the field and method handles below are fetched from it.
@@ -352,6 +353,8 @@ namespace Rewired
 			/// </summary>
 			internal sealed class GenericMethodCache<T0>
 			{
+				private static readonly nint FallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConflictDetection>.NativeClassPtr, true, "Fallback", "");
+
 				/// <summary>
 				/// The generic definition is reflected, closed over T0's native type, and turned
 				/// back into a native method pointer, so T0 must already have a registered native

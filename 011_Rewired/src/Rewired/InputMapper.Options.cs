@@ -10,6 +10,8 @@ public sealed partial class InputMapper
 	public partial class Options : global::Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_InternalMethod_Internal_Void_0;
+		private static readonly nint nativeFieldInfoPtrActiveLayoutName;
+		private static readonly nint nativeFieldInfoPtrDelegateTable;
 		/// <summary>
 		/// Runs once, before first use of the type, and fills every native pointer that the members
 		/// below rely on. The order matters. The nested class can only be found through the outer
@@ -76,6 +78,8 @@ public sealed partial class InputMapper
 			NativeMethodInfoPtr_InternalMethod_Internal_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.InputMapper.Options>.NativeClassPtr, 100665468);
 			NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.InputMapper.Options>.NativeClassPtr, 100665469);
 			NativeMethodInfoPtr_BELTbSgwkFTmWjWthAZqkRfiaOfn_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Options>.NativeClassPtr, false, "BELTbSgwkFTmWjWthAZqkRfiaOfn", "");
+			nativeFieldInfoPtrActiveLayoutName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Options>.NativeClassPtr, "ActiveLayoutName");
+			nativeFieldInfoPtrDelegateTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Options>.NativeClassPtr, "DelegateTable");
 		}
 
 		/// <summary>

@@ -169,7 +169,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			// resolves its own native method.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DelegateCache<T0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T0>(intPtr, returnNewInstance: false, unbox: true);
+			return IL2CPP.PointerToValueGeneric<T0>(intPtr, false, true);
 		}
 
 		[CallerCount(3)]

@@ -206,6 +206,9 @@ public sealed partial class Player : Il2CppSystem.Object
 			private static readonly IntPtr NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo;
 			private static readonly IntPtr NativeFieldInfoPtr_SjxFDwEiWepAgvMMKnJlkWkUagniA;
 			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+			private static readonly nint indexFieldInfoPtr;
+			private static readonly nint joysticksFieldInfoPtr;
+			private static readonly nint stateFieldInfoPtr;
 
 			static ControllerEnumerator()
 			{
@@ -216,6 +219,9 @@ public sealed partial class Player : Il2CppSystem.Object
 			    NativeFieldInfoPtr_SdJhWFUIAWIBQyjeGUGnaXLpVTGo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "SdJhWFUIAWIBQyjeGUGnaXLpVTGo");
 			    NativeFieldInfoPtr_SjxFDwEiWepAgvMMKnJlkWkUagniA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "SjxFDwEiWepAgvMMKnJlkWkUagniA");
 			    NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "WZxUBjQUIZNJjosRArwcpADnQfmQ");
+			    indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "index");
+			    joysticksFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "joysticks");
+			    stateFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "state");
 			}
 		}
 

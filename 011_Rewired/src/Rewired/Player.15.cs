@@ -270,6 +270,10 @@ namespace Rewired
             [global::System.SerializableAttribute()]
             public sealed partial class CallbackCache : Il2CppSystem.Object
             {
+                public CallbackCache(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 [global::Il2CppInterop.Common.Attributes.CallerCount(12)]
                 [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 public unsafe CallbackCache() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.CallbackCache>.NativeClassPtr))

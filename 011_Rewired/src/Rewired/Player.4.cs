@@ -136,6 +136,25 @@ namespace Rewired
 						Rewired.Player.ControllerHelper.ControllerPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665595);
 						Rewired.Player.ControllerHelper.CustomControllerPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665596);
 						Rewired.Player.ControllerHelper.KeyboardPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665597);
+						AddCustomControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "AddCustomController", "");
+						AddJoystickMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "AddJoystick", "");
+						ClearCustomControllersMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ClearCustomControllers", "");
+						ClearJoysticksMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ClearJoysticks", "");
+						ConstructorMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "Constructor", "");
+						ControllerTypeCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ControllerTypeCallback", "");
+						FindLastActiveControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "FindLastActiveController", "");
+						GetJoystickMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetJoystickMap", "");
+						GetKeyboardMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetKeyboardMap", "");
+						GetMouseMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetMouseMap", "");
+						InternalDoubleInt32MethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "InternalDoubleInt32", "");
+						InternalVoidMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "InternalVoid", "");
+						KeyboardCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "KeyboardCallback", "");
+						MouseCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "MouseCallback", "");
+						ProcessKeyboardMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ProcessKeyboardMap", "");
+						RemoveCustomControllerByIdMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveCustomControllerById", "");
+						RemoveCustomControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveCustomController", "");
+						RemoveJoystickByIdMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveJoystickById", "");
+						RemoveJoystickMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveJoystick", "");
 					}
 
 					/// <summary>

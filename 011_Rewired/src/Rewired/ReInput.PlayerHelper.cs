@@ -301,10 +301,16 @@ namespace Rewired
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 }
 
+                public JoystickBinder(IntPtr pointer) : base(pointer)
+                {
+                }
+
                 static JoystickBinder()
                 {
                     Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "JoystickBinder");
                     NativeMethodInfoPtr__ctor_Public_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr, false, "_ctor", "");
+                    NativeFirstFieldInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr, false, "Ptr", "");
+                    NativeSecondFieldInfoPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JoystickBinder>.NativeClassPtr, false, "oPtr", "");
                 }
             }
         }

@@ -142,6 +142,16 @@ namespace Rewired.Data
                 UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, 100667073);
                 UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_InputAction__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, 100667074);
                 UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UserData.CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, 100667075);
+                currentActionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "currentAction");
+                eleventhFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "eleventh");
+                enabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "enabled");
+                fifthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "fifth");
+                finishedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "finished");
+                ninthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "ninth");
+                sixthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "sixth");
+                sourceFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "source");
+                tenthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "tenth");
+                versionFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CkumkedhOPyZWMsSCbbtNcapPYBt>.NativeClassPtr, "version");
             }
 
             /// <summary>

@@ -184,9 +184,12 @@ namespace Rewired.Data
 			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
 			private static readonly IntPtr NativeFieldInfoPtr_YExlmGDNltocEnHAwBeEtqRNvjtG;
 
+			private static readonly IntPtr limitFieldPtr;
+
 			static CategorySettings()
 			{
 			    Il2CppClassPointerStore<CategorySettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserData>.NativeClassPtr, "CategorySettings");
+			    limitFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "limit");
 			    NativeFieldInfoPtr_iJmPeZOEUDoRBiRNbgvNicASMoCg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "iJmPeZOEUDoRBiRNbgvNicASMoCg");
 			    NativeFieldInfoPtr_MnYgzlHKQTkEMcoLjElqTHbTaloqB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "MnYgzlHKQTkEMcoLjElqTHbTaloqB");
 			    NativeFieldInfoPtr_nSUrZxEXzavUoADPMRQjSFRjWJCe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CategorySettings>.NativeClassPtr, "nSUrZxEXzavUoADPMRQjSFRjWJCe");

@@ -14,6 +14,11 @@ namespace Rewired.Data {
         private IList<ControllerMap_Editor> _controllerMapEditorHistory;
         private IList<ControllerMapLayoutManager_RuleSet_Editor> _layoutManagerRuleSets;
         private IList<ControllerMapEnabler_RuleSet_Editor> _enablerRuleSets;
+        private ConfigVars _configVars;
+        private List<InputMapCategory> _keyboardMapDefaultsCategories = new List<InputMapCategory>();
+        private List<InputAction> _actions = new List<InputAction>();
+        private List<InputBehavior> _inputBehaviors = new List<InputBehavior>();
+        private string[] playerNames = new string[0];
 
         internal IList<InputMapCategory> InputMapCategories { get; private set; }
 

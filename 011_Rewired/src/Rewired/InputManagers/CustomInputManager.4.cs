@@ -200,6 +200,10 @@ namespace Rewired.InputManagers
                 NativeMethodInfoPtr_vaOIFRGxbdKoLEgGssNuRmcCjDZib_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "vaOIFRGxbdKoLEgGssNuRmcCjDZib", "");
                 NativeMethodInfoPtr_ybnbHTCCLZsuopDjalYXGBNJUBgQB_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "ybnbHTCCLZsuopDjalYXGBNJUBgQB", "");
                 NativeMethodInfoPtr_YFWSgZjmGVELSkNRaeHzbYhfalbmb_Public_Static_Int32_VhuORcwOtchPJHawCBzuStxOjYPg_VhuORcwOtchPJHawCBzuStxOjYPg_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, false, "YFWSgZjmGVELSkNRaeHzbYhfalbmb", "");
+                axisValuesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "axisValues");
+                buttonStatesFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "buttonStates");
+                isConnectedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "isConnected");
+                productIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "productId");
             }
 
             /// <summary>

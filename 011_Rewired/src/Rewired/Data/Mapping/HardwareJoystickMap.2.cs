@@ -294,6 +294,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			private static readonly IntPtr NativeFieldInfoPtr_vlKNKCRsutiDFTpGUePQYMYDAYSAA;
 			private static readonly IntPtr NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod;
 			private static readonly IntPtr NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ;
+			private static readonly nint indexFieldInfoPtr;
 
 			static JoystickAxisData()
 			{
@@ -303,6 +304,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 			    NativeFieldInfoPtr_vlKNKCRsutiDFTpGUePQYMYDAYSAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "vlKNKCRsutiDFTpGUePQYMYDAYSAA");
 			    NativeFieldInfoPtr_wJTWLyjONHFgHeBKAIPKASAefYod = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "wJTWLyjONHFgHeBKAIPKASAefYod");
 			    NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "WZxUBjQUIZNJjosRArwcpADnQfmQ");
+			    indexFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickAxisData>.NativeClassPtr, "index");
 			}
 		}
 	}

@@ -91,6 +91,8 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
             private static readonly IntPtr NativeFieldInfoPtr_sourceHatType;
             private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
             
+            private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static Axis()
             {
                 // The static constructor must resolve the parent class pointer first; the nested

@@ -163,6 +163,10 @@ namespace Rewired.Utils.Classes.Data {
 
             private static readonly IntPtr NativeMethodInfoPtr_juCFKbGoPNFHuucnRGledkgVkHxeb_Internal_String_PropertyInfo_0;
 
+            public MemberInspector(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(12)]
             [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe MemberInspector()
