@@ -156,6 +156,16 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
+
+			static TransformState()
+			{
+			    Il2CppClassPointerStore<TransformState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TransformGroup>.NativeClassPtr, "TransformState");
+			    NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformState>.NativeClassPtr, false, "_ctor", "");
+			}
+
+			public TransformState(nint pointer) : base(pointer)
+			{
+			}
 		}
 
 		private static readonly nint nativeSettingsByIdField;
@@ -204,10 +214,10 @@ public sealed partial class InputActionWrapper : Il2CppSystem.Object
 			nativeLoopTypeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, "HlZVpNvHoyPJNGLkPUtGaAekOcYj");
 			// Methods are resolved by metadata token, so these values only hold for the exact game
 			// assembly they were taken from.
-			nativeGetCurrentSettingsMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664638u);
-			nativeConstructorMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664639u);
-			nativeUpdateLoopTypeMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664640u);
-			nativeRefreshMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664641u);
+			nativeGetCurrentSettingsMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664638);
+			nativeConstructorMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664639);
+			nativeUpdateLoopTypeMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664640);
+			nativeRefreshMethod = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::InputActionWrapper.TransformGroup>.NativeClassPtr, 100664641);
 		}
 
 		/// <summary>

@@ -10,6 +10,38 @@ namespace Rewired
     {
 				public sealed partial class ControllerHelper : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_bWHHxbNTaZbcfWfHvAAaRseUUSll;
+					private static readonly IntPtr NativeFieldInfoPtr_dDtqcBvMwmEFFOFefoGbNAHKNBjN;
+					private static readonly IntPtr NativeFieldInfoPtr_DdUbGjKleccoEEKpeAuhUgQAqOxUb;
+					private static readonly IntPtr NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP;
+					private static readonly IntPtr NativeFieldInfoPtr_fKPTaGOsJQJDuWuyPMcioWRYBjpA;
+					private static readonly IntPtr NativeFieldInfoPtr_IfbeCvjomuETiLtPIEzSLZUVijWTA;
+					private static readonly IntPtr NativeFieldInfoPtr_ISgPzGYboiIhFgiNjcMtEsTkpsEy;
+					private static readonly IntPtr NativeFieldInfoPtr_IUQDipwZpMtYertXpdslkZzeHRdc;
+					private static readonly IntPtr NativeFieldInfoPtr_RYsInFgsmDvymDReXbJJUfJFFuRG;
+					private static readonly IntPtr NativeFieldInfoPtr_TmPHaeNfhWbzDhGjfrnDIbRoMxjJ;
+					private static readonly IntPtr NativeFieldInfoPtr_vEjNdyMlbnAguzWxuALNBihoJtuqA;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_pedVnniFqAZbQLDQPwEqcyYTEHpj_hTAdhIUpeDPjUbONuGtiEVDfJVNAb_hPsVhQrSYbflZbuGLfTXthREfpTI_0;
+					private static readonly IntPtr NativeMethodInfoPtr_bMCDGLYlUrREJXzpmWqLojugpsDQ_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DlOcBxHPdAqCQtvMhMgOyiybebYJ_Internal_Void_Joystick_0;
+					private static readonly IntPtr NativeMethodInfoPtr_dsxqzHnyPxjQRSFsWrxRrfCuBBUM_Internal_Void_Joystick_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_EZTAcjZOvtXyNrCepAYLEWzoQGLI_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_FiawEtLfhyfUDmUwMKJyiOBbtIRd_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_fYacOaXPlzPlsvgWlcBlOSmSiVOCA_Private_Static_Void_Keyboard_ControllerMap_ActionElementMap_qzmLQgRWpchbDgClEDiSMEkTDNSiA_ButtonStateFlags_0;
+					private static readonly IntPtr NativeMethodInfoPtr_kaqwuqTobwsZGxagsYeeOqYiBpZGA_Private_get_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_KeyboardMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_mjEHjlPKKwdMedhLAbaDYkxOddQU_Internal_Void_Keyboard_JAFLLaLMOTheeCATDFdgapqIJtSGA_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_pvuCTbHhMNhvcptUyBmpUBPDKATI_Private_get_QfHMjkDLMVoQoKBfPmhUcimMsTsE_2_Joystick_JoystickMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_qCdlPnWtBvGqRGRHZbIiacvuAhpO_Private_Void_ControllerType_byref_Controller_byref_Double_0;
+					private static readonly IntPtr NativeMethodInfoPtr_qUHeETIHpGCWkkwFkuALYmcdVuKV_Private_get_mhYNhvxawzIPzeNANhBWGqcTRYHAb_1_MouseMap_0;
+					private static readonly IntPtr NativeMethodInfoPtr_QzHtgpXmkZcvrsYFhtVTaAjxOqdY_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_rGqQRLGcwRBGaxZYXaEtQYeshZjO_Internal_Double_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_RKfBhBDsgPiCDEqdcINshnWClvsKc_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_tdcaRyBubGfMOIFqteGJJELCwjEk_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ubVATWBcMKhlZbXyRSlEfBqIftsbb_Internal_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_vTvvWflYzHpUpGjGjSMvZNHarfAL_Internal_Void_CustomController_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_CustomController_0;
+					private static readonly IntPtr NativeMethodInfoPtr_zYhRMLNRyZqfDyMJdVoIGzaoDaaV_Internal_Void_Int32_0;
 					/// <summary>
 					/// The static constructor runs once, before first use of the type. It fills
 					/// every native field and method handle the accessors below depend on, so no
@@ -104,6 +136,25 @@ namespace Rewired
 						Rewired.Player.ControllerHelper.ControllerPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665595);
 						Rewired.Player.ControllerHelper.CustomControllerPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665596);
 						Rewired.Player.ControllerHelper.KeyboardPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper>.NativeClassPtr, 100665597);
+						AddCustomControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "AddCustomController", "");
+						AddJoystickMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "AddJoystick", "");
+						ClearCustomControllersMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ClearCustomControllers", "");
+						ClearJoysticksMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ClearJoysticks", "");
+						ConstructorMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "Constructor", "");
+						ControllerTypeCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ControllerTypeCallback", "");
+						FindLastActiveControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "FindLastActiveController", "");
+						GetJoystickMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetJoystickMap", "");
+						GetKeyboardMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetKeyboardMap", "");
+						GetMouseMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "GetMouseMap", "");
+						InternalDoubleInt32MethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "InternalDoubleInt32", "");
+						InternalVoidMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "InternalVoid", "");
+						KeyboardCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "KeyboardCallback", "");
+						MouseCallbackMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "MouseCallback", "");
+						ProcessKeyboardMapMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "ProcessKeyboardMap", "");
+						RemoveCustomControllerByIdMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveCustomControllerById", "");
+						RemoveCustomControllerMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveCustomController", "");
+						RemoveJoystickByIdMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveJoystickById", "");
+						RemoveJoystickMethodPtr = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, true, "RemoveJoystick", "");
 					}
 
 					/// <summary>
