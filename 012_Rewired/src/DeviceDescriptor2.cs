@@ -94,7 +94,7 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 			// The field offset is looked up at run time rather than fixed, so the read follows
 			// whatever layout the loaded native class reports; the slot holds a pointer to a
 			// native string, converted to a managed copy on each read.
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawLabel);
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawLabel);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 		}
 		set
@@ -111,10 +111,10 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		get
 		{
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawIdentifier);
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawIdentifier);
 			// The identifier is stored inline as a value, so it is copied straight out of the
 			// object with no boxing or barrier.
-			return *(Il2CppSystem.Guid*)field;
+			return *(Il2CppSystem.Guid*)@field;
 		}
 		set
 		{
@@ -126,8 +126,8 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		get
 		{
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawIndex);
-			return *(int*)field;
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawIndex);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -139,8 +139,8 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		get
 		{
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawMode);
-			return *(ControllerInfo*)field;
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawMode);
+			return *(ControllerInfo*)@field;
 		}
 		set
 		{
@@ -152,8 +152,8 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		get
 		{
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawLevel);
-			return *(int*)field;
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawLevel);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -165,8 +165,8 @@ public class DeviceDescriptor2 : Il2CppSystem.Object
 	{
 		get
 		{
-			byte* field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawHandle);
-			return *(DeviceHandle3*)field;
+			byte* @field = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RawHandle);
+			return *(DeviceHandle3*)@field;
 		}
 		set
 		{

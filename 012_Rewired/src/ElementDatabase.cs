@@ -1,3 +1,4 @@
+using System;
 /// <summary>
 /// This is a managed view of a native static table of controller elements. The native method
 /// handles are held here, but no wrapper that calls them is shown.
