@@ -7,6 +7,11 @@ public abstract partial class InteropObjectBase : Il2CppSystem.Object
 {
     public partial struct NativeDeviceDescriptor
     {
+        private static readonly IntPtr NativeFieldInfoPtr_iUZPanFNGgYmhiAjRyIqaFUSAbgv;
+        private static readonly IntPtr NativeFieldInfoPtr_wPEkqBJIPpEjwNQRIbPjhTlnvmtOA;
+        private static readonly IntPtr NativeFieldInfoPtr_aKxcFpRbdQyINXwDNdgmPlNWGbMkA;
+        private static readonly IntPtr NativeFieldInfoPtr_NjTaxgEbWLzEHLReHAJBmMTkLGSC;
+
         static NativeDeviceDescriptor()
         {
             // The native type is nested, so it is resolved by name inside the already resolved

@@ -321,7 +321,7 @@ public abstract partial class InteropObjectBase : Il2CppSystem.Object
 		}
 	}
 
-	public sealed partial class NativeFieldTable : Il2CppSystem.ValueType
+	public sealed partial class FlagWordRecord : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr firstWordFieldPtr;
 

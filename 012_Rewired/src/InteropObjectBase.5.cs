@@ -4,6 +4,17 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public abstract partial class InteropObjectBase : Il2CppSystem.Object {
     public sealed partial class FlagWordRecord : Il2CppSystem.ValueType {
+        private static readonly nint NativeFieldInfoPtr_HdiXDAKYXgINYdUIRFftSoUiBfqP;
+        private static readonly nint NativeFieldInfoPtr_VpANdjgRGIUXSNloZTgZovJusCZg;
+        private static readonly nint NativeFieldInfoPtr_aOylDrvHSAWgwIZYPRfBHnigIJXhA;
+        private static readonly nint NativeFieldInfoPtr_VeCijpBlUDRACDgLUrnIqbQWWCQoA;
+        private static readonly nint NativeFieldInfoPtr_rInHYyBYbmfxanxmMWXouRfbCKKy;
+        private static readonly nint NativeFieldInfoPtr_IMiZGDXhhCAAgURhSactuRpsGRBf;
+        private static readonly nint NativeFieldInfoPtr_ZwMTsqbnXYXWjkrcpDxToSeISNIc;
+        private static readonly nint NativeFieldInfoPtr_aSRFJPGHcSVMhwPUDhwyMHdieRYS;
+        private static readonly nint NativeFieldInfoPtr_VkbgzBBiMrnapEAISKNgoIcLOTLUA;
+        private static readonly nint NativeFieldInfoPtr_cQXjUqrRXDlbmqKWpOmuJJpPRKaC;
+
         /// <summary>
         /// Resolves the native nested type and every field handle once, in this order: the class
         /// pointer must be stored before any field lookup uses it, and class init runs before any

@@ -5,6 +5,9 @@ public abstract partial class InteropObjectBase : Il2CppSystem.Object
 {
 	public partial struct WordPairUnion
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_cHYOHKmvkFLGrTTOayVjGhwGEzsd;
+		private static readonly IntPtr NativeMethodInfoPtr_wsQrRKfNCujePrARizKbQgCiHNRH_Public_get_UInt32_0;
+
 		/// <summary>
 		/// Runs once before the struct is first used. Every lookup below reads this class pointer,
 		/// so it must be stored and initialized first.

@@ -7,6 +7,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 	{
 		public partial struct PackedRecord
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_lrRektmzPkQVClNyrUyAoNmAdatW;
+			private static readonly IntPtr NativeFieldInfoPtr_vduLgtmvEJkeJTMlgHCScdBjWdEt;
+
 			/// <summary>
 			/// Resolves the nested native type and its four field handles once, before first use of
 			/// the struct.
