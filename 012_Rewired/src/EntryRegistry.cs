@@ -114,7 +114,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
-				return *(int*)(void*)field;
+				return *(int*)(void*)@field;
 			}
 			// Plain value fields hold no references, so they are written straight into memory
 			// without a write barrier.
@@ -129,7 +129,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
-				return *(int*)(void*)field;
+				return *(int*)(void*)@field;
 			}
 			set
 			{
@@ -145,7 +145,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
-				return *(bool*)(void*)field;
+				return *(bool*)(void*)@field;
 			}
 			set
 			{
@@ -247,7 +247,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Width));
-				return *(int*)(void*)field;
+				return *(int*)(void*)@field;
 			}
 			set
 			{
@@ -263,7 +263,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
-				return *(uint*)(void*)field;
+				return *(uint*)(void*)@field;
 			}
 			set
 			{
@@ -324,7 +324,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
-				return *(uint*)(void*)field;
+				return *(uint*)(void*)@field;
 			}
 			set
 			{
@@ -526,7 +526,7 @@ public class EntryRegistry : Il2CppSystem.Object
 			get
 			{
 				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Comparison));
-				return *(Il2CppSystem.StringComparison*)(void*)field;
+				return *(Il2CppSystem.StringComparison*)(void*)@field;
 			}
 			set
 			{
