@@ -34,5 +34,19 @@ namespace Tests.Part012
             Assert.Equal(0x1000, (int)RawDeviceFlags.ExclusiveInputSink);
             Assert.Equal(RawDeviceFlags.CaptureMouse, RawDeviceFlags.NoHotKeys);
         }
+        [Fact]
+        public void InteropRecordFieldsEachKeepTheirOwnValue()
+        {
+            // FlagWordRecord's handles are resolved in its static constructor and read by its
+            // accessors; each accessor must reach its own native field.
+            var record = new InteropObjectBase.FlagWordRecord(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InteropObjectBase.FlagWordRecord>.NativeClassPtr));
+            var values = new Il2CppStructArray<uint>(2);
+            record.FirstWord = 0xBEEF;
+            record.ByteValue = 7;
+            record.ValueArray = values;
+            Assert.Equal(0xBEEF, record.FirstWord);
+            Assert.Equal(7, record.ByteValue);
+            Assert.Equal(values.Pointer, record.ValueArray.Pointer);
+        }
     }
 }
