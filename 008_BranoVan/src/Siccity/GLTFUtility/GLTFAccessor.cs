@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace Siccity.GLTFUtility
@@ -6,6 +7,15 @@ namespace Siccity.GLTFUtility
     [Serializable]
     public partial class GLTFAccessor : GLTFProperty
     {
+        public GLTFAccessor(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public GLTFAccessor() : base(ClassInjector.DerivedConstructorPointer<GLTFAccessor>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
+        }
+
         public int bufferView;
         public int byteOffset;
         public string type;

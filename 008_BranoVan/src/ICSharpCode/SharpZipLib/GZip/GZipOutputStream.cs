@@ -5,6 +5,7 @@ namespace ICSharpCode.SharpZipLib.GZip
     using global::System.Collections.Generic;
     using global::System.Diagnostics;
     using global::System.Linq;
+    using global::ICSharpCode.SharpZipLib.Checksum;
     using global::Il2CppInterop.Common;
     using global::Il2CppInterop.Common.Attributes;
     using global::Il2CppInterop.Runtime;
