@@ -8,10 +8,13 @@ namespace LiteNetLib.Utils;
 /// </summary>
 public class NetSerializer : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static NetSerializer()
     {
         Il2CppClassPointerStore<NetSerializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "LiteNetLib.Utils", "NetSerializer");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetSerializer>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetSerializer>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     /// <summary>
@@ -19,5 +22,14 @@ public class NetSerializer : Il2CppSystem.Object
     /// </summary>
     public NetSerializer(IntPtr pointer) : base(pointer)
     {
+    }
+
+    /// <summary>
+    /// Allocates the native object, then runs its native constructor on it.
+    /// </summary>
+    public unsafe NetSerializer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetSerializer>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
