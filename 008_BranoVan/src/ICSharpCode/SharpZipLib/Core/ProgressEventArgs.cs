@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Core;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's ProgressEventArgs: the progress of a file operation.
+/// Proxy of the game's native ProgressEventArgs (the arguments of a progress event); members forward to the native object.
 /// </summary>
 public class ProgressEventArgs : Il2CppSystem.EventArgs
 {
@@ -14,8 +14,10 @@ public class ProgressEventArgs : Il2CppSystem.EventArgs
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProgressEventArgs>.NativeClassPtr);
     }
 
-    public ProgressEventArgs(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public ProgressEventArgs(IntPtr pointer) : base(pointer)
     {
     }
 }

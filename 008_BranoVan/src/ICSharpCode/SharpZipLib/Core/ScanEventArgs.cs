@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Core;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's ScanEventArgs: the file name of a scan event.
+/// Proxy of the game's native ScanEventArgs (the arguments of a file or directory scan event); members forward to the native object.
 /// </summary>
 public class ScanEventArgs : Il2CppSystem.EventArgs
 {
@@ -14,8 +14,10 @@ public class ScanEventArgs : Il2CppSystem.EventArgs
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScanEventArgs>.NativeClassPtr);
     }
 
-    public ScanEventArgs(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public ScanEventArgs(IntPtr pointer) : base(pointer)
     {
     }
 }

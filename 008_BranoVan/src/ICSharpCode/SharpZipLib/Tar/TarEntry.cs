@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Tar;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's TarEntry: one entry of a tar archive.
+/// Proxy of the game's native TarEntry (one entry of a tar archive); members forward to the native object.
 /// </summary>
 public class TarEntry : Il2CppSystem.Object
 {
@@ -14,8 +14,10 @@ public class TarEntry : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TarEntry>.NativeClassPtr);
     }
 
-    public TarEntry(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public TarEntry(IntPtr pointer) : base(pointer)
     {
     }
 }

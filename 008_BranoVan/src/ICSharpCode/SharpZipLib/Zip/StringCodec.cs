@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Zip;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's StringCodec: the text encoding of entry names and comments.
+/// Proxy of the game's native StringCodec (the encoder of entry names and comments); members forward to the native object.
 /// </summary>
 public class StringCodec : Il2CppSystem.Object
 {
@@ -14,8 +14,10 @@ public class StringCodec : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringCodec>.NativeClassPtr);
     }
 
-    public StringCodec(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public StringCodec(IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -1,8 +1,7 @@
 namespace ICSharpCode.SharpZipLib.Zip;
 
 /// <summary>
-/// The game's copy of SharpZipLib's UseZip64 enum, read by value from native fields and results, so
-/// it keeps the native int layout. No value is named by the code.
+/// The game's native UseZip64 enum (when entries are written in Zip64 form).
 /// </summary>
 public enum UseZip64
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Zip;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's ZipEntry: one entry of a zip archive.
+/// Proxy of the game's native ZipEntry (one entry of a zip archive); members forward to the native object.
 /// </summary>
 public class ZipEntry : Il2CppSystem.Object
 {
@@ -14,8 +14,10 @@ public class ZipEntry : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZipEntry>.NativeClassPtr);
     }
 
-    public ZipEntry(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public ZipEntry(IntPtr pointer) : base(pointer)
     {
     }
 }
