@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;
-using UnityEngine.AddressableAssets;
 
 /// <summary>
 /// Wrapper over the native Achievement object; every member reads or writes the native instance

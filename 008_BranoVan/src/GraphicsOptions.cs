@@ -1,7 +1,6 @@
 using System;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine;
-using UnityEngine.Experimental.Rendering;
 
 [Serializable]
 public class GraphicsOptions : OptionsData

@@ -15,7 +15,7 @@ using Debug = UnityEngine.Debug;
 using Enum = System.Enum;
 using Random = System.Random;
 using Type = System.Type;
-using Il2CppInterop.Runtime.Attributes;
+using MelonLoader;
 using UObject = UnityEngine.Object;
 
 /// <summary>

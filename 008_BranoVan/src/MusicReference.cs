@@ -5,7 +5,6 @@ using System;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine.Audio;
-using UnityEngine.AddressableAssets;
 
 using Object = Il2CppSystem.Object;
 using UnityEngine.SceneManagement;

@@ -1,4 +1,4 @@
-using Il2CppInterop.Runtime.Injection;
+using MelonLoader;
 using System;
 using UnityEngine;
 

@@ -12,5 +12,11 @@ namespace TMPro
         }
 
         public TMP_Text(IntPtr pointer) : base(pointer) { }
+
+        public virtual string text
+        {
+            get => GetValue("text", "");
+            set => SetValue("text", value);
+        }
     }
 }

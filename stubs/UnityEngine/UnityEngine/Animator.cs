@@ -12,5 +12,17 @@ namespace UnityEngine
         }
 
         public Animator(IntPtr pointer) : base(pointer) { }
+
+        public float speed
+        {
+            get => GetValue("speed", 1f);
+            set => SetValue("speed", value);
+        }
+
+        /// <summary>A trigger is kept set until the controller would use it; there is no controller here.</summary>
+        public void SetTrigger(string name) => SetValue("trigger:" + name, true);
+
+        /// <summary>There are no animation clips: every layer is in an empty state of no length.</summary>
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => default;
     }
 }

@@ -12,5 +12,14 @@ namespace UnityEngine
         }
 
         public AudioSource(IntPtr pointer) : base(pointer) { }
+
+        public float pitch
+        {
+            get => GetValue("pitch", 1f);
+            set => SetValue("pitch", value);
+        }
+
+        /// <summary>There is no audio: the clip plays nothing.</summary>
+        public void PlayOneShot(AudioClip clip, float volumeScale) { }
     }
 }

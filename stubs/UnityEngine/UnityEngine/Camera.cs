@@ -12,5 +12,16 @@ namespace UnityEngine
         }
 
         public Camera(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The first enabled camera tagged MainCamera, as the engine finds it.</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (var camera in FindObjectsOfType<Camera>())
+                    if (camera.isActiveAndEnabled && camera.gameObject.CompareTag("MainCamera")) return camera;
+                return null;
+            }
+        }
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
     public class CreateAssetMenuAttribute : Attribute
     {
         public CreateAssetMenuAttribute(params object[] args) { }
+
+        public string menuName { get; set; }
     }
 }

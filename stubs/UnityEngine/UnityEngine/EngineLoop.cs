@@ -180,7 +180,7 @@ namespace UnityEngine
         }
 
         /// <summary>Steps a coroutine until it waits: null or any other value waits a frame, WaitForSeconds waits on stand-in time,
-        /// a Coroutine waits for that coroutine, an IEnumerator (WaitUntil, a nested routine) runs inside this one.</summary>
+        /// a Coroutine waits for that coroutine, an IEnumerator (WaitUntil, a nested routine, managed or native) runs inside this one.</summary>
         private static void Advance(Coroutine co)
         {
             while (!co.Done && co.Ready())
@@ -216,6 +216,10 @@ namespace UnityEngine
                         break;
                     case IEnumerator nested:
                         co.Stack.Push(nested);
+                        co.Ready = () => true;
+                        break;
+                    case Il2CppSystem.Collections.IEnumerator native:
+                        co.Stack.Push(new MonoBehaviour.Il2CppEnumerator(native));
                         co.Ready = () => true;
                         break;
                     default:

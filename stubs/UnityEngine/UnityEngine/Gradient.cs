@@ -12,5 +12,7 @@ namespace UnityEngine
         }
 
         public Gradient(IntPtr pointer) : base(pointer) { }
+
+        public Gradient() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Gradient>.NativeClassPtr)) { }
     }
 }

@@ -12,5 +12,17 @@ namespace UnityEngine
         }
 
         public Light(IntPtr pointer) : base(pointer) { }
+
+        public float intensity
+        {
+            get => GetValue("intensity", 1f);
+            set => SetValue("intensity", value);
+        }
+
+        public Texture cookie
+        {
+            get => GetValue<Texture>("cookie");
+            set => SetValue("cookie", value);
+        }
     }
 }

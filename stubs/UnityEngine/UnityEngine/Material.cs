@@ -12,5 +12,11 @@ namespace UnityEngine
         }
 
         public Material(IntPtr pointer) : base(pointer) { }
+
+        public void SetFloat(string name, float value) => SetValue("float:" + name, value);
+
+        public void SetVector(string name, Vector4 value) => SetValue("vector:" + name, value);
+
+        public Vector4 GetVector(string name) => GetValue<Vector4>("vector:" + name);
     }
 }

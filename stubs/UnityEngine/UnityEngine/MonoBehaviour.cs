@@ -67,7 +67,7 @@ namespace UnityEngine
         public static void print(object message) => Debug.Log(message);
 
         /// <summary>A native enumerator, stepped as a managed one.</summary>
-        private sealed class Il2CppEnumerator : IEnumerator
+        internal sealed class Il2CppEnumerator : IEnumerator
         {
             private readonly Il2CppSystem.Collections.IEnumerator inner;
             public Il2CppEnumerator(Il2CppSystem.Collections.IEnumerator inner) { this.inner = inner; }

@@ -20,6 +20,11 @@ namespace UnityEngine
 
         internal NativeState State => NativeState.Of(Pointer);
 
+        /// <summary>A value that the engine keeps for this object by name (a parameter, a property), or the fallback.</summary>
+        internal T GetValue<T>(string key, T fallback = default) => State.Values.TryGetValue(key, out var v) ? (T)v : fallback;
+
+        internal void SetValue(string key, object value) => State.Values[key] = value;
+
         public virtual string name
         {
             get => this is Component c && c.gameObject is GameObject go ? go.name : State.Name;

@@ -12,5 +12,12 @@ namespace UnityEngine
         }
 
         public Rigidbody(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>There is no physics: the velocity is what was last set.</summary>
+        public Vector3 velocity
+        {
+            get => GetValue<Vector3>("velocity");
+            set => SetValue("velocity", value);
+        }
     }
 }

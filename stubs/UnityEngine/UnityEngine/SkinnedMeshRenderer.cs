@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: UnityEngine.SkinnedMeshRenderer.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
@@ -13,10 +14,16 @@ namespace UnityEngine
 
         public SkinnedMeshRenderer(IntPtr pointer) : base(pointer) { }
 
-        public Transform[] bones
+        public Transform rootBone
         {
-            get => State.Values.TryGetValue("bones", out var b) ? (Transform[])b : new Transform[0];
-            set => State.Values["bones"] = value;
+            get => GetValue<Transform>("rootBone");
+            set => SetValue("rootBone", value);
+        }
+
+        public Il2CppReferenceArray<Transform> bones
+        {
+            get => GetValue("bones", new Il2CppReferenceArray<Transform>(0));
+            set => SetValue("bones", value);
         }
     }
 }

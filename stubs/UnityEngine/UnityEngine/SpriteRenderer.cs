@@ -12,5 +12,11 @@ namespace UnityEngine
         }
 
         public SpriteRenderer(IntPtr pointer) : base(pointer) { }
+
+        public Color color
+        {
+            get => GetValue("color", Color.white);
+            set => SetValue("color", value);
+        }
     }
 }

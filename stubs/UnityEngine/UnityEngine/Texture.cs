@@ -12,5 +12,17 @@ namespace UnityEngine
         }
 
         public Texture(IntPtr pointer) : base(pointer) { }
+
+        public virtual int width
+        {
+            get => GetValue<int>("width");
+            set => SetValue("width", value);
+        }
+
+        public virtual int height
+        {
+            get => GetValue<int>("height");
+            set => SetValue("height", value);
+        }
     }
 }

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace UnityEngine.EventSystems
 {
+    /// <summary>Its entries are kept; there is no pointer input, so the engine never fires them.</summary>
     public class EventTrigger : UnityEngine.MonoBehaviour
     {
         static EventTrigger()
@@ -13,6 +14,24 @@ namespace UnityEngine.EventSystems
 
         public EventTrigger(IntPtr pointer) : base(pointer) { }
 
+        public Il2CppSystem.Collections.Generic.List<Entry> triggers
+        {
+            get
+            {
+                var list = GetValue<Il2CppSystem.Collections.Generic.List<Entry>>("triggers");
+                if (list == null) SetValue("triggers", list = new Il2CppSystem.Collections.Generic.List<Entry>());
+                return list;
+            }
+            set => SetValue("triggers", value);
+        }
+
+        public class TriggerEvent : UnityEngine.Events.UnityEvent<BaseEventData>
+        {
+            public TriggerEvent(IntPtr pointer) : base(pointer) { }
+
+            public TriggerEvent() { }
+        }
+
         public class Entry : Il2CppSystem.Object
         {
             static Entry()
@@ -21,6 +40,12 @@ namespace UnityEngine.EventSystems
             }
 
             public Entry(IntPtr pointer) : base(pointer) { }
+
+            public Entry() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Entry>.NativeClassPtr)) { }
+
+            public EventTriggerType eventID;
+
+            public TriggerEvent callback = new TriggerEvent();
         }
     }
 }

@@ -1,10 +1,9 @@
 // Stand-in for the Unity engine: UnityEngine.EventSystems.EventTriggerType.
-using System;
-using Il2CppInterop.Runtime;
-
 namespace UnityEngine.EventSystems
 {
     public enum EventTriggerType
     {
+        PointerEnter = 0,
+        PointerExit = 1,
     }
 }

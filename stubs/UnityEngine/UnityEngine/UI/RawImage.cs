@@ -12,5 +12,11 @@ namespace UnityEngine.UI
         }
 
         public RawImage(IntPtr pointer) : base(pointer) { }
+
+        public Texture texture
+        {
+            get => GetValue<Texture>("texture");
+            set => SetValue("texture", value);
+        }
     }
 }

@@ -12,5 +12,14 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public PostProcessEffectRenderer(IntPtr pointer) : base(pointer) { }
+
+        public PostProcessEffectRenderer() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PostProcessEffectRenderer<T>>.NativeClassPtr)) { }
+
+        // There is no renderer: the engine never calls these, and a subclass's own run when it calls them.
+        public virtual void Init() { }
+
+        public virtual void Release() { }
+
+        public virtual void Render(PostProcessRenderContext context) { }
     }
 }
