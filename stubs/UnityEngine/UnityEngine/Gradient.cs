@@ -13,6 +13,9 @@ namespace UnityEngine
 
         public Gradient(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>The colour keys, kept with this object.</summary>
+        public GradientColorKey[] colorKeys { get; set; } = new GradientColorKey[0];
+
         public Gradient() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Gradient>.NativeClassPtr)) { }
     }
 }

@@ -12,5 +12,9 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public BoolParameter(IntPtr pointer) : base(pointer) { }
+
+        public BoolParameter() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoolParameter>.NativeClassPtr)) { }
+
+        public bool value;
     }
 }

@@ -12,5 +12,15 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public ColorGrading(IntPtr pointer) : base(pointer) { }
+
+        public FloatParameter postExposure
+        {
+            get
+            {
+                var parameter = GetValue<FloatParameter>("postExposure");
+                if (parameter == null) SetValue("postExposure", parameter = new FloatParameter());
+                return parameter;
+            }
+        }
     }
 }

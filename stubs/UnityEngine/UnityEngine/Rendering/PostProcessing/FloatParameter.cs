@@ -12,5 +12,9 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public FloatParameter(IntPtr pointer) : base(pointer) { }
+
+        public FloatParameter() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloatParameter>.NativeClassPtr)) { }
+
+        public float value;
     }
 }

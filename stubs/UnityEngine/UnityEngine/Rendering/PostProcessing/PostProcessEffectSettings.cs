@@ -13,6 +13,17 @@ namespace UnityEngine.Rendering.PostProcessing
 
         public PostProcessEffectSettings(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>Whether the effect is on: a parameter of its own, made with the settings object.</summary>
+        public BoolParameter enabled
+        {
+            get
+            {
+                var parameter = GetValue<BoolParameter>("enabled");
+                if (parameter == null) SetValue("enabled", parameter = new BoolParameter { value = true });
+                return parameter;
+            }
+        }
+
         public PostProcessEffectSettings() { }
     }
 }

@@ -12,5 +12,35 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public PostProcessLayer(IntPtr pointer) : base(pointer) { }
+
+        public enum Antialiasing
+        {
+            None,
+            FastApproximateAntialiasing,
+            SubpixelMorphologicalAntialiasing,
+            TemporalAntialiasing,
+        }
+
+        public Antialiasing antialiasingMode
+        {
+            get => GetValue<Antialiasing>("antialiasingMode");
+            set => SetValue("antialiasingMode", value);
+        }
+
+        public bool finalBlitToCameraTarget
+        {
+            get => GetValue<bool>("finalBlitToCameraTarget");
+            set => SetValue("finalBlitToCameraTarget", value);
+        }
+
+        public TemporalAntialiasing temporalAntialiasing
+        {
+            get
+            {
+                var taa = GetValue<TemporalAntialiasing>("temporalAntialiasing");
+                if (taa == null) SetValue("temporalAntialiasing", taa = new TemporalAntialiasing());
+                return taa;
+            }
+        }
     }
 }

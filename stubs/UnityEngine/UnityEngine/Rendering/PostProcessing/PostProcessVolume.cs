@@ -12,5 +12,11 @@ namespace UnityEngine.Rendering.PostProcessing
         }
 
         public PostProcessVolume(IntPtr pointer) : base(pointer) { }
+
+        public PostProcessProfile profile
+        {
+            get => GetValue<PostProcessProfile>("profile");
+            set => SetValue("profile", value);
+        }
     }
 }
