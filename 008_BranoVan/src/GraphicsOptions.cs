@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine;
-using UnityEngine.Experimental.Rendering;
 
 [Serializable]
 public class GraphicsOptions : OptionsData
