@@ -18,6 +18,7 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             private static readonly IntPtr NativeFieldInfoPtr_axisMax;
             private static readonly IntPtr NativeFieldInfoPtr_axisMin;
             private static readonly IntPtr NativeFieldInfoPtr_axisZero;
+            private static readonly IntPtr NativeFieldInfoPtr_buttonDeadZone;
             private static readonly IntPtr NativeFieldInfoPtr_buttonAxisContribution;
             private static readonly IntPtr NativeFieldInfoPtr_calibrateAxis;
             private static readonly IntPtr NativeFieldInfoPtr_invert;
@@ -42,10 +43,17 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
                 NativeFieldInfoPtr_axisMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisMax");
                 NativeFieldInfoPtr_alternateCalibrations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "alternateCalibrations");
                 NativeFieldInfoPtr_axisInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "axisInfo");
+                NativeFieldInfoPtr_buttonDeadZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Axis>.NativeClassPtr, "buttonDeadZone");
                 // Methods are found by metadata token, not by name, so these numbers only hold for
                 // the exact native assembly they were taken from.
                 NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100667825);
                 NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100667826);
+            }
+
+            public unsafe float buttonDeadZone
+            {
+                get => *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonDeadZone));
+                set => *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonDeadZone)) = value;
             }
 
             public unsafe bool invert
@@ -182,6 +190,16 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
 
         public Platform_Custom(nint pointer) : base(pointer)
         {
+        }
+
+        /// <summary>The elements of the array that are set, in order; empty slots are skipped.</summary>
+        protected static Il2CppSystem.Collections.Generic.IEnumerable<T> IterateIgnoreEmpty<T>(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<T> elements) where T : Il2CppSystem.Object
+        {
+            var list = new Il2CppSystem.Collections.Generic.List<T>();
+            if (elements != null)
+                foreach (T element in elements)
+                    if (element != null) list.Add(element);
+            return new Il2CppSystem.Collections.Generic.IEnumerable<T>(list.Pointer);
         }
     }
 

@@ -5,5 +5,6 @@ namespace Rewired.Data.Mapping
 {
     public enum InputPlatform
     {
+        PS4
     }
 }
