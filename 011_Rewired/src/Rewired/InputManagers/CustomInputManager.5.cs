@@ -240,6 +240,12 @@ namespace Rewired.InputManagers
                 }
             }
 
+            // The nested records, their record and enumerator classes are all found under this class.
+            static JoystickRecords()
+            {
+                Il2CppClassPointerStore<JoystickRecords>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "JoystickRecords");
+            }
+
             public JoystickRecords(nint pointer) : base(pointer)
             {
             }

@@ -188,6 +188,12 @@ public sealed partial class HardwareJoystickMap : ScriptableObject
             }
         }
 
+        // Its nested Axis, Button and Element classes are found under this class.
+        static Platform_Custom()
+        {
+            Il2CppClassPointerStore<Platform_Custom>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HardwareJoystickMap>.NativeClassPtr, "Platform_Custom");
+        }
+
         public Platform_Custom(nint pointer) : base(pointer)
         {
         }
