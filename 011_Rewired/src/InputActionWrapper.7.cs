@@ -338,6 +338,10 @@ public sealed partial class InputActionWrapper : Object
             private static readonly IntPtr NativeFieldInfoPtr_yLxXFSydiENofFhHRYKZEcHVUIfd;
             private static readonly IntPtr NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy;
 
+            public NativeInputSettings(IntPtr pointer) : base(pointer)
+            {
+            }
+
             static NativeInputSettings()
             {
                 Il2CppClassPointerStore<NativeInputSettings>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputSettingsInterop>.NativeClassPtr, "NativeInputSettings");

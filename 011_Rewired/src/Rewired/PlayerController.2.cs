@@ -434,6 +434,8 @@ namespace Rewired
                 }
             }
 
+            public ElementWithSource(nint pointer) : base(pointer) { }
+
             static ElementWithSource()
             {
                 Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ElementWithSource");

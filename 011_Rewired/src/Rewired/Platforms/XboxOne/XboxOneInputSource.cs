@@ -1,10 +1,17 @@
 using System.Collections.Generic;
+using Il2CppInterop.Runtime.Injection;
 using Rewired.Platforms.Custom;
 
 namespace Rewired.Platforms.XboxOne
 {
 	public sealed class XboxOneInputSource : CustomInputSource
 	{
+		// A managed subclass of the proxy: its native object is made for the injected class.
+		public XboxOneInputSource() : base(ClassInjector.DerivedConstructorPointer<XboxOneInputSource>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
+		}
+
 		/// <summary>
 		/// Reason a pad connection was refused; None means no rejection.
 		/// </summary>
@@ -36,6 +43,11 @@ namespace Rewired.Platforms.XboxOne
 
 		public class XboxOneJoystick : Joystick
 		{
+			public XboxOneJoystick() : base(ClassInjector.DerivedConstructorPointer<XboxOneJoystick>())
+			{
+				ClassInjector.DerivedConstructorBody(this);
+			}
+
 			public IXboxOneInputSource Source;
 
 			public int PlayerIndex;
