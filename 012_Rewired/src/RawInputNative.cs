@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Rewired.Utils.Classes.Data;
+using static WindowsInputManager.DeviceRegistry;
 
 /// <summary>
 /// Managed view of a native static raw-input class. All state lives in native static fields and

@@ -63,7 +63,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
 
     public Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> ControllerDataUpdated {
         get {
-            var ptr = *((nint*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dzakaDBQBtgmVdLkAWdFpGajTAbY)));
+            var ptr = *((nint*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataUpdateDelegate)));
             // A zero slot means no callback is set and reads as null; otherwise a new delegate
             // wrapper is made around the same native delegate on every read.
             return ptr == 0 ? null : new Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>(ptr);
@@ -72,7 +72,7 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null clears the callback; the barrier is required because the field holds
             // a reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) (((byte*) obj) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dzakaDBQBtgmVdLkAWdFpGajTAbY)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) (((byte*) obj) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataUpdateDelegate)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -102,12 +102,12 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
 
     public Il2CppSystem.Func<int> IdProvider {
         get {
-            var ptr = *((nint*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxEPquVOBlLyKIxLvOoyISHJquxP)));
+            var ptr = *((nint*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextIdProvider)));
             return ptr == 0 ? null : new Il2CppSystem.Func<int>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) (((byte*) obj) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxEPquVOBlLyKIxLvOoyISHJquxP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) (((byte*) obj) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextIdProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -195,6 +195,30 @@ public unsafe partial class WindowsInputManager : Rewired.PlatformInputManager {
         private static readonly nint NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
         private static readonly nint NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerDescriptor_ControllerDescriptor_0;
         private static readonly nint NativeMethodInfoPtr_CompareByOrder_Public_Static_Int32_ControllerDescriptor_ControllerDescriptor_0;
+        private static readonly nint NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
+        private static readonly nint NativeFieldInfoPtr_DeesNlTdqwVEBpNVtzYfabadlovd;
+        private static readonly nint NativeFieldInfoPtr_xwGcybTeQbjpizJNtcEwaIrVCjxq;
+        private static readonly nint NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO;
+        private static readonly nint NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly nint NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0;
+        private static readonly nint NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0;
+
+        static ControllerDescriptor() {
+            // Nested under WindowsInputManager's class; the native name is the one that the
+            // comparers' signatures give for this class.
+            Il2CppClassPointerStore<ControllerDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsInputManager>.NativeClassPtr, "VfhHcegAkMIUtEZGXkruFwJFaqxX");
+            nint classPtr = Il2CppClassPointerStore<ControllerDescriptor>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(classPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
+            NativeFieldInfoPtr_DeesNlTdqwVEBpNVtzYfabadlovd = IL2CPP.GetIl2CppField(classPtr, "DeesNlTdqwVEBpNVtzYfabadlovd");
+            NativeFieldInfoPtr_xwGcybTeQbjpizJNtcEwaIrVCjxq = IL2CPP.GetIl2CppField(classPtr, "xwGcybTeQbjpizJNtcEwaIrVCjxq");
+            NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO = IL2CPP.GetIl2CppField(classPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
+            NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ejKSGibSRbzSBYFuzqdxAMxLBdlA", "Rewired.UnknownControllerHat[]");
+            NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "sHfdtkxvkHHxsbbSGyhXqgIsPQEY", "System.Void");
+            NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "tXjAfKnLyMSGVtHeTiknufRlXnRs", "System.Int32", "VfhHcegAkMIUtEZGXkruFwJFaqxX", "VfhHcegAkMIUtEZGXkruFwJFaqxX");
+            NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_VfhHcegAkMIUtEZGXkruFwJFaqxX_VfhHcegAkMIUtEZGXkruFwJFaqxX_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "zPDRycOBeiisfccICDlTESAcxTkI", "System.Int32", "VfhHcegAkMIUtEZGXkruFwJFaqxX", "VfhHcegAkMIUtEZGXkruFwJFaqxX");
+        }
 
         public virtual int rewiredId {
             [Il2CppInterop.Common.Attributes.CallerCount(5)]

@@ -9,6 +9,7 @@ using Rewired.Data;
 using Rewired.Interfaces;
 using Rewired.Platforms;
 using Rewired.Utils.Classes.Data;
+using Rewired.UI.ControlMapper;
 
 public partial class WindowsInputManager : PlatformInputManager {
     private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
@@ -18,9 +19,11 @@ public partial class WindowsInputManager : PlatformInputManager {
     private static readonly IntPtr NativeFieldInfoPtr_DataUpdateDelegate;
     private static readonly IntPtr NativeFieldInfoPtr_PrimaryInputSource;
     private static readonly IntPtr NativeFieldInfoPtr_FallbackInputManager;
-    private static readonly IntPtr NativeFieldInfoPtr_JoystickMapFactory;
+    private static readonly IntPtr NativeFieldInfoPtr_RmRGwqnPEyxPpXubtQbbThAzxrrD;
     private static readonly IntPtr NativeFieldInfoPtr_NextIdProvider;
     private static readonly IntPtr NativeFieldInfoPtr_DeviceFilter;
+    private static readonly IntPtr NativeFieldInfoPtr_mhTjVHyAzcKsPiITnBSVdAAvsWFKA;
+    private static readonly IntPtr NativeFieldInfoPtr_tWfmOnweiwAewDwYPfqnckpKtzMsA;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_Rewired_Interfaces_INativePlatformHelper_get_isApplicationFocused_Private_Virtual_Final_New_get_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_MatchesJoystickFilter_Private_Boolean_ConfigVars_PlatformFilter_ConnectionContext_0;
@@ -186,8 +189,10 @@ public partial class WindowsInputManager : PlatformInputManager {
         NativeFieldInfoPtr_DataUpdateDelegate = IL2CPP.GetIl2CppField(nativeClass, "dzakaDBQBtgmVdLkAWdFpGajTAbY");
         NativeFieldInfoPtr_PrimaryInputSource = IL2CPP.GetIl2CppField(nativeClass, "TgUhEBQvrEmJUQnWqfWobBWSDBwR");
         NativeFieldInfoPtr_FallbackInputManager = IL2CPP.GetIl2CppField(nativeClass, "hbbxnjJnCsgpKNWwqnblFbXgIryH");
-        NativeFieldInfoPtr_JoystickMapFactory = IL2CPP.GetIl2CppField(nativeClass, "RmRGwqnPEyxPpXubtQbbThAzxrrD");
+        NativeFieldInfoPtr_RmRGwqnPEyxPpXubtQbbThAzxrrD = IL2CPP.GetIl2CppField(nativeClass, "RmRGwqnPEyxPpXubtQbbThAzxrrD");
         NativeFieldInfoPtr_NextIdProvider = IL2CPP.GetIl2CppField(nativeClass, "AxEPquVOBlLyKIxLvOoyISHJquxP");
+        NativeFieldInfoPtr_mhTjVHyAzcKsPiITnBSVdAAvsWFKA = IL2CPP.GetIl2CppField(nativeClass, "mhTjVHyAzcKsPiITnBSVdAAvsWFKA");
+        NativeFieldInfoPtr_tWfmOnweiwAewDwYPfqnckpKtzMsA = IL2CPP.GetIl2CppField(nativeClass, "tWfmOnweiwAewDwYPfqnckpKtzMsA");
         NativeFieldInfoPtr_DeviceFilter = IL2CPP.GetIl2CppField(nativeClass, "wXqTuhXVxPsAPXgWSaVrMdFcqxYO");
         // Methods are resolved by metadata token, not by name, so each handle is only as correct
         // as its token. If the native assembly is rebuilt, these tokens must be checked again.
