@@ -1,13 +1,11 @@
 using System;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using BranoVan.AutoManor;
 using Rewired;
 using Rewired.Data;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.Diagnostics;
-using static AutoManorSafeRoomSequenceSet;
 using static AutoNightingaleSequenceSet;
 
 /// <summary>

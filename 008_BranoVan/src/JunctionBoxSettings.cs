@@ -1,5 +1,4 @@
 using System;
-using Startup;
 using UnityEngine;
 
 /// <summary>

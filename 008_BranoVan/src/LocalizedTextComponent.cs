@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Rewired.Integration.UnityUI;
 using System;
 using System.Runtime.CompilerServices;
 using TMPro;

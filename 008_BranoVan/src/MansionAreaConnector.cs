@@ -7,5 +7,5 @@ public abstract class MansionAreaConnector : ScriptableObject
     /// <summary>
     /// Subclasses link children to the primary room, drawing randomness only from the passed rand.
     /// </summary>
-    public abstract void Connect(Rand rand, MansionAreaInstance areaInstance, RoomInstanceConfig primary, List<RoomInstanceConfig> children, QuestDatabase questDatabase, ProceduralDropTable dropTable);
+    public abstract void Connect(Rand rand, MansionAreaInstance areaInstance, RoomInstanceConfig primary, Il2CppSystem.Collections.Generic.List<RoomInstanceConfig> children, QuestDatabase questDatabase, ProceduralDropTable dropTable);
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using WorldEngine;
 
 public partial class PlayerController : MonoBehaviour
 {

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using EasyPerformanceOptions;
-using NightTime;
 using BranoVan;
 using Rewired;
 using UnityEngine;

@@ -1,17 +1,7 @@
 using UnityEngine;
-using UI.Common;
 using TMPro;
-using BranoVan.Networking;
-using UI.Screens;
-using static BranoVan.GameUIController;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine.UI;
-using UI.Options;
-using BranoVan.Utilities;
-using GameManagement;
-using GameData;
-using SaveManager;
-using FakeGuid;
 
 namespace BranoVan;
 

@@ -15,7 +15,7 @@ using UnityEngine;
 public class UpgradeOfferingList : ScriptableObject
 {
 	[Serializable]
-	public class UpgradeOfferingEntry : Object
+	public class UpgradeOfferingEntry : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_requirements;
 
@@ -92,7 +92,7 @@ public class UpgradeOfferingList : ScriptableObject
 
 	[Serializable]
 	[ObfuscatedName("UpgradeOfferingList/<>c")]
-	public sealed class __c : Object
+	public sealed class __c : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 

@@ -79,19 +79,19 @@ namespace Il2CppInterop.Generated.Actions
             : base(pointer)
         {
         }
-        public unsafe global::Il2CppInterop.Generated.DialogSpeaker speaker
+        public unsafe global::DialogSpeaker speaker
         {
             get
             {
                 global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speaker));
                 // The speaker is a value stored inline in the native object, so it is copied out
                 // and written back directly, with no garbage collector write barrier.
-                return *(global::Il2CppInterop.Generated.DialogSpeaker*)(void*)objectPointer;
+                return *(global::DialogSpeaker*)(void*)objectPointer;
             }
             set
             {
                 global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_speaker));
-                *(global::Il2CppInterop.Generated.DialogSpeaker*)(void*)objectPointer = value;
+                *(global::DialogSpeaker*)(void*)objectPointer = value;
             }
         }
 
@@ -336,13 +336,13 @@ namespace Il2CppInterop.Generated.Actions
             /// <summary>
             /// The dialogue setup found by the routine, kept across steps.
             /// </summary>
-            public unsafe global::Il2CppInterop.Generated.DialogSetup _currentDialog_5__2
+            public unsafe global::DialogSetup _currentDialog_5__2
             {
                 get
                 {
                     global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentDialog_5__2));
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::Il2CppInterop.Generated.DialogSetup(intPtr);
+                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::DialogSetup(intPtr);
                 }
                 set
                 {

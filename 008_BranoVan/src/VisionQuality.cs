@@ -1,0 +1,7 @@
+/// <summary>
+/// The game's VisionQuality enum, read by value from native fields and results, so it keeps the
+/// native int layout. It names only the values that the code uses.
+/// </summary>
+public enum VisionQuality
+{
+}
