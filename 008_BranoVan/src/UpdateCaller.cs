@@ -6,6 +6,11 @@ public class UpdateCaller : MonoBehaviour
 
     public UpdateCallback updateCallback;
 
+    private void Awake()
+    {
+        instance = this;
+    }
+
     public static void AddUpdateCallback(UpdateCallback updateMethod)
     {
         // Assumes instance is already set; a null instance throws here.

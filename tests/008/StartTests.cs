@@ -1,0 +1,55 @@
+using System;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Part008
+{
+    public class StartTests
+    {
+        [Fact]
+        public void SceneWakesTheGameManagerAndRunsItsNativeUpdateEachFrame()
+        {
+            EngineLoop.Reset();
+            var klass = Il2CppClassPointerStore<GameManager>.NativeClassPtr;
+            int updates = 0;
+            // The host's Awake registers the manager; its Update and ActionPaused read it back.
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100672774), call =>
+            {
+                GameManager.instance = new GameManager(call.Self);
+                return IntPtr.Zero;
+            });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100672779), call =>
+            {
+                if (call.Self == GameManager.instance.Pointer) updates++;
+                return IntPtr.Zero;
+            });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100672775), call => NativeHost.Box(new GameManager(call.Self).actionIsPaused));
+
+            var manager = new GameObject("GameManager").AddComponent<GameManager>();
+            Assert.Equal(manager.Pointer, GameManager.instance.Pointer);
+            EngineLoop.Step(3);
+            manager.actionIsPaused = true;
+
+            Assert.Equal(3, updates);
+            Assert.True(GameManager.instance.ActionPaused());
+            GameManager.instance = null;
+            Assert.Null(GameManager.instance);
+        }
+
+        [Fact]
+        public void UpdateCallerRunsEachRegisteredCallbackOncePerFrame()
+        {
+            EngineLoop.Reset();
+            new GameObject("UpdateCaller").AddComponent<UpdateCaller>();
+            int first = 0, second = 0;
+            UpdateCaller.AddUpdateCallback(() => first++);
+            EngineLoop.Step(2);
+            UpdateCaller.AddUpdateCallback(() => second++);
+            EngineLoop.Step(3);
+
+            Assert.Equal(5, first);
+            Assert.Equal(3, second);
+        }
+    }
+}
