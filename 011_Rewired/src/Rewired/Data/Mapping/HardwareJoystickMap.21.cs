@@ -85,7 +85,14 @@ public sealed partial class HardwareJoystickMap : UnityEngine.ScriptableObject
                     *(AxisRange*)ptr.ToPointer() = value;
                 }
             }
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHat;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatDirection;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatRange;
+            private static readonly IntPtr NativeFieldInfoPtr_sourceHatType;
+            private static readonly IntPtr NativeMethodInfoPtr_CopyVars_Internal_Virtual_Void_Element_0;
             
+            private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static Axis()
             {
                 // The static constructor must resolve the parent class pointer first; the nested
