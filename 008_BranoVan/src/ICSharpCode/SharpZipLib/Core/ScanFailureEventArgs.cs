@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 namespace ICSharpCode.SharpZipLib.Core;
 
 /// <summary>
-/// Proxy of the game's copy of SharpZipLib's ScanFailureEventArgs: a failure met while scanning.
+/// Proxy of the game's native ScanFailureEventArgs (the arguments of a failed scan); members forward to the native object.
 /// </summary>
 public class ScanFailureEventArgs : Il2CppSystem.EventArgs
 {
@@ -14,8 +14,10 @@ public class ScanFailureEventArgs : Il2CppSystem.EventArgs
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScanFailureEventArgs>.NativeClassPtr);
     }
 
-    public ScanFailureEventArgs(IntPtr pointer)
-        : base(pointer)
+    /// <summary>
+    /// Wraps an existing native object without running its native constructor.
+    /// </summary>
+    public ScanFailureEventArgs(IntPtr pointer) : base(pointer)
     {
     }
 }

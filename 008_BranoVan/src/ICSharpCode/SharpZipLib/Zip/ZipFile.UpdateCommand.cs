@@ -3,8 +3,7 @@ namespace ICSharpCode.SharpZipLib.Zip;
 public partial class ZipFile
 {
     /// <summary>
-    /// The game's copy of SharpZipLib's ZipFile.UpdateCommand enum, unboxed by value from native
-    /// results, so it keeps the native int layout. No value is named by the code.
+    /// The game's native ZipFile.UpdateCommand enum: what an update does to its entry.
     /// </summary>
     public enum UpdateCommand
     {
