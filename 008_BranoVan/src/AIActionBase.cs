@@ -65,7 +65,7 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[1];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
 		// The call is dispatched through a virtual-method lookup on the native object, so an
 		// override defined on the native subclass runs, not only this base implementation.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_GetScore_Public_Virtual_New_Single_AIState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
@@ -84,9 +84,9 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[3];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(aiState);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
-		array[2] = IL2CPP.Il2CppObjectBaseToPtr(animEvent);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(aiState);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animEvent);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_ProcessAvatarAnimationEvent_Public_Virtual_New_Void_AIState_ActionData_AvatarAnimationEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -98,8 +98,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_Act_Public_Virtual_New_IEnumerator_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
@@ -123,8 +123,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_Successful_Public_Virtual_New_Boolean_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boolean is unboxed from the returned object, in the same way as the float in
@@ -139,8 +139,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_Describe_Public_Virtual_New_String_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string is copied into a managed string. A zero pointer gives null.
@@ -153,8 +153,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_IsInterruptable_Public_Virtual_New_Boolean_AIState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -167,7 +167,7 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[1];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
 		// This is a direct invoke of a private native method, with no virtual lookup.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_GetAIState_Private_AIState_ActionState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -191,7 +191,7 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[1];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
 		// Unlike the AIState overloads, this one invokes the fixed method pointer with no virtual
 		// lookup. A native override of this exact method is therefore bypassed.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_GetScore_Public_Virtual_Final_Single_ActionState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
@@ -206,9 +206,9 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[3];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
-		array[2] = IL2CPP.Il2CppObjectBaseToPtr(animEvent);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animEvent);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_ProcessAvatarAnimationEvent_Public_Virtual_Final_Void_ActionState_ActionData_AvatarAnimationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -220,8 +220,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_Act_Public_Virtual_Final_IEnumerator_ActionState_ActionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
@@ -245,8 +245,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_Successful_Public_Virtual_Final_Boolean_ActionState_ActionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -259,8 +259,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AIActionBase.NativeMethodInfoPtr_Describe_Public_Virtual_Final_String_ActionState_ActionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -273,8 +273,8 @@ public class AIActionBase : ActionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** array = stackalloc void*[2];
-		*array = IL2CPP.Il2CppObjectBaseToPtr(state);
-		array[1] = IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(state);
+		array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
 		// This ActionState overload is the only one that keeps the virtual lookup, so native
 		// subclasses can still replace the interruptibility check.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AIActionBase.NativeMethodInfoPtr_IsInterruptable_Public_Virtual_Boolean_ActionState_ActionData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);

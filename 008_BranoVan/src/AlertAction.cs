@@ -5,7 +5,9 @@ using System.Collections.Generic;
 using System;
 
 [Serializable]
-public class AvatarAttachment {
+public class AvatarAttachment : Il2CppSystem.Object {
+    public AvatarAttachment(System.IntPtr pointer) : base(pointer) { }
+
     public string goName;
     public HumanBodyBones bone;
 

@@ -5,8 +5,10 @@ using System.Linq;
 
 // ReSharper disable InconsistentNaming
 
-public class AssetManifest
+public class AssetManifest : Il2CppSystem.Object
 {
+    public AssetManifest(System.IntPtr pointer) : base(pointer) { }
+
     public Dictionary<string /* Guid */, Entry> assets;
 
     public struct Entry

@@ -13,6 +13,8 @@ using static AutoNightingaleSequenceSet;
 /// </summary>
 public class AutoNightingaleRunner : MonoBehaviour
 {
+    public AutoNightingaleRunner(System.IntPtr pointer) : base(pointer) { }
+
     public float moveHorizontal;
     public MovementFlags movementFlags;
     public bool autoDismissDialogs = true;

@@ -5,6 +5,8 @@ using UnityEngine;
 /// </summary>
 public abstract class AutoNightingaleStep : ScriptableObject
 {
+    public AutoNightingaleStep(System.IntPtr pointer) : base(pointer) { }
+
     public abstract Il2CppSystem.Collections.IEnumerator Run(AutoNightingaleRunner runner);
 
     /// <summary>

@@ -69,8 +69,8 @@ public class AwardAchievementAction : ActionBase
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up from the native field info on every access, so the
             // managed type never hard-codes the native object layout.
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievement);
-            IntPtr value = *(IntPtr*)field;
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievement);
+            IntPtr value = *(IntPtr*)@field;
             // A zero pointer in the native field maps to null; any other value is wrapped in a
             // fresh managed object on each read, so two reads may not return the same wrapper
             // instance.
@@ -82,8 +82,8 @@ public class AwardAchievementAction : ActionBase
             // collector sees the new reference; a plain store could let the collector miss or free
             // the assigned object.
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievement);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievement);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -190,13 +190,13 @@ public class AwardAchievementAction : ActionBase
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)@field;
             }
             set
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)field = value;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)@field = value;
             }
         }
 
@@ -204,17 +204,17 @@ public class AwardAchievementAction : ActionBase
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr value = *(IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                IntPtr value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value);
             }
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 // Reference fields of the iterator also go through the write barrier so the
                 // collector tracks the stored object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -222,16 +222,16 @@ public class AwardAchievementAction : ActionBase
         {
             get
             {
-                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr value = *(IntPtr*)field;
+                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr value = *(IntPtr*)@field;
                 // Wraps the owning action in a new managed instance on every read.
                 return value == IntPtr.Zero ? null : new AwardAchievementAction(value);
             }
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                byte* field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                byte* @field = (byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)@field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -7,6 +7,8 @@ using UnityEngine;
 /// </summary>
 public class CharacterStatsDifficultyScale : ScriptableObject
 {
+    public CharacterStatsDifficultyScale(System.IntPtr pointer) : base(pointer) { }
+
     [Serializable]
     public class StatScale
     {

@@ -126,8 +126,8 @@ public class CompletableQuestToken : QuestToken
         {
             // The field address is the object pointer plus the offset reported by the runtime, so
             // it follows the native layout rather than the managed one.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showInQuestLog);
-            return *(bool*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showInQuestLog);
+            return *(bool*)@field;
         }
         set
         {
@@ -139,8 +139,8 @@ public class CompletableQuestToken : QuestToken
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCompleteItems);
-            IntPtr value = *(IntPtr*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCompleteItems);
+            IntPtr value = *(IntPtr*)@field;
             // A zero pointer maps to null; otherwise a fresh wrapper is created on each read, so
             // two reads give different managed objects over the same native list.
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Item>(value);
@@ -159,8 +159,8 @@ public class CompletableQuestToken : QuestToken
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCompleteRooms);
-            IntPtr value = *(IntPtr*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_autoCompleteRooms);
+            IntPtr value = *(IntPtr*)@field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<AssetReference>(value);
         }
         set
@@ -174,8 +174,8 @@ public class CompletableQuestToken : QuestToken
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsToGiveOnComplete);
-            IntPtr value = *(IntPtr*)field;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsToGiveOnComplete);
+            IntPtr value = *(IntPtr*)@field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Item>(value);
         }
         set
@@ -239,8 +239,8 @@ public class CompletableQuestToken : QuestToken
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_room);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_room);
+                IntPtr value = *(IntPtr*)@field;
                 // A zero pointer maps to null; otherwise each read wraps the same native room in a
                 // new managed object.
                 return value == IntPtr.Zero ? null : new RoomCard(value);

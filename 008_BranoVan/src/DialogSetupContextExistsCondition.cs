@@ -77,10 +77,10 @@ public class DialogSetupContextExistsCondition : AIConditionBase
     {
         get
         {
-            IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contextKey));
+            IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contextKey));
             // The field holds a native string pointer, converted to a managed string on every
             // read.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public class DodgeAction : AIActionBase
 {
+	public DodgeAction(System.IntPtr pointer) : base(pointer) { }
+
 	public DodgeAction()
 	{
 	}

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public abstract class EquippableItemEffect : ScriptableObject
 {
+    public EquippableItemEffect(System.IntPtr pointer) : base(pointer) { }
+
     public bool dynamic;
     public float currentStrength;
 

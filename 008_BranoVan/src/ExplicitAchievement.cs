@@ -5,4 +5,6 @@ using UnityEngine;
 /// </summary>
 public class ExplicitAchievement : Achievement
 {
+    public ExplicitAchievement(System.IntPtr pointer) : base(pointer) { }
+
 }

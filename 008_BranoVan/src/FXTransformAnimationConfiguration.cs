@@ -4,7 +4,9 @@ using Random = System.Random;
 
 /** Serializable configuration for an Impact FX Transform animation. */
 [Serializable]
-public class FXTransformAnimationConfiguration {
+public class FXTransformAnimationConfiguration : Il2CppSystem.Object {
+    public FXTransformAnimationConfiguration(System.IntPtr pointer) : base(pointer) { }
+
 
   /// <summary>
   /// Base duration of the animation; lengthVariation sets how far each playback may randomly differ

@@ -4,4 +4,8 @@ using System;
 /// Uses the same card, entry and preset types as the furniture decks.
 /// </summary>
 [Serializable]
-public class FurnitureDatabase : ProceduralDatabase<FurnitureCard, FurnitureCardEntry, FurnitureDeckPreset>;
+public class FurnitureDatabase : ProceduralDatabase<FurnitureCard, FurnitureCardEntry, FurnitureDeckPreset>
+{
+    public FurnitureDatabase(System.IntPtr pointer) : base(pointer) { }
+
+}

@@ -3,6 +3,8 @@ using Il2CppSystem.Collections.Generic;
 
 public class FurnitureInjectionQuest : ItemBaseQuestCard
 {
+    public FurnitureInjectionQuest(System.IntPtr pointer) : base(pointer) { }
+
     public FurnitureDeckSet furnitureDeckSet;
     public List<FurnitureCard> placed;
     public PlacementRule placementRule;

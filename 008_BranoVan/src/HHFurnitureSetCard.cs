@@ -2,6 +2,8 @@ using System;
 
 public class HHFurnitureSetCard : ProceduralCard
 {
+    public HHFurnitureSetCard(System.IntPtr pointer) : base(pointer) { }
+
     public HHFurnitureSetCard.FurnitureChoice[] fill = null!;
 
     [Serializable]

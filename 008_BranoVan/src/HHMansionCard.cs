@@ -3,6 +3,8 @@ using BranoVan;
 
 public class HHMansionCard : ProceduralCard
 {
+    public HHMansionCard(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Assigned by serialization; null! only silences nullable warnings, so it is null until data
     /// is loaded.

@@ -14,8 +14,10 @@ public enum InteractableState
 }
 
 [Serializable]
-public class InteractableStateData
+public class InteractableStateData : Il2CppSystem.Object
 {
+    public InteractableStateData(System.IntPtr pointer) : base(pointer) { }
+
     public InteractableState state;
     public InteractableState nextState;
     public bool hideablesLocked;
@@ -41,5 +43,7 @@ public class InteractableStateData
 
 public class InteractableActionSet : ScriptableObject
 {
+    public InteractableActionSet(System.IntPtr pointer) : base(pointer) { }
+
     public Il2CppSystem.Collections.Generic.List<InteractableStateData> states;
 }

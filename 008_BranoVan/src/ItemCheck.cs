@@ -53,8 +53,8 @@ public class ItemCheck : Il2CppSystem.Object
 		}
 		set
 		{
-			bool* field = (bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCheck.NativeFieldInfoPtr_invert));
-			*field = value;
+			bool* @field = (bool*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCheck.NativeFieldInfoPtr_invert));
+			*@field = value;
 		}
 	}
 
@@ -142,8 +142,8 @@ public class ItemCheck : Il2CppSystem.Object
 		}
 		set
 		{
-			ItemStatus* field = (ItemStatus*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCheck.NativeFieldInfoPtr_questStatus));
-			*field = value;
+			ItemStatus* @field = (ItemStatus*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(ItemCheck.NativeFieldInfoPtr_questStatus));
+			*@field = value;
 		}
 	}
 

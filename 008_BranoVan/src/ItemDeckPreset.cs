@@ -6,4 +6,6 @@ using System;
 [Serializable]
 public class ItemDeckPreset : ProceduralDeckPreset<ItemEntry>
 {
+    public ItemDeckPreset(System.IntPtr pointer) : base(pointer) { }
+
 }

@@ -6,4 +6,6 @@ using System;
 [Serializable]
 public class ItemDeckSet : ProceduralCardDeckSet<Item, ItemEntry, ItemDeckPreset, ItemDeck>
 {
+    public ItemDeckSet(System.IntPtr pointer) : base(pointer) { }
+
 }

@@ -6,8 +6,10 @@ using UnityEngine;
 /// values come from that serialized data rather than from code.
 /// </summary>
 [Serializable]
-public class JunctionBoxSettings
+public class JunctionBoxSettings : Il2CppSystem.Object
 {
+    public JunctionBoxSettings(System.IntPtr pointer) : base(pointer) { }
+
     public enum RunMode
     {
         FullDebug,

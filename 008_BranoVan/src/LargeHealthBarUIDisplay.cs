@@ -5,6 +5,8 @@ using UnityEngine.UI;
 
 public class LargeHealthBarUIDisplay : MonoBehaviour
 {
+    public LargeHealthBarUIDisplay(System.IntPtr pointer) : base(pointer) { }
+
     public GameObject tickMarkPrefab;
     public RawImage fullHealthBar;
     public RawImage healthBarDelta;

@@ -7,6 +7,8 @@ using UnityEngine.AI;
 #nullable disable
 public class LeftHandItem : EquippableItemEffectEquippableItem
 {
+    public LeftHandItem(System.IntPtr pointer) : base(pointer) { }
+
     public PrefabReference heldPrefab;
     public AvatarPose handPose;
     public int maxDurability;

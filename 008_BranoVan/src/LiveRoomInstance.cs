@@ -3,6 +3,8 @@ using UnityEngine;
 
 public class LiveRoomInstance : Il2CppSystem.Object
 {
+    public LiveRoomInstance(System.IntPtr pointer) : base(pointer) { }
+
     public RoomInstance room;
     public GameObject root;
     public GameObject roomPrefabRoot;

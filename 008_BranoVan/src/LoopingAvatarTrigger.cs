@@ -7,6 +7,8 @@ using UnityEngine;
 /// </summary>
 public class LoopingAvatarTrigger : AvatarTrigger
 {
+	public LoopingAvatarTrigger(System.IntPtr pointer) : base(pointer) { }
+
 	public Quip optionalQuip;
 
 	public AnimatorHelperRequest request;

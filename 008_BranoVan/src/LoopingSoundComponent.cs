@@ -9,6 +9,8 @@ using UnityEngine.Serialization;
 
 public class LoopingSoundComponent : MonoBehaviour
 {
+	public LoopingSoundComponent(System.IntPtr pointer) : base(pointer) { }
+
 	public enum PlayBehavior
 	{
 		Normal,

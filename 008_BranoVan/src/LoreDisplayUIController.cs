@@ -12,6 +12,8 @@ using Dalbedor.Coroutine;
 
 public class LoreDisplayUIController : ItemDisplayUIBase
 {
+    public LoreDisplayUIController(System.IntPtr pointer) : base(pointer) { }
+
     [Serializable]
     public class AudioMapping
     {

@@ -4,6 +4,8 @@ using UnityEngine;
 
 public class LoreTreasureTable : ScriptableObject
 {
+	public LoreTreasureTable(System.IntPtr pointer) : base(pointer) { }
+
 	[Serializable]
 	public class LoreOption
 	{

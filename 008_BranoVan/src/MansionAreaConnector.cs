@@ -4,6 +4,8 @@ using UnityEngine;
 
 public abstract class MansionAreaConnector : ScriptableObject
 {
+    public MansionAreaConnector(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Subclasses link children to the primary room, drawing randomness only from the passed rand.
     /// </summary>

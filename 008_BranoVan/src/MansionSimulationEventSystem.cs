@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class MansionSimulationEventSystem
+public class MansionSimulationEventSystem : Il2CppSystem.Object
 {
+    public MansionSimulationEventSystem(System.IntPtr pointer) : base(pointer) { }
+
 	public delegate void OnReceiveEvent<T>(T e) where T : MansionSimulationEvent;
 
 	public class MansionSimulationEventBinding

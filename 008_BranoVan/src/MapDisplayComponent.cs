@@ -8,6 +8,8 @@ using UnityEngine.UI;
 
 public class MapDisplayComponent : MonoBehaviour
 {
+    public MapDisplayComponent(System.IntPtr pointer) : base(pointer) { }
+
     public GameObject mapRoomPrefab;
 
     public GameObject playerIndicatorPrefab;

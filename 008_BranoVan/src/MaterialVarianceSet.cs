@@ -11,6 +11,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// </summary>
 public class MaterialVarianceSet : ScriptableObject
 {
+    public MaterialVarianceSet(System.IntPtr pointer) : base(pointer) { }
+
     public MaterialVarianceSource source;
     public Il2CppReferenceArray<MaterialVarianceEntry> entries;
 }

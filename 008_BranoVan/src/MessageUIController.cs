@@ -6,6 +6,8 @@ using UnityEngine.UI;
 
 public class MessageUIController : UIAnimation_Custom
 {
+    public MessageUIController(System.IntPtr pointer) : base(pointer) { }
+
     public class QueuedMessage
     {
         public string message;

@@ -5,6 +5,8 @@ using Il2CppSystem.Collections.Generic;
 [Serializable]
 public class MonsterCardDeck : ProceduralCardDeck<MonsterCard, MonsterCardEntry, MonsterDeckPreset>
 {
+    public MonsterCardDeck(System.IntPtr pointer) : base(pointer) { }
+
     public enum SpawnLocationPreference
     {
         Random,

@@ -6,5 +6,7 @@ using System;
 [Serializable]
 public class MonsterCardDeckSet : ProceduralCardDeckSet<MonsterCard, MonsterCardEntry, MonsterDeckPreset, MonsterCardDeck>
 {
+    public MonsterCardDeckSet(System.IntPtr pointer) : base(pointer) { }
+
 
 }

@@ -3,6 +3,8 @@ using System;
 [Serializable]
 public class MonsterDatabase : ProceduralDatabase<MonsterCard, MonsterCardEntry, MonsterDeckPreset>
 {
+    public MonsterDatabase(System.IntPtr pointer) : base(pointer) { }
+
     [Serializable]
     public struct BestiaryBinding
     {

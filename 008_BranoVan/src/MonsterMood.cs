@@ -9,6 +9,8 @@ using UnityEngine;
 [Serializable]
 public class MonsterMood : GUIDReferenceable
 {
+    public MonsterMood(System.IntPtr pointer) : base(pointer) { }
+
     public bool run;
     public List<MoodAudioPerceptionReaction> audioPerceptionReactions;
     /// <summary>

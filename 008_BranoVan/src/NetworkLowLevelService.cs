@@ -54,8 +54,8 @@ public class NetworkLowLevelService : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NetworkLowLevelService.NativeFieldInfoPtr_networkState));
-			*(NetworkState*)((void*)field) = value;
+			IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NetworkLowLevelService.NativeFieldInfoPtr_networkState));
+			*(NetworkState*)((void*)@field) = value;
 		}
 	}
 

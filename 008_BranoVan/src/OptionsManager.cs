@@ -505,8 +505,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe UnityEngine.Audio.AudioMixer masterMixer {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_masterMixer));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_masterMixer));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new UnityEngine.Audio.AudioMixer(pointer);
         }
         set {
@@ -521,8 +521,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe float timeAtLastOptionsChange {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastOptionsChange));
-            return *(float*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastOptionsChange));
+            return *(float*)@field;
         }
         set {
             *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastOptionsChange)) = value;
@@ -534,8 +534,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe bool pendingOptionsWrite {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOptionsWrite));
-            return *(bool*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOptionsWrite));
+            return *(bool*)@field;
         }
         set {
             *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOptionsWrite)) = value;
@@ -544,10 +544,10 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe string queuedAnnouncement {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedAnnouncement));
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_queuedAnnouncement));
             // A null native string comes back as null. A new managed string is created on every
             // read.
-            return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+            return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
         }
         set {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
@@ -562,8 +562,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe bool loaded {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loaded));
-            return *(bool*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loaded));
+            return *(bool*)@field;
         }
         set {
             *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loaded)) = value;
@@ -575,8 +575,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe DRS drs {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drs));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drs));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new DRS(pointer);
         }
         set {
@@ -590,8 +590,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe Il2CppSystem.Collections.IEnumerator currentOperation {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentOperation));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentOperation));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new Il2CppSystem.Collections.IEnumerator(pointer);
         }
         set {
@@ -606,8 +606,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe GameplayOptions gameplayOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameplayOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new GameplayOptions(pointer);
         }
         set {
@@ -618,8 +618,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe GraphicsOptions graphicsOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicsOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicsOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new GraphicsOptions(pointer);
         }
         set {
@@ -630,8 +630,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe AudioOptions audioOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new AudioOptions(pointer);
         }
         set {
@@ -642,8 +642,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe InputOptions inputOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new InputOptions(pointer);
         }
         set {
@@ -654,8 +654,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe BugReportOptions bugReportOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bugReportOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bugReportOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new BugReportOptions(pointer);
         }
         set {
@@ -666,8 +666,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe SupportOptions supportOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_supportOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_supportOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new SupportOptions(pointer);
         }
         set {
@@ -678,8 +678,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe LanguageOptions languageOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new LanguageOptions(pointer);
         }
         set {
@@ -690,8 +690,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe DebugOptions debugOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debugOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debugOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new DebugOptions(pointer);
         }
         set {
@@ -702,8 +702,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe ExitOptions exitOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exitOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new ExitOptions(pointer);
         }
         set {
@@ -714,8 +714,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe UnlockedOptions unlockedOptions {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedOptions));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedOptions));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new UnlockedOptions(pointer);
         }
         set {
@@ -730,8 +730,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe UnityEngine.Rendering.PostProcessing.PostProcessVolume postProcessVolume {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessVolume));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessVolume));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new UnityEngine.Rendering.PostProcessing.PostProcessVolume(pointer);
         }
         set {
@@ -742,8 +742,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe UnityEngine.Rendering.PostProcessing.PostProcessLayer postProcessLayer {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessLayer));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_postProcessLayer));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new UnityEngine.Rendering.PostProcessing.PostProcessLayer(pointer);
         }
         set {
@@ -758,8 +758,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray unlockDebugMenuGamepad {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockDebugMenuGamepad));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockDebugMenuGamepad));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(pointer);
         }
         set {
@@ -770,8 +770,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
     public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray unlockDebugMenuKeyboard {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockDebugMenuKeyboard));
-            nint pointer = *(nint*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockDebugMenuKeyboard));
+            nint pointer = *(nint*)@field;
             return pointer == 0 ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(pointer);
         }
         set {
@@ -785,8 +785,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     /// </summary>
     public unsafe float timeAtLastDebugMenuAdvance {
         get {
-            nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastDebugMenuAdvance));
-            return *(float*)field;
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastDebugMenuAdvance));
+            return *(float*)@field;
         }
         set {
             *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeAtLastDebugMenuAdvance)) = value;
@@ -988,8 +988,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         /// </summary>
         public unsafe int __1__state {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*)@field;
             }
             set {
                 *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
@@ -998,8 +998,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe Il2CppSystem.Object __2__current {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Object(pointer);
             }
             set {
@@ -1010,8 +1010,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe OptionsManager __4__this {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new OptionsManager(pointer);
             }
             set {
@@ -1022,8 +1022,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe PlatformSaveInstance _saveInstance_5__2 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saveInstance_5__2));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saveInstance_5__2));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new PlatformSaveInstance(pointer);
             }
             set {
@@ -1037,8 +1037,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         /// </summary>
         public unsafe Il2CppSystem.Threading.Tasks.Task<bool> _existsCheck_5__3 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__existsCheck_5__3));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__existsCheck_5__3));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<bool>(pointer);
             }
             set {
@@ -1052,8 +1052,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         /// </summary>
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveMountResult> _mount_5__4 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mount_5__4));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mount_5__4));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveMountResult>(pointer);
             }
             set {
@@ -1163,8 +1163,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe int __1__state {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*)@field;
             }
             set {
                 *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
@@ -1173,8 +1173,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe Il2CppSystem.Object __2__current {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Object(pointer);
             }
             set {
@@ -1185,8 +1185,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe OptionsManager __4__this {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new OptionsManager(pointer);
             }
             set {
@@ -1197,8 +1197,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe PlatformSaveInstance _saveInstance_5__2 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saveInstance_5__2));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__saveInstance_5__2));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new PlatformSaveInstance(pointer);
             }
             set {
@@ -1209,8 +1209,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
 
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveMountResult> _mount_5__3 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mount_5__3));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mount_5__3));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveMountResult>(pointer);
             }
             set {
@@ -1225,8 +1225,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         /// </summary>
         public unsafe Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveCloseResult> _finishResult_5__4 {
             get {
-                nint field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finishResult_5__4));
-                nint pointer = *(nint*)field;
+                nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finishResult_5__4));
+                nint pointer = *(nint*)@field;
                 return pointer == 0 ? null : new Il2CppSystem.Threading.Tasks.Task<PlatformSaveInstance.SaveCloseResult>(pointer);
             }
             set {

@@ -5,4 +5,6 @@ using UnityEngine;
 /// </summary>
 public class OutfitAccommodation : ScriptableObject
 {
+    public OutfitAccommodation(System.IntPtr pointer) : base(pointer) { }
+
 }

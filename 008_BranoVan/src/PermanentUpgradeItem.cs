@@ -5,6 +5,8 @@ using System.Collections.Generic;
 
 public class PermanentUpgradeItem : Item, PermanentUpgradeItem.IUpgradeItem
 {
+    public PermanentUpgradeItem(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Lowest player level at which this item may be offered.
     /// </summary>

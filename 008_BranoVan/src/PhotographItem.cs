@@ -9,6 +9,8 @@ using UnityEngine;
 /// </summary>
 public class PhotographItem : TreasureItem
 {
+    public PhotographItem(System.IntPtr pointer) : base(pointer) { }
+
     public Texture2D texture;
 
     public byte[] jpgTextureData;

@@ -51,8 +51,8 @@ public class PlaceFurnitureTrapAction : AIActionBase
         {
             // The field offset is looked up from the runtime on every access rather than cached,
             // so it always matches the loaded class layout.
-            var field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tag);
-            var arg = *(nint*)field;
+            var @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tag);
+            var arg = *(nint*)@field;
             // A zero slot reads back as null. Otherwise a fresh wrapper is made on each get, so
             // two reads do not give the same managed instance.
             return arg == default ? default : new ProceduralTag(arg);
@@ -60,10 +60,10 @@ public class PlaceFurnitureTrapAction : AIActionBase
         set
         {
             nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tag));
+            nint @field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tag));
             // Stores through the GC write barrier rather than a raw pointer write, so the native
             // collector sees the new reference. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -73,16 +73,16 @@ public class PlaceFurnitureTrapAction : AIActionBase
         {
             // Same layout as tag: the field holds a native object pointer, read at the
             // runtime-reported offset.
-            var field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trap);
-            var arg = *(nint*)field;
+            var @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trap);
+            var arg = *(nint*)@field;
             return arg == default ? default : new DynamicObjectCard(arg);
         }
         set
         {
             nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trap));
+            nint @field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trap));
             // Uses the write barrier for the same reason as the tag setter.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -250,16 +250,16 @@ public class PlaceFurnitureTrapAction : AIActionBase
         {
             get
             {
-                var field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                var arg = *(nint*)field;
+                var @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                var arg = *(nint*)@field;
                 return arg == default ? default : new Il2CppSystem.Object(arg);
             }
             set
             {
                 nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint @field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 // The current value holds a reference, so it is stored through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -267,17 +267,17 @@ public class PlaceFurnitureTrapAction : AIActionBase
         {
             get
             {
-                var field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState);
-                var arg = *(nint*)field;
+                var @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState);
+                var arg = *(nint*)@field;
                 return arg == default ? default : new AIState(arg);
             }
             set
             {
                 nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState));
+                nint @field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aiState));
                 // Replacing the captured aiState while the coroutine is suspended changes what
                 // later MoveNext steps act on.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -285,8 +285,8 @@ public class PlaceFurnitureTrapAction : AIActionBase
         {
             get
             {
-                var field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                var arg = *(nint*)field;
+                var @field = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                var arg = *(nint*)@field;
                 // Returns a new wrapper over the owning action, not the instance that started the
                 // coroutine. Compare the two by native pointer, not by managed reference.
                 return arg == default ? default : new PlaceFurnitureTrapAction(arg);
@@ -294,8 +294,8 @@ public class PlaceFurnitureTrapAction : AIActionBase
             set
             {
                 nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint @field = (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

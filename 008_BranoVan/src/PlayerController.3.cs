@@ -459,6 +459,8 @@ public partial class PlayerController : MonoBehaviour
 
 	public partial class TargetTracker : global::Il2CppSystem.Object
 	{
+		public TargetTracker(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_mode;
 
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_preferredY;

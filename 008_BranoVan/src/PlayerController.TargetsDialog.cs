@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    public PlayerController(System.IntPtr pointer) : base(pointer) { }
+
     public partial class TargetTracker
     {
         /// <summary>

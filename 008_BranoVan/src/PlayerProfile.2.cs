@@ -11,6 +11,8 @@ public partial class PlayerProfile : Il2CppSystem.Object
 		[ObfuscatedName("PlayerProfile/MansionSaveSlot/<>c__DisplayClass13_0")]
 		public sealed partial class __c__DisplayClass13_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass13_0(System.IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// This closure carries version, saveInstance, save, header and the owning slot for the
 			/// UpdateSave lambda. Those fields must be filled before _UpdateSave_b__0 runs.

@@ -10,6 +10,8 @@ public partial class PlayerProfile : Il2CppSystem.Object
 	{
 		public sealed partial class __c__DisplayClass14_0 : Il2CppSystem.Object
 		{
+			public __c__DisplayClass14_0(System.IntPtr pointer) : base(pointer) { }
+
 			[ObfuscatedName("PlayerProfile/MansionSaveSlot/<>c__DisplayClass14_0/<<UpdateSave>b__0>d")]
 			public sealed class __UpdateSave_b__0_d : Il2CppSystem.ValueType
 			{

@@ -7,12 +7,16 @@ using UnityEngine;
 /// </summary>
 public abstract class PuzzleChestBase : ScriptableObject
 {
+    public PuzzleChestBase(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// The combination is three values, a, b and c, shown with glyphSet.
     /// </summary>
     [Serializable]
     public class Code : Il2CppSystem.Object
-    {  
+    {
+        public Code(System.IntPtr pointer) : base(pointer) { }
+  
         public int a;
         public int b;
         public int c;
@@ -27,6 +31,8 @@ public abstract class PuzzleChestBase : ScriptableObject
     [Serializable]
     public class Puzzle : Il2CppSystem.Object
     {
+        public Puzzle(System.IntPtr pointer) : base(pointer) { }
+
         public LoreItem lore;
         public Code code;
     }

@@ -23,6 +23,8 @@ using Il2CppSystem;
 [System.Serializable]
 public class PuzzleQuipSequenceEntry : System.Object
 {
+    public PuzzleQuipSequenceEntry(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Only PlayOnPuzzleIndex reads puzzleIndex; the other two play regardless of it, at the start
     /// or the end.

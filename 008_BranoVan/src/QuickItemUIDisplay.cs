@@ -8,6 +8,8 @@ using UnityEngine.UI;
 
 public class QuickItemUIDisplay : MonoBehaviour
 {
+    public QuickItemUIDisplay(System.IntPtr pointer) : base(pointer) { }
+
     //Class to keep track of show time
     public class ShownItem
     {

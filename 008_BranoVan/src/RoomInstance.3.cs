@@ -428,6 +428,8 @@ public partial class RoomInstance : Il2CppSystem.Object
 	[ObfuscatedName("RoomInstance/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
 	{
+		public __c(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr___9;
 
 		private static readonly IntPtr NativeFieldInfoPtr___9__11_0;

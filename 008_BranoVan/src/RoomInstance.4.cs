@@ -17,6 +17,27 @@ public sealed partial class _MakeLive_d__37 : Il2CppSystem.Object
     /// Resolves the native class and every field and method handle once, before any instance is
     /// wrapped; all accessors below depend on these handles being set.
     /// </summary>
+    private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+    private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+    private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+    private static readonly System.IntPtr NativeFieldInfoPtr___7__wrap7;
+    private static readonly System.IntPtr NativeFieldInfoPtr__configObjects_5__6;
+    private static readonly System.IntPtr NativeFieldInfoPtr__roomBounds_5__2;
+    private static readonly System.IntPtr NativeFieldInfoPtr__roomPrefabDictionary_5__4;
+    private static readonly System.IntPtr NativeFieldInfoPtr__roomPrefabsContainer_5__3;
+    private static readonly System.IntPtr NativeFieldInfoPtr__spawnPrefabs_5__7;
+    private static readonly System.IntPtr NativeFieldInfoPtr__sw_5__5;
+    private static readonly System.IntPtr NativeFieldInfoPtr_container;
+    private static readonly System.IntPtr NativeFieldInfoPtr_liveRoom;
+    private static readonly System.IntPtr NativeFieldInfoPtr_precachedAssets;
+    private static readonly System.IntPtr NativeFieldInfoPtr_rootX;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
     static _MakeLive_d__37()
     {
         // The nested type is looked up under the parent's class pointer, so RoomInstance's static

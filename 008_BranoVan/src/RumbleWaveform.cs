@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class RumbleWaveform : ScriptableObject
 {
+	public RumbleWaveform(System.IntPtr pointer) : base(pointer) { }
+
 	public enum RumbleAttenuation
 	{
 		Normal,

@@ -6,6 +6,8 @@ using UnityEngine;
 
 public class SimulationBrainComponent : UpdateableSimulationBehaviour
 {
+    public SimulationBrainComponent(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// The values are single bits so they can be combined. None (0) means no disability.
     /// </summary>

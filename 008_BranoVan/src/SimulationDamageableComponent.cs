@@ -1,6 +1,8 @@
 #nullable enable
 public unsafe partial class SimulationDamageableComponent : UpdateableSimulationBehaviour
 {
+	public SimulationDamageableComponent(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// These static handles identify native fields and methods of the runtime class. Every wrapper
 	/// below passes one of them to il2cpp_runtime_invoke, so each handle must match the member its

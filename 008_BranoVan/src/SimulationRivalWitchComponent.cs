@@ -11,6 +11,8 @@ public class SimulationRivalWitchComponent : SimulationBehaviour
     [System.Serializable]
     public class RivalWitchItem : Il2CppSystem.Object
     {
+        public RivalWitchItem(System.IntPtr pointer) : base(pointer) { }
+
         public bool infiniteUsages;
         public float cooldown;
         public float cooldownVariance;

@@ -5,6 +5,8 @@ using UnityEngine;
 [CreateAssetMenu(menuName = "NightingaleTemplate/TreasureTable")]
 public class TreasureTable : ScriptableObject
 {
+    public TreasureTable(System.IntPtr pointer) : base(pointer) { }
+
     public List<TreasureTable.TreasureOption> GetFullTreasureOptions()
     {
         // Returns the live list, not a copy, so callers that add or remove entries change the
@@ -27,8 +29,10 @@ public class TreasureTable : ScriptableObject
     public bool allowAreaTreasureTable = true;
 
     [Serializable]
-    public class TreasureOption
+    public class TreasureOption : Il2CppSystem.Object
     {
+        public TreasureOption(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Base version ignores the tag set and returns the fixed rarity; subclasses may override
         /// to vary rarity by tags.

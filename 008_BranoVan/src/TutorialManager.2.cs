@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime;
 
 public partial class TutorialManager : MonoBehaviour
 {
+    public TutorialManager(System.IntPtr pointer) : base(pointer) { }
+
     public unsafe QuestToken bleedingQuest
     {
         get

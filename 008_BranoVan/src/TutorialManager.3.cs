@@ -413,6 +413,8 @@ public partial class TutorialManager : MonoBehaviour
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TutorialManager/<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		public __c(System.IntPtr pointer) : base(pointer) { }
+
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___9;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__30_2;
 		private static readonly global::System.IntPtr NativeFieldInfoPtr___9__33_0;

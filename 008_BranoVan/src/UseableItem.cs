@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 public class UseableItem : Item {
+    public UseableItem(System.IntPtr pointer) : base(pointer) { }
+
     public enum TargetingTrailType {
         Normal,
         ForceThrow,

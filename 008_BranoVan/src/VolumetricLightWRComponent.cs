@@ -12,8 +12,10 @@ using Random = UnityEngine.Random;
 public class VolumetricLightWRComponent : MonoBehaviour
 {
     [Serializable]
-    public class VolumetricLightConfig
+    public class VolumetricLightConfig : Il2CppSystem.Object
     {
+        public VolumetricLightConfig(System.IntPtr pointer) : base(pointer) { }
+
         public float sideSoftness;
 
         public float intensity = 1f;

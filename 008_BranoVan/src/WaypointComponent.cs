@@ -8,6 +8,8 @@ using UnityEngine;
 /// </summary>
 public class WaypointComponent : MonoBehaviour
 {
+    public WaypointComponent(System.IntPtr pointer) : base(pointer) { }
+
     public string waypointName;
     public WaypointComponent next;
 }

@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class WeaponComponent : HeldComponent
 {
+    public WeaponComponent(System.IntPtr pointer) : base(pointer) { }
+
     public delegate void OnHitDelegate(DamageableComponent damageable, Damage damage);
     public OnHitDelegate onHitDelegate;
 

@@ -184,11 +184,11 @@ using Il2CppInterop.Runtime.Injection;
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_focusFurniture);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_focusFurniture);
                 // The field holds a struct inline, not a reference, so the address of the field
                 // itself is boxed into a new native object; the wrapper sees a copy and changes to
                 // it do not reach this entry. There is no setter.
-                return new AssetReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, field));
+                return new AssetReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AssetReference>.NativeClassPtr, @field));
             }
         }
 

@@ -20,6 +20,8 @@ namespace BranoVan
         [Serializable]
         public class RoomStyleChoice : Il2CppSystem.Object
         {
+            public RoomStyleChoice(System.IntPtr pointer) : base(pointer) { }
+
             public AssetReference style { get; }
 
             public Rarity rarity { get; set; }

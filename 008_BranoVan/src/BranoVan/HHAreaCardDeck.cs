@@ -8,5 +8,7 @@ namespace BranoVan
     [Serializable]
     public class HHAreaCardDeck : ProceduralCardDeckWithPlacementAffinity<HHAreaCard, HHAreaCardEntry, HHAreaCardDeckPreset>
     {
+        public HHAreaCardDeck(System.IntPtr pointer) : base(pointer) { }
+
     }
 }

@@ -8,4 +8,6 @@ using BranoVan;
     [Serializable]
     public class HauntingCardDeck : ProceduralCardDeck<HauntingCard, HauntingCardEntry, HauntingDeckPreset>
     {
+        public HauntingCardDeck(System.IntPtr pointer) : base(pointer) { }
+
     }

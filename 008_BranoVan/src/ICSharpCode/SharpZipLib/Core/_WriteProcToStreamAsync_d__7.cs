@@ -61,8 +61,8 @@ public static partial class StreamUtils
 			get
 			{
 				byte* data = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, field));
+				nint @field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				return new AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder>.NativeClassPtr, @field));
 			}
 		}
 
@@ -105,8 +105,8 @@ public static partial class StreamUtils
 			get
 			{
 				byte* data = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ct));
-				return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, field));
+				nint @field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ct));
+				return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, @field));
 			}
 		}
 
@@ -137,8 +137,8 @@ public static partial class StreamUtils
 			get
 			{
 				byte* data = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, field));
+				nint @field = (nint)(data + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return new ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, @field));
 			}
 		}
 
