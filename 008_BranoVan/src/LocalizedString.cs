@@ -65,6 +65,31 @@ public partial class LocalizedString : Il2CppSystem.Object
     {
     }
     
+    /// <summary>
+    /// Allocates a native LocalizedString and runs its native (LocalizedString, string[])
+    /// constructor, which the params overload above chains to.
+    /// </summary>
+    public unsafe LocalizedString(LocalizedString unargumented, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray args) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedString>.NativeClassPtr))
+    {
+        void** argPtrs = stackalloc void*[2];
+        argPtrs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(unargumented);
+        argPtrs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LocalizedString.NativeMethodInfoPtr__ctor_Public_Void_LocalizedString_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argPtrs, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Same as above, from a key: the native (string, string[]) constructor.
+    /// </summary>
+    public unsafe LocalizedString(string inKey, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray args) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedString>.NativeClassPtr))
+    {
+        void** argPtrs = stackalloc void*[2];
+        argPtrs[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(inKey);
+        argPtrs[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(LocalizedString.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argPtrs, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     static LocalizedString()
     {
         // The class pointer must be resolved first, because the class init and every field and
