@@ -9,6 +9,11 @@ public class AssetManifest : Il2CppSystem.Object
 {
     public AssetManifest(System.IntPtr pointer) : base(pointer) { }
 
+    public AssetManifest() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<AssetManifest>())
+    {
+        Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+    }
+
     public Dictionary<string /* Guid */, Entry> assets;
 
     public struct Entry

@@ -46,7 +46,9 @@ namespace UnityEngine
                 {
                     if (b.State.Started || !b.State.OnEnableCalled) continue;
                     b.State.Started = true;
-                    if (Call(b, "Start") is IEnumerator routine) StartCoroutine(b, routine);
+                    var started = Call(b, "Start");
+                    if (started is IEnumerator routine) StartCoroutine(b, routine);
+                    else if (started is Il2CppSystem.Collections.IEnumerator native) b.StartCoroutine(native);
                 }
                 Time.inFixedTimeStep = true;
                 foreach (var b in LiveBehaviours()) if (b.State.Started && b.State.OnEnableCalled) Call(b, "FixedUpdate");
