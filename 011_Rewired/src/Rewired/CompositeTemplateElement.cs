@@ -21,7 +21,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_FcsCbVGRWKnQdfAAhIiFTAPcedAfb));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.firstLabelFieldPtr));
 				System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
 				// A zero pointer in the field maps to null, and each read wraps the pointer in a
 				// new managed object, so two reads never return the same wrapper instance.
@@ -33,7 +33,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// pointer write, so the collector sees the new reference; a null value stores a
 				// zero pointer.
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_FcsCbVGRWKnQdfAAhIiFTAPcedAfb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.firstLabelFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
 
@@ -43,7 +43,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			// string.
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_jUAwTHzUpRiKXHWubbRZXoJIIZPbA));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.secondLabelFieldPtr));
 				return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
 			}
 			set
@@ -52,7 +52,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// reference is stored through the write barrier, just as in the setter for
 				// Metadata.
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_jUAwTHzUpRiKXHWubbRZXoJIIZPbA)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.secondLabelFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -60,13 +60,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 		{
 			get
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_dNYmrnQaNMIeKddJsBmwACGEbgYEb));
+				System.IntPtr intPtr = (System.IntPtr)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.elementModeFieldPtr));
 				return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
 			}
 			set
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.NativeFieldInfoPtr_dNYmrnQaNMIeKddJsBmwACGEbgYEb)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CompositeTemplateElement.elementModeFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -85,7 +85,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				// The getter takes no arguments, so a null argument array is passed to the runtime
 				// invoke call.
 				System.IntPtr* intPtr = null;
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.pressurePreviousMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				// Turns a native exception into a managed throw before the result is read;
 				// otherwise the boxed return value could be invalid.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -104,7 +104,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* intPtr = null;
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.buttonSourceMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				System.IntPtr intPtr3 = intPtr2;
 				// A null native source yields null rather than a wrapper around a zero pointer.
@@ -123,7 +123,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 				System.IntPtr* intPtr = null;
 				// Unlike the interface getters, this one first resolves the virtual method on the
 				// object's actual native class, so native overrides are honoured.
-				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CompositeTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+				System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CompositeTemplateElement.sourceMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				System.IntPtr intPtr3 = intPtr2;
 				return (intPtr2 != (System.IntPtr)(System.IntPtr)0) ? new IControllerTemplateElementSource(intPtr3) : null;
@@ -140,27 +140,27 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "cDoGyfDlGZgDcDODTooaMXtYMhHu");
 			// Runs the native class initializer before any field offset or method is used.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr);
-			CompositeTemplateElement.NativeFieldInfoPtr_FcsCbVGRWKnQdfAAhIiFTAPcedAfb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "FcsCbVGRWKnQdfAAhIiFTAPcedAfb");
-			CompositeTemplateElement.NativeFieldInfoPtr_jUAwTHzUpRiKXHWubbRZXoJIIZPbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "jUAwTHzUpRiKXHWubbRZXoJIIZPbA");
-			CompositeTemplateElement.NativeFieldInfoPtr_dNYmrnQaNMIeKddJsBmwACGEbgYEb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "dNYmrnQaNMIeKddJsBmwACGEbgYEb");
-			CompositeTemplateElement.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_String_String_ControllerTemplateElementType_UvZjbmnoteSqmsqGDHnatsyeUykq_IList_1_TqvNRWxmoybAofRhTJFFFCLyXopPA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663977);
-			CompositeTemplateElement.NativeMethodInfoPtr_WrxWGLJDTsLEMESGmlYPHZzQAVFh_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663978);
-			CompositeTemplateElement.NativeMethodInfoPtr_mwmffVFKuybpQMTNyjlLvCAdlhyCb_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663979);
-			CompositeTemplateElement.NativeMethodInfoPtr_NpupuWEYNXMQAqZlGcBzEoTvCPmHA_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663980);
-			CompositeTemplateElement.NativeMethodInfoPtr_GupBCndVZwekfiyRfITOKPfonuxaB_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663981);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_value_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663982);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_valuePrev_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663983);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateAxis_get_source_Private_Virtual_Final_New_get_IControllerTemplateAxisSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663984);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_value_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663985);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_valuePrev_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663986);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justPressed_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663987);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_justReleased_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663988);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressure_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663989);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_pressurePrev_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663990);
-			CompositeTemplateElement.NativeMethodInfoPtr_Rewired_IControllerTemplateButton_get_source_Private_Virtual_Final_New_get_IControllerTemplateButtonSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663991);
-			CompositeTemplateElement.NativeMethodInfoPtr_get_source_Public_Virtual_get_IControllerTemplateElementSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663992);
-			CompositeTemplateElement.NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663993);
-			CompositeTemplateElement.NativeMethodInfoPtr_IpTeETosODnGdWqBcKgMhAfMGLAD_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663994);
+			CompositeTemplateElement.firstLabelFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "FcsCbVGRWKnQdfAAhIiFTAPcedAfb");
+			CompositeTemplateElement.secondLabelFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "jUAwTHzUpRiKXHWubbRZXoJIIZPbA");
+			CompositeTemplateElement.elementModeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, "dNYmrnQaNMIeKddJsBmwACGEbgYEb");
+			CompositeTemplateElement.constructorMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663977);
+			CompositeTemplateElement.positionMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663978);
+			CompositeTemplateElement.positionPreviousMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663979);
+			CompositeTemplateElement.isEnabledMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663980);
+			CompositeTemplateElement.isInvertedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663981);
+			CompositeTemplateElement.axisValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663982);
+			CompositeTemplateElement.axisValuePreviousMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663983);
+			CompositeTemplateElement.axisSourceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663984);
+			CompositeTemplateElement.buttonValueMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663985);
+			CompositeTemplateElement.buttonValuePreviousMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663986);
+			CompositeTemplateElement.justPressedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663987);
+			CompositeTemplateElement.justReleasedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663988);
+			CompositeTemplateElement.pressureMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663989);
+			CompositeTemplateElement.pressurePreviousMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663990);
+			CompositeTemplateElement.buttonSourceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663991);
+			CompositeTemplateElement.sourceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663992);
+			CompositeTemplateElement.getElementTargetsMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663993);
+			CompositeTemplateElement.matchesTargetMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompositeTemplateElement>.NativeClassPtr, 100663994);
 		}
 
 		public CompositeTemplateElement(System.IntPtr pointer)
@@ -180,7 +180,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[2];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
 			*(System.IntPtr*)((nuint)(nint)ptr + (nuint)1u * (nuint)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)b);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.NativeMethodInfoPtr_IpTeETosODnGdWqBcKgMhAfMGLAD_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0, (System.IntPtr)(void*)null, (void**)ptr, out exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CompositeTemplateElement.matchesTargetMethodPtr, (System.IntPtr)(void*)null, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean result comes back boxed and is read from its unboxed data.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

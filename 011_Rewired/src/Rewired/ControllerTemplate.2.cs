@@ -17,11 +17,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(Il2CppSystem.Guid*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ZJZnCgPTORRaYSOnVHnXVJnloAfk));
+			return *(Il2CppSystem.Guid*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_TemplateGuid));
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ZJZnCgPTORRaYSOnVHnXVJnloAfk)) = value;
+			*(Il2CppSystem.Guid*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_TemplateGuid)) = value;
 		}
 	}
 
@@ -32,7 +32,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_bRCaParVBybHPeuVkOQBufZQhwKM));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ActiveController));
 			return (num == 0) ? null : new Controller(num);
 		}
 		set
@@ -40,7 +40,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the collector sees the new
 			// reference; a plain pointer store would hide it. Passing null stores 0.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_bRCaParVBybHPeuVkOQBufZQhwKM), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ActiveController), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -52,13 +52,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_SzYfvxmTfmvutueGLRcIlnhCaXbS));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsById));
 			return (num == 0) ? null : new ADictionary<int, IControllerTemplateElement>(num);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_SzYfvxmTfmvutueGLRcIlnhCaXbS), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementsById), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -87,13 +87,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_yEeGjhERBVOULobLsUYZDByZtzcj));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementArray));
 			return (num == 0) ? null : new Il2CppReferenceArray<IControllerTemplateElement>(num);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_yEeGjhERBVOULobLsUYZDByZtzcj), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ElementArray), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -105,13 +105,13 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_MOpiLgxkJikcbGaNxvgoJPeJhYZO));
+			IntPtr num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ReadOnlyElements));
 			return (num == 0) ? null : new ReadOnlyCollection<IControllerTemplateElement>(num);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_MOpiLgxkJikcbGaNxvgoJPeJhYZO), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_ReadOnlyElements), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -123,11 +123,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_CachedCount));
 		}
 		set
 		{
-			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.NativeFieldInfoPtr_CachedCount)) = value;
 		}
 	}
 

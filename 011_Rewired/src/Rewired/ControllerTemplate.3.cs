@@ -12,12 +12,12 @@ namespace Rewired
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP));
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexFieldPtr));
                     return *(int*)fieldAddress;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DusGtCkgQOWAVvwKCaVMIivlYreP)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IndexFieldPtr)) = value;
                 }
             }
         }
@@ -29,7 +29,7 @@ namespace Rewired
             private static readonly nint constructorMethodPtr;
             private static readonly nint isActiveMethodPtr;
 
-            public override unsafe bool IsActive
+            public virtual unsafe bool IsActive
             {
                 [CallerCount(0)]
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196044, XrefRangeEnd = 196049, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

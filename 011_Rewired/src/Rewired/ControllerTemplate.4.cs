@@ -20,7 +20,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_GetElementTargets_Public_Virtual_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
 
-		public override unsafe bool IsEnabled
+		public virtual unsafe bool IsEnabled
 		{
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196319, XrefRangeEnd = 196323, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -44,7 +44,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			}
 		}
 
-		public override unsafe global::Rewired.IControllerTemplateElementSource Source
+		public virtual unsafe global::Rewired.IControllerTemplateElementSource Source
 		{
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196323, XrefRangeEnd = 196329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -272,7 +272,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 		{
 		}
 	}
-	public partial class Vector3Element : ControllerTemplateElement
+	public partial class AxisStickElement : ControllerTemplateElement
 	{
 		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ElementBase_0;
 
@@ -292,7 +292,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.AxisStickElement.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				// Same in-place read as the Vector2 case, here relying on the native value
 				// matching the three-float Vector3 layout.
@@ -308,7 +308,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+				global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.AxisStickElement.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(global::UnityEngine.Vector3*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -322,7 +322,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.AxisStickElement.NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				if (!(intPtr == global::System.IntPtr.Zero))
@@ -345,7 +345,7 @@ public partial class ControllerTemplate : global::Il2CppSystem.Object
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				global::System.IntPtr num = default(global::System.IntPtr);
-				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.Vector3Element.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+				global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Rewired.ControllerTemplate.AxisStickElement.NativeMethodInfoPtr_get_vertical_Public_Virtual_Final_New_get_IControllerTemplateAxis_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				global::Rewired.IControllerTemplateAxis result;
 				if (!(intPtr == global::System.IntPtr.Zero))

@@ -297,7 +297,7 @@ public partial class ControllerTemplate : Il2CppSystem.Object
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr);
             // Tokens 100664008 through 100664012 cover the constructor, value, valuePrev,
             // horizontal and vertical, in that order.
-            NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_iVpmpmSpFuJSarlSlFsbJeVkhmgpA_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr, 100664008u);
+            NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ElementBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr, 100664008u);
             NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr, 100664009u);
             NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr, 100664010u);
             NativeMethodInfoPtr_get_horizontal_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AxisStickElement>.NativeClassPtr, 100664011u);

@@ -23,7 +23,7 @@ namespace Rewired
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateData>.NativeClassPtr);
                 // Methods are resolved by metadata token, so this pointer is tied to the exact
                 // build of the native assembly it was generated against.
-                ControllerTemplate.ControllerTemplateData.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_cDoGyfDlGZgDcDODTooaMXtYMhHu_cDoGyfDlGZgDcDODTooaMXtYMhHu_cDoGyfDlGZgDcDODTooaMXtYMhHu_cDoGyfDlGZgDcDODTooaMXtYMhHu_cDoGyfDlGZgDcDODTooaMXtYMhHu_cDoGyfDlGZgDcDODTooaMXtYMhHu_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateData>.NativeClassPtr, 100664059);
+                ControllerTemplate.ControllerTemplateData.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_CompositeTemplateElement_CompositeTemplateElement_CompositeTemplateElement_CompositeTemplateElement_CompositeTemplateElement_CompositeTemplateElement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateData>.NativeClassPtr, 100664059);
             }
 
             /// <summary>

@@ -15,7 +15,7 @@ namespace Rewired
             {
                 get
                 {
-                    nint value = *(nint*)((nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QeDmfndKSmwIXLCRJtoiJaYuinOq));
+                    nint value = *(nint*)((nint)(byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeHardwareMapFieldPtr));
                     // A zero pointer means the native field holds no object, so null is returned
                     // rather than a wrapper around address zero.
                     return value == 0 ? null : new Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal(value);
@@ -26,7 +26,7 @@ namespace Rewired
                     // Reference fields must be stored through the GC write barrier; a raw pointer
                     // write could let the collector miss the new reference. A null value stores
                     // zero.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QeDmfndKSmwIXLCRJtoiJaYuinOq)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeHardwareMapFieldPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 		}
