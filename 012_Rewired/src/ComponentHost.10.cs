@@ -45,6 +45,9 @@ public partial class ComponentHost : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		private static readonly nint NativeFieldInfoPtr_xINFmEMbkOpFdpJsveBiRfnfzPAG;
+		private static readonly nint NativeMethodInfoPtr_pTcPLXLMQUDOEkmbmSfVEmDCxGvXb_Internal_Void_0;
+
 		static CacheEntry()
 		{
 			// The nested native type is found by its name inside the ComponentHost class, so

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Rewired;
 
 public partial class ComponentHost : Il2CppSystem.Object
 {

@@ -78,6 +78,10 @@ public partial class ComponentHost : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly nint NativeFieldInfoPtr_lecBSPyIfVNRjRukGfrNEsSdLGpl;
+		private static readonly nint NativeFieldInfoPtr_uriflkGNWwpzgYLvXCESZIHLPNmL;
+		private static readonly nint NativeMethodInfoPtr_XVKcNVAtumWpLUKUniFujBNjWaCJA_Internal_Boolean_String_0;
+
 		static FeatureCheckProxy()
 		{
 			// Nested-type lookup depends on ComponentHost's class pointer being set first; the

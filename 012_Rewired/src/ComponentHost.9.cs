@@ -5,6 +5,10 @@ public partial class ComponentHost : Il2CppSystem.Object
 {
 	public sealed partial class ToggleState : Il2CppSystem.Object
 	{
+		private static readonly nint NativeMethodInfoPtr_qEUOjVhbbFbEtHEniBDanrdulOfiA_Internal_Void_0;
+
+		private static readonly nint NativeFieldInfoPtr_xINFmEMbkOpFdpJsveBiRfnfzPAG;
+
 		static ToggleState()
 		{
 			// The nested type is looked up by its native name inside the outer class, so the outer
@@ -19,6 +23,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			// build, and a mismatch would bind the wrong method.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ToggleState>.NativeClassPtr, 100664477);
 			NativeMethodInfoPtr_qEUOjVhbbFbEtHEniBDanrdulOfiA_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComponentHost.ToggleState>.NativeClassPtr, 100664478);
+			NativeFieldInfoPtr_xINFmEMbkOpFdpJsveBiRfnfzPAG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ToggleState>.NativeClassPtr, "xINFmEMbkOpFdpJsveBiRfnfzPAG");
 		}
 
 		/// <summary>

@@ -10,7 +10,6 @@ using Microsoft.Win32.SafeHandles;
 using Rewired;
 using Rewired.Utils;
 using Rewired.Utils.Classes.Utility;
-using Rewired.Utils.Platforms.Windows;
 using UnityEngine;
 
 public partial class CustomPlatformInputManager : Rewired.PlatformInputManager

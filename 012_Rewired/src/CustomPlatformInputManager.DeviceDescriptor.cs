@@ -13,6 +13,12 @@ public partial class CustomPlatformInputManager : PlatformInputManager {
 		/// Resolving field offsets on an uninitialised class can give handles that do not match the
 		/// running layout.
 		/// </summary>
+		private static readonly nint NativeFieldInfoPtr_TnJEzpgqYDaURdnQRzYuDLaFqMHb;
+		private static readonly nint NativeFieldInfoPtr_hKEniWTlqwsMloOADbZiiqwXlqtB;
+		private static readonly nint NativeFieldInfoPtr_lZVvTYuOrcKbMKujQXtfPxDPSxdI;
+		private static readonly nint NativeMethodInfoPtr_rbjwMUlYoOLgvglJtDHfuYtJIGto_Public_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_swFLbhDdvyyWSJiwoihBGTyHBTDX_Public_Void_0;
+
 		static DeviceDescriptor()
 		{
 			Il2CppClassPointerStore<DeviceDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "cXwKBdhqledpLKHugftUqrfWdgMsA");

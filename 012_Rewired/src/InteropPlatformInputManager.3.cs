@@ -1,5 +1,53 @@
 public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 {
+    private static readonly nint NativeFieldInfoPtr_AxEPquVOBlLyKIxLvOoyISHJquxP;
+    private static readonly nint NativeFieldInfoPtr_DUFFwGINiMhvrEMNichzSczxFbnA;
+    private static readonly nint NativeFieldInfoPtr_EkPKBVaJBADzIKAunXdLHQarHEQo;
+    private static readonly nint NativeFieldInfoPtr_IadxfvlbyZRCcSnGEmOGyNHoGXxK;
+    private static readonly nint NativeFieldInfoPtr_JrVuhRXagVDQiaYLbPCvEaFnrRdBA;
+    private static readonly nint NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc;
+    private static readonly nint NativeFieldInfoPtr_KksGZFsxdTkSdSvcbHUxsQGAmixx;
+    private static readonly nint NativeFieldInfoPtr_KnsrbelLmBOmglYpZgznTdQjDiWU;
+    private static readonly nint NativeFieldInfoPtr_OouPSBBivFrROzOYPgTdVcaiUAAY;
+    private static readonly nint NativeFieldInfoPtr_PrzBtDoQVUcYcJsHsiqMFwTkUCYi;
+    private static readonly nint NativeFieldInfoPtr_RfNfPWiTWtHvHUSiXkLjFVvxQDLLA;
+    private static readonly nint NativeFieldInfoPtr_VgNuqHmySnHncycydIvyBnMLQJdk;
+    private static readonly nint NativeFieldInfoPtr_ZCIHHgJvvAAeBJvghlrnqJcZDEdrB;
+    private static readonly nint NativeFieldInfoPtr_ZiKZCWXcrLwaoMHFalwcVCasxiYt;
+    private static readonly nint NativeFieldInfoPtr_dJrvWjeeaNDlxuQLBvEUbdRHEJYCA;
+    private static readonly nint NativeFieldInfoPtr_dzakaDBQBtgmVdLkAWdFpGajTAbY;
+    private static readonly nint NativeFieldInfoPtr_hbbxnjJnCsgpKNWwqnblFbXgIryH;
+    private static readonly nint NativeFieldInfoPtr_nBsbtOUMovIMcFXnTrYzAVcoqzpBA;
+    private static readonly nint NativeFieldInfoPtr_pENgXvbPTkjDQRzxblFaROZoUkOBA;
+    private static readonly nint NativeMethodInfoPtr_ALxassTxzsPmsvrkUcOPitbVrjqD_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_QOgfOFwaGVfVpDkzZNQWvxAZqfvqA_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ZFDlhqjReJVGHHoxkIxmJbNdapqiA_Private_Boolean_Guid_0;
+    private static readonly nint NativeMethodInfoPtr_bbEVDzhoaBmosCzvnigqoyJJnGwG_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_rxuYBtogyaRqcxxWISVjGOowqQt_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0;
+
+    private static readonly nint NativeFieldInfoPtr_RmRGwqnPEyxPpXubtQbbThAzxrrD;
+    private static readonly nint NativeFieldInfoPtr_mhTjVHyAzcKsPiITnBSVdAAvsWFKA;
+    private static readonly nint NativeMethodInfoPtr_AeuXWSoqVFxqZEPIjAhYfecOEOqM_Private_Boolean_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0;
+    private static readonly nint NativeMethodInfoPtr_OabcikKpJcXJOUwpsPWMehxOkPBsA_Private_Boolean_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_QMXMuyGoHcBEWPNGhnkoomQTVfFR_Private_Void_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+    private static readonly nint NativeMethodInfoPtr_UqNQLLcTMHHhyMMYUxkhMrfCdcNs_Public_Virtual_Final_New_get_HseGoWxuGweBqiNuGULrjFtCriCTA_0;
+    private static readonly nint NativeMethodInfoPtr_VdqPhIBeoEhLFMDZUREHnXKDIlOT_Public_Virtual_Final_New_set_Void_HseGoWxuGweBqiNuGULrjFtCriCTA_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_HseGoWxuGweBqiNuGULrjFtCriCTA_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_clETZTqRYpinMoEcIXetFhEYEuDT_Public_Void_FkHrHjjVogrhnHwyUjnRJuUCEexg_ztoXKaGXLLvTnvpYijpXaXonCvag_0;
+    private static readonly nint NativeMethodInfoPtr_jUaMJlsAbjQyUBzkYsSbEmmllzVF_Private_Void_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_dguphvGfXbClUDGbJTmamrafhYmnA_0;
+    private static readonly nint NativeMethodInfoPtr_kGrXOMmPhZmfqQMIWKKtougjiolc_Private_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0;
+    private static readonly nint NativeMethodInfoPtr_mQJMjXbxArFNbdgCXCDSJmzRFtDY_Private_Boolean_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_Guid_0;
+    private static readonly nint NativeMethodInfoPtr_nDwdAZBhlSwIfCAHkmPTYPJyWloKA_Private_Void_Int32_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+    private static readonly nint NativeMethodInfoPtr_rxuYBtogyaRqcxxWISVjGOowqQt_Private_Void_IList_1_LIfbwLRByPzLirwGAShZboLUpwLN_0;
+    private static readonly nint NativeMethodInfoPtr_tgpzAQYZMmuNHCZbCtvBgzLHcKXg_Private_Void_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+    private static readonly nint NativeMethodInfoPtr_ufjzOZYxmwITminKQBxiMYasWhHC_Private_Void_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_xmevzYCYnSmbZpCozxhKwaamcjYC_Private_Void_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_Int32_List_1_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_dguphvGfXbClUDGbJTmamrafhYmnA_0;
+
     static InteropPlatformInputManager()
     {
         // The type is looked up by assembly file name, an empty namespace and its type name as it

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using Rewired;
 
 public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
 {

@@ -193,6 +193,11 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 return result;
             }
 
+            private static readonly nint NativeFieldInfoPtr_RFVIiPcciTzrbCdpXuhEspVJzSdu;
+            private static readonly nint NativeFieldInfoPtr_erzlEOoONCTfLvYuneratBhEbfkX;
+            private static readonly nint NativeFieldInfoPtr_fePADcgPoIHxgzEARBxbqUYMwqTpA;
+            private static readonly nint NativeFieldInfoPtr_gwIBUgHyqLjzyAcKZgyOqFxYJiLo;
+
             static RecordEnumerator()
             {
                 // Resolves the native nested class by its metadata name under the already-resolved
@@ -225,6 +230,10 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
                 InteropPlatformInputManager.JoystickRecords.RecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.JoystickRecords.RecordEnumerator>.NativeClassPtr, 100663887);
                 InteropPlatformInputManager.JoystickRecords.RecordEnumerator.NativeMethodInfoPtr_GetRecordEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.JoystickRecords.RecordEnumerator>.NativeClassPtr, 100663888);
                 InteropPlatformInputManager.JoystickRecords.RecordEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InteropPlatformInputManager.JoystickRecords.RecordEnumerator>.NativeClassPtr, 100663889);
+                NativeFieldInfoPtr_RFVIiPcciTzrbCdpXuhEspVJzSdu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "RFVIiPcciTzrbCdpXuhEspVJzSdu");
+                NativeFieldInfoPtr_erzlEOoONCTfLvYuneratBhEbfkX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "erzlEOoONCTfLvYuneratBhEbfkX");
+                NativeFieldInfoPtr_fePADcgPoIHxgzEARBxbqUYMwqTpA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "fePADcgPoIHxgzEARBxbqUYMwqTpA");
+                NativeFieldInfoPtr_gwIBUgHyqLjzyAcKZgyOqFxYJiLo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "gwIBUgHyqLjzyAcKZgyOqFxYJiLo");
             }
 
             /// <summary>

@@ -1,5 +1,6 @@
 // Proxy of the native NativeHandle: missing from the tree, written from its callers (a reference
-// type: WindowsInputManager reads it from an object field and passes it in IList<NativeHandle>).
+// type: WindowsInputManager and PlatformInputManagerProxy.ComparisonHelper read it from an object
+// field, and WindowsInputManager passes it in IList<NativeHandle>).
 using System;
 using Il2CppInterop.Runtime;
 

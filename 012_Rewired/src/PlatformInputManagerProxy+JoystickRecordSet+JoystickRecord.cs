@@ -8,6 +8,16 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 	{
 		public partial class JoystickRecord : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt;
+			private static readonly nint NativeFieldInfoPtr_bBAdUohKpmNHmTqquUMguCfboFsTA;
+			private static readonly nint NativeFieldInfoPtr_jcdIkkjMwZqeFLwsWbCouxchHWShA;
+			private static readonly nint NativeFieldInfoPtr_sINPyrCnDxOBskBWVwXzZugmEMsO;
+			private static readonly nint NativeFieldInfoPtr_vlZpnWAnrcUbeUzgyaPKnCTIopqJ;
+			private static readonly nint NativeFieldInfoPtr_xoNAOJpffvDFbfoRYRoZXLkMGDieA;
+			private static readonly nint NativeMethodInfoPtr_VLTTVvaizZbhpiEhCORraNCtCtSD_Public_Virtual_String_0;
+
+			private static readonly nint NativeMethodInfoPtr_rWKzFWEZAIshkZRCpOQGxIrviudr_Public_Boolean_XKAKnfiCxYUpRdljlYaSPosjMBmV_nmufFjERrgaWQDNaVFTSsZPhAtwaA_0;
+
 			static JoystickRecord()
 			{
 				// The nested type is found by name under JoystickRecordSet's class pointer, so

@@ -217,6 +217,11 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 		/// Order matters. The class pointer must be resolved and the class initialized before any
 		/// field or method lookup, because every lookup below uses that pointer.
 		/// </summary>
+		private static readonly nint NativeFieldInfoPtr_kfuXeDmMLmempfneEBuKAJDPhFKM;
+		private static readonly nint NativeFieldInfoPtr_pgoUzUTaejSKoGlBaJGPCdJXxMTDA;
+		private static readonly nint NativeFieldInfoPtr_uIVQxFPcqcAOdAKchxKTpFqTlWNLA;
+		private static readonly nint NativeFieldInfoPtr_yklWRKFQzeBaYGJFtClhMrohwjdEA;
+
 		static InputDeviceInfo()
 		{
 			Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "vGtSzTHKkXAKDOplfGTkQCniStHG");
@@ -236,6 +241,10 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			NativeMethodInfoPtr_Update_Public_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, 100663748);
 			NativeMethodInfoPtr_Apply_Public_Void_InputDeviceInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, 100663749);
 			NativeMethodInfoPtr_Resolve_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, 100663750);
+			NativeFieldInfoPtr_kfuXeDmMLmempfneEBuKAJDPhFKM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, "kfuXeDmMLmempfneEBuKAJDPhFKM");
+			NativeFieldInfoPtr_pgoUzUTaejSKoGlBaJGPCdJXxMTDA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, "pgoUzUTaejSKoGlBaJGPCdJXxMTDA");
+			NativeFieldInfoPtr_uIVQxFPcqcAOdAKchxKTpFqTlWNLA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, "uIVQxFPcqcAOdAKchxKTpFqTlWNLA");
+			NativeFieldInfoPtr_yklWRKFQzeBaYGJFtClhMrohwjdEA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputDeviceInfo>.NativeClassPtr, "yklWRKFQzeBaYGJFtClhMrohwjdEA");
 		}
 
 		/// <summary>

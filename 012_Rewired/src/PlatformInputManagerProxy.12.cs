@@ -210,6 +210,11 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
         /// any instance member runs. Class init must follow the class lookup and precede field and
         /// method lookups so static state on the native side exists before use.
         /// </summary>
+        private static readonly nint NativeFieldInfoPtr_CKoCmCLfDtXlKRXrLWFEgoYgUjoo;
+        private static readonly nint NativeFieldInfoPtr_WifLBIrTLGOnvDgJwxzZSRAmccKv;
+        private static readonly nint NativeFieldInfoPtr_jJdyMiuvnEtYYWaeGzkRSieXTmYu;
+        private static readonly nint NativeFieldInfoPtr_rZLPcneShnbSALfupWzdMUuQGTil;
+
         static DeviceConfig()
         {
             Il2CppClassPointerStore<PlatformInputManagerProxy.DeviceConfig>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "UqPwMrLfiBNBqhuADpJORfTsxisW");
@@ -231,6 +236,10 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
             adjustMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy.DeviceConfig>.NativeClassPtr, 100663756);
             attachMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy.DeviceConfig>.NativeClassPtr, 100663757);
             isReadyMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerProxy.DeviceConfig>.NativeClassPtr, 100663758);
+            NativeFieldInfoPtr_CKoCmCLfDtXlKRXrLWFEgoYgUjoo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceConfig>.NativeClassPtr, "CKoCmCLfDtXlKRXrLWFEgoYgUjoo");
+            NativeFieldInfoPtr_WifLBIrTLGOnvDgJwxzZSRAmccKv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceConfig>.NativeClassPtr, "WifLBIrTLGOnvDgJwxzZSRAmccKv");
+            NativeFieldInfoPtr_jJdyMiuvnEtYYWaeGzkRSieXTmYu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceConfig>.NativeClassPtr, "jJdyMiuvnEtYYWaeGzkRSieXTmYu");
+            NativeFieldInfoPtr_rZLPcneShnbSALfupWzdMUuQGTil = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceConfig>.NativeClassPtr, "rZLPcneShnbSALfupWzdMUuQGTil");
         }
 
         /// <summary>

@@ -27,6 +27,11 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 			/// Static setup resolves every native field and method pointer once, before any
 			/// instance member is used.
 			/// </summary>
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+			private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
+
+			private static readonly nint NativeFieldInfoPtr_fePADcgPoIHxgzEARBxbqUYMwqTpA;
+
 			static JoystickRecordEnumerator()
 			{
 				// Binds this type to the nested native class inside the record set's class. It
@@ -56,6 +61,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager {
 				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663772);
 				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Windows_DirectInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663773);
 				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, 100663774);
+				NativeFieldInfoPtr_fePADcgPoIHxgzEARBxbqUYMwqTpA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoystickRecordEnumerator>.NativeClassPtr, "fePADcgPoIHxgzEARBxbqUYMwqTpA");
 			}
 
 			/// <summary>

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Rewired;
 using Rewired.Interfaces;
-using Rewired.Utils.Interfaces;
 
 public partial class PlatformInputManagerProxy : PlatformInputManager
 {
@@ -253,6 +252,8 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(value);
 		}
 
+		private static readonly nint NativeFieldInfoPtr_mhTjVHyAzcKsPiITnBSVdAAvsWFKA;
+
 		static ScanBuffer()
 		{
 			Il2CppClassPointerStore<ScanBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "nrOavOcaAPmDAjXRvQkrYTdFEuxq");
@@ -265,6 +266,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			ScanBuffer.hasMatchMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScanBuffer>.NativeClassPtr, 100663779);
 			ScanBuffer.applyMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScanBuffer>.NativeClassPtr, 100663780);
 			ScanBuffer.countItemsMethodInfoPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScanBuffer>.NativeClassPtr, 100663781);
+			NativeFieldInfoPtr_mhTjVHyAzcKsPiITnBSVdAAvsWFKA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScanBuffer>.NativeClassPtr, "mhTjVHyAzcKsPiITnBSVdAAvsWFKA");
 		}
 
 		/// <summary>

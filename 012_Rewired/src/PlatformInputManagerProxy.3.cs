@@ -96,6 +96,21 @@ public unsafe partial class PlatformInputManagerProxy : PlatformInputManager
         }
     }
 
+    private static readonly nint NativeFieldInfoPtr_AljkuvOIgIZYascPMMqgOfzjocEu;
+    private static readonly nint NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc;
+    private static readonly nint NativeFieldInfoPtr_VFVAbGrsMsNyulJCgULbchnCKdpk;
+    private static readonly nint NativeFieldInfoPtr_XvefBBAnBlAlwdNIFtCQSHQdouBAE;
+    private static readonly nint NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
+    private static readonly nint NativeFieldInfoPtr_YFoyFscAsxIteVVYBRfqtZBzRHCK;
+    private static readonly nint NativeFieldInfoPtr_cZvnaDLsWjvBgwodmvyIPkNySMEH;
+    private static readonly nint NativeFieldInfoPtr_dZmcKkUbJjTwIrOFqKtEOuPaYFTL;
+    private static readonly nint NativeFieldInfoPtr_dnDoBSwqMYpqwOpcSctHrhoZBhnV;
+    private static readonly nint NativeFieldInfoPtr_gUqhwJdxzziOaxLAImEpcqzuHcpp;
+    private static readonly nint NativeFieldInfoPtr_hjeegngzQsGemWbmzACCiRthcXILA;
+    private static readonly nint NativeFieldInfoPtr_hnNgZMTgOliOGDLySptICusAFqCcb;
+    private static readonly nint NativeFieldInfoPtr_ioONXMRSnVxfmroOptxgblDjCoF;
+    private static readonly nint NativeFieldInfoPtr_mUbnxaRsdQAZILoMyKxcenNgKpJh;
+
     static PlatformInputManagerProxy()
     {
         // The class is found by its assembly name, an empty namespace and its exact native name.
@@ -178,6 +193,20 @@ public unsafe partial class PlatformInputManagerProxy : PlatformInputManager
         NativeMethodInfoPtr_Internal23_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663675);
         NativeMethodInfoPtr_Internal24_Private_Void_List_1_ComparisonHelper_List_1_ComparisonHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663676);
         NativeMethodInfoPtr_Internal25_Private_List_1_MatchPair_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663677);
+        NativeFieldInfoPtr_AljkuvOIgIZYascPMMqgOfzjocEu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "AljkuvOIgIZYascPMMqgOfzjocEu");
+        NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "KgFcrVBQNeKzhsTiJNkTFbOGavMpc");
+        NativeFieldInfoPtr_VFVAbGrsMsNyulJCgULbchnCKdpk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "VFVAbGrsMsNyulJCgULbchnCKdpk");
+        NativeFieldInfoPtr_XvefBBAnBlAlwdNIFtCQSHQdouBAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "XvefBBAnBlAlwdNIFtCQSHQdouBAE");
+        NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
+        NativeFieldInfoPtr_YFoyFscAsxIteVVYBRfqtZBzRHCK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "YFoyFscAsxIteVVYBRfqtZBzRHCK");
+        NativeFieldInfoPtr_cZvnaDLsWjvBgwodmvyIPkNySMEH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "cZvnaDLsWjvBgwodmvyIPkNySMEH");
+        NativeFieldInfoPtr_dZmcKkUbJjTwIrOFqKtEOuPaYFTL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "dZmcKkUbJjTwIrOFqKtEOuPaYFTL");
+        NativeFieldInfoPtr_dnDoBSwqMYpqwOpcSctHrhoZBhnV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "dnDoBSwqMYpqwOpcSctHrhoZBhnV");
+        NativeFieldInfoPtr_gUqhwJdxzziOaxLAImEpcqzuHcpp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "gUqhwJdxzziOaxLAImEpcqzuHcpp");
+        NativeFieldInfoPtr_hjeegngzQsGemWbmzACCiRthcXILA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "hjeegngzQsGemWbmzACCiRthcXILA");
+        NativeFieldInfoPtr_hnNgZMTgOliOGDLySptICusAFqCcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "hnNgZMTgOliOGDLySptICusAFqCcb");
+        NativeFieldInfoPtr_ioONXMRSnVxfmroOptxgblDjCoF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "ioONXMRSnVxfmroOptxgblDjCoF");
+        NativeFieldInfoPtr_mUbnxaRsdQAZILoMyKxcenNgKpJh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "mUbnxaRsdQAZILoMyKxcenNgKpJh");
     }
 
     /// <summary>

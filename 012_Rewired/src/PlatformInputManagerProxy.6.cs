@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired;
-using Rewired.Data.Mapping.HardwareJoystickMap;
+using static Rewired.Data.Mapping.HardwareJoystickMap;
 
 public partial class PlatformInputManagerProxy : PlatformInputManager
 {

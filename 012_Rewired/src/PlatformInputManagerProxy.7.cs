@@ -163,7 +163,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
         /// Same reference-field pattern as ActiveReference: zero reads as null, each read makes a
         /// new wrapper, and a null assignment clears the field.
         /// </summary>
-        public unsafe PlatformInputManagerProxy.NativeHandle Handle
+        public unsafe global::NativeHandle Handle
         {
             get
             {
@@ -171,14 +171,14 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.ComparisonHelper.NativeFieldInfoPtr_Handle));
                     IntPtr intPtr = *(IntPtr*)ptr;
-                    PlatformInputManagerProxy.NativeHandle result;
+                    global::NativeHandle result;
                     if (intPtr == default)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = new PlatformInputManagerProxy.NativeHandle(intPtr);
+                        result = new global::NativeHandle(intPtr);
                     }
                     return result;
                 }

@@ -157,6 +157,34 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly nint NativeFieldInfoPtr_MRZBoBnLNYSkqTTXjPgXTGISeKYu;
+        private static readonly nint NativeFieldInfoPtr_MqfwKtJQjlaNsWZsnSJwqdYlHZeK;
+        private static readonly nint NativeFieldInfoPtr_QqTRaZNFicdJWSxFrdLSmvEqCfMA;
+        private static readonly nint NativeFieldInfoPtr_ahcZDuiomaDtXiyZDQFJPTUzSzNO;
+        private static readonly nint NativeFieldInfoPtr_fRBoiTDJJvQpTTuiBLfEaoScFrVw;
+        private static readonly nint NativeFieldInfoPtr_kiWcpZkjHFIAuQEJLqbUjSyxxZkV;
+        private static readonly nint NativeFieldInfoPtr_nFdKtZQyAjxorTzSwfhbQbwVDAqf;
+        private static readonly nint NativeMethodInfoPtr_giprTzKCYedBYWTDNtgYXrHPTOwc_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_mewiGfAewoJMVnHYOqFFRiSSOaEvA_Private_Void_0;
+
+        private static readonly nint NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO;
+        private static readonly nint NativeFieldInfoPtr_EjLaXVTTpyCXJfvjCMfHsQQBwLTZ;
+        private static readonly nint NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA;
+        private static readonly nint NativeFieldInfoPtr_SRQxwRvFiglXRXQwAulnxaoeHvzL;
+        private static readonly nint NativeMethodInfoPtr_BoqBXjnPKMWzRJxSIPEUKbSZHsYi_Public_get_Il2CppStructArray_1_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_EPUsyZjDqJuXSXDYYMUtyIgsIhnk_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_HGNxvqFOQeTztjkJFVHoGsZiptRB_Public_get_OensMbRyqxuHIDhdhJjgokAtAexhA_0;
+        private static readonly nint NativeMethodInfoPtr_KvayxzRvmbEebLGOHclcPXxhGHCF_Private_Static_Single_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_RpMczwhHDuAVRbhEowYcKeoUPqpi_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_RvnBMAMOWXDIBlGHLAgAdKjfcWFFb_Public_Void_zlNgOBFEFVmJzhUwLOSUqXpPRtCd_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_WZSiRUYeQyITremszjgrTpdaPPWO_UpdateLoopSetting_0;
+        private static readonly nint NativeMethodInfoPtr_cgvNwqXBbAfZAuTMmuNxjeBxyxHm_Public_Void_Int32_Int32_Int32_Single_0;
+        private static readonly nint NativeMethodInfoPtr_dTDedSBknBnstZKhHYRCdoBeKpJFA_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_lNuBnXGgQKqzRpLpdjVRlkmPDPFqA_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0;
+        private static readonly nint NativeMethodInfoPtr_xZpPIraIKVKpqALdYQOUUCXbCMId_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Protected_Virtual_New_Void_Boolean_0;
+
         static AxisContainer()
         {
             // The native class is looked up by name under the outer proxy's class, so that class

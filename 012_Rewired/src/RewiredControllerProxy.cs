@@ -261,7 +261,7 @@ public class RewiredControllerProxy : Il2CppSystem.Object
 
 	[CallerCount(8)]
 	[CachedScanResults(RefRangeStart = 455809, RefRangeEnd = 455817, XrefRangeStart = 455808, XrefRangeEnd = 455809, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void OnInputReset()
+	public virtual unsafe void OnInputReset()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
