@@ -111,6 +111,20 @@ public unsafe partial class PlatformInputManagerProxy : PlatformInputManager
     private static readonly nint NativeFieldInfoPtr_ioONXMRSnVxfmroOptxgblDjCoF;
     private static readonly nint NativeFieldInfoPtr_mUbnxaRsdQAZILoMyKxcenNgKpJh;
 
+    private static readonly nint NativeMethodInfoPtr_CZEjIXUwddWxMvRgTMJEbyQXvfYK_Private_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0;
+    private static readonly nint NativeMethodInfoPtr_ClfSlaULCudViyHFdZkkItJJIKhV_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_JEUexsnKqOrpZHHrUsjrEQyihVDh_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0;
+    private static readonly nint NativeMethodInfoPtr_MfdeCuaZibVftKSdmKsxmFlBCQrH_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0;
+    private static readonly nint NativeMethodInfoPtr_aRlLrrgyjgJtvUzFAFxAljCPizTk_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0;
+    private static readonly nint NativeMethodInfoPtr_cPVjJPQkFaetIKPlwvIhxFVsYiTY_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_gUeSPezdqLWiiJGUGREYvmmvvBGt_Private_Void_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0;
+    private static readonly nint NativeMethodInfoPtr_lfTEXAeKgkGTPvpcTDhSVlvrauUlA_Private_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0;
+    private static readonly nint NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0;
+    private static readonly nint NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0;
+
     static PlatformInputManagerProxy()
     {
         // The class is found by its assembly name, an empty namespace and its exact native name.
@@ -207,6 +221,19 @@ public unsafe partial class PlatformInputManagerProxy : PlatformInputManager
         NativeFieldInfoPtr_hnNgZMTgOliOGDLySptICusAFqCcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "hnNgZMTgOliOGDLySptICusAFqCcb");
         NativeFieldInfoPtr_ioONXMRSnVxfmroOptxgblDjCoF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "ioONXMRSnVxfmroOptxgblDjCoF");
         NativeFieldInfoPtr_mUbnxaRsdQAZILoMyKxcenNgKpJh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "mUbnxaRsdQAZILoMyKxcenNgKpJh");
+        NativeMethodInfoPtr_CZEjIXUwddWxMvRgTMJEbyQXvfYK_Private_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "CZEjIXUwddWxMvRgTMJEbyQXvfYK", "IList");
+        NativeMethodInfoPtr_ClfSlaULCudViyHFdZkkItJJIKhV_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "ClfSlaULCudViyHFdZkkItJJIKhV", "System.Void");
+        NativeMethodInfoPtr_CnYdMIaMnFDoKCuhRntJRjqWLeNdA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "CnYdMIaMnFDoKCuhRntJRjqWLeNdA", "System.Void");
+        NativeMethodInfoPtr_JEUexsnKqOrpZHHrUsjrEQyihVDh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "JEUexsnKqOrpZHHrUsjrEQyihVDh", "System.Void");
+        NativeMethodInfoPtr_MPmAUhTyhvtpnPqmnRZiTvUUjvXE_Private_Boolean_IList_1_AoIcYGqJNZoJRvSGaTRRrIapsDuJ_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "MPmAUhTyhvtpnPqmnRZiTvUUjvXE", "System.Boolean");
+        NativeMethodInfoPtr_MfdeCuaZibVftKSdmKsxmFlBCQrH_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "MfdeCuaZibVftKSdmKsxmFlBCQrH", "System.Void");
+        NativeMethodInfoPtr_UMwWZttnddjSFQhobLKbUBfZSstB_Private_Int32_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "UMwWZttnddjSFQhobLKbUBfZSstB", "System.Int32");
+        NativeMethodInfoPtr_aRlLrrgyjgJtvUzFAFxAljCPizTk_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "aRlLrrgyjgJtvUzFAFxAljCPizTk", "System.Void");
+        NativeMethodInfoPtr_cPVjJPQkFaetIKPlwvIhxFVsYiTY_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "cPVjJPQkFaetIKPlwvIhxFVsYiTY", "System.Void");
+        NativeMethodInfoPtr_gUeSPezdqLWiiJGUGREYvmmvvBGt_Private_Void_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_List_1_XKAKnfiCxYUpRdljlYaSPosjMBmV_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "gUeSPezdqLWiiJGUGREYvmmvvBGt", "System.Void");
+        NativeMethodInfoPtr_lfTEXAeKgkGTPvpcTDhSVlvrauUlA_Private_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "lfTEXAeKgkGTPvpcTDhSVlvrauUlA", "List");
+        NativeMethodInfoPtr_lirAGEtPavGmmjUxrhFlrkqRAyez_Private_Void_List_1_ErFUaogfPHUYDwZdckLseEYjLFNq_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "lirAGEtPavGmmjUxrhFlrkqRAyez", "System.Void");
+        NativeMethodInfoPtr_uVSQsZjeabCmxbPqJopazvrUYIugA_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, false, "uVSQsZjeabCmxbPqJopazvrUYIugA", "System.Boolean");
     }
 
     /// <summary>

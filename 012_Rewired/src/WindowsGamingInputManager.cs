@@ -8,10 +8,58 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class WindowsGamingInputManager : global::Rewired.PlatformInputManager
 {
+    // The native names are the ones that the record enumerator's own method names give:
+    // Rewired.Platforms.Microsoft.WindowsGamingInput.WGIInputManager, +JoystickRecords, +Record.
+    static WindowsGamingInputManager()
+    {
+        Il2CppClassPointerStore<WindowsGamingInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "Rewired.Platforms.Microsoft.WindowsGamingInput", "WGIInputManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsGamingInputManager>.NativeClassPtr);
+    }
+
+    public WindowsGamingInputManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public partial class ControllerRegistry : global::Il2CppSystem.Object
     {
+        static ControllerRegistry()
+        {
+            Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsGamingInputManager>.NativeClassPtr, "JoystickRecords");
+        }
+
+        public ControllerRegistry(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class ControllerRecord : global::Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_vlZpnWAnrcUbeUzgyaPKnCTIopqJ;
+            private static readonly IntPtr NativeFieldInfoPtr_bBAdUohKpmNHmTqquUMguCfboFsTA;
+            private static readonly IntPtr NativeFieldInfoPtr_xoNAOJpffvDFbfoRYRoZXLkMGDieA;
+            private static readonly IntPtr NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt;
+            private static readonly IntPtr NativeFieldInfoPtr_sINPyrCnDxOBskBWVwXzZugmEMsO;
+            private static readonly IntPtr NativeFieldInfoPtr_KWQZWXLlCevKnlvjdRbZTnlINCxS;
+            private static readonly IntPtr NativeFieldInfoPtr_PRhGhonFJRTeYyoGqHDPQVDAjqE;
+            // Read by ButtonCount; no piece gives its native name.
+            private static readonly IntPtr buttonCountFieldInfo;
+
+            static ControllerRecord()
+            {
+                Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "Record");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr);
+                NativeFieldInfoPtr_vlZpnWAnrcUbeUzgyaPKnCTIopqJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "vlZpnWAnrcUbeUzgyaPKnCTIopqJ");
+                NativeFieldInfoPtr_bBAdUohKpmNHmTqquUMguCfboFsTA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "bBAdUohKpmNHmTqquUMguCfboFsTA");
+                NativeFieldInfoPtr_xoNAOJpffvDFbfoRYRoZXLkMGDieA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "xoNAOJpffvDFbfoRYRoZXLkMGDieA");
+                NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "UZolJSXtNzjTtXjxxVuQeBInqUBt");
+                NativeFieldInfoPtr_sINPyrCnDxOBskBWVwXzZugmEMsO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "sINPyrCnDxOBskBWVwXzZugmEMsO");
+                NativeFieldInfoPtr_KWQZWXLlCevKnlvjdRbZTnlINCxS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "KWQZWXLlCevKnlvjdRbZTnlINCxS");
+                NativeFieldInfoPtr_PRhGhonFJRTeYyoGqHDPQVDAjqE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "PRhGhonFJRTeYyoGqHDPQVDAjqE");
+            }
+
+            public ControllerRecord(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Each property reads or writes one field of the native record directly through its
             /// address. The NotNull conversion throws for a null object before any pointer

@@ -58,5 +58,23 @@ namespace Tests.Part012
             Assert.Equal(ids.Pointer, RawInputNative.DeviceIds.Pointer);
             Assert.Equal(0x45Eu, ids[2]);
         }
+
+        [Fact]
+        public unsafe void GamingInputRecordsKeepWhatEitherSideWrites()
+        {
+            // WindowsGamingInputManager joins its native class through the names its record
+            // enumerator gives; no method of it is resolved, so only its record fields cross.
+            var cls = Il2CppClassPointerStore<WindowsGamingInputManager.ControllerRegistry.ControllerRecord>.NativeClassPtr;
+            var record = new WindowsGamingInputManager.ControllerRegistry.ControllerRecord(IL2CPP.il2cpp_object_new(cls));
+            record.DeviceGuid = new Il2CppSystem.Guid { _a = 0x1234, _k = 9 };
+            var deviceGuid = *(Il2CppSystem.Guid*)(record.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(cls, "vlZpnWAnrcUbeUzgyaPKnCTIopqJ")));
+            Assert.Equal(0x1234, deviceGuid._a);
+            Assert.Equal(9, deviceGuid._k);
+
+            *(int*)(record.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(cls, "xoNAOJpffvDFbfoRYRoZXLkMGDieA"))) = 0x45E;
+            Assert.Equal(0x45E, record.VendorId);
+            Assert.Equal(0, record.ProductId);
+            Assert.Equal(0, record.InstanceGuid._a);
+        }
     }
 }
