@@ -18,5 +18,11 @@ namespace TMPro
             get => GetValue("text", "");
             set => SetValue("text", value);
         }
+
+        public TMP_FontAsset font
+        {
+            get => GetValue<TMP_FontAsset>("font");
+            set => SetValue("font", value);
+        }
     }
 }

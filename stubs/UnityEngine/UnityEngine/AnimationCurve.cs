@@ -12,5 +12,8 @@ namespace UnityEngine
         }
 
         public AnimationCurve(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        /// <summary>No curve asset is loaded here, so a curve has no keys, and a curve with no keys is 0 everywhere.</summary>
+        public float Evaluate(float time) => 0f;    }
 }

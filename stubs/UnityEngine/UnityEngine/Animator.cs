@@ -13,6 +13,9 @@ namespace UnityEngine
 
         public Animator(IntPtr pointer) : base(pointer) { }
 
+
+        /// <summary>There is no humanoid avatar here: no bone maps to a transform.</summary>
+        public Transform GetBoneTransform(HumanBodyBones humanBoneId) => null;
         public float speed
         {
             get => GetValue("speed", 1f);

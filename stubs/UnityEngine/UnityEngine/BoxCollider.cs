@@ -12,5 +12,14 @@ namespace UnityEngine
         }
 
         public BoxCollider(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        public Vector3 size
+        {
+            get => GetValue("size", Vector3.one);
+            set => SetValue("size", value);
+        }
+
+        /// <summary>The world box: the box's size scaled by the transform, around its position.</summary>
+        public Bounds bounds => new Bounds(transform.position, Vector3.Scale(size, transform.lossyScale));    }
 }

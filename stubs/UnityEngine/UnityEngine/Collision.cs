@@ -12,5 +12,10 @@ namespace UnityEngine
         }
 
         public Collision(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        // There is no physics, so no collision is reported; these read what was set on it.
+        public GameObject gameObject => NativeState.Of(Pointer).Values.TryGetValue("gameObject", out var v) ? (GameObject)v : null;
+
+        public ContactPoint[] contacts => NativeState.Of(Pointer).Values.TryGetValue("contacts", out var v) ? (ContactPoint[])v : System.Array.Empty<ContactPoint>();    }
 }

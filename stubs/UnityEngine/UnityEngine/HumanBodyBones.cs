@@ -6,5 +6,6 @@ namespace UnityEngine
 {
     public enum HumanBodyBones
     {
+        LastBone = 55,
     }
 }

@@ -6,5 +6,8 @@ namespace UnityEngine
 {
     public static class JsonUtility
     {
+        /// <summary>The object's public fields as JSON.</summary>
+        public static string ToJson(object obj)
+            => obj == null ? "" : System.Text.Json.JsonSerializer.Serialize(obj, obj.GetType(), new System.Text.Json.JsonSerializerOptions { IncludeFields = true });
     }
 }

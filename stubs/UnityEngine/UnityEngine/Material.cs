@@ -13,6 +13,8 @@ namespace UnityEngine
 
         public Material(IntPtr pointer) : base(pointer) { }
 
+
+        public void SetColor(string name, Color value) => SetValue("color:" + name, value);
         public void SetFloat(string name, float value) => SetValue("float:" + name, value);
 
         public void SetVector(string name, Vector4 value) => SetValue("vector:" + name, value);

@@ -13,6 +13,9 @@ namespace UnityEngine
 
         public ParticleSystem(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>The emission settings, a view of this particle system.</summary>
+        public EmissionModule emission => new EmissionModule(Pointer);
+
         public class EmissionModule : Il2CppSystem.ValueType
         {
             static EmissionModule()
@@ -21,6 +24,12 @@ namespace UnityEngine
             }
 
             public EmissionModule(IntPtr pointer) : base(pointer) { }
+
+            public MinMaxCurve rateOverTime
+            {
+                get => NativeState.Of(Pointer).Values.TryGetValue("rateOverTime", out var v) ? (MinMaxCurve)v : null;
+                set => NativeState.Of(Pointer).Values["rateOverTime"] = value;
+            }
         }
 
         public class MinMaxCurve : Il2CppSystem.ValueType

@@ -6,5 +6,11 @@ namespace UnityEngine
 {
     public static class Physics
     {
+        /// <summary>There is no physics scene: a line hits nothing.</summary>
+        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo)
+        {
+            hitInfo = default;
+            return false;
+        }
     }
 }

@@ -9,6 +9,9 @@ namespace UnityEngine
         public Vector3 normal;
         public float distance;
 
+        /// <summary>There is no physics scene, so no hit has a collider.</summary>
+        public Collider collider => null;
+
         static RaycastHit()
         {
             Il2CppClassPointerStore<RaycastHit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "RaycastHit");

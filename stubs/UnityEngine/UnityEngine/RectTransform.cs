@@ -12,5 +12,17 @@ namespace UnityEngine
         }
 
         public RectTransform(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        public Vector2 anchoredPosition
+        {
+            get => GetValue<Vector2>("anchoredPosition");
+            set => SetValue("anchoredPosition", value);
+        }
+
+        public Vector2 sizeDelta
+        {
+            get => GetValue<Vector2>("sizeDelta");
+            set => SetValue("sizeDelta", value);
+        }    }
 }

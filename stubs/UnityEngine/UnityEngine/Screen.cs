@@ -8,5 +8,9 @@ namespace UnityEngine
     public static class Screen
     {
         public static Resolution currentResolution { get; set; } = new Resolution { width = 1920, height = 1080, refreshRate = 60 };
+
+        public static int width => currentResolution.width;
+
+        public static int height => currentResolution.height;
     }
 }

@@ -50,5 +50,16 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>The dictionary's value-type enumerator, as a proxy of a boxed copy (a state machine's field).</summary>
+        public class Enumerator : ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }

@@ -12,5 +12,62 @@ namespace VLB
         }
 
         public VolumetricCookieHD(IntPtr pointer) : base(pointer) { }
-    }
+
+        // Settings are kept per native object, so every wrapper of one component sees them.
+        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string), object> values = new System.Collections.Generic.Dictionary<(IntPtr, string), object>();
+
+        private T GetValue<T>(string key, T fallback) => values.TryGetValue((Pointer, key), out var v) ? (T)v : fallback;
+
+        private void SetValue(string key, object value) => values[(Pointer, key)] = value;
+
+
+        public static System.Collections.Generic.List<VolumetricCookieHD> allInstances = new System.Collections.Generic.List<VolumetricCookieHD>();
+
+        public bool gradient
+        {
+            get => GetValue("gradient", false);
+            set => SetValue("gradient", value);
+        }
+
+        public bool noise
+        {
+            get => GetValue("noise", false);
+            set => SetValue("noise", value);
+        }
+
+        public float gradientPower
+        {
+            get => GetValue("gradientPower", 1f);
+            set => SetValue("gradientPower", value);
+        }
+
+        public UnityEngine.Gradient gradientInfo
+        {
+            get => GetValue<UnityEngine.Gradient>("gradientInfo", null);
+            set => SetValue("gradientInfo", value);
+        }
+
+        public UnityEngine.Texture2D textureToModulate
+        {
+            get => GetValue<UnityEngine.Texture2D>("textureToModulate", null);
+            set => SetValue("textureToModulate", value);
+        }
+
+        public UnityEngine.Vector2 textureTiling
+        {
+            get => GetValue("textureTiling", UnityEngine.Vector2.one);
+            set => SetValue("textureTiling", value);
+        }
+
+        public float intensity
+        {
+            get => GetValue("intensity", 1f);
+            set => SetValue("intensity", value);
+        }
+
+        /// <summary>There are no assets here: no noise texture is found.</summary>
+        public void LoadNoiseTexture() { }
+
+        /// <summary>Nothing is loaded for a cookie here, so it is always ready.</summary>
+        public bool ReadyToDraw() => true;    }
 }

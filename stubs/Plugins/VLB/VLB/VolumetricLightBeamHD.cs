@@ -12,5 +12,45 @@ namespace VLB
         }
 
         public VolumetricLightBeamHD(IntPtr pointer) : base(pointer) { }
-    }
+
+        // Settings are kept per native object, so every wrapper of one component sees them.
+        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string), object> values = new System.Collections.Generic.Dictionary<(IntPtr, string), object>();
+
+        private T GetValue<T>(string key, T fallback) => values.TryGetValue((Pointer, key), out var v) ? (T)v : fallback;
+
+        private void SetValue(string key, object value) => values[(Pointer, key)] = value;
+
+
+        /// <summary>The beams that the game registers and takes out again.</summary>
+        public static System.Collections.Generic.List<VolumetricLightBeamHD> allInstances = new System.Collections.Generic.List<VolumetricLightBeamHD>();
+
+        public bool colorFromLight
+        {
+            get => GetValue("colorFromLight", true);
+            set => SetValue("colorFromLight", value);
+        }
+
+        public UnityEngine.Color color
+        {
+            get => GetValue("color", UnityEngine.Color.white);
+            set => SetValue("color", value);
+        }
+
+        public float intensity
+        {
+            get => GetValue("intensity", 1f);
+            set => SetValue("intensity", value);
+        }
+
+        public bool runtimeGenerated
+        {
+            get => GetValue("runtimeGenerated", false);
+            set => SetValue("runtimeGenerated", value);
+        }
+
+        /// <summary>There is no beam mesh to rebuild here.</summary>
+        public void UpdateAndResetProperties() { }
+
+        /// <summary>There is no renderer, so the beam has no mesh renderer.</summary>
+        public UnityEngine.Renderer GetMeshRenderer() => null;    }
 }

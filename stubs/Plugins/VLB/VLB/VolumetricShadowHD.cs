@@ -12,5 +12,35 @@ namespace VLB
         }
 
         public VolumetricShadowHD(IntPtr pointer) : base(pointer) { }
-    }
+
+        // Settings are kept per native object, so every wrapper of one component sees them.
+        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string), object> values = new System.Collections.Generic.Dictionary<(IntPtr, string), object>();
+
+        private T GetValue<T>(string key, T fallback) => values.TryGetValue((Pointer, key), out var v) ? (T)v : fallback;
+
+        private void SetValue(string key, object value) => values[(Pointer, key)] = value;
+
+
+        public static System.Collections.Generic.List<VolumetricShadowHD> allInstances = new System.Collections.Generic.List<VolumetricShadowHD>();
+
+        public int cullingMask
+        {
+            get => GetValue("cullingMask", ~0);
+            set => SetValue("cullingMask", value);
+        }
+
+        public bool ignoreFog
+        {
+            get => GetValue("ignoreFog", false);
+            set => SetValue("ignoreFog", value);
+        }
+
+        public float shadowIntensity
+        {
+            get => GetValue("shadowIntensity", 1f);
+            set => SetValue("shadowIntensity", value);
+        }
+
+        /// <summary>Nothing is loaded for a shadow here, so it is always ready.</summary>
+        public bool ReadyToDraw() => true;    }
 }

@@ -12,5 +12,17 @@ namespace UnityEngine.Animations
         }
 
         public ConstraintSource(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        public float weight
+        {
+            get => NativeState.Of(Pointer).Values.TryGetValue("weight", out var v) ? (float)v : 0f;
+            set => NativeState.Of(Pointer).Values["weight"] = value;
+        }
+
+        public Transform sourceTransform
+        {
+            get => NativeState.Of(Pointer).Values.TryGetValue("sourceTransform", out var v) ? (Transform)v : null;
+            set => NativeState.Of(Pointer).Values["sourceTransform"] = value;
+        }    }
 }

@@ -12,5 +12,14 @@ namespace UnityEngine.Animations
         }
 
         public ParentConstraint(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        /// <summary>Sources are kept in order; the index of the added one is returned. Nothing is moved here.</summary>
+        public int AddSource(ConstraintSource source)
+        {
+            var sources = GetValue("sources", new System.Collections.Generic.List<ConstraintSource>());
+            SetValue("sources", sources);
+            sources.Add(source);
+            return sources.Count - 1;
+        }    }
 }

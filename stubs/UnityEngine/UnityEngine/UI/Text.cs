@@ -12,5 +12,17 @@ namespace UnityEngine.UI
         }
 
         public Text(IntPtr pointer) : base(pointer) { }
-    }
+
+
+        public string text
+        {
+            get => GetValue<string>("text", "");
+            set => SetValue("text", value);
+        }
+
+        public int fontSize
+        {
+            get => GetValue("fontSize", 14);
+            set => SetValue("fontSize", value);
+        }    }
 }
