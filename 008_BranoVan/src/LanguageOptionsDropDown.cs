@@ -30,7 +30,7 @@ public class LanguageOptionsDropDown : OptionsDropDown
     /// </summary>
     public override int GetValue()
     {
-        return LocalizationManager.AvailableLocales.IndexOf(LocalizationManager.currentLocale);
+        return LocalizationManager.AvailableLocales.IndexOf(LocalizationManager.instance.currentLocale);
     }
     
     public LocalizationManager.Locale GetDirect()

@@ -46,6 +46,12 @@ public class LocalizationManager : MonoBehaviour
     private static readonly IntPtr methodTranslate;
     private static readonly IntPtr methodKeyIsValid;
     private static readonly IntPtr methodConstructor;
+    private static readonly IntPtr fieldDefaultLocale;
+    private static readonly IntPtr fieldSecondaryDefaultLocale;
+    private static readonly IntPtr fieldAvailableLocales;
+    private static readonly IntPtr methodGetSafeDefaultLocale;
+    private static readonly IntPtr methodIsLocaleFullyLocalized;
+    private static readonly IntPtr methodSetLocaleAndLoad;
 
     static LocalizationManager()
     {
@@ -79,6 +85,13 @@ public class LocalizationManager : MonoBehaviour
         methodTranslate = Method(100671140);
         methodKeyIsValid = Method(100671141);
         methodConstructor = Method(100671143);
+        // No metadata tokens are known for these, so they are found by name.
+        fieldDefaultLocale = Field("DEFAULT_LOCALE");
+        fieldSecondaryDefaultLocale = Field("SECONDARY_DEFAULT_LOCALE");
+        fieldAvailableLocales = Field("AvailableLocales");
+        methodGetSafeDefaultLocale = IL2CPP.GetIl2CppMethod(ClassPtr, false, "get_SafeDefaultLocale", "LocalizationManager.Locale");
+        methodIsLocaleFullyLocalized = IL2CPP.GetIl2CppMethod(ClassPtr, false, "IsLocaleFullyLocalized", "System.Boolean", "LocalizationManager.Locale", "System.Boolean");
+        methodSetLocaleAndLoad = IL2CPP.GetIl2CppMethod(ClassPtr, false, "SetLocaleAndLoad", "System.Void", "LocalizationManager.Locale");
     }
 
     private static IntPtr ClassPtr => Il2CppClassPointerStore<LocalizationManager>.NativeClassPtr;
@@ -304,5 +317,60 @@ public class LocalizationManager : MonoBehaviour
         args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
         IntPtr result = Invoke(methodKeyIsValid, self, (void**)args);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+    }
+
+    public static unsafe Locale DEFAULT_LOCALE
+    {
+        get
+        {
+            Locale value;
+            IL2CPP.il2cpp_field_static_get_value(fieldDefaultLocale, &value);
+            return value;
+        }
+    }
+
+    public static unsafe Locale SECONDARY_DEFAULT_LOCALE
+    {
+        get
+        {
+            Locale value;
+            IL2CPP.il2cpp_field_static_get_value(fieldSecondaryDefaultLocale, &value);
+            return value;
+        }
+    }
+
+    public static unsafe List<Locale> AvailableLocales
+    {
+        get
+        {
+            IntPtr pointer;
+            IL2CPP.il2cpp_field_static_get_value(fieldAvailableLocales, &pointer);
+            return pointer == IntPtr.Zero ? null : new List<Locale>(pointer);
+        }
+    }
+
+    public static unsafe Locale SafeDefaultLocale
+    {
+        get
+        {
+            IntPtr result = Invoke(methodGetSafeDefaultLocale, IntPtr.Zero, null);
+            return *(Locale*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
+    }
+
+    public static unsafe bool IsLocaleFullyLocalized(Locale locale, bool strict)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&locale);
+        args[1] = (IntPtr)(&strict);
+        IntPtr result = Invoke(methodIsLocaleFullyLocalized, IntPtr.Zero, (void**)args);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+    }
+
+    public static unsafe void SetLocaleAndLoad(Locale locale)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&locale);
+        Invoke(methodSetLocaleAndLoad, IntPtr.Zero, (void**)args);
     }
 }

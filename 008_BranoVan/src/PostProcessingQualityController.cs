@@ -53,6 +53,11 @@ public partial class PostProcessingQualityController : MonoBehaviour
         this.SetDOF(0f);
     }
 
+    public void SetDOF(float dof)
+    {
+        this.targetDOF = dof;
+    }
+
     public bool HasDOF()
     {
         // Needs postProcessVolume and its profile to be set, since there is no null guard here.

@@ -232,6 +232,22 @@ public abstract partial class ReInput : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
+        /// <summary>
+        /// Whether the controller used most recently is a joystick; the native getter decides.
+        /// </summary>
+        public unsafe bool isLastActiveControllerJoystick
+        {
+            get
+            {
+                nint ex = default(nint);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isLastActiveControllerJoystick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
+                Il2CppException.RaiseExceptionIfNecessary(ex);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            }
+        }
+
+        private static readonly nint NativeMethodInfoPtr_get_isLastActiveControllerJoystick;
+
         static ControllerHelper()
         {
             // The class pointer has to be resolved first, because class_init and every field and
@@ -248,6 +264,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
             // Methods are resolved by metadata token, not by name. Each pointer is only valid for
             // the exact native class loaded at runtime.
             NativeMethodInfoPtr_aQXFIfrWXTKjYCsQDVtpWZIrmHe_Internal_Static_get_ControllerHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100665992);
+            // No metadata token is known for this getter, so it is found by name.
+            NativeMethodInfoPtr_get_isLastActiveControllerJoystick = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_isLastActiveControllerJoystick", "System.Boolean");
             NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100665993);
             NativeMethodInfoPtr_GetController_Public_Controller_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100665994);
             NativeMethodInfoPtr_GetController_Public_Controller_ControllerIdentifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100665995);
