@@ -93,6 +93,23 @@ public class UIAnimation_Custom : MonoBehaviour
     /// reads the offset through it on every access.
     /// </summary>
     private static readonly IntPtr NativeFieldInfoPtr_hiding;
+    private static readonly IntPtr NativeFieldInfoPtr_show;
+    private static readonly IntPtr NativeFieldInfoPtr_hide;
+
+    /// <summary>
+    /// Requests read by the native animation; set here, they are seen there at once.
+    /// </summary>
+    public unsafe bool show
+    {
+        get => *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIAnimation_Custom.NativeFieldInfoPtr_show)) != 0;
+        set => *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIAnimation_Custom.NativeFieldInfoPtr_show)) = (sbyte)(value ? 1 : 0);
+    }
+
+    public unsafe bool hide
+    {
+        get => *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIAnimation_Custom.NativeFieldInfoPtr_hide)) != 0;
+        set => *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIAnimation_Custom.NativeFieldInfoPtr_hide)) = (sbyte)(value ? 1 : 0);
+    }
 
     static unsafe UIAnimation_Custom()
     {
@@ -104,6 +121,8 @@ public class UIAnimation_Custom : MonoBehaviour
         // before any proxy call reaches it.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr);
         UIAnimation_Custom.NativeFieldInfoPtr_hiding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, "hiding");
+        UIAnimation_Custom.NativeFieldInfoPtr_show = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, "show");
+        UIAnimation_Custom.NativeFieldInfoPtr_hide = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, "hide");
         UIAnimation_Custom.NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, 100674541);
         UIAnimation_Custom.NativeMethodInfoPtr_Show_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, 100674542);
         UIAnimation_Custom.NativeMethodInfoPtr_OnShown_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIAnimation_Custom>.NativeClassPtr, 100674543);
