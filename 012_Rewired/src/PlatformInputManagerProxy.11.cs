@@ -126,7 +126,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 					// Reference fields must be stored through the write barrier so the IL2CPP
 					// collector sees the new reference. A plain pointer store could let the array
 					// be freed while still referenced. Passing null stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.AxisContainer.AxisValues.NativeFieldInfoPtr_medllmkWpRHcAuajweFwbuhQUfWu)));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.AxisContainer.AxisValues.NativeFieldInfoPtr_medllmkWpRHcAuajweFwbuhQUfWu)));
 				}
 			}
 		}
@@ -267,7 +267,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier rule as SampleHistory. Assigning null clears the native field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.InputDeviceInfo.NativeFieldInfoPtr_Device)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.InputDeviceInfo.NativeFieldInfoPtr_Device)));
 			}
 		}
 
@@ -281,7 +281,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.InputDeviceInfo.NativeFieldInfoPtr_Config)));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, targetAddress: (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputManagerProxy.InputDeviceInfo.NativeFieldInfoPtr_Config)));
 			}
 		}
 	}

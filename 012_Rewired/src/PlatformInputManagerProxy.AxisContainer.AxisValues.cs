@@ -206,6 +206,56 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 
 			private static readonly nint NativeFieldInfoPtr_Field30;
 
+			private static readonly nint NativeFieldInfoPtr_AxisValueEight;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueEleven;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueFifteen;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueFive;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueFour;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueFourteen;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueSeven;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueSix;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueTen;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueThirteen;
+
+			private static readonly nint NativeFieldInfoPtr_AxisValueTwelve;
+
+			private static readonly nint NativeFieldInfoPtr_FlagSampleArray;
+
+			private static readonly nint NativeFieldInfoPtr_IntegerSampleArray;
+
+			private static readonly nint NativeFieldInfoPtr_JDqRwVrimhmGTYEkqWsOtHxtDsXgA;
+
+			private static readonly nint NativeFieldInfoPtr_PrimarySampleArray;
+
+			private static readonly nint NativeFieldInfoPtr_SecondaryAxisValue;
+
+			private static readonly nint NativeFieldInfoPtr_SecondarySampleArray;
+
+			private static readonly nint NativeFieldInfoPtr_TertiaryAxisValue;
+
+			private static readonly nint NativeFieldInfoPtr_TertiarySampleArray;
+
+			private static readonly nint NativeFieldInfoPtr_eUuXeGHIbfEoorCeaIXXbFroMoWH;
+
+			private static readonly nint NativeFieldInfoPtr_gfyGYQLuYGseZjMUwZtmurxGnofh;
+
+			private static readonly nint NativeFieldInfoPtr_kpPAgwlnNqexCcwKjJkLeQWldjIW;
+
+			private static readonly nint NativeFieldInfoPtr_medllmkWpRHcAuajweFwbuhQUfWu;
+
+			private static readonly nint NativeFieldInfoPtr_ncsCRElQTKmjIYWpUlEHKQATtjSF;
+
+			private static readonly nint NativeFieldInfoPtr_qOPBMSdWlZTgKJsduoIHERLFFckvb;
+
 			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly nint NativeMethodInfoPtr_Reset_Public_Void_0;
@@ -215,6 +265,11 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 			private static readonly nint NativeMethodInfoPtr_EnqueueEvent_Public_Void_byref_LowLevelInputEvent_0;
 
 			private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputSourceList_Double_LowLevelInputEvent_0;
+
+			public AxisValues(IntPtr pointer)
+				: base(pointer)
+			{
+			}
 
 			/// <summary>
 			/// The managed wrapper is built over a freshly allocated native object first. The
