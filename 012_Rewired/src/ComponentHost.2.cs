@@ -15,6 +15,29 @@ public partial class ComponentHost : Il2CppSystem.Object
     /// code at once.
     /// </summary>
     public ComponentHost(IntPtr pointer) : base(pointer) {}
+    private static readonly IntPtr NativeFieldInfoPtr_AfymiqyOOPrlzwpjgXKuzoTChIZN;
+    private static readonly IntPtr NativeFieldInfoPtr_AvxqbsdDksaRKFxLkXdKsiYvYxnq;
+    private static readonly IntPtr NativeFieldInfoPtr_GILgPskbjbuhPHvXLEGAMadcBmOP;
+    private static readonly IntPtr NativeFieldInfoPtr_HbwsLaNTGpBpbkLePEAfGWTlMFaPA;
+    private static readonly IntPtr NativeFieldInfoPtr_JvXFYJdnKQiJdolAicsBPYxDEgRy;
+    private static readonly IntPtr NativeFieldInfoPtr_KfNcBdkoePtXvujyVmZHGLcihgwGA;
+    private static readonly IntPtr NativeFieldInfoPtr_KgFcrVBQNeKzhsTiJNkTFbOGavMpc;
+    private static readonly IntPtr NativeFieldInfoPtr_LpdpdcWOIsgAHDtiZVCWnoPitFLgA;
+    private static readonly IntPtr NativeFieldInfoPtr_LuvFyUZIeEvRTEkxxRUNSREvRoOD;
+    private static readonly IntPtr NativeFieldInfoPtr_OPlUwSGFcZfeUsdqMFkSipcMeQYY;
+    private static readonly IntPtr NativeFieldInfoPtr_RpOjMKWlTAjpyrPVpZxWwKQDrjTT;
+    private static readonly IntPtr NativeFieldInfoPtr_VkSsSWrjqcAsFfRXaxhwKQYVfonH;
+    private static readonly IntPtr NativeFieldInfoPtr_VzNnEfmGpAyOjBRGFEEryfDsnMOQ;
+    private static readonly IntPtr NativeFieldInfoPtr_WCupjVBAkjijgKYhGHKBoVaiNKReb;
+    private static readonly IntPtr NativeFieldInfoPtr_ZSynTVWmgxCLEVxwBpTAtaGAeJoH;
+    private static readonly IntPtr NativeFieldInfoPtr_dZmcKkUbJjTwIrOFqKtEOuPaYFTL;
+    private static readonly IntPtr NativeFieldInfoPtr_hdpOYizNhSqLaUAbltSFoNGVtpTV;
+    private static readonly IntPtr NativeFieldInfoPtr_isLhBLBWNJqPCmUTTfvQHlferMLB;
+    private static readonly IntPtr NativeFieldInfoPtr_ittmmYDngblCdoFxADEscgdtqmmmA;
+    private static readonly IntPtr NativeFieldInfoPtr_jSBmiUUkpjmoYPRLSgbtsNghKFPN;
+    private static readonly IntPtr NativeFieldInfoPtr_jUeWqOeaQDGmcjsdvpShuxkpzako;
+    private static readonly IntPtr NativeFieldInfoPtr_kkXylmpktcQUlBJRszRzsXUzybhf;
+    private static readonly IntPtr NativeFieldInfoPtr_qEDZznAuzDruDkWMUuhzpbNVCyiE;
     
     /// <summary>
     /// Reference fields read the raw pointer at the field offset, which is looked up on every

@@ -110,6 +110,31 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_RecordBuffer_RecordBuffer_0;
         private static readonly IntPtr NativeMethodInfoPtr_CompareByOrder_Public_Static_Int32_RecordBuffer_RecordBuffer_0;
+        private static readonly IntPtr NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO;
+        private static readonly IntPtr NativeFieldInfoPtr_DeesNlTdqwVEBpNVtzYfabadlovd;
+        private static readonly IntPtr NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI;
+        private static readonly IntPtr NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
+        private static readonly IntPtr NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze;
+        private static readonly IntPtr NativeFieldInfoPtr_sUbTNOrfJGwmXThLSJIDrRbhsqiO;
+        private static readonly IntPtr NativeFieldInfoPtr_xwGcybTeQbjpizJNtcEwaIrVCjxq;
+        private static readonly IntPtr NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA;
+        private static readonly IntPtr NativeMethodInfoPtr_HobMtwspdEejABcNMnllPzJIRcRAA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_McLGpKXzTAUsqaQaDjvHSLvjIuMh_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RoSKSBlqEgMxFfdzfNrOLLXeAJfr_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bvyVAVOddjjWMgFMqTtqWGRkJwYN_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_oWpeUqCwaiSbUSNHJDGwByYJQTOI_Private_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_rWKzFWEZAIshkZRCpOQGxIrviudr_Public_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+        private static readonly IntPtr NativeMethodInfoPtr_rhdEwPsfiAIVHdqPrnroNBBuMLLE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+        private static readonly IntPtr NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
+        private static readonly IntPtr NativeMethodInfoPtr_zkxnJroHieMNFmPAnIKVFeRQaBnsA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
         /// <summary>
         /// Every member below follows the same order: check the instance, invoke the native method,
