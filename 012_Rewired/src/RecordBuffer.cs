@@ -136,6 +136,39 @@ public partial class InteropPlatformInputManager : Rewired.PlatformInputManager
         private static readonly IntPtr NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0;
         private static readonly IntPtr NativeMethodInfoPtr_zkxnJroHieMNFmPAnIKVFeRQaBnsA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
+        static RecordBuffer()
+        {
+            // Nested under InteropPlatformInputManager's class; the native name is the one that its
+            // own Compare/Match signatures and the outer class's List signatures give for it.
+            Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InteropPlatformInputManager>.NativeClassPtr, "uGgZBktKHlVrfxDrJBSJBIWgLNHEb");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr);
+            NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
+            NativeFieldInfoPtr_DeesNlTdqwVEBpNVtzYfabadlovd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "DeesNlTdqwVEBpNVtzYfabadlovd");
+            NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "WURRjtlISiMAfIDobHFvhbEkHVqI");
+            NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
+            NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "gcDoSFsCghZtoicoQYjEOGfAzDze");
+            NativeFieldInfoPtr_sUbTNOrfJGwmXThLSJIDrRbhsqiO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "sUbTNOrfJGwmXThLSJIDrRbhsqiO");
+            NativeFieldInfoPtr_xwGcybTeQbjpizJNtcEwaIrVCjxq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "xwGcybTeQbjpizJNtcEwaIrVCjxq");
+            NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, "yIpLUSQIgtpLwiHYVaQxkuiEuAmuA");
+            NativeMethodInfoPtr_HobMtwspdEejABcNMnllPzJIRcRAA_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "HobMtwspdEejABcNMnllPzJIRcRAA", "System.Single");
+            NativeMethodInfoPtr_McLGpKXzTAUsqaQaDjvHSLvjIuMh_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "McLGpKXzTAUsqaQaDjvHSLvjIuMh", "System.Void");
+            NativeMethodInfoPtr_RoSKSBlqEgMxFfdzfNrOLLXeAJfr_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "RoSKSBlqEgMxFfdzfNrOLLXeAJfr", "System.Single");
+            NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "VBFEBlMXJLyULhfzznXMSrkbNbZS", "System.Void", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "VBFEBlMXJLyULhfzznXMSrkbNbZS", "System.Void", "BridgedController");
+            NativeMethodInfoPtr_bvyVAVOddjjWMgFMqTtqWGRkJwYN_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "bvyVAVOddjjWMgFMqTtqWGRkJwYN", "System.Single");
+            NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "cAoegftgqYznrKYFxADCsyOeXniD", "System.Void");
+            NativeMethodInfoPtr_ejKSGibSRbzSBYFuzqdxAMxLBdlA_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "ejKSGibSRbzSBYFuzqdxAMxLBdlA", "Il2CppReferenceArray");
+            NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "gnbQQkAkfFWbmIhbvGpkEXxFyqrp", "System.String");
+            NativeMethodInfoPtr_oWpeUqCwaiSbUSNHJDGwByYJQTOI_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "oWpeUqCwaiSbUSNHJDGwByYJQTOI", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_rWKzFWEZAIshkZRCpOQGxIrviudr_Public_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "rWKzFWEZAIshkZRCpOQGxIrviudr", "System.Int32");
+            NativeMethodInfoPtr_rhdEwPsfiAIVHdqPrnroNBBuMLLE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "rhdEwPsfiAIVHdqPrnroNBBuMLLE", "System.Void");
+            NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "sHfdtkxvkHHxsbbSGyhXqgIsPQEY", "System.Void");
+            NativeMethodInfoPtr_tXjAfKnLyMSGVtHeTiknufRlXnRs_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "tXjAfKnLyMSGVtHeTiknufRlXnRs", "System.Int32", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb");
+            NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "yDDqsyfmBZDokKvrcmigzMFbnUCr", "System.Void");
+            NativeMethodInfoPtr_zPDRycOBeiisfccICDlTESAcxTkI_Public_Static_Int32_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_uGgZBktKHlVrfxDrJBSJBIWgLNHEb_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "zPDRycOBeiisfccICDlTESAcxTkI", "System.Int32", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb");
+            NativeMethodInfoPtr_zkxnJroHieMNFmPAnIKVFeRQaBnsA_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RecordBuffer>.NativeClassPtr, false, "zkxnJroHieMNFmPAnIKVFeRQaBnsA", "System.Single");
+        }
+
         /// <summary>
         /// Every member below follows the same order: check the instance, invoke the native method,
         /// rethrow any native exception, and only then read the result. The result is not

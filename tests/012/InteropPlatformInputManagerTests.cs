@@ -25,6 +25,14 @@ namespace Tests.Part012
             manager.DeviceCount = 4;
             Assert.Equal(host.Pointer, manager.Host.Pointer);
             Assert.Equal(4, manager.DeviceCount);
+
+            // Its record buffers resolve under the native name their own signatures give.
+            var rec = Il2CppClassPointerStore<InteropPlatformInputManager.RecordBuffer>.NativeClassPtr;
+            var a = new InteropPlatformInputManager.RecordBuffer(IL2CPP.il2cpp_object_new(rec));
+            var b = new InteropPlatformInputManager.RecordBuffer(IL2CPP.il2cpp_object_new(rec));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(rec, false, "zPDRycOBeiisfccICDlTESAcxTkI", "System.Int32", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb", "uGgZBktKHlVrfxDrJBSJBIWgLNHEb"),
+                call => NativeHost.Box(call.Arg(0) == a.Pointer && call.Arg(1) == b.Pointer ? -1 : 0));
+            Assert.Equal(-1, InteropPlatformInputManager.RecordBuffer.Match(a, b));
         }
     }
 }
