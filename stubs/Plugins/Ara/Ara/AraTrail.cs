@@ -12,5 +12,32 @@ namespace Ara
         }
 
         public AraTrail(IntPtr pointer) : base(pointer) { }
+
+        // Settings are kept per native object, so every wrapper of one component sees them; nothing is drawn.
+        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string), object> values = new System.Collections.Generic.Dictionary<(IntPtr, string), object>();
+
+        private T GetValue<T>(string key, T fallback) => values.TryGetValue((Pointer, key), out var v) ? (T)v : fallback;
+
+        private void SetValue(string key, object value) => values[(Pointer, key)] = value;
+
+        public float uvSpeed
+        {
+            get => GetValue("uvSpeed", 0f);
+            set => SetValue("uvSpeed", value);
+        }
+
+        public UnityEngine.Vector3 relativePositionOffset
+        {
+            get => GetValue("relativePositionOffset", UnityEngine.Vector3.zero);
+            set => SetValue("relativePositionOffset", value);
+        }
+
+        /// <summary>Keeps who set the trail up, with the width and the seconds per texel that it gave.</summary>
+        public void Setup(UnityEngine.Component owner, float width, float secsPerTexel)
+        {
+            SetValue("owner", owner);
+            SetValue("width", width);
+            SetValue("secsPerTexel", secsPerTexel);
+        }
     }
 }
