@@ -826,7 +826,11 @@ public class AssetManager : Il2CppSystem.Object {
 				// This field is a struct stored inline, so the getter boxes a copy of it; changes
 				// made to the returned Entry do not reach the field, and there is no setter to
 				// write one back.
-				return new AssetManifest.Entry(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AssetManifest.Entry>.NativeClassPtr, destPtr));
+				// AssetManifest.Entry is a managed struct here: the boxed native value is read into its fields.
+				IntPtr entryClass = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AssetManifest"), "Entry");
+				IntPtr boxed = IL2CPP.il2cpp_value_box(entryClass, destPtr);
+				string Read(string name) => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) boxed + (int) IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(entryClass, name))));
+				return new AssetManifest.Entry { bundle = Read("bundle"), rawBundle = Read("rawBundle"), assetPath = Read("assetPath") };
 			}
 		}
 	}

@@ -5,4 +5,4 @@ using System;
 /// </summary>
 [Serializable]
 public class
-    FurnitureDeckSet : ProceduralCardDeckSet<FurnitureCard, FurnitureCardEntry, FurnitureDeckPreset, FurnitureCardDeck>;
+    FurnitureDeckSet(IntPtr pointer) : ProceduralCardDeckSet<FurnitureCard, FurnitureCardEntry, FurnitureDeckPreset, FurnitureCardDeck>(pointer);

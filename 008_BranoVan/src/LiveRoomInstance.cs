@@ -35,7 +35,7 @@ public class LiveRoomInstance : Il2CppSystem.Object
     {
         foreach (var x in receipts)
         {
-            if (x != null && !x.IsComplete)
+            if (x != null && !x.Done())
                 return true;
         }
 

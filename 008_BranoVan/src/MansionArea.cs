@@ -241,7 +241,7 @@ public class MansionArea : ScriptableObject
 				var i = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_connector)).ToPointer();
 				if (i != IntPtr.Zero)
 				{
-					return new MansionAreaConnector(i);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<MansionAreaConnector>(i);
 				}
 				return null;
 			}

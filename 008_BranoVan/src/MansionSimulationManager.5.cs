@@ -203,6 +203,41 @@ public partial class MansionSimulationManager : MonoBehaviour
 
     public sealed partial class _MakeMonstersAndDynamicObjectsLive_d__63 : Il2CppSystem.Object
     {
+        static _MakeMonstersAndDynamicObjectsLive_d__63()
+        {
+            Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "<MakeMonstersAndDynamicObjectsLive>d__63");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_relevantRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "relevantRoom");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__monsters_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<monsters>5__2");
+            NativeFieldInfoPtr__dynamicObjects_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<dynamicObjects>5__3");
+            NativeFieldInfoPtr__configure_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<configure>5__4");
+            NativeFieldInfoPtr__i_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<i>5__5");
+            NativeFieldInfoPtr__co_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_MakeMonstersAndDynamicObjectsLive_d__63>.NativeClassPtr, "<co>5__6");
+        }
+
+        public _MakeMonstersAndDynamicObjectsLive_d__63(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr_relevantRoom;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr__monsters_5__2;
+
+        private static readonly IntPtr NativeFieldInfoPtr__dynamicObjects_5__3;
+
+        private static readonly IntPtr NativeFieldInfoPtr__configure_5__4;
+
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__5;
+
+        private static readonly IntPtr NativeFieldInfoPtr__co_5__6;
+
         /// <summary>
         /// The native iterator state number that decides where the next MoveNext resumes. Writing
         /// it from managed code changes which step runs next.

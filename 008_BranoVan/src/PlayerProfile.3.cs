@@ -12,6 +12,31 @@ public partial class PlayerProfile : Il2CppSystem.Object
 		{
 			public __c__DisplayClass14_0(System.IntPtr pointer) : base(pointer) { }
 
+			static __c__DisplayClass14_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MansionSaveSlot>.NativeClassPtr, "<>c__DisplayClass14_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr);
+				NativeFieldInfoPtr_version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "version");
+				NativeFieldInfoPtr_saveInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "saveInstance");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_dehydrated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "dehydrated");
+				NativeFieldInfoPtr_save = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "save");
+				NativeFieldInfoPtr_header = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr, "header");
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_version;
+
+			private static readonly IntPtr NativeFieldInfoPtr_saveInstance;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeFieldInfoPtr_dehydrated;
+
+			private static readonly IntPtr NativeFieldInfoPtr_save;
+
+			private static readonly IntPtr NativeFieldInfoPtr_header;
+
+
 			[ObfuscatedName("PlayerProfile/MansionSaveSlot/<>c__DisplayClass14_0/<<UpdateSave>b__0>d")]
 			public sealed class __UpdateSave_b__0_d : Il2CppSystem.ValueType
 			{

@@ -2,8 +2,15 @@ using System;
 using System.Collections.Generic;
 
 [Serializable]
-public class ProceduralCardDeckSet<T, TEntry, TPreset, TDeck> where TPreset : ProceduralDeckPreset<TEntry> where TDeck : ProceduralCardDeck<T, TEntry, TPreset>
+public class ProceduralCardDeckSet<T, TEntry, TPreset, TDeck> : Il2CppSystem.Object where TPreset : ProceduralDeckPreset<TEntry> where TDeck : ProceduralCardDeck<T, TEntry, TPreset>
 {
+    public ProceduralCardDeckSet(IntPtr pointer) : base(pointer) { }
+
+    public ProceduralCardDeckSet() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<ProceduralCardDeckSet<T, TEntry, TPreset, TDeck>>())
+    {
+        Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+    }
+
     public List<TDeck> decks;
 
     /// <summary>

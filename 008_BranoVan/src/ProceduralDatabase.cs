@@ -5,13 +5,16 @@ using UnityEngine;
 
 public abstract class ProceduralDatabase<T,TEntry, TPreset> : GUIDDatabase<T> where T : ProceduralCard where TEntry: ProceduralCardEntry<T> where TPreset: ProceduralDeckPreset<TEntry>
 {
+    public ProceduralDatabase(IntPtr pointer) : base(pointer) { }
+
     public List<T> cachedCards = new List<T>();
+    public List<string> unreleased_prefixes = new List<string>();
 
     /// <summary>
-    /// Resolves each stored GUID through Find, then drops any card whose title begins with one of
+    /// Resolves each stored GUID through CardForGUID, then drops any card whose title begins with one of
     /// the unreleased prefixes.
     /// </summary>
-    public IEnumerable<T> AllCards() => all_guids.Values.Select(c => Find(c)).Where(c => !unreleased_prefixes.Any(p => c.title.StartsWith(p)));
+    public IEnumerable<T> AllCards() => cards.Select(c => CardForGUID(c.guid)).Where(c => !unreleased_prefixes.Any(p => c.title.StartsWith(p)));
     /// <summary>
     /// Enumerates and filters again on every call, returning a new list.
     /// </summary>

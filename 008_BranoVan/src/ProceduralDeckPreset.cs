@@ -14,6 +14,17 @@ public unsafe class ProceduralDeckPreset<TEntry> : ScriptableObject
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_contents;
+
+	public Il2CppArrayBase<TEntry> contents
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents));
+			return Il2CppArrayBase<TEntry>.WrapNativeGenericArrayPointer(value);
+		}
+	}
+
 	[CallerCount(0)]
 	public virtual Il2CppSystem.Collections.Generic.IEnumerable<TEntry> GetEntries()
 	{
@@ -56,5 +67,6 @@ public unsafe class ProceduralDeckPreset<TEntry> : ScriptableObject
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr);
 		NativeMethodInfoPtr_GetEntries_Public_Abstract_Virtual_New_IEnumerable_1_TEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, 100673297);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, 100673298);
+		NativeFieldInfoPtr_contents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, "contents");
 	}
 }

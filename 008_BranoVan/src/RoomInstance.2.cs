@@ -232,6 +232,25 @@ public partial class RoomInstance : Il2CppSystem.Object
         }
     }
 
+    // ID and Connections are read by LiveRoomInstance.DoorFor.
+    private static readonly IntPtr NativeFieldInfoPtr_ID;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Connections;
+
+    public unsafe int ID
+    {
+        get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ID)); }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, UnityEngine.GameObject> Connections
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Connections));
+            return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, UnityEngine.GameObject>(intPtr);
+        }
+    }
+
     public unsafe int debrisIndex
     {
         get
@@ -314,6 +333,8 @@ public partial class RoomInstance : Il2CppSystem.Object
         RoomInstance.NativeFieldInfoPtr_liveBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "liveBuffer");
         RoomInstance.NativeFieldInfoPtr_currentDecalHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "currentDecalHeight");
         RoomInstance.NativeFieldInfoPtr_debrisIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "debrisIndex");
+        RoomInstance.NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "ID");
+        RoomInstance.NativeFieldInfoPtr_Connections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "Connections");
         // Methods are looked up by metadata token; the tokens follow one another in declaration
         // order, so each one must stay paired with its own handle.
         RoomInstance.NativeMethodInfoPtr_QueryFurniture_Public_Boolean_FurnitureCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669536);
