@@ -209,7 +209,7 @@ public class RandomizedItemEffectPool : ProceduralCard
 				}
 				else
 				{
-					result = new EquippableItemEffect(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr2);
 				}
 				return result;
 			}

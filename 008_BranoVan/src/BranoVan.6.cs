@@ -311,7 +311,7 @@ public class SimplePuzzleQuest : QuestCard
 			var __this = ((Il2CppObjectBase) this).Pointer;
 			var __field = (IntPtr*)((long)__this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_puzzle));
 			var __object = *__field;
-			var __instance = __object == System.IntPtr.Zero ? null : new PuzzleChestBase(__object);
+			var __instance = __object == System.IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase>(__object);
 			return __instance;
 		}
 		set

@@ -34,7 +34,7 @@ public class ConditionEquippableItemEffect : EquippableItemEffect
 			// EquippableItemEffect, whatever the runtime subclass of the stored object is.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect));
 			IntPtr fieldValue = *(IntPtr*)fieldAddress.ToPointer();
-			return fieldValue == IntPtr.Zero ? null : new EquippableItemEffect(fieldValue);
+			return fieldValue == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(fieldValue);
 		}
 		set
 		{

@@ -482,6 +482,20 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
         return EnterState(name, new Il2CppReferenceArray<Il2CppSystem.Object>(arg));
     }
 
+    [CallerCount(0)]
+    public unsafe IEnumerator EnterState(T name, Il2CppReferenceArray<Il2CppSystem.Object> arg)
+    {
+        IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        // A value-type state is passed by address, a reference state by its native pointer.
+        args[0] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref name) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)name);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(arg);
+        IntPtr result =
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterState_Public_IEnumerator_T_Il2CppReferenceArray_1_Object_0, ptr, (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : new IEnumerator(result);
+    }
+
     static CoroutineStateMachine()
     {
         // Entry point for all class pointers. The nested types and this class's members depend on

@@ -686,6 +686,7 @@ public partial class Damage : Il2CppSystem.Object
     Random,
     Min,
     Max,
+    Applied,
   }
 
   /// <summary>

@@ -328,7 +328,7 @@ public class EquippableItemEffectEquippableItem : EquippableItem
                 // zero pointer, which surfaces as null.
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = new EquippableItemEffect(intPtr2);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr2);
                 }
                 else
                 {
@@ -475,7 +475,7 @@ public class EquippableItemEffectEquippableItem : EquippableItem
                 EquippableItemEffect result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = new EquippableItemEffect(intPtr);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr);
                 }
                 else
                 {

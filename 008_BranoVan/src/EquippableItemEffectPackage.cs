@@ -52,7 +52,7 @@ public class EquippableItemEffectPackage : Il2CppSystem.Object
             var ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_effect));
 			var cachedPtr = *(IntPtr*)ptr;
 			// A null native reference maps to null rather than to a wrapper around a zero pointer.
-			return cachedPtr == IntPtr.Zero ? null : new EquippableItemEffect(cachedPtr);
+			return cachedPtr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(cachedPtr);
         }
         set
         {

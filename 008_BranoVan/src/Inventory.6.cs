@@ -5,6 +5,9 @@ public partial class Inventory : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass61_0 : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_info;
+		private static readonly System.IntPtr NativeMethodInfoPtr__BreakItem_b__0_Internal_Void_Texture2D_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		static __c__DisplayClass61_0()
 		{
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<Inventory.__c__DisplayClass61_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Inventory>.NativeClassPtr, "<>c__DisplayClass61_0");

@@ -6,6 +6,17 @@ public partial class Inventory : MonoBehaviour
 {
     public sealed partial class __c__DisplayClass108_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass108_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass108_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Inventory>.NativeClassPtr, "<>c__DisplayClass108_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass108_0>.NativeClassPtr);
+            NativeFieldInfoPtr_quest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass108_0>.NativeClassPtr, "quest");
+        }
+
+        public __c__DisplayClass108_0(nint pointer) : base(pointer) { }
+
+        private static readonly nint NativeFieldInfoPtr_quest;
+
         /// <summary>
         /// Reads and writes the captured quest reference straight in the native closure object, at
         /// the field offset the runtime reports for quest.

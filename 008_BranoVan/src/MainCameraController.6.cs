@@ -242,6 +242,10 @@ public partial class MainCameraController : MonoBehaviour
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("MainCameraController/<>c__DisplayClass86_0")]
     public sealed partial class __c__DisplayClass86_0 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_room;
+        private static readonly System.IntPtr NativeFieldInfoPtr_x;
+        private static readonly System.IntPtr NativeMethodInfoPtr__RecomputeFixedModeTiles_b__0_Internal_Boolean_FixedCameraModeVantagePoint_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static __c__DisplayClass86_0() {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<MainCameraController.__c__DisplayClass86_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainCameraController>.NativeClassPtr, "<>c__DisplayClass86_0");
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainCameraController.__c__DisplayClass86_0>.NativeClassPtr);

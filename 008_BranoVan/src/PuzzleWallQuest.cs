@@ -60,7 +60,7 @@ public class PuzzleWallQuest : ItemBaseQuestCard
 		{
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PuzzleWallQuest.NativeFieldInfoPtr_puzzle));
 			IntPtr value = *(IntPtr*)fieldPtr;
-			return value == IntPtr.Zero ? null : new PuzzleChestBase(value);
+			return value == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase>(value);
 		}
 		set
 		{

@@ -30,7 +30,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 				{
 					return null;
 				}
-				return new EquippableItemEffect(intPtr);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr);
 			}
 			[param: In]
 			set
@@ -81,7 +81,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 				{
 					return null;
 				}
-				return new EquippableItemEffect(intPtr);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr);
 			}
 			[param: In]
 			set
@@ -219,7 +219,7 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 			{
 				return null;
 			}
-			return new EquippableItemEffect(intPtr2);
+			return IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableItemEffect>(intPtr2);
 		}
 
 		static __c__44()

@@ -4,6 +4,19 @@ using Il2CppInterop.Common.Attributes;
 	{
 		public sealed partial class _OnNormal_d__47 : global::Il2CppSystem.Object
 		{
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr__playerDamage_5__2;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr__playerBrain_5__3;
+			private static readonly global::System.IntPtr NativeFieldInfoPtr__ok_5__4;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			static _OnNormal_d__47()
 			{
 				// The nested class is found by its generated name inside the outer class's
