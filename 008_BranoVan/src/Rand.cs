@@ -138,6 +138,20 @@ public class Rand : Il2CppSystem.Object
         return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    /// <summary>
+    /// A float between min and max, drawn by the native Float(min, max).
+    /// </summary>
+    public unsafe float Range(float min, float max)
+    {
+        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&min);
+        args[1] = (nint)(&max);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Float_Public_Single_Single_0, self, (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 91820, RefRangeEnd = 91823, XrefRangeStart = 91816, XrefRangeEnd = 91820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe int GenerateNewSeed()
