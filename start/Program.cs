@@ -19,6 +19,7 @@ internal static class Program
 
         // The first scene: the game's bootstrap objects, then the managed singletons it holds.
         // Adding a component to an active GameObject wakes it (Awake, OnEnable); the first frame starts it.
+        Load<StartUpRunner>();
         Load<GameManager>();
         Load<UpdateCaller>();
         Console.WriteLine($"scene: loaded, UpdateCaller.instance {(UpdateCaller.instance ? "set" : "not set")}");

@@ -1,4 +1,5 @@
 using System;
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -35,6 +36,35 @@ namespace Tests.Part008
             Assert.True(GameManager.instance.ActionPaused());
             GameManager.instance = null;
             Assert.Null(GameManager.instance);
+        }
+
+        [Fact]
+        public void SceneRunsTheStartUpRunnersNativeStartCoroutineOverFrames()
+        {
+            EngineLoop.Reset();
+            int steps = 0;
+            System.Collections.IEnumerator Routine()
+            {
+                steps++;
+                yield return null;
+                steps++;
+                yield return null;
+                steps++;
+            }
+            var start = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StartUpRunner>.NativeClassPtr, 100673374);
+            NativeHost.SetBody(start, call => Routine().WrapToIl2Cpp().Pointer);
+            try
+            {
+                new GameObject("StartUpRunner").AddComponent<StartUpRunner>();
+                EngineLoop.Step(1);
+                Assert.Equal(1, steps);
+                EngineLoop.Step(5);
+                Assert.Equal(3, steps);
+            }
+            finally
+            {
+                NativeHost.SetBody(start, call => IntPtr.Zero);
+            }
         }
 
         [Fact]
