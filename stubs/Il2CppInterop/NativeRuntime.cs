@@ -240,22 +240,6 @@ namespace Il2CppInterop.Runtime
             lock (Gate) ClassBodies[(method, objectClass)] = body;
         }
 
-        /// <summary>Gives a body by method name that every class of that full name runs, as the runtime's own methods are.</summary>
-        public static void SetIntrinsic(string classFullName, string methodName, NativeBody body)
-        {
-            lock (Gate) Intrinsics[(classFullName, methodName)] = body;
-        }
-
-        /// <summary>Removes every body that the host has given.</summary>
-        public static void ClearBodies()
-        {
-            lock (Gate)
-            {
-                Bodies.Clear();
-                ClassBodies.Clear();
-            }
-        }
-
         /// <summary>The field of a class by name, made on first use with its own slot.</summary>
         public static NativeField Field(IntPtr klass, string name)
         {
