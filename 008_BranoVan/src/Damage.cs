@@ -42,6 +42,47 @@ public partial class Damage : Il2CppSystem.Object
   private static readonly IntPtr NativeMethodInfoPtr_DebugString_Public_String_0;
   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+
+  private static readonly IntPtr NativeFieldInfoPtr_copyOtherWeapon;
+  private static readonly IntPtr NativeMethodInfoPtr_Has;
+  private static readonly IntPtr NativeMethodInfoPtr_ReplaceValuesWith;
+
+  /// <summary>The kinds of damage a Damage can hold; Has looks one of them up.</summary>
+  public enum Type
+  {
+    MeatyPush,
+    Meaty,
+    Sharp,
+  }
+
+  public unsafe WeaponComponent copyOtherWeapon
+  {
+    get
+    {
+      IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copyOtherWeapon));
+      return p == IntPtr.Zero ? null : new WeaponComponent(p);
+    }
+  }
+
+  /// <summary>The part of this damage of the given type, or null when it holds none.</summary>
+  public unsafe Damage Has(Type type)
+  {
+    void** args = stackalloc void*[1];
+    args[0] = &type;
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Has, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+    return ret == IntPtr.Zero ? null : new Damage(ret);
+  }
+
+  public unsafe Damage ReplaceValuesWith(Damage replacement)
+  {
+    IntPtr* args = stackalloc IntPtr[1];
+    *args = IL2CPP.Il2CppObjectBaseToPtr(replacement);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceValuesWith, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+    return ret == IntPtr.Zero ? null : new Damage(ret);
+  }
+
   static Damage()
   {
     // The class pointer must be stored before any field or method lookup below, since every lookup
@@ -51,6 +92,9 @@ public partial class Damage : Il2CppSystem.Object
     // Runs the native static initializer once, before any field offset is used, so static state on
     // the native side is ready before wrappers touch instances.
     IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Damage>.NativeClassPtr);
+    NativeFieldInfoPtr_copyOtherWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Damage>.NativeClassPtr, "copyOtherWeapon");
+    NativeMethodInfoPtr_Has = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Damage>.NativeClassPtr, false, "Has", "Damage", "Damage/Type");
+    NativeMethodInfoPtr_ReplaceValuesWith = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Damage>.NativeClassPtr, false, "ReplaceValuesWith", "Damage", "Damage");
     Damage.NativeFieldInfoPtr_sourceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Damage>.NativeClassPtr, nameof (sourceType));
     Damage.NativeFieldInfoPtr_v = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Damage>.NativeClassPtr, nameof (v));
     Damage.NativeFieldInfoPtr_optionalOverrideImpactType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Damage>.NativeClassPtr, nameof (optionalOverrideImpactType));

@@ -405,6 +405,35 @@ public class DamageableComponent : MonoBehaviour
 		private static readonly nint NativeMethodInfoPtr__Start_b__0_Internal_Void_Damage_0;
 	}
 
+
+	private static readonly nint NativeFieldInfoPtr_meatyPushDefenseReplacement;
+	private static readonly nint NativeFieldInfoPtr_meatyDefenseReplacement;
+	private static readonly nint NativeMethodInfoPtr_StartFlinch;
+
+	public unsafe Damage meatyPushDefenseReplacement
+	{
+		get
+		{
+			nint p = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meatyPushDefenseReplacement));
+			return p == 0 ? null : new Damage(p);
+		}
+	}
+
+	public unsafe Damage meatyDefenseReplacement
+	{
+		get
+		{
+			nint p = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_meatyDefenseReplacement));
+			return p == 0 ? null : new Damage(p);
+		}
+	}
+
+	public unsafe void StartFlinch()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartFlinch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static DamageableComponent()
 	{
 		// Every field and method pointer below is looked up from this class pointer, so it must be
@@ -412,6 +441,9 @@ public class DamageableComponent : MonoBehaviour
 		// these lines would hand null class pointers to the field and token lookups.
 		Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "DamageableComponent");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr);
+		NativeFieldInfoPtr_meatyPushDefenseReplacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, "meatyPushDefenseReplacement");
+		NativeFieldInfoPtr_meatyDefenseReplacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, "meatyDefenseReplacement");
+		NativeMethodInfoPtr_StartFlinch = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, false, "StartFlinch", "System.Void");
 		NativeFieldInfoPtr_simulation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, "simulation");
 		NativeFieldInfoPtr_timeOfLastPush = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, "timeOfLastPush");
 		NativeFieldInfoPtr_lastPusher = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DamageableComponent>.NativeClassPtr, "lastPusher");

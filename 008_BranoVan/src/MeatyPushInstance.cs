@@ -161,10 +161,71 @@ public class MeatyPushInstance : Il2CppSystem.Object
 	/// Order matters: the class pointer must be set and the class initialised before any field or
 	/// method lookup against it.
 	/// </summary>
+
+	private static readonly IntPtr NativeFieldInfoPtr_age;
+	private static readonly IntPtr NativeFieldInfoPtr_refreshWhenHeld;
+	private static readonly IntPtr NativeFieldInfoPtr_released;
+	private static readonly IntPtr NativeFieldInfoPtr_originalScale;
+	private static readonly IntPtr NativeFieldInfoPtr_movementMode;
+	private static readonly IntPtr NativeFieldInfoPtr_transform;
+	private static readonly IntPtr NativeMethodInfoPtr_destroy;
+
+	public enum MovementMode
+	{
+		UseTransform,
+		TransformForward,
+	}
+
+	private unsafe IntPtr FieldAddress(IntPtr field) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field);
+
+	public unsafe float age
+	{
+		get => *(float*)FieldAddress(NativeFieldInfoPtr_age);
+		set => *(float*)FieldAddress(NativeFieldInfoPtr_age) = value;
+	}
+
+	public unsafe bool refreshWhenHeld => *(bool*)FieldAddress(NativeFieldInfoPtr_refreshWhenHeld);
+
+	public unsafe bool released
+	{
+		get => *(bool*)FieldAddress(NativeFieldInfoPtr_released);
+		set => *(bool*)FieldAddress(NativeFieldInfoPtr_released) = value;
+	}
+
+	public unsafe Vector3 originalScale => *(Vector3*)FieldAddress(NativeFieldInfoPtr_originalScale);
+
+	public unsafe MovementMode movementMode
+	{
+		get => *(MovementMode*)FieldAddress(NativeFieldInfoPtr_movementMode);
+		set => *(MovementMode*)FieldAddress(NativeFieldInfoPtr_movementMode) = value;
+	}
+
+	public unsafe Transform transform
+	{
+		get
+		{
+			IntPtr p = *(IntPtr*)FieldAddress(NativeFieldInfoPtr_transform);
+			return p == IntPtr.Zero ? null : new Transform(p);
+		}
+	}
+
+	public unsafe void destroy()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_destroy, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static MeatyPushInstance()
 	{
 		Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "MeatyPushInstance");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr);
+		NativeFieldInfoPtr_age = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "age");
+		NativeFieldInfoPtr_refreshWhenHeld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "refreshWhenHeld");
+		NativeFieldInfoPtr_released = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "released");
+		NativeFieldInfoPtr_originalScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "originalScale");
+		NativeFieldInfoPtr_movementMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "movementMode");
+		NativeFieldInfoPtr_transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "transform");
+		NativeMethodInfoPtr_destroy = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, false, "destroy", "System.Void");
 		MeatyPushInstance.NativeFieldInfoPtr_component = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "component");
 		MeatyPushInstance.NativeFieldInfoPtr_damageable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "damageable");
 		MeatyPushInstance.NativeFieldInfoPtr_lastWeaponX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MeatyPushInstance>.NativeClassPtr, "lastWeaponX");

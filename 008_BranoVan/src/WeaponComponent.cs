@@ -191,7 +191,7 @@ public partial class WeaponComponent : HeldComponent
         Damage md = damage.Has(Damage.Type.Meaty)     != null ? damage.Has(Damage.Type.Meaty)    .ReplaceValuesWith(d.meatyDefenseReplacement)     : null;
 
         // Flinch follows damage so it applies to the state after the hit.
-        d.TakeDamage ( damage );
+        d.DoDamage ( damage );
         d.StartFlinch();
 
         // Uses the first contact point only; FX placement does not consider other contacts.
