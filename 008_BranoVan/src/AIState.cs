@@ -142,6 +142,8 @@ public class AIState : ActionState
 		AIState.NativeMethodInfoPtr_RoomSpaceX_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIState>.NativeClassPtr, 100664828);
 		AIState.NativeMethodInfoPtr_RoomInstance_Public_Virtual_RoomInstance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIState>.NativeClassPtr, 100664829);
 		AIState.NativeMethodInfoPtr_DebugString_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIState>.NativeClassPtr, 100664830);
+		AIState.NativeFieldInfoPtr_monsterInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "monsterInstance");
+		AIState.NativeMethodInfoPtr_get_SimulationBrain = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIState>.NativeClassPtr, false, "get_SimulationBrain", "SimulationBrainComponent");
 	}
 
 	/// <summary>
@@ -497,4 +499,28 @@ public class AIState : ActionState
 	private static readonly IntPtr NativeMethodInfoPtr_RoomInstance_Public_Virtual_RoomInstance_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_DebugString_Public_String_0;
+
+	public unsafe MonsterInstance monsterInstance
+	{
+		get
+		{
+			IntPtr valuePtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AIState.NativeFieldInfoPtr_monsterInstance));
+			return (valuePtr == (IntPtr)0) ? null : new MonsterInstance(valuePtr);
+		}
+	}
+
+	public unsafe SimulationBrainComponent SimulationBrain
+	{
+		get
+		{
+			IntPtr exceptionPtr;
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(AIState.NativeMethodInfoPtr_get_SimulationBrain, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+			return (resultPtr == (IntPtr)0) ? null : new SimulationBrainComponent(resultPtr);
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_monsterInstance;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SimulationBrain;
 }

@@ -17,6 +17,8 @@ public class AvatarTrigger : ScriptableObject
     private static readonly nint NativeMethodInfoPtr__Play_Public_Abstract_Virtual_New_IEnumerator_AnimatorHelper_Single_Action_1_IAvatarTriggerStatus_0;
     private static readonly nint NativeMethodInfoPtr__ToString_Public_Virtual_String_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetTriggerEnabled;
+    private static readonly nint NativeFieldInfoPtr_triggerStatus;
     
     
     // Methods
@@ -47,6 +49,26 @@ public class AvatarTrigger : ScriptableObject
     }
     
     
+    public unsafe void SetTriggerEnabled(bool enabled)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&enabled);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTriggerEnabled, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    
+    
+    public unsafe IAvatarTriggerStatus triggerStatus
+    {
+        get
+        {
+            nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_triggerStatus));
+            return (value == 0) ? null : new IAvatarTriggerStatus(value);
+        }
+    }
+    
+    
     // Constructors and Destructors
     static AvatarTrigger()
     {
@@ -58,6 +80,8 @@ public class AvatarTrigger : ScriptableObject
         AvatarTrigger.NativeMethodInfoPtr__Play_Public_Abstract_Virtual_New_IEnumerator_AnimatorHelper_Single_Action_1_IAvatarTriggerStatus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr, 100670545);
         AvatarTrigger.NativeMethodInfoPtr__ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr, 100670546);
         AvatarTrigger.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr, 100670547);
+        AvatarTrigger.NativeMethodInfoPtr_SetTriggerEnabled = IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr, false, "SetTriggerEnabled", "System.Void", "System.Boolean");
+        AvatarTrigger.NativeFieldInfoPtr_triggerStatus = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr, "triggerStatus");
     }
     
     /// <summary>

@@ -47,7 +47,18 @@ public class IAvatarTriggerStatus : Il2CppObjectBase
     }
     
     
+    public unsafe UnityEngine.Events.UnityEvent<IAvatarTriggerStatus> _OnTriggered
+    {
+        get
+        {
+            nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OnTriggered));
+            return (value == 0) ? null : new UnityEngine.Events.UnityEvent<IAvatarTriggerStatus>(value);
+        }
+    }
+    
+    
     // Fields
+    private static readonly nint NativeFieldInfoPtr__OnTriggered;
     private static readonly nint NativeMethodInfoPtr__Complete_Public_Abstract_Virtual_New_Boolean_0;
     /// <summary>
     /// Resolved in the static constructor but not called by any method in this class.
@@ -71,6 +82,7 @@ public class IAvatarTriggerStatus : Il2CppObjectBase
         IAvatarTriggerStatus.NativeMethodInfoPtr__Progress_Public_Abstract_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr, 100670542);
         IAvatarTriggerStatus.NativeMethodInfoPtr__SetSpeedModifier_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr, 100670543);
         IAvatarTriggerStatus.NativeMethodInfoPtr__SetPause_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr, 100670544);
+        IAvatarTriggerStatus.NativeFieldInfoPtr__OnTriggered = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr, "_OnTriggered");
     }
     
     /// <summary>

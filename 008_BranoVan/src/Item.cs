@@ -40,6 +40,14 @@ public class Item : ProceduralCard
 
 	private static readonly nint NativeFieldInfoPtr_overrideSuggestedValue;
 
+	private static readonly nint NativeFieldInfoPtr_isOn;
+
+	private static readonly nint NativeFieldInfoPtr_count;
+
+	private static readonly nint NativeMethodInfoPtr_OnGive;
+
+	private static readonly nint NativeMethodInfoPtr_OnDrop;
+
 	private static readonly nint NativeFieldInfoPtr_banFromNGPlus;
 
 	private static readonly nint NativeFieldInfoPtr_categoryRanking;
@@ -1066,6 +1074,10 @@ public class Item : ProceduralCard
 		NativeFieldInfoPtr_itemComponents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "itemComponents");
 		NativeFieldInfoPtr_baseValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "baseValue");
 		NativeFieldInfoPtr_overrideSuggestedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "overrideSuggestedValue");
+		NativeFieldInfoPtr_isOn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "isOn");
+		NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "count");
+		NativeMethodInfoPtr_OnGive = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "OnGive", "System.Void", "System.Int32", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean");
+		NativeMethodInfoPtr_OnDrop = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "OnDrop", "System.Void", "System.Int32", "System.Boolean");
 		NativeFieldInfoPtr_banFromNGPlus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "banFromNGPlus");
 		NativeFieldInfoPtr_categoryRanking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "categoryRanking");
 		NativeFieldInfoPtr_impliedOnAcquireItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "impliedOnAcquireItem");
@@ -1275,6 +1287,49 @@ public class Item : ProceduralCard
 	/// <summary>
 	/// Plain four-byte integer field, read and written in place with no conversion.
 	/// </summary>
+	public unsafe bool isOn
+	{
+		get
+		{
+			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOn));
+		}
+	}
+
+	public unsafe int count
+	{
+		get
+		{
+			return *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+		}
+		set
+		{
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+		}
+	}
+
+	public unsafe void OnGive(int count, bool a, bool b, bool c, bool d)
+	{
+		IntPtr* ptr = stackalloc IntPtr[5];
+		ptr[0] = (nint)(&count);
+		ptr[1] = (nint)(&a);
+		ptr[2] = (nint)(&b);
+		ptr[3] = (nint)(&c);
+		ptr[4] = (nint)(&d);
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGive, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void OnDrop(int count, bool a)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = (nint)(&count);
+		ptr[1] = (nint)(&a);
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrop, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public unsafe int overrideSuggestedValue
 	{
 		get

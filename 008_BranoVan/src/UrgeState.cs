@@ -190,6 +190,18 @@ public class UrgeState : Il2CppSystem.Object
 			}
 		}
 
+		public unsafe float urgeRating
+		{
+			get
+			{
+				return *(float*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UrgeState.NativeFieldInfoPtr_urgeRating));
+			}
+			set
+			{
+				*(float*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UrgeState.NativeFieldInfoPtr_urgeRating)) = value;
+			}
+		}
+
 		public unsafe MadeLiveReason madeLiveReason
 		{
 			get
@@ -230,6 +242,7 @@ public class UrgeState : Il2CppSystem.Object
 			UrgeState.NativeFieldInfoPtr_attentionTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, "attentionTarget");
 			UrgeState.NativeFieldInfoPtr_urge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, "urge");
 			UrgeState.NativeFieldInfoPtr_madeLiveReason = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, "madeLiveReason");
+			UrgeState.NativeFieldInfoPtr_urgeRating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, "urgeRating");
 			// The constructor is resolved by metadata token rather than by name, so the token must
 			// match the loaded assembly.
 			UrgeState.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, 100665292);
@@ -250,6 +263,8 @@ public class UrgeState : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_urge;
 
 		private static readonly IntPtr NativeFieldInfoPtr_madeLiveReason;
+
+		private static readonly IntPtr NativeFieldInfoPtr_urgeRating;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
