@@ -32,6 +32,10 @@ public class ActionBase : ScriptableObject
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_DataPrep;
+
+	private static readonly IntPtr NativeFieldInfoPtr_excludeFromReferenceTreeParsing;
+
 	[CallerCount(0)]
 	public unsafe virtual float GetScore(ActionState actionBase)
 	{
@@ -145,6 +149,24 @@ public class ActionBase : ScriptableObject
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe virtual void DataPrep(ActionData actionData, ActionState actionBase)
+	{
+		IntPtr intPtr = default(IntPtr);
+		void** num = stackalloc void*[2];
+		*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionData);
+		num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(actionBase);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DataPrep), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe bool excludeFromReferenceTreeParsing
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_excludeFromReferenceTreeParsing));
+		}
+	}
+
 	static ActionBase()
 	{
 		// The class pointer must be set before the method lookups below, since every token is
@@ -160,6 +182,8 @@ public class ActionBase : ScriptableObject
 		NativeMethodInfoPtr_ShortDescription_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, 100670466);
 		NativeMethodInfoPtr_IsInterruptable_Public_Virtual_New_Boolean_ActionState_ActionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, 100670467);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, 100670468);
+		NativeMethodInfoPtr_DataPrep = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, false, "DataPrep", "System.Void", "ActionData", "ActionState");
+		NativeFieldInfoPtr_excludeFromReferenceTreeParsing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, "excludeFromReferenceTreeParsing");
 	}
 
 	/// <summary>

@@ -12,6 +12,7 @@ public class ActionData : Il2CppSystem.Object
 	private static readonly IntPtr NativeFieldInfoPtr_index2;
 	private static readonly IntPtr NativeFieldInfoPtr_f;
 	private static readonly IntPtr NativeFieldInfoPtr_b;
+	private static readonly IntPtr NativeFieldInfoPtr_hasDataBeenWritten;
 	private static readonly IntPtr NativeFieldInfoPtr_preselectedDamage;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -31,6 +32,7 @@ public class ActionData : Il2CppSystem.Object
 		NativeFieldInfoPtr_index2 = IL2CPP.GetIl2CppField(classPtr, "index2");
 		NativeFieldInfoPtr_f = IL2CPP.GetIl2CppField(classPtr, "f");
 		NativeFieldInfoPtr_b = IL2CPP.GetIl2CppField(classPtr, "b");
+		NativeFieldInfoPtr_hasDataBeenWritten = IL2CPP.GetIl2CppField(classPtr, "hasDataBeenWritten");
 		NativeFieldInfoPtr_preselectedDamage = IL2CPP.GetIl2CppField(classPtr, "preselectedDamage");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670456);
 	}
@@ -165,6 +167,18 @@ public class ActionData : Il2CppSystem.Object
 		set
 		{
 			*(bool*)FieldAddress(NativeFieldInfoPtr_b).ToPointer() = value;
+		}
+	}
+
+	public unsafe bool hasDataBeenWritten
+	{
+		get
+		{
+			return *(bool*)FieldAddress(NativeFieldInfoPtr_hasDataBeenWritten).ToPointer();
+		}
+		set
+		{
+			*(bool*)FieldAddress(NativeFieldInfoPtr_hasDataBeenWritten).ToPointer() = value;
 		}
 	}
 

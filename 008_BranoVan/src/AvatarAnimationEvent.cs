@@ -9,4 +9,6 @@ using UnityEngine;
 public class AvatarAnimationEvent : ScriptableObject
 {
     public AvatarAnimationEvent(IntPtr pointer) : base(pointer) { }
+
+    public string Name => name;
 }

@@ -11,6 +11,7 @@ using System.Collections;
 using static UnityEngine.UI.LayoutElement;
 using static UnityEngine.GraphicsBuffer;
 using Il2CppSystem.Linq;
+using Logger = MelonLoader.MelonLogger;
 
 #region Definitions
 // <summary>
@@ -21,6 +22,9 @@ public class SequenceAction : ActionBase
     public bool requireSuccessToProceed;
     // Use Il2CppSystem.Collections.Generic.List<T>, not System
     public Il2CppSystem.Collections.Generic.List<ActionBase> actions;
+
+    // Each call runs the preparation, then reads the result.
+    private static Func<T> AsIl2CppFunc<T>(Action prepare, Func<T> result) => () => { prepare(); return result(); };
     
     public override void ProcessAvatarAnimationEvent(ActionState state , ActionData actionData, AvatarAnimationEvent animEvent)
     {
