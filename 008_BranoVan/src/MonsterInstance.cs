@@ -41,6 +41,57 @@ public class MonsterInstance : MansionSimulationObject
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_dead;
+
+	private static readonly IntPtr NativeFieldInfoPtr_inGameTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_deathTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fakeRootBottom;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetRandomMonsterInstance;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResurrectWithEffect;
+
+	public unsafe bool dead => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dead));
+
+	public unsafe float inGameTime => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inGameTime));
+
+	public unsafe float deathTime => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deathTime));
+
+	public unsafe Transform fakeRootBottom
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fakeRootBottom));
+			return (value == IntPtr.Zero) ? null : new Transform(value);
+		}
+	}
+
+	/// <summary>
+	/// The filter is handed to native code as a script-side delegate; null comes back when no
+	/// monster passes it.
+	/// </summary>
+	public unsafe static MonsterInstance GetRandomMonsterInstance(Func<MonsterInstance, bool> filter)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Func<MonsterInstance, bool>>(filter));
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomMonsterInstance, IntPtr.Zero, args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : new MonsterInstance(result);
+	}
+
+	public unsafe void ResurrectWithEffect(Vector3 position, bool setAsMinion)
+	{
+		void** args = stackalloc void*[2];
+		args[0] = &position;
+		args[1] = &setAsMinion;
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResurrectWithEffect, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe int sideStepIndex
 	{
 		get
@@ -174,6 +225,12 @@ public class MonsterInstance : MansionSimulationObject
 		NativeMethodInfoPtr_SetRoomInternal_Protected_Virtual_Void_RoomInstance_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669517);
 		NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669518);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, 100669519);
+		NativeFieldInfoPtr_dead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "dead");
+		NativeFieldInfoPtr_inGameTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "inGameTime");
+		NativeFieldInfoPtr_deathTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "deathTime");
+		NativeFieldInfoPtr_fakeRootBottom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "fakeRootBottom");
+		NativeMethodInfoPtr_GetRandomMonsterInstance = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "GetRandomMonsterInstance", "MonsterInstance", "System.Func<MonsterInstance,System.Boolean>");
+		NativeMethodInfoPtr_ResurrectWithEffect = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "ResurrectWithEffect", "System.Void", "UnityEngine.Vector3", "System.Boolean");
 	}
 
 	/// <summary>

@@ -21,7 +21,7 @@ public class ResurrectAction : AIActionBase
     {
         // deadTime of zero or less accepts any dead monster of the target kind; otherwise only
         // those dead for less than deadTime, e.g. 5 means under five seconds.
-        MonsterInstance monsterInstance = MonsterInstance.GetRandomMonsterInstance((MonsterInstance m) => m.monsterCard == target && m.dead && (deadTime <= 0f || m.inGameTime - m.deathTime < deadTime));
+        MonsterInstance monsterInstance = MonsterInstance.GetRandomMonsterInstance((MonsterInstance m) => m.card == target && m.dead && (deadTime <= 0f || m.inGameTime - m.deathTime < deadTime));
         // When no match exists nothing happens and the action still completes.
         if (monsterInstance != null)
         {
