@@ -21,9 +21,9 @@ namespace UnityEngine
         internal NativeState State => NativeState.Of(Pointer);
 
         /// <summary>A value that the engine keeps for this object by name (a parameter, a property), or the fallback.</summary>
-        internal T GetValue<T>(string key, T fallback = default) => State.Values.TryGetValue(key, out var v) ? (T)v : fallback;
+        protected internal T GetValue<T>(string key, T fallback = default) => State.Values.TryGetValue(key, out var v) ? (T)v : fallback;
 
-        internal void SetValue(string key, object value) => State.Values[key] = value;
+        protected internal void SetValue(string key, object value) => State.Values[key] = value;
 
         public virtual string name
         {

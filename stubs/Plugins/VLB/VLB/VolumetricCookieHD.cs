@@ -13,13 +13,6 @@ namespace VLB
 
         public VolumetricCookieHD(IntPtr pointer) : base(pointer) { }
 
-        // Settings are kept per native object, so every wrapper of one component sees them.
-        private static readonly System.Collections.Generic.Dictionary<(IntPtr, string), object> values = new System.Collections.Generic.Dictionary<(IntPtr, string), object>();
-
-        private T GetValue<T>(string key, T fallback) => values.TryGetValue((Pointer, key), out var v) ? (T)v : fallback;
-
-        private void SetValue(string key, object value) => values[(Pointer, key)] = value;
-
 
         public static System.Collections.Generic.List<VolumetricCookieHD> allInstances = new System.Collections.Generic.List<VolumetricCookieHD>();
 
