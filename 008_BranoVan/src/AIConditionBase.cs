@@ -44,6 +44,16 @@ public class AIConditionBase : UnityEngine.ScriptableObject
 
  private static readonly nint NativeFieldInfoPtr_condition = default(nint);
 
+ public unsafe string parameter
+ {
+  get
+  {
+   return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parameter)));
+  }
+ }
+
+ private static readonly nint NativeFieldInfoPtr_parameter = default(nint);
+
  private static readonly nint NativeMethodInfoPtr_GetScore_Public_Virtual_New_Single_AIState_0 = default(nint);
 
  private static readonly nint NativeMethodInfoPtr_PostPassed_Public_Virtual_New_Void_AIState_0 = default(nint);
@@ -137,6 +147,7 @@ public class AIConditionBase : UnityEngine.ScriptableObject
   IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr);
   NativeFieldInfoPtr_invert = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, "invert");
   NativeFieldInfoPtr_condition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, "condition");
+  NativeFieldInfoPtr_parameter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, "parameter");
   NativeMethodInfoPtr_GetScore_Public_Virtual_New_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, 100664982);
   NativeMethodInfoPtr_PostPassed_Public_Virtual_New_Void_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, 100664983);
   NativeMethodInfoPtr_GetFullScore_Public_Single_AIState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr, 100664984);

@@ -23,7 +23,7 @@ public class ArbitraryComponentActivationAction : ActionBase
     private System.Collections.IEnumerator ActRoutine(ActionState actionBase, ActionData actionData)
     {
         // The component is looked up before the wait, so one added during it is not found.
-        MonoBehaviour[] components = attachment._ragdoll.body._sentientBody.GetComponentsInChildren<MonoBehaviour>();
+        MonoBehaviour[] components = attachment.GetTransform(actionBase.self).GetComponentsInChildren<MonoBehaviour>();
         // Matching is on the bare type name, so the first of several same-named types wins.
         var componentToHaveActivated =
             components.FirstOrDefault(x => x != null && x.GetType().Name == componentName);

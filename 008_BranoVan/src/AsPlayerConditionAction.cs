@@ -27,7 +27,7 @@ public class AsPlayerConditionAction : ActionBase
 		// Reads the condition from the previous sibling transform rather than the condition field,
 		// so this object must not be the first child; index 0 would ask for child -1. The invert
 		// flag adds "NOT " only when set.
-		return "If " + (base.transform.parent.GetChild(base.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().invert ? "NOT " : null) + "player " + base.transform.parent.GetChild(base.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().parameter + " then <...>";
+		return "If " + (state.self.transform.parent.GetChild(state.self.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().invert ? "NOT " : null) + "player " + state.self.transform.parent.GetChild(state.self.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().parameter + " then <...>";
 	}
 
 	public override bool Successful(ActionState actionBase, ActionData actionData)

@@ -25,7 +25,7 @@ public class ChangeScrollingBackgroundAction : ActionBase
             seconds = Time.deltaTime + seconds;
             // Time is advanced before sampling, so the first frame reads the curve after one
             // frame's delta, never at zero, and the last sample can pass secondsForCurve.
-            MusicManager.Instance.scrollingBackgroundSpeed = speedCurve.Evaluate(seconds);
+            MusicManager.instance.scrollingBackgroundSpeed = speedCurve.Evaluate(seconds);
             yield return null;
         }
         yield break;

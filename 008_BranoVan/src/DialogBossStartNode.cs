@@ -18,7 +18,7 @@ public class DialogBossStartNode : DialogTreeNode
 
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(12)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public BossConfig()
+		public unsafe BossConfig()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BossConfig>.NativeClassPtr))
 		{
 			// Receives a native exception pointer; zero means the native constructor finished

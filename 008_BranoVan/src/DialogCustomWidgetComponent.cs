@@ -12,6 +12,8 @@ public class DialogCustomWidgetComponent : UIController
 {
 	private static readonly nint NativeFieldInfoPtr_done;
 
+	private static readonly nint NativeFieldInfoPtr_rectTransform;
+
 	private static readonly nint NativeMethodInfoPtr_RunInternal_Protected_Virtual_New_IEnumerator_InputPlayer_0;
 
 	private static readonly nint NativeMethodInfoPtr_SetDone_Protected_Void_0;
@@ -114,6 +116,7 @@ public class DialogCustomWidgetComponent : UIController
 		// this wrapper.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DialogCustomWidgetComponent>.NativeClassPtr);
 		NativeFieldInfoPtr_done = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogCustomWidgetComponent>.NativeClassPtr, "done");
+		NativeFieldInfoPtr_rectTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DialogCustomWidgetComponent>.NativeClassPtr, "rectTransform");
 		// Methods are found by metadata token rather than by name; each token has to match the
 		// loaded assembly, or the pointer will not refer to the intended method.
 		NativeMethodInfoPtr_RunInternal_Protected_Virtual_New_IEnumerator_InputPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogCustomWidgetComponent>.NativeClassPtr, 100667340);
@@ -145,6 +148,15 @@ public class DialogCustomWidgetComponent : UIController
 		set
 		{
 			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_done)) = value;
+		}
+	}
+
+	public unsafe RectTransform rectTransform
+	{
+		get
+		{
+			nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rectTransform));
+			return (value == 0) ? null : new RectTransform(value);
 		}
 	}
 

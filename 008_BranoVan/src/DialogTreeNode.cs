@@ -16,6 +16,8 @@ public class DialogTreeNode : ScriptableObject
     private static readonly IntPtr NativeMethodInfoPtr_HeaderName_Public_Static_String_DialogTreeNode_0;
     private static readonly IntPtr NativeMethodInfoPtr_GatherRequirementsForAction_Public_Virtual_New_Boolean_ActionBase_HashSet_1_DialogTreeNode_List_1_ActionRequirement_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MustBeSeen;
+    private static readonly IntPtr NativeMethodInfoPtr_AddItemDependency;
 
     [CallerCount(0)]
     public virtual unsafe Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
@@ -70,6 +72,26 @@ public class DialogTreeNode : ScriptableObject
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    public unsafe bool MustBeSeen(ActionBase action)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MustBeSeen, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe void AddItemDependency(Il2CppSystem.Collections.Generic.List<DialogTree.ActionRequirement> requirements, Item item)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(requirements);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(item);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddItemDependency, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DialogTreeNode() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr))
@@ -93,6 +115,8 @@ public class DialogTreeNode : ScriptableObject
         NativeMethodInfoPtr_HeaderName_Public_Static_String_DialogTreeNode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr, 100666069);
         NativeMethodInfoPtr_GatherRequirementsForAction_Public_Virtual_New_Boolean_ActionBase_HashSet_1_DialogTreeNode_List_1_ActionRequirement_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr, 100666070);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr, 100666071);
+        NativeMethodInfoPtr_MustBeSeen = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr, false, "MustBeSeen", "System.Boolean", "ActionBase");
+        NativeMethodInfoPtr_AddItemDependency = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogTreeNode>.NativeClassPtr, false, "AddItemDependency", "System.Void", "System.Collections.Generic.List<DialogTree.ActionRequirement>", "Item");
     }
 
     public DialogTreeNode(IntPtr pointer) : base(pointer)

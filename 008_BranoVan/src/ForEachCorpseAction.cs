@@ -94,11 +94,11 @@ public class ForEachCorpseAction : ActionBase
 			// Field offsets are asked of the runtime on every access rather than fixed, so the
 			// wrappers keep working if the native layout moves a field. The value is read straight
 			// from native memory with no null check on the object pointer.
-			return *(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_minTimeBetweenCorpses)));
+			return *(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_minTimeBetweenCorpses)));
 		}
 		set
 		{
-			*(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_minTimeBetweenCorpses))) = value;
+			*(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_minTimeBetweenCorpses))) = value;
 		}
 	}
 
@@ -108,11 +108,11 @@ public class ForEachCorpseAction : ActionBase
 		{
 			// Read as a float in the same way as the minimum. Nothing here checks that the minimum
 			// is at or below the maximum; any such ordering is up to whatever sets these values.
-			return *(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_maxTimeBetweenCorpses)));
+			return *(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_maxTimeBetweenCorpses)));
 		}
 		set
 		{
-			*(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_maxTimeBetweenCorpses))) = value;
+			*(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_maxTimeBetweenCorpses))) = value;
 		}
 	}
 
@@ -122,7 +122,7 @@ public class ForEachCorpseAction : ActionBase
 		{
 			// A zero pointer reads as null; otherwise a new wrapper is built on every get, so two
 			// reads give distinct managed objects over the same native template.
-			IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_corpseTemplateToApply)));
+			IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_corpseTemplateToApply)));
 			IntPtr intPtr2 = intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -136,7 +136,7 @@ public class ForEachCorpseAction : ActionBase
 			// Reference fields are written through the collector's write barrier rather than a raw
 			// pointer store, so the native garbage collector sees the new reference; a plain store
 			// could let the referenced object be collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_corpseTemplateToApply))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_corpseTemplateToApply))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -144,7 +144,7 @@ public class ForEachCorpseAction : ActionBase
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_fxAction)));
+			IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_fxAction)));
 			IntPtr intPtr2 = intPtr;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -158,7 +158,7 @@ public class ForEachCorpseAction : ActionBase
 			// Same rule as the template setter: the write barrier keeps the collector aware of the
 			// new effect reference. Assigning null stores a zero pointer, which the getter then
 			// reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_fxAction))), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction.NativeFieldInfoPtr_fxAction))), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -301,11 +301,11 @@ public class ForEachCorpseAction : ActionBase
 			{
 				// Read and write the coroutine's progress state directly. Changing it by hand
 				// changes where the next MoveNext resumes.
-				return *(int*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___1__state)));
+				return *(int*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___1__state)));
 			}
 			set
 			{
-				*(int*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___1__state))) = value;
+				*(int*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___1__state))) = value;
 			}
 		}
 
@@ -313,7 +313,7 @@ public class ForEachCorpseAction : ActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___2__current)));
+				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___2__current)));
 				IntPtr intPtr2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -324,7 +324,7 @@ public class ForEachCorpseAction : ActionBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -332,7 +332,7 @@ public class ForEachCorpseAction : ActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr_actionBase)));
+				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr_actionBase)));
 				IntPtr intPtr2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -343,7 +343,7 @@ public class ForEachCorpseAction : ActionBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr_actionBase))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr_actionBase))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -351,7 +351,7 @@ public class ForEachCorpseAction : ActionBase
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___4__this)));
+				IntPtr intPtr = *(IntPtr*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___4__this)));
 				IntPtr intPtr2 = intPtr;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -362,7 +362,7 @@ public class ForEachCorpseAction : ActionBase
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((UIntPtr)intPtr + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -373,7 +373,7 @@ public class ForEachCorpseAction : ActionBase
 				// The enumerator is a value type stored inline in the state machine, so this boxes
 				// a copy of it. Advancing the returned enumerator does not move the one the native
 				// loop is using, and there is no setter to write it back.
-				return new Il2CppSystem.Collections.Generic.List<MonsterInstance>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<MonsterInstance>.Enumerator>.NativeClassPtr, (IntPtr)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___7__wrap1)))));
+				return new Il2CppSystem.Collections.Generic.List<MonsterInstance>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<MonsterInstance>.Enumerator>.NativeClassPtr, (IntPtr)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr___7__wrap1)))));
 			}
 		}
 
@@ -384,11 +384,11 @@ public class ForEachCorpseAction : ActionBase
 				// This holds the wait picked for the current corpse, expected to lie between the
 				// minimum and maximum times. It is stored in a field so it survives across the
 				// yield while the coroutine waits.
-				return *(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr__timeToWait_5__3)));
+				return *(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr__timeToWait_5__3)));
 			}
 			set
 			{
-				*(float*)((void*)((UIntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr__timeToWait_5__3))) = value;
+				*(float*)((void*)((UIntPtr)this.Pointer + (uint)IL2CPP.il2cpp_field_get_offset(ForEachCorpseAction._Act_d__5.NativeFieldInfoPtr__timeToWait_5__3))) = value;
 			}
 		}
 	}

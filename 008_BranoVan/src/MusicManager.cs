@@ -173,6 +173,18 @@ public class MusicManager : MonoBehaviour
 		}
 	}
 
+	public unsafe float scrollingBackgroundSpeed
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MusicManager.NativeFieldInfoPtr_scrollingBackgroundSpeed));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MusicManager.NativeFieldInfoPtr_scrollingBackgroundSpeed)) = value;
+		}
+	}
+
 	public unsafe LiveRoomInstance overrideMusicRoom
 	{
 		get
@@ -349,6 +361,7 @@ public class MusicManager : MonoBehaviour
 		MusicManager.NativeFieldInfoPtr_overrideMusic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, "overrideMusic");
 		MusicManager.NativeFieldInfoPtr_musicHalted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, "musicHalted");
 		MusicManager.NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, "instance");
+		MusicManager.NativeFieldInfoPtr_scrollingBackgroundSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, "scrollingBackgroundSpeed");
 		// Methods are found by metadata token, so these numbers must match the assembly that is
 		// actually loaded. A mismatch binds the wrong method or none.
 		MusicManager.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MusicManager>.NativeClassPtr, 100664336);
@@ -386,6 +399,8 @@ public class MusicManager : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr_musicHalted;
 
 	private static readonly IntPtr NativeFieldInfoPtr_instance;
+
+	private static readonly IntPtr NativeFieldInfoPtr_scrollingBackgroundSpeed;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
 

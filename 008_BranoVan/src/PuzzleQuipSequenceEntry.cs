@@ -21,7 +21,7 @@ using Il2CppSystem;
 /// One spoken quip: clip, localized subtitle, timing and play rule.
 /// </summary>
 [System.Serializable]
-public class PuzzleQuipSequenceEntry : System.Object
+public class PuzzleQuipSequenceEntry : Il2CppSystem.Object
 {
     public PuzzleQuipSequenceEntry(System.IntPtr pointer) : base(pointer) { }
 

@@ -46,6 +46,8 @@ public partial class DialogSequence : GUIDReferenceable
 
 	private static readonly IntPtr NativeMethodInfoPtr_HasAction_Public_Boolean_ActionBase_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_GatherRequirementsForAction;
+
 	private static readonly IntPtr NativeMethodInfoPtr_Run_Public_IEnumerator_DialogSetup_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -218,6 +220,18 @@ public partial class DialogSequence : GUIDReferenceable
 		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
 
+	public unsafe bool GatherRequirementsForAction(ActionBase action, Il2CppSystem.Collections.Generic.HashSet<DialogTreeNode> alreadyVisited, Il2CppSystem.Collections.Generic.List<DialogTree.ActionRequirement> requirements)
+	{
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[3];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(alreadyVisited);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(requirements);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherRequirementsForAction, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
 	/// <summary>
 	/// Returns the native coroutine; stepping it through MoveNext is what plays the sequence, so
 	/// calling Run alone does nothing visible.
@@ -279,6 +293,7 @@ public partial class DialogSequence : GUIDReferenceable
 		NativeMethodInfoPtr_LocNameForSpeaker_Public_String_DialogSpeaker_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, 100666019);
 		NativeMethodInfoPtr_UpdateCameraSetting_Private_Void_DialogSetup_CameraSetting_DialogSequenceEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, 100666020);
 		NativeMethodInfoPtr_HasAction_Public_Boolean_ActionBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, 100666021);
+		NativeMethodInfoPtr_GatherRequirementsForAction = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, false, "GatherRequirementsForAction", "System.Boolean", "ActionBase", "System.Collections.Generic.HashSet<DialogTreeNode>", "System.Collections.Generic.List<DialogTree.ActionRequirement>");
 		NativeMethodInfoPtr_Run_Public_IEnumerator_DialogSetup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, 100666022);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DialogSequence>.NativeClassPtr, 100666023);
 	}

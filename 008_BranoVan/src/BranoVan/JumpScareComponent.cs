@@ -9,6 +9,11 @@ namespace BranoVan
 	/// </summary>
 	public class JumpScareComponent : ActionRunner
 	{
+		public JumpScareComponent() : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<JumpScareComponent>())
+		{
+			Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorBody(this);
+		}
+
 		public ActionBase scare;
 
 		public FXActionBase fxAction;
