@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -12,4 +13,6 @@ public interface ITrailController
 	void Destroy();
 
 	void SetCollider(BoxCollider collider);
+
+	IEnumerable<TrailRenderer> trails { get; }
 }

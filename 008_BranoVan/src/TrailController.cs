@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Ara;
 using UnityEngine;
 
@@ -25,6 +26,8 @@ public class TrailController : MonoBehaviour, ITrailController
 	public void Destroy()
 	{
 	}
+
+	public IEnumerable<TrailRenderer> trails => GetComponentsInChildren<TrailRenderer>();
 
 	public FXSoundAction soundAction;
 

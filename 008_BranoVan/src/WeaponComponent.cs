@@ -47,6 +47,17 @@ public partial class WeaponComponent : HeldComponent
 
     public bool hitWall = false;
 
+    // Holder and movement fields. //
+
+    public WS.Character holder;
+    public WeaponComponent weapon => this;
+    public bool  moving = false;
+    public bool  unlimitedMove = false;
+    public bool  sprite = false;
+    public float guideFactor;
+
+    public static GameObject s_holeWall;
+
     public List<GizmoInfo> gizmoInfos = new List<GizmoInfo>();
 
     public void SetChargeCurrentItem ()
@@ -144,7 +155,7 @@ public partial class WeaponComponent : HeldComponent
         trail = GetComponent<ITrailController>();
 
         if (trail == null)
-        trail = gameObject.AddComponent<ITrailController>();
+        trail = gameObject.AddComponent<TrailController>();
 
         // Pusher state is reset before enchantments are scanned so no leftover pushers survive a
         // restart.
@@ -380,6 +391,56 @@ public partial class WeaponComponent : HeldComponent
     {
         foreach ( var gizmoInfo in gizmoInfos )
             DrawCube(gizmoInfo.center, gizmoInfo.rotation, gizmoInfo.size);
+    }
+
+    public void SetLayer (int layer)
+    {
+        gameObject.layer = layer;
+    }
+
+    public void StartTracking ()
+    {
+        tracking = true;
+        stoppingTracking = false;
+    }
+
+    void DoFX (Vector3 point)
+    {
+        if (onHitFX == null)
+            return;
+
+        FXImpactRequest request = new FXImpactRequest(impactType);
+        request.fromMaterial = fxMaterial;
+        request.position = point;
+        request.spawner = gameObject;
+        onHitFX.Play(null, null, request, null);
+    }
+
+    public void Drop (bool destroy)
+    {
+        StopTracking();
+        holder = null;
+        if (destroy)
+            Destroy(gameObject);
+    }
+
+    // Keeps the two boxes of the last test for the gizmos; anything outside the held-object layer
+    // inside the box is a wall.
+    void TestBox (Vector3 center, Vector3 halfExtents, Quaternion rotation)
+    {
+        if (gizmoInfos.Count >= 2)
+            gizmoInfos.RemoveAt(0);
+        gizmoInfos.Add(new GizmoInfo { center = center, rotation = rotation, size = halfExtents * 2 });
+
+        foreach (Collider c in Physics.OverlapBox(center, halfExtents, rotation))
+            if (c.gameObject.layer != GeneralHelpers.layers.heldObject)
+                hitWall = true;
+    }
+
+    void DrawCube (Vector3 center, Quaternion rotation, Vector3 size)
+    {
+        Gizmos.matrix = Matrix4x4.TRS(center, rotation, Vector3.one);
+        Gizmos.DrawWireCube(Vector3.zero, size);
     }
 
     public void StopTracking ()

@@ -11,5 +11,18 @@ namespace UnityEngine
         {
             Il2CppClassPointerStore<Matrix4x4>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Matrix4x4");
         }
+
+        /// <summary>Translation, rotation and scale in one matrix (columns are the scaled rotated axes).</summary>
+        public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+        {
+            Vector3 x = q * new Vector3(s.x, 0, 0), y = q * new Vector3(0, s.y, 0), z = q * new Vector3(0, 0, s.z);
+            return new Matrix4x4
+            {
+                m00 = x.x, m10 = x.y, m20 = x.z,
+                m01 = y.x, m11 = y.y, m21 = y.z,
+                m02 = z.x, m12 = z.y, m22 = z.z,
+                m03 = pos.x, m13 = pos.y, m23 = pos.z, m33 = 1
+            };
+        }
     }
 }

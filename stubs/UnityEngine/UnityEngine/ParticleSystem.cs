@@ -40,6 +40,14 @@ namespace UnityEngine
             }
 
             public MinMaxCurve(IntPtr pointer) : base(pointer) { }
+
+            /// <summary>A curve that keeps one constant value.</summary>
+            public MinMaxCurve(float constant) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinMaxCurve>.NativeClassPtr))
+            {
+                NativeState.Of(Pointer).Values["constant"] = constant;
+            }
+
+            public float constant => NativeState.Of(Pointer).Values.TryGetValue("constant", out var v) ? (float)v : 0f;
         }
     }
 }

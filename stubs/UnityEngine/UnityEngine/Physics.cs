@@ -12,5 +12,8 @@ namespace UnityEngine
             hitInfo = default;
             return false;
         }
+
+        /// <summary>There is no physics scene: a box overlaps nothing.</summary>
+        public static Collider[] OverlapBox(Vector3 center, Vector3 halfExtents, Quaternion orientation) => Array.Empty<Collider>();
     }
 }

@@ -12,5 +12,8 @@ namespace UnityEngine
         }
 
         public TrailRenderer(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>There is no renderer: the trail keeps no points to clear.</summary>
+        public void Clear() { }
     }
 }
