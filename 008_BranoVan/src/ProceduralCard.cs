@@ -31,6 +31,20 @@ public class ProceduralCard : GUIDReferenceable
         }
     }
 
+    public unsafe string title
+    {
+        get
+        {
+            IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCard.NativeFieldInfoPtr_title));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+        }
+        set
+        {
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCard.NativeFieldInfoPtr_title)), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
     //
     // Methods
     //
@@ -110,6 +124,7 @@ public class ProceduralCard : GUIDReferenceable
         Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "ProceduralCard");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr);
         ProceduralCard.NativeFieldInfoPtr_tags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr, "tags");
+        ProceduralCard.NativeFieldInfoPtr_title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr, "title");
         ProceduralCard.NativeMethodInfoPtr_GetPoisonString_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr, 100669339);
         ProceduralCard.NativeMethodInfoPtr_DebugName_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr, 100669340);
         ProceduralCard.NativeMethodInfoPtr_Validate_Public_Virtual_New_Void_ValidationErrorCollector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCard>.NativeClassPtr, 100669341);
@@ -127,6 +142,7 @@ public class ProceduralCard : GUIDReferenceable
     // Fields
     //
     private static readonly IntPtr NativeFieldInfoPtr_tags;
+    private static readonly IntPtr NativeFieldInfoPtr_title;
     private static readonly IntPtr NativeMethodInfoPtr_GetPoisonString_Public_Virtual_New_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_DebugName_Public_Virtual_Final_New_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_Validate_Public_Virtual_New_Void_ValidationErrorCollector_0;
