@@ -516,7 +516,7 @@ public class AIState : ActionState
 			IntPtr exceptionPtr;
 			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(AIState.NativeMethodInfoPtr_get_SimulationBrain, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			return (resultPtr == (IntPtr)0) ? null : new SimulationBrainComponent(resultPtr);
+			return (resultPtr == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(resultPtr);
 		}
 	}
 

@@ -41,7 +41,7 @@ public class AlertAction : AIActionBase {
     public bool clearUrge;
     public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
     {
-        return ActRoutine(state, actionData).WrapToIl2Cpp();
+        return ActRoutine(state, actionData)?.WrapToIl2Cpp();
     }
 
     [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]

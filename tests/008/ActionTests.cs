@@ -184,5 +184,80 @@ namespace Tests.Part008
             EngineLoop.Step(5);
             Assert.Equal(new[] { first.Pointer, fallback.Pointer }, played);
         }
+        private static unsafe void SetPointer(IntPtr obj, IntPtr field, IntPtr value) => *(IntPtr*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
+
+        private static unsafe void SetFloat(IntPtr obj, IntPtr field, float value) => *(float*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
+
+        [Fact]
+        public void AlertSwitchesItsTriggerOnAndClearsTheUrge()
+        {
+            EngineLoop.Reset();
+            var aiClass = Il2CppClassPointerStore<AIState>.NativeClassPtr;
+            var triggerClass = Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr;
+            var statusClass = Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr;
+            var brain = new GameObject("Monster").AddComponent<SimulationBrainComponent>();
+            brain.urgeState = new UrgeState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UrgeState>.NativeClassPtr)) { urgeRating = 0.8f };
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(aiClass, false, "get_SimulationBrain", "SimulationBrainComponent"), call => brain.Pointer);
+            bool? enabled = null;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(triggerClass, false, "SetTriggerEnabled", "System.Void", "System.Boolean"), call =>
+            {
+                enabled = call.Value<bool>(0);
+                return IntPtr.Zero;
+            });
+            var trigger = new AvatarTrigger();
+            var status = IL2CPP.il2cpp_object_new(statusClass);
+            SetPointer(status, IL2CPP.GetIl2CppField(statusClass, "_OnTriggered"), new UnityEngine.Events.UnityEvent<IAvatarTriggerStatus>().Pointer);
+            SetPointer(trigger.Pointer, IL2CPP.GetIl2CppField(triggerClass, "triggerStatus"), status);
+            var alert = new AlertAction { trigger = trigger, clearUrge = true };
+
+            Assert.Null(alert.Act(new AIState(IL2CPP.il2cpp_object_new(aiClass)), new ActionData()));
+            Assert.True(enabled);
+            Assert.Equal(0f, brain.urgeState.urgeRating);
+        }
+
+        [Fact]
+        public void ResurrectRaisesARecentlyDeadMonsterOfTheTargetKindAtTheCaster()
+        {
+            EngineLoop.Reset();
+            var monsterClass = Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr;
+            var kind = new MonsterCard();
+            MonsterInstance Monster(MonsterCard card, bool dead, float diedSecondsAgo)
+            {
+                var m = new MonsterInstance(IL2CPP.il2cpp_object_new(monsterClass)) { card = card };
+                SetBool(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "dead"), dead);
+                SetFloat(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "inGameTime"), 100f);
+                SetFloat(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "deathTime"), 100f - diedSecondsAgo);
+                return m;
+            }
+            var world = new[] { Monster(new MonsterCard(), true, 1f), Monster(kind, false, 0f), Monster(kind, true, 30f), Monster(kind, true, 2f) };
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(monsterClass, false, "GetRandomMonsterInstance", "MonsterInstance", "System.Func<MonsterInstance,System.Boolean>"), call =>
+            {
+                var filter = call.Object<Il2CppSystem.Func<MonsterInstance, bool>>(0);
+                return Array.Find(world, m => filter.Invoke(m))?.Pointer ?? IntPtr.Zero;
+            });
+            var raised = new List<(IntPtr, Vector3, bool)>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(monsterClass, false, "ResurrectWithEffect", "System.Void", "UnityEngine.Vector3", "System.Boolean"), call =>
+            {
+                raised.Add((call.Self, call.Value<Vector3>(0), call.Value<bool>(1)));
+                return IntPtr.Zero;
+            });
+            var caster = Monster(new MonsterCard(), false, 0f);
+            var feet = new GameObject("Feet").transform;
+            feet.position = new Vector3(1f, 2f, 3f);
+            SetPointer(caster.Pointer, IL2CPP.GetIl2CppField(monsterClass, "fakeRootBottom"), feet.Pointer);
+            var aiClass = Il2CppClassPointerStore<AIState>.NativeClassPtr;
+            var state = new AIState(IL2CPP.il2cpp_object_new(aiClass));
+            SetPointer(state.Pointer, IL2CPP.GetIl2CppField(aiClass, "monsterInstance"), caster.Pointer);
+            var action = new ResurrectAction { target = kind, setAsMinion = true, deadTime = 5f };
+
+            var routine = action.Act(state, new ActionData());
+            Assert.False(routine.MoveNext());
+            Assert.Equal(new[] { (world[3].Pointer, new Vector3(1f, 2f, 3f), true) }, raised);
+
+            // Nobody fits: nothing is raised and the action still ends.
+            action.deadTime = 0.5f;
+            Assert.False(action.Act(state, new ActionData()).MoveNext());
+            Assert.Single(raised);
+        }
     }
 }
