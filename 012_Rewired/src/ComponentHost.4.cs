@@ -103,6 +103,102 @@ public partial class ComponentHost : Il2CppSystem.Object
 
         private static readonly nint NativeMethodInfoPtr_CreateBuffer2_Private_Static_Il2CppStructArray_1_Byte_Int32_0;
 
+        private static readonly nint NativeFieldInfoPtr_IsVisible;
+        private static readonly nint NativeFieldInfoPtr_ParentNode;
+        private static readonly nint NativeFieldInfoPtr_Children2;
+        private static readonly nint NativeFieldInfoPtr_Items;
+        private static readonly nint NativeFieldInfoPtr_EndPoint;
+        private static readonly nint NativeFieldInfoPtr_IsLocked;
+        private static readonly nint NativeFieldInfoPtr_NativeContext;
+        private static readonly nint NativeFieldInfoPtr_ItemNode;
+        private static readonly nint NativeFieldInfoPtr_DisplayLabel;
+        private static readonly nint NativeFieldInfoPtr_Title;
+        private static readonly nint NativeFieldInfoPtr_Location;
+        private static readonly nint NativeFieldInfoPtr_Category;
+        private static readonly nint NativeFieldInfoPtr_Priority;
+        private static readonly nint NativeFieldInfoPtr_Tag;
+        private static readonly nint NativeMethodInfoPtr_ZSBhBDKBlZQeKQGxwMesClQkrqJRA_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_sRsQvHQOvfSJPOzzSjQNGNVMGbqz_Public_Virtual_Final_New_get_String_0;
+        private static readonly nint NativeMethodInfoPtr_UwBAuCDTUWKsWWwlBtiZMwkjmcLuA_Public_Virtual_Final_New_get_Boolean_0;
+
+        static NestedWrapper()
+        {
+            // No piece gives this nested class's native name, so it is found under the name this
+            // file gives it, inside ComponentHost.
+            Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ComponentHost>.NativeClassPtr, "NestedWrapper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr);
+            CachedFieldInfoPtr01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr01");
+            CachedFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr02");
+            CachedFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr03");
+            CachedFieldInfoPtr04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr04");
+            CachedFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr05");
+            CachedFieldInfoPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr06");
+            CachedFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr07");
+            CachedFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr08");
+            CachedFieldInfoPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr09");
+            CachedFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr10");
+            CachedFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr11");
+            CachedFieldInfoPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr12");
+            CachedFieldInfoPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr13");
+            CachedFieldInfoPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr14");
+            CachedFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr15");
+            CachedFieldInfoPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr16");
+            CachedFieldInfoPtr17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr17");
+            CachedFieldInfoPtr18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr18");
+            CachedFieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr19");
+            CachedFieldInfoPtr20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr20");
+            CachedFieldInfoPtr21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "CachedFieldInfoPtr21");
+            NativeMethodInfoPtr_Create_Public_Static_NestedWrapper_IntPtr_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "Create", "NestedWrapper");
+            NativeMethodInfoPtr__ctor_Public_Void_IntPtr_String_String_String_String_Int32_Int32_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_get_NativeHandle_Public_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_NativeHandle", "IntPtr");
+            NativeMethodInfoPtr_IsEnabled2_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "IsEnabled2", "System.Boolean");
+            NativeMethodInfoPtr_set_Enabled_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "set_Enabled", "System.Void");
+            NativeMethodInfoPtr_get_IsActive_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_IsActive", "System.Boolean");
+            NativeMethodInfoPtr_get_Parent_Public_Virtual_Final_New_get_ParentEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Parent", "ParentEntry");
+            NativeMethodInfoPtr_get_Target_Public_Virtual_Final_New_get_TargetEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Target", "TargetEntry");
+            NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Name", "System.String");
+            NativeMethodInfoPtr_get_IsLoaded_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_IsLoaded", "System.Boolean");
+            NativeMethodInfoPtr_set_IsLoaded_Public_Virtual_Final_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "set_IsLoaded", "System.Void");
+            NativeMethodInfoPtr_Process_Public_Virtual_Final_New_Boolean_Boolean_State_Boolean_State_Options_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "Process", "System.Boolean");
+            NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "Refresh", "System.Void");
+            NativeMethodInfoPtr_ReadInput_Public_Virtual_Final_New_Boolean_Report_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "ReadInput", "System.Boolean");
+            NativeMethodInfoPtr_ReadBytes_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_Int32_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "ReadBytes", "System.Boolean");
+            NativeMethodInfoPtr_ToDisplayString_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "ToDisplayString", "System.String");
+            NativeMethodInfoPtr_ToDisplayString_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "ToDisplayString", "System.Boolean");
+            NativeMethodInfoPtr_GetKey_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "GetKey", "System.String");
+            NativeMethodInfoPtr_GetKey_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "GetKey", "System.Boolean");
+            NativeMethodInfoPtr_get_Children_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_ChildEntry_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Children", "Il2CppReferenceArray");
+            NativeMethodInfoPtr_get_Entries_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_EntryItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Entries", "Il2CppReferenceArray");
+            NativeMethodInfoPtr_get_Path_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Path", "System.String");
+            NativeMethodInfoPtr_get_Title2_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Title2", "System.String");
+            NativeMethodInfoPtr_get_Count2_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Count2", "System.Int32");
+            NativeMethodInfoPtr_get_Index_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Index", "System.Int32");
+            NativeMethodInfoPtr_get_IsAvailable_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_IsAvailable", "System.Boolean");
+            NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_Description", "System.String");
+            NativeMethodInfoPtr_get_IsReady_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "get_IsReady", "System.Boolean");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_TrySend_Public_Virtual_Final_New_Boolean_Report_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "TrySend", "System.Boolean");
+            NativeMethodInfoPtr_CreateBuffer_Private_Static_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "CreateBuffer", "Il2CppStructArray");
+            NativeMethodInfoPtr_CreateBuffer2_Private_Static_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "CreateBuffer2", "Il2CppStructArray");
+            NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "IsVisible");
+            NativeFieldInfoPtr_ParentNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "ParentNode");
+            NativeFieldInfoPtr_Children2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Children2");
+            NativeFieldInfoPtr_Items = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Items");
+            NativeFieldInfoPtr_EndPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "EndPoint");
+            NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "IsLocked");
+            NativeFieldInfoPtr_NativeContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "NativeContext");
+            NativeFieldInfoPtr_ItemNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "ItemNode");
+            NativeFieldInfoPtr_DisplayLabel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "DisplayLabel");
+            NativeFieldInfoPtr_Title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Title");
+            NativeFieldInfoPtr_Location = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Location");
+            NativeFieldInfoPtr_Category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Category");
+            NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Priority");
+            NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, "Tag");
+            NativeMethodInfoPtr_ZSBhBDKBlZQeKQGxwMesClQkrqJRA_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "ZSBhBDKBlZQeKQGxwMesClQkrqJRA", "System.Boolean");
+            NativeMethodInfoPtr_sRsQvHQOvfSJPOzzSjQNGNVMGbqz_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "sRsQvHQOvfSJPOzzSjQNGNVMGbqz", "System.String");
+            NativeMethodInfoPtr_UwBAuCDTUWKsWWwlBtiZMwkjmcLuA_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ComponentHost.NestedWrapper>.NativeClassPtr, false, "UwBAuCDTUWKsWWwlBtiZMwkjmcLuA", "System.Boolean");
+        }
+
         // Properties
         public virtual unsafe nint NativeHandle
         {

@@ -270,7 +270,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(nativeConstructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -282,7 +282,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** args = stackalloc void*[1];
 			*(IntPtr*)args = IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(nativeMatchesName, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_XVKcNVAtumWpLUKUniFujBNjWaCJA_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool comes back boxed, so it is unboxed and read in place; a null result would
 			// fault here.

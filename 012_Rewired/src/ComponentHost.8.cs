@@ -81,6 +81,7 @@ public partial class ComponentHost : Il2CppSystem.Object
 		private static readonly nint NativeFieldInfoPtr_lecBSPyIfVNRjRukGfrNEsSdLGpl;
 		private static readonly nint NativeFieldInfoPtr_uriflkGNWwpzgYLvXCESZIHLPNmL;
 		private static readonly nint NativeMethodInfoPtr_XVKcNVAtumWpLUKUniFujBNjWaCJA_Internal_Boolean_String_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		static FeatureCheckProxy()
 		{

@@ -51,7 +51,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldSRQx));
+                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRQxwRvFiglXRXQwAulnxaoeHvzL));
                 // A zero pointer means the field holds no object, and the getter returns null
                 // instead of wrapping it. Each non-null read builds a new wrapper, so two reads
                 // give distinct managed objects over the same native one.
@@ -68,7 +68,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
                 // raw pointer write, so the IL2CPP garbage collector sees the new reference. A
                 // plain store could let the collector miss it. Il2CppObjectBaseToPtr accepts null,
                 // so assigning null stores a zero pointer, which the getter reads back as null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldSRQx)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SRQxwRvFiglXRXQwAulnxaoeHvzL)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -104,7 +104,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             {
                 // This accessor only reads or replaces the queue reference and takes no lock.
                 // Whatever coordination the two threads need happens inside the queue, not here.
-                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldEjLa));
+                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EjLaXVTTpyCXJfvjCMfHsQQBwLTZ));
                 if (!(value == IntPtr.Zero))
                 {
                     return new Rewired.Utils.Classes.Utility.DualThreadLowLevelInputEventQueue(value);
@@ -114,7 +114,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldEjLa)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EjLaXVTTpyCXJfvjCMfHsQQBwLTZ)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -162,7 +162,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             {
                 // PendingEventBuffer and EventBuffer are separate fields of the same type.
                 // Replacing one leaves the other untouched, and both may be null independently.
-                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldVtwm));
+                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vtwmvRLjiJKhBnaxgmydBDLNHOWAA));
                 if (!(value == IntPtr.Zero))
                 {
                     return new Rewired.Utils.Classes.Data.RingBuffer<ShortPair>(value);
@@ -172,7 +172,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldVtwm)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vtwmvRLjiJKhBnaxgmydBDLNHOWAA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -180,7 +180,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldHCmG));
+                nint value = *(nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HCmGDLCXJQJIYNKypgBneEZKTLNbA));
                 if (!(value == IntPtr.Zero))
                 {
                     return new Il2CppSystem.Object(value);
@@ -190,7 +190,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldHCmG)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HCmGDLCXJQJIYNKypgBneEZKTLNbA)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 

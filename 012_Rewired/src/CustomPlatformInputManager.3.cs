@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+
 public partial class CustomPlatformInputManager : global::Rewired.PlatformInputManager
 {
     public partial class DeviceEntry : global::Il2CppSystem.Object
@@ -147,6 +149,178 @@ public partial class CustomPlatformInputManager : global::Rewired.PlatformInputM
         private static readonly global::System.IntPtr NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0;
 
         private static readonly global::System.IntPtr NativeMethodInfoPtr_DisposeCore_Protected_Virtual_New_Void_Boolean_0;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_BgjKiDwCOwjoigMuTlKFAqbyJfCPA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_FbXTyzxTvYHdYpIlFvQHqvVuFAeD;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_MIJOsWDYugBIybJooEefSqwRBmxw;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_PscMjqklFnspsSOVsGhPxPSofQncA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_VCXBQkPUZZQaPzjbzeKKCBYnCELAA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_ZoocYKmcYLcXcYobPDIZTwHYzenP;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_ZpFePKDeYEHGtiXnkZrsSvJZDDFIb;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_cSiULADKrNFobJxKynOjwyAdbpvf;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_gGTIsynnGuYTVFuAwjRTEFJJdBpT;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_hEOlBqLMkyyOLTJFXQSpbDfihJDbA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_kSrdcVzwzpDsacCnhXuXSWTDrGuF;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_oaoWeUBZJUQzhWuZhOTzBgrjbwgK;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_pVdQIGPSaCLzDmaAcViryhamEFRjA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_tAlelrcjOtiNyHhMmvRcMzfGuKlq;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA;
+
+        private static readonly global::System.IntPtr NativeFieldInfoPtr_yrYnzwBdnfjGriQfYLFvauXUijZX;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_KJYzizYNneTqFqMeRUIqlzTLKCou_Private_Boolean_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_ZcmmFmPlhXoJsRXGczFgVLaogOGb_Private_Void_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_eMjqihDWqBIVnwRaGShgHqDRXgeQ_Private_Void_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_uUKgDQdTdyeQfEGtjvdTfROSGewjA_Private_Void_0;
+
+        static DeviceEntry()
+        {
+            // No piece gives this nested class's native name, so it is found under the name this
+            // file gives it, inside the outer class.
+            Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "DeviceEntry");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr);
+            NativeFieldInfoPtr_hardwareName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "hardwareName");
+            NativeFieldInfoPtr_productName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "productName");
+            NativeFieldInfoPtr_connectionState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "connectionState");
+            NativeFieldInfoPtr_buttonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "buttonStates");
+            NativeFieldInfoPtr_axisStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "axisStates");
+            NativeFieldInfoPtr_vibrationLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "vibrationLeft");
+            NativeFieldInfoPtr_vibrationRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "vibrationRight");
+            NativeFieldInfoPtr_pollingEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "pollingEnabled");
+            NativeFieldInfoPtr_hardwareInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "hardwareInfo");
+            NativeFieldInfoPtr_mappingCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "mappingCache");
+            NativeFieldInfoPtr_elementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "elementMap");
+            NativeFieldInfoPtr_deviceKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "deviceKey");
+            NativeFieldInfoPtr_unityIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "unityIndex");
+            NativeFieldInfoPtr_systemIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "systemIndex");
+            NativeFieldInfoPtr_lastUpdateFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "lastUpdateFrame");
+            NativeFieldInfoPtr_bridgeController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "bridgeController");
+            NativeFieldInfoPtr_disconnectEventArgs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "disconnectEventArgs");
+            NativeFieldInfoPtr_isDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "isDisposed");
+            NativeFieldInfoPtr_axisCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "axisCache");
+            NativeFieldInfoPtr_buttonCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "buttonCache");
+            NativeFieldInfoPtr_inputFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "inputFlags");
+            ChangeCallbackFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "ChangeCallback");
+            NativeFieldInfoPtr_hotplugState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "hotplugState");
+            IsConnectedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "IsConnected");
+            NativeFieldInfoPtr_pendingUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "pendingUpdate");
+            NativeMethodInfoPtr_get_DeviceDisplayName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_DeviceDisplayName", "System.String");
+            NativeMethodInfoPtr_get_DeviceTypeName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_DeviceTypeName", "System.String");
+            NativeMethodInfoPtr_get_IsDeviceEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_IsDeviceEnabled", "System.Boolean");
+            NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_rewiredId", "System.Int32");
+            NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "set_rewiredId", "System.Void");
+            NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_inputManagerId", "System.Int32");
+            NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_name", "System.String");
+            NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_systemId", "Nullable");
+            NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_unityId", "System.Int32");
+            NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_extension", "Extension");
+            NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_instanceGuid", "System.Guid");
+            NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+            NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "SetVibration", "System.Void");
+            NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "StopVibration", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_ControllerInputSource_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_SetEnabled_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "SetEnabled", "System.Void");
+            NativeMethodInfoPtr_ShouldUpdate_Public_Boolean_UpdateMode2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ShouldUpdate", "System.Boolean");
+            NativeMethodInfoPtr_HasUpdated_Public_Boolean_UpdateMode2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "HasUpdated", "System.Boolean");
+            NativeMethodInfoPtr_SetPolling_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "SetPolling", "System.Void");
+            NativeMethodInfoPtr_ResetState_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ResetState", "System.Void");
+            NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "Refresh", "System.Void");
+            NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "FillData", "System.Void");
+            NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+            NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+            NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "Initialize", "System.Void");
+            NativeMethodInfoPtr_CheckConnected_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "CheckConnected", "System.Boolean");
+            NativeMethodInfoPtr_ProcessInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ProcessInput", "System.Void");
+            NativeMethodInfoPtr_ClearState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ClearState", "System.Void");
+            NativeMethodInfoPtr_ReadAxes_Private_Void_Il2CppStructArray_1_Boolean_byref_InputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ReadAxes", "System.Void");
+            NativeMethodInfoPtr_ReadButtons_Private_Void_Il2CppStructArray_1_Boolean_byref_InputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ReadButtons", "System.Void");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_byref_InputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "GetAxisValue", "System.Single");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_XInputAxis_byref_InputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "GetAxisValue", "System.Single");
+            NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Il2CppStructArray_1_Boolean_byref_InputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "GetButtonValue", "System.Boolean");
+            NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "GetButtonValue", "System.Boolean");
+            NativeMethodInfoPtr_UpdateVibration_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "UpdateVibration", "System.Void");
+            NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "BuildName", "System.String");
+            NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void");
+            NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_ReleaseResources_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ReleaseResources", "System.Void");
+            NativeMethodInfoPtr_DisposeCore_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "DisposeCore", "System.Void");
+            NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
+            NativeFieldInfoPtr_BgjKiDwCOwjoigMuTlKFAqbyJfCPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "BgjKiDwCOwjoigMuTlKFAqbyJfCPA");
+            NativeFieldInfoPtr_FbXTyzxTvYHdYpIlFvQHqvVuFAeD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "FbXTyzxTvYHdYpIlFvQHqvVuFAeD");
+            NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "HeJRSwneZvTHisGmyFTUbtzGZiEh");
+            NativeFieldInfoPtr_MIJOsWDYugBIybJooEefSqwRBmxw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "MIJOsWDYugBIybJooEefSqwRBmxw");
+            NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "MuzclDKWYairLgSSinXxfKhXcTmXA");
+            NativeFieldInfoPtr_PscMjqklFnspsSOVsGhPxPSofQncA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "PscMjqklFnspsSOVsGhPxPSofQncA");
+            NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "UZolJSXtNzjTtXjxxVuQeBInqUBt");
+            NativeFieldInfoPtr_VCXBQkPUZZQaPzjbzeKKCBYnCELAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "VCXBQkPUZZQaPzjbzeKKCBYnCELAA");
+            NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "WURRjtlISiMAfIDobHFvhbEkHVqI");
+            NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
+            NativeFieldInfoPtr_ZoocYKmcYLcXcYobPDIZTwHYzenP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "ZoocYKmcYLcXcYobPDIZTwHYzenP");
+            NativeFieldInfoPtr_ZpFePKDeYEHGtiXnkZrsSvJZDDFIb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "ZpFePKDeYEHGtiXnkZrsSvJZDDFIb");
+            NativeFieldInfoPtr_cSiULADKrNFobJxKynOjwyAdbpvf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "cSiULADKrNFobJxKynOjwyAdbpvf");
+            NativeFieldInfoPtr_gGTIsynnGuYTVFuAwjRTEFJJdBpT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "gGTIsynnGuYTVFuAwjRTEFJJdBpT");
+            NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "gcDoSFsCghZtoicoQYjEOGfAzDze");
+            NativeFieldInfoPtr_hEOlBqLMkyyOLTJFXQSpbDfihJDbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "hEOlBqLMkyyOLTJFXQSpbDfihJDbA");
+            NativeFieldInfoPtr_kSrdcVzwzpDsacCnhXuXSWTDrGuF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "kSrdcVzwzpDsacCnhXuXSWTDrGuF");
+            NativeFieldInfoPtr_oaoWeUBZJUQzhWuZhOTzBgrjbwgK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "oaoWeUBZJUQzhWuZhOTzBgrjbwgK");
+            NativeFieldInfoPtr_pVdQIGPSaCLzDmaAcViryhamEFRjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "pVdQIGPSaCLzDmaAcViryhamEFRjA");
+            NativeFieldInfoPtr_tAlelrcjOtiNyHhMmvRcMzfGuKlq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "tAlelrcjOtiNyHhMmvRcMzfGuKlq");
+            NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "yIpLUSQIgtpLwiHYVaQxkuiEuAmuA");
+            NativeFieldInfoPtr_yrYnzwBdnfjGriQfYLFvauXUijZX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, "yrYnzwBdnfjGriQfYLFvauXUijZX");
+            NativeMethodInfoPtr_KJYzizYNneTqFqMeRUIqlzTLKCou_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "KJYzizYNneTqFqMeRUIqlzTLKCou", "System.Boolean");
+            NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "VBFEBlMXJLyULhfzznXMSrkbNbZS", "System.Void");
+            NativeMethodInfoPtr_VBFEBlMXJLyULhfzznXMSrkbNbZS_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "VBFEBlMXJLyULhfzznXMSrkbNbZS", "System.Void");
+            NativeMethodInfoPtr_ZcmmFmPlhXoJsRXGczFgVLaogOGb_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "ZcmmFmPlhXoJsRXGczFgVLaogOGb", "System.Void");
+            NativeMethodInfoPtr_cAoegftgqYznrKYFxADCsyOeXniD_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "cAoegftgqYznrKYFxADCsyOeXniD", "System.Void");
+            NativeMethodInfoPtr_eMjqihDWqBIVnwRaGShgHqDRXgeQ_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "eMjqihDWqBIVnwRaGShgHqDRXgeQ", "System.Void");
+            NativeMethodInfoPtr_gnbQQkAkfFWbmIhbvGpkEXxFyqrp_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "gnbQQkAkfFWbmIhbvGpkEXxFyqrp", "System.String");
+            NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "sHfdtkxvkHHxsbbSGyhXqgIsPQEY", "System.Void");
+            NativeMethodInfoPtr_uUKgDQdTdyeQfEGtjvdTfROSGewjA_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager.DeviceEntry>.NativeClassPtr, false, "uUKgDQdTdyeQfEGtjvdTfROSGewjA", "System.Void");
+        }
 
         /// <summary>
         /// Display name as the native getter computes it. It is read fresh on every access and

@@ -168,30 +168,6 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
             private static readonly IntPtr SubTypeFieldPtr;
             private static readonly IntPtr ApplyToDeviceMethodPtr;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0;
-            private static readonly nint NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO;
-            private static readonly nint NativeFieldInfoPtr_BgjKiDwCOwjoigMuTlKFAqbyJfCPA;
-            private static readonly nint NativeFieldInfoPtr_FbXTyzxTvYHdYpIlFvQHqvVuFAeD;
-            private static readonly nint NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh;
-            private static readonly nint NativeFieldInfoPtr_MIJOsWDYugBIybJooEefSqwRBmxw;
-            private static readonly nint NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA;
-            private static readonly nint NativeFieldInfoPtr_PscMjqklFnspsSOVsGhPxPSofQncA;
-            private static readonly nint NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt;
-            private static readonly nint NativeFieldInfoPtr_VCXBQkPUZZQaPzjbzeKKCBYnCELAA;
-            private static readonly nint NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI;
-            private static readonly nint NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
-            private static readonly nint NativeFieldInfoPtr_ZoocYKmcYLcXcYobPDIZTwHYzenP;
-            private static readonly nint NativeFieldInfoPtr_ZpFePKDeYEHGtiXnkZrsSvJZDDFIb;
-            private static readonly nint NativeFieldInfoPtr_cSiULADKrNFobJxKynOjwyAdbpvf;
-            private static readonly nint NativeFieldInfoPtr_gGTIsynnGuYTVFuAwjRTEFJJdBpT;
-            private static readonly nint NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze;
-            private static readonly nint NativeFieldInfoPtr_hEOlBqLMkyyOLTJFXQSpbDfihJDbA;
-            private static readonly nint NativeFieldInfoPtr_kSrdcVzwzpDsacCnhXuXSWTDrGuF;
-            private static readonly nint NativeFieldInfoPtr_oaoWeUBZJUQzhWuZhOTzBgrjbwgK;
-            private static readonly nint NativeFieldInfoPtr_pVdQIGPSaCLzDmaAcViryhamEFRjA;
-            private static readonly nint NativeFieldInfoPtr_tAlelrcjOtiNyHhMmvRcMzfGuKlq;
-            private static readonly nint NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA;
-            private static readonly nint NativeFieldInfoPtr_yrYnzwBdnfjGriQfYLFvauXUijZX;
-
             static DeviceEntry()
             {
                 // The nested class is resolved inside the class that NativeSettings resolved, so
@@ -203,29 +179,6 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
                 SubTypeFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZoocYKmcYLcXcYobPDIZTwHYzenP");
                 ApplyToDeviceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, 100664052);
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_XInputDeviceSubType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, 100664053);
-                NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
-                NativeFieldInfoPtr_BgjKiDwCOwjoigMuTlKFAqbyJfCPA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "BgjKiDwCOwjoigMuTlKFAqbyJfCPA");
-                NativeFieldInfoPtr_FbXTyzxTvYHdYpIlFvQHqvVuFAeD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "FbXTyzxTvYHdYpIlFvQHqvVuFAeD");
-                NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "HeJRSwneZvTHisGmyFTUbtzGZiEh");
-                NativeFieldInfoPtr_MIJOsWDYugBIybJooEefSqwRBmxw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "MIJOsWDYugBIybJooEefSqwRBmxw");
-                NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "MuzclDKWYairLgSSinXxfKhXcTmXA");
-                NativeFieldInfoPtr_PscMjqklFnspsSOVsGhPxPSofQncA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "PscMjqklFnspsSOVsGhPxPSofQncA");
-                NativeFieldInfoPtr_UZolJSXtNzjTtXjxxVuQeBInqUBt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "UZolJSXtNzjTtXjxxVuQeBInqUBt");
-                NativeFieldInfoPtr_VCXBQkPUZZQaPzjbzeKKCBYnCELAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "VCXBQkPUZZQaPzjbzeKKCBYnCELAA");
-                NativeFieldInfoPtr_WURRjtlISiMAfIDobHFvhbEkHVqI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "WURRjtlISiMAfIDobHFvhbEkHVqI");
-                NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
-                NativeFieldInfoPtr_ZoocYKmcYLcXcYobPDIZTwHYzenP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZoocYKmcYLcXcYobPDIZTwHYzenP");
-                NativeFieldInfoPtr_ZpFePKDeYEHGtiXnkZrsSvJZDDFIb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "ZpFePKDeYEHGtiXnkZrsSvJZDDFIb");
-                NativeFieldInfoPtr_cSiULADKrNFobJxKynOjwyAdbpvf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "cSiULADKrNFobJxKynOjwyAdbpvf");
-                NativeFieldInfoPtr_gGTIsynnGuYTVFuAwjRTEFJJdBpT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "gGTIsynnGuYTVFuAwjRTEFJJdBpT");
-                NativeFieldInfoPtr_gcDoSFsCghZtoicoQYjEOGfAzDze = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "gcDoSFsCghZtoicoQYjEOGfAzDze");
-                NativeFieldInfoPtr_hEOlBqLMkyyOLTJFXQSpbDfihJDbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "hEOlBqLMkyyOLTJFXQSpbDfihJDbA");
-                NativeFieldInfoPtr_kSrdcVzwzpDsacCnhXuXSWTDrGuF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "kSrdcVzwzpDsacCnhXuXSWTDrGuF");
-                NativeFieldInfoPtr_oaoWeUBZJUQzhWuZhOTzBgrjbwgK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "oaoWeUBZJUQzhWuZhOTzBgrjbwgK");
-                NativeFieldInfoPtr_pVdQIGPSaCLzDmaAcViryhamEFRjA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "pVdQIGPSaCLzDmaAcViryhamEFRjA");
-                NativeFieldInfoPtr_tAlelrcjOtiNyHhMmvRcMzfGuKlq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "tAlelrcjOtiNyHhMmvRcMzfGuKlq");
-                NativeFieldInfoPtr_yIpLUSQIgtpLwiHYVaQxkuiEuAmuA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "yIpLUSQIgtpLwiHYVaQxkuiEuAmuA");
-                NativeFieldInfoPtr_yrYnzwBdnfjGriQfYLFvauXUijZX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceEntry>.NativeClassPtr, "yrYnzwBdnfjGriQfYLFvauXUijZX");
             }
             public DeviceEntry(IntPtr pointer)
                 : base(pointer)

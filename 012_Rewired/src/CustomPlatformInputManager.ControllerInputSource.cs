@@ -17,53 +17,53 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
 			// Field handles are looked up once per process and reused by every accessor; a name
 			// that is not found leaves a zero handle, and any accessor using it reads at a wrong
 			// offset.
-			nativeFieldDcDw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "DcDwPzNuApXoDrhyvCjlWtOxHJgA");
-			nativeFieldJlur = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "jlurmsmfmJYJHrmkkeuWarKneAEv");
-			nativeFieldYeIK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "YeIKIfuFcGolrVcceSqxgzWMqfdL");
-			nativeFieldMuzc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "MuzclDKWYairLgSSinXxfKhXcTmXA");
-			nativeFieldSRQx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "SRQxwRvFiglXRXQwAulnxaoeHvzL");
-			nativeFieldGWLR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "gWLRuILcGULZDVaONhzdifeZYjMA");
-			nativeFieldGiHd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "giHdeRZrTfEIvKTcNxUYrSMyFMIfb");
-			nativeFieldEjLa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "EjLaXVTTpyCXJfvjCMfHsQQBwLTZ");
-			nativeFieldHnNg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "hnNgZMTgOliOGDLySptICusAFqCcb");
-			nativeFieldRTpq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "rTpqrBwgVVDNWhLaFsBbHIrSOPyS");
-			nativeFieldVtwm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "vtwmvRLjiJKhBnaxgmydBDLNHOWAA");
-			nativeFieldHCmG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "HCmGDLCXJQJIYNKypgBneEZKTLNbA");
-			nativeFieldEBlE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "EBlEcgFkDJNFTAekUiVPAnFABySA");
-			nativeFieldCoSg = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "coSgAMnKUPBCXjXPddOaCiLgJlhJc");
-			nativeFieldWGea = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "WGeaCzRpIjEbudMsYPWPepeMKiqFA");
-			nativeFieldAIHV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
+			NativeFieldInfoPtr_DcDwPzNuApXoDrhyvCjlWtOxHJgA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "DcDwPzNuApXoDrhyvCjlWtOxHJgA");
+			NativeFieldInfoPtr_jlurmsmfmJYJHrmkkeuWarKneAEv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "jlurmsmfmJYJHrmkkeuWarKneAEv");
+			NativeFieldInfoPtr_YeIKIfuFcGolrVcceSqxgzWMqfdL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "YeIKIfuFcGolrVcceSqxgzWMqfdL");
+			NativeFieldInfoPtr_MuzclDKWYairLgSSinXxfKhXcTmXA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "MuzclDKWYairLgSSinXxfKhXcTmXA");
+			NativeFieldInfoPtr_SRQxwRvFiglXRXQwAulnxaoeHvzL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "SRQxwRvFiglXRXQwAulnxaoeHvzL");
+			NativeFieldInfoPtr_gWLRuILcGULZDVaONhzdifeZYjMA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "gWLRuILcGULZDVaONhzdifeZYjMA");
+			NativeFieldInfoPtr_giHdeRZrTfEIvKTcNxUYrSMyFMIfb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "giHdeRZrTfEIvKTcNxUYrSMyFMIfb");
+			NativeFieldInfoPtr_EjLaXVTTpyCXJfvjCMfHsQQBwLTZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "EjLaXVTTpyCXJfvjCMfHsQQBwLTZ");
+			NativeFieldInfoPtr_hnNgZMTgOliOGDLySptICusAFqCcb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "hnNgZMTgOliOGDLySptICusAFqCcb");
+			NativeFieldInfoPtr_rTpqrBwgVVDNWhLaFsBbHIrSOPyS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "rTpqrBwgVVDNWhLaFsBbHIrSOPyS");
+			NativeFieldInfoPtr_vtwmvRLjiJKhBnaxgmydBDLNHOWAA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "vtwmvRLjiJKhBnaxgmydBDLNHOWAA");
+			NativeFieldInfoPtr_HCmGDLCXJQJIYNKypgBneEZKTLNbA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "HCmGDLCXJQJIYNKypgBneEZKTLNbA");
+			NativeFieldInfoPtr_EBlEcgFkDJNFTAekUiVPAnFABySA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "EBlEcgFkDJNFTAekUiVPAnFABySA");
+			NativeFieldInfoPtr_coSgAMnKUPBCXjXPddOaCiLgJlhJc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "coSgAMnKUPBCXjXPddOaCiLgJlhJc");
+			NativeFieldInfoPtr_WGeaCzRpIjEbudMsYPWPepeMKiqFA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "WGeaCzRpIjEbudMsYPWPepeMKiqFA");
+			NativeFieldInfoPtr_AIHVLLWIpzmbiIYLhrwqILOKIZjO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, "AIHVLLWIpzmbiIYLhrwqILOKIZjO");
 			// Methods are bound by metadata token, not by name; the tokens run consecutively and
 			// each must match the loaded assembly, or the handle refers to a different method.
-			nativeMethodGetExtension = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664057);
-			nativeMethodGetBoolArray = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664058);
-			nativeMethodCtor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664059);
-			nativeMethodXZpP = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664060);
-			nativeMethodRpMc = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664061);
-			nativeMethodDTDe = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664062);
-			nativeMethodEPUs = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664063);
-			nativeMethodCpyw = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664064);
-			nativeMethodVmSQ = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664065);
-			nativeMethodANmr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664066);
-			nativeMethodFgwt = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664067);
-			nativeMethodAiTe = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664068);
-			nativeMethodNZCN = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664069);
-			nativeMethodUSWn = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664070);
-			nativeMethodPaqc = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664071);
-			nativeMethodRllm = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664072);
-			nativeMethodIHuX = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664073);
-			nativeMethodSKVP = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664074);
-			nativeMethodBztW = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664075);
-			nativeMethodQekW = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664076);
-			nativeMethodLLWd = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664077);
-			nativeMethodHobM = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664078);
-			nativeMethodLNuB = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664079);
-			nativeMethodDispose = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664080);
-			nativeMethodSHfd = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664081);
-			nativeMethodYDDq = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664082);
-			nativeMethodKvay = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664083);
-			nativeMethodZUSd = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664084);
-			nativeMethodEXQf = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664085);
+			NativeMethodInfoPtr_USUKAEahipjUIMQLbuZONlByDLrC_Public_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664057);
+			NativeMethodInfoPtr_BoqBXjnPKMWzRJxSIPEUKbSZHsYi_Public_get_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664058);
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664059);
+			NativeMethodInfoPtr_xZpPIraIKVKpqALdYQOUUCXbCMId_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664060);
+			NativeMethodInfoPtr_RpMczwhHDuAVRbhEowYcKeoUPqpi_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664061);
+			NativeMethodInfoPtr_dTDedSBknBnstZKhHYRCdoBeKpJFA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664062);
+			NativeMethodInfoPtr_EPUsyZjDqJuXSXDYYMUtyIgsIhnk_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664063);
+			NativeMethodInfoPtr_cpywyTBHudFOIRqVCsPfblYfQhgE_Public_Boolean_TxdIayaniShHmzyQPdVoqBwIaDSD_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664064);
+			NativeMethodInfoPtr_VmSQSahWNGrpLaFHyIIKDguUcKti_Public_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664065);
+			NativeMethodInfoPtr_ANmrkiITdULCJTtwkcQlwshCgklN_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664066);
+			NativeMethodInfoPtr_fgwtFVGLePlsvZaBUHlXgLdPcIYoA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664067);
+			NativeMethodInfoPtr_aiTeXeReiYbRIAUlfccaQjUSHwCoA_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664068);
+			NativeMethodInfoPtr_NZCNXlbjkfOQARVvRDZgRanlkLwo_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664069);
+			NativeMethodInfoPtr_USWnNJBQTDbhySGvMYRpRqQMQlJI_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664070);
+			NativeMethodInfoPtr_paqctZEGtsWOCSPAjwoCLuiFqlKw_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664071);
+			NativeMethodInfoPtr_RllmRdIeQqYRaTfZlzPZZSpvudaF_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664072);
+			NativeMethodInfoPtr_IHuXqxfFLhddFiEILrEmainSfZWS_Private_Static_Void_RingBuffer_1_qgceriiyofrgetugZFPfjEoEqNGE_JTnQWgrQpEgupjwUYgxTYsPNUAes_byref_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664073);
+			NativeMethodInfoPtr_sKVPFfbtneSTvEDzZrvbDqvVtIvr_Private_Static_Void_JTnQWgrQpEgupjwUYgxTYsPNUAes_qgceriiyofrgetugZFPfjEoEqNGE_byref_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664074);
+			NativeMethodInfoPtr_bztWAhnadrHgyijcrKMEGcZYqhWk_Private_Void_byref_PFhBekkEBaojiJoBIPttSOnrSwMu_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664075);
+			NativeMethodInfoPtr_qekWYFwSWtMEAheeObDJGymrWudTA_Private_Void_byref_PFhBekkEBaojiJoBIPttSOnrSwMu_Double_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664076);
+			NativeMethodInfoPtr_LLWdvtsjdhVkFyDSIFpPUOjAFAZT_Private_Void_byref_PFhBekkEBaojiJoBIPttSOnrSwMu_byref_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664077);
+			NativeMethodInfoPtr_HobMtwspdEejABcNMnllPzJIRcRAA_Private_Static_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664078);
+			NativeMethodInfoPtr_lNuBnXGgQKqzRpLpdjVRlkmPDPFqA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664079);
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664080);
+			NativeMethodInfoPtr_sHfdtkxvkHHxsbbSGyhXqgIsPQEY_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664081);
+			NativeMethodInfoPtr_yDDqsyfmBZDokKvrcmigzMFbnUCr_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664082);
+			NativeMethodInfoPtr_KvayxzRvmbEebLGOHclcPXxhGHCF_Public_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664083);
+			NativeMethodInfoPtr_ZUSdiDYOYsAbtaEEKQyySOCJtmwtA_Public_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664084);
+			NativeMethodInfoPtr_eXQfFKXkkfewSTlPqerKwmNXJJZn_Private_Static_Boolean_PFhBekkEBaojiJoBIPttSOnrSwMu_PFhBekkEBaojiJoBIPttSOnrSwMu_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomPlatformInputManager.ControllerInputSource>.NativeClassPtr, 100664085);
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
 				// The field offset is resolved from the runtime on every access rather than
 				// cached, so the address always matches the loaded class layout. The object itself
 				// must be non-null; a released wrapper throws here.
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldDcDw);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcDwPzNuApXoDrhyvCjlWtOxHJgA);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				// A zero slot means the native field holds no buffer, so the getter returns null
 				// instead of wrapping an empty pointer. Each non-null read builds a fresh wrapper,
@@ -96,7 +96,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
 				// The write goes through the GC write barrier instead of a raw pointer store so
 				// the collector sees the new reference; a plain store could let the referenced
 				// buffer be collected or moved unnoticed. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (long)(int)IL2CPP.il2cpp_field_get_offset(nativeFieldDcDw)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DcDwPzNuApXoDrhyvCjlWtOxHJgA)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -106,7 +106,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
 			{
 				// Reads the raw slot at the runtime-reported offset of the extension field, with
 				// the same non-null requirement on this object as the buffer accessor.
-				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldJlur);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jlurmsmfmJYJHrmkkeuWarKneAEv);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
 				// Zero maps to null; otherwise a new wrapper is created around the stored native
 				// pointer on each read.
@@ -117,7 +117,7 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
 				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same barrier rule as the buffer setter: the extension reference must be
 				// published through the write barrier so the collector tracks it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (long)(int)IL2CPP.il2cpp_field_get_offset(nativeFieldJlur)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jlurmsmfmJYJHrmkkeuWarKneAEv)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

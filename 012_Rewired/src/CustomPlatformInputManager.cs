@@ -389,4 +389,89 @@ public partial class CustomPlatformInputManager : Rewired.PlatformInputManager
    private static readonly nint NativeMethodInfoPtr_UpdateDevice_Private_Boolean_DeviceEntry_Boolean_0;
    
    private static readonly nint NativeMethodInfoPtr_IsDeviceGuidMatch_Public_Static_Boolean_String_String_String_Guid_0;
+
+   private static readonly nint NativeFieldInfoPtr_ByePvWFHvEpPrVIRdtOuCleQlVcm;
+
+   private static readonly nint NativeFieldInfoPtr_EwNzCYQLLhaUcksGIHQqMrEMUiAe;
+
+   private static readonly nint NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh;
+
+   private static readonly nint NativeFieldInfoPtr_NzACJvjNzmOfifLrFYnrbjGsHiGGc;
+
+   private static readonly nint NativeFieldInfoPtr_PxohSpssRstbtmrRriKkMmONaJGIA;
+
+   private static readonly nint NativeFieldInfoPtr_QIxbmEJUGihCEYymBhVjneqOmfDfA;
+
+   private static readonly nint NativeFieldInfoPtr_XvefBBAnBlAlwdNIFtCQSHQdouBAE;
+
+   private static readonly nint NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq;
+
+   private static readonly nint NativeFieldInfoPtr_bCFENviVlRmxXNKuoNcMgReQoXtu;
+
+   private static readonly nint NativeFieldInfoPtr_bRoBMBtEWAhFespOCihJGwYUrzWw;
+
+   private static readonly nint NativeFieldInfoPtr_dnDoBSwqMYpqwOpcSctHrhoZBhnV;
+
+   private static readonly nint NativeFieldInfoPtr_oHJmuQOWBKryHUdwpOShXPfaCydr;
+
+   private static readonly nint NativeFieldInfoPtr_ozPNEsOpfLPeKOiHMgtHGbXimOudA;
+
+   private static readonly nint NativeFieldInfoPtr_xQolpcyGFBtEbcQXocIvCqdqBSyS;
+
+   static CustomPlatformInputManager()
+   {
+      // No piece gives this class's native name, so it is found under the name this file gives it;
+      // every handle below is resolved against it by the name its own declaration gives.
+      Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "CustomPlatformInputManager");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr);
+      NativeFieldInfoPtr_ByePvWFHvEpPrVIRdtOuCleQlVcm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "ByePvWFHvEpPrVIRdtOuCleQlVcm");
+      NativeFieldInfoPtr_EwNzCYQLLhaUcksGIHQqMrEMUiAe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "EwNzCYQLLhaUcksGIHQqMrEMUiAe");
+      NativeFieldInfoPtr_HeJRSwneZvTHisGmyFTUbtzGZiEh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "HeJRSwneZvTHisGmyFTUbtzGZiEh");
+      NativeFieldInfoPtr_NzACJvjNzmOfifLrFYnrbjGsHiGGc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "NzACJvjNzmOfifLrFYnrbjGsHiGGc");
+      NativeFieldInfoPtr_PxohSpssRstbtmrRriKkMmONaJGIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "PxohSpssRstbtmrRriKkMmONaJGIA");
+      NativeFieldInfoPtr_QIxbmEJUGihCEYymBhVjneqOmfDfA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "QIxbmEJUGihCEYymBhVjneqOmfDfA");
+      NativeFieldInfoPtr_XvefBBAnBlAlwdNIFtCQSHQdouBAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "XvefBBAnBlAlwdNIFtCQSHQdouBAE");
+      NativeFieldInfoPtr_YENrjuTfUHPHrSGokjCinadtZHcq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "YENrjuTfUHPHrSGokjCinadtZHcq");
+      NativeFieldInfoPtr_bCFENviVlRmxXNKuoNcMgReQoXtu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "bCFENviVlRmxXNKuoNcMgReQoXtu");
+      NativeFieldInfoPtr_bRoBMBtEWAhFespOCihJGwYUrzWw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "bRoBMBtEWAhFespOCihJGwYUrzWw");
+      NativeFieldInfoPtr_dnDoBSwqMYpqwOpcSctHrhoZBhnV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "dnDoBSwqMYpqwOpcSctHrhoZBhnV");
+      NativeFieldInfoPtr_oHJmuQOWBKryHUdwpOShXPfaCydr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "oHJmuQOWBKryHUdwpOShXPfaCydr");
+      NativeFieldInfoPtr_ozPNEsOpfLPeKOiHMgtHGbXimOudA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "ozPNEsOpfLPeKOiHMgtHGbXimOudA");
+      NativeFieldInfoPtr_xQolpcyGFBtEbcQXocIvCqdqBSyS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "xQolpcyGFBtEbcQXocIvCqdqBSyS");
+      NativeFieldInfoPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "NativeFieldInfoPtr05");
+      NativeFieldInfoPtr07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "NativeFieldInfoPtr07");
+      NativeFieldInfoPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, "NativeFieldInfoPtr10");
+      NativeMethodInfoPtr__ctor_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Func_2_PidVid_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, ".ctor", "System.Void");
+      NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "get_primaryInputManager", "PlatformInputManager");
+      NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "get_inputSource", "IInputSource");
+      NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "get_inputSourceType", "InputSource");
+      NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "Initialize", "System.Void");
+      NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "Update", "System.Void");
+      NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+      NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "Action");
+      NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "UpdateControllerData", "System.Void");
+      NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "SystemDeviceConnected", "System.Void");
+      NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "System.Void");
+      NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "SetUnityJoystickId", "System.Void");
+      NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "IUnifiedMouseSource");
+      NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "IUnifiedKeyboardSource");
+      NativeMethodInfoPtr_get_DeviceState_Private_Virtual_Final_New_get_DeviceDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "get_DeviceState", "DeviceDescriptor");
+      NativeMethodInfoPtr_IsDeviceSupported_Private_Virtual_Final_New_Boolean_String_String_String_PidVid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "IsDeviceSupported", "System.Boolean");
+      NativeMethodInfoPtr_HasPendingUpdate_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "HasPendingUpdate", "System.Boolean");
+      NativeMethodInfoPtr_SetPendingUpdate_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "SetPendingUpdate", "System.Void");
+      NativeMethodInfoPtr_ProcessDeviceChanges_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "ProcessDeviceChanges", "System.Void");
+      NativeMethodInfoPtr_RefreshControllers_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "RefreshControllers", "System.Void");
+      NativeMethodInfoPtr_HandleFocusLost_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "HandleFocusLost", "System.Void");
+      NativeMethodInfoPtr_PauseInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "PauseInput", "System.Void");
+      NativeMethodInfoPtr_ResumeInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "ResumeInput", "System.Void");
+      NativeMethodInfoPtr_IsKeyboardAvailable_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "IsKeyboardAvailable", "System.Boolean");
+      NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "GetButtonStates", "Il2CppStructArray");
+      NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "SetButtonStates", "System.Void");
+      NativeMethodInfoPtr_UpdateDevice_Private_Boolean_DeviceEntry_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "UpdateDevice", "System.Boolean");
+      NativeMethodInfoPtr_IsDeviceGuidMatch_Public_Static_Boolean_String_String_String_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CustomPlatformInputManager>.NativeClassPtr, false, "IsDeviceGuidMatch", "System.Boolean");
+   }
+
+   public CustomPlatformInputManager(IntPtr pointer) : base(pointer)
+   {
+   }
 }

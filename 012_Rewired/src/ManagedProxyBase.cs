@@ -450,7 +450,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		// Value fields hold no references, so they are written directly without a barrier.
 		set
 		{
-			*(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativePointer)).ToPointer()) = value;
+			*(IntPtr*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativePointer))) = value;
 		}
 	}
 
@@ -463,7 +463,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 		set
 		{
-			*(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)).ToPointer()) = value;
+			*(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags))) = value;
 		}
 	}
 
@@ -476,7 +476,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 		set
 		{
-			*(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)).ToPointer()) = value;
+			*(int*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision))) = value;
 		}
 	}
 
@@ -490,7 +490,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClassGuid)).ToPointer()) = value;
+			*(Il2CppSystem.Guid*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClassGuid))) = value;
 		}
 	}
 
@@ -503,7 +503,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 		set
 		{
-			*(Il2CppSystem.Guid*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentGuid)).ToPointer()) = value;
+			*(Il2CppSystem.Guid*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ParentGuid))) = value;
 		}
 	}
 
@@ -518,7 +518,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 		set
 		{
-			*(DeviceType*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoredDeviceType)).ToPointer()) = value;
+			*(DeviceType*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoredDeviceType))) = value;
 		}
 	}
 
@@ -622,7 +622,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		// so the flag can get out of step with the device.
 		set
 		{
-			*(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAcquired)).ToPointer()) = value;
+			*(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAcquired))) = value;
 		}
 	}
 
@@ -636,7 +636,7 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		// Writing this flag only changes the stored field. Nothing else runs when it changes.
 		set
 		{
-			*(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)).ToPointer()) = value;
+			*(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled))) = value;
 		}
 	}
 }

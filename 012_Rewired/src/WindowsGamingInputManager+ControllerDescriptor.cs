@@ -7,6 +7,57 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
 {
     public partial class ControllerDescriptor : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MergeFrom_Public_Void_ControllerDescriptor_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerDescriptor_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshInfo_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshMapping_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearInputState_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+
+        static ControllerDescriptor()
+        {
+            // No piece gives this nested class's native name, so it is found under the name this
+            // file gives it, inside the outer class.
+            Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WindowsGamingInputManager>.NativeClassPtr, "ControllerDescriptor");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr);
+            NativeMethodInfoPtr_RefreshState_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "RefreshState", "System.Void");
+            NativeMethodInfoPtr_MergeFrom_Public_Void_ControllerDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "MergeFrom", "System.Void");
+            NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "FillData", "System.Void");
+            NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "CompareWith", "System.Int32");
+            NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
+            NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+            NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "get_persistentGuid", "System.Guid");
+            NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+            NativeMethodInfoPtr_RefreshInfo_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "RefreshInfo", "System.Void");
+            NativeMethodInfoPtr_RefreshMapping_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "RefreshMapping", "System.Void");
+            NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "GetAxisValue", "System.Single");
+            NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "GetButtonValue", "System.Single");
+            NativeMethodInfoPtr_ClearInputState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "ClearInputState", "System.Void");
+            NativeMethodInfoPtr_GetDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "GetDisplayName", "System.String");
+            NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "ApplyHardwareInfo", "System.Void");
+            NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "ApplyBridgedController", "System.Void");
+            NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "get_extension", "Extension");
+            NativeMethodInfoPtr_set_extension_Public_set_Void_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "set_extension", "System.Void");
+            NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, "StopVibration", "System.Void");
+            NativeMethodInfoPtr__ctor_Public_Void_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WindowsGamingInputManager.ControllerDescriptor>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
         public virtual unsafe global::Il2CppSystem.Guid persistentGuid
         {
             [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
