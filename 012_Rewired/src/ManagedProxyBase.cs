@@ -47,6 +47,10 @@ public class ManagedProxyBase : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_HidDeviceHandle_IntPtr_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_New_Void_UpdateLoopType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Tick_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Flush_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_OnDetached_Protected_Virtual_Void_0;
 	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
@@ -294,6 +298,38 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		}
 	}
 
+	// Overridden by InputManagerProxy and PlayerInputCore; found on the instance's own class first.
+	public virtual unsafe void Tick()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Tick_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// Overridden by InputManagerProxy and PlayerInputCore; found on the instance's own class first.
+	public virtual unsafe void Flush()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Flush_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// Overridden by InputManagerProxy and PlayerInputCore; found on the instance's own class first.
+	public virtual unsafe void Release()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	// Overridden by InputManagerProxy and PlayerInputCore; found on the instance's own class first.
+	public virtual unsafe void Reset()
+	{
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	public virtual unsafe void UpdateFinished()
 	{
@@ -398,6 +434,10 @@ public class ManagedProxyBase : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_HidDeviceHandle_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664238);
 		NativeMethodInfoPtr_Update_Public_Virtual_New_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664239);
 		NativeMethodInfoPtr_UpdateFinished_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664240);
+		NativeMethodInfoPtr_Tick_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, false, "Tick", "System.Void");
+		NativeMethodInfoPtr_Flush_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, false, "Flush", "System.Void");
+		NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, false, "Release", "System.Void");
+		NativeMethodInfoPtr_Reset_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, false, "Reset", "System.Void");
 		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664241);
 		NativeMethodInfoPtr_OnDetached_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664242);
 		NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ManagedProxyBase>.NativeClassPtr, 100664243);
