@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Rewired.Platforms.Microsoft.WindowsGamingInput;
 
 /// <summary>
 /// Offsets must match the native struct byte for byte. Each value takes an 8-byte slot, so

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Rewired;
-using Rewired.Platforms.Microsoft.WindowsGamingInput;
 
 public class WgiGamepadProxy : Il2CppSystem.Object
 {
