@@ -266,6 +266,74 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 
 			private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputSourceList_Double_LowLevelInputEvent_0;
 
+			static AxisValues()
+			{
+				// No piece gives this nested class's native name, so it is found under the name
+				// this file gives it, inside AxisContainer.
+				Il2CppClassPointerStore<AxisValues>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AxisContainer>.NativeClassPtr, "AxisValues");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisValues>.NativeClassPtr);
+				NativeFieldInfoPtr_Field01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field01");
+				NativeFieldInfoPtr_Field02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field02");
+				NativeFieldInfoPtr_Field03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field03");
+				NativeFieldInfoPtr_Field04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field04");
+				NativeFieldInfoPtr_Field05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field05");
+				NativeFieldInfoPtr_Field06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field06");
+				NativeFieldInfoPtr_Field07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field07");
+				NativeFieldInfoPtr_Field08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field08");
+				NativeFieldInfoPtr_Field09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field09");
+				NativeFieldInfoPtr_Field10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field10");
+				NativeFieldInfoPtr_Field11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field11");
+				NativeFieldInfoPtr_Field12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field12");
+				NativeFieldInfoPtr_Field13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field13");
+				NativeFieldInfoPtr_Field14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field14");
+				NativeFieldInfoPtr_Field15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field15");
+				NativeFieldInfoPtr_Field16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field16");
+				NativeFieldInfoPtr_Field17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field17");
+				NativeFieldInfoPtr_Field18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field18");
+				NativeFieldInfoPtr_Field19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field19");
+				NativeFieldInfoPtr_Field20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field20");
+				NativeFieldInfoPtr_Field21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field21");
+				NativeFieldInfoPtr_Field22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field22");
+				NativeFieldInfoPtr_Field23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field23");
+				NativeFieldInfoPtr_Field24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field24");
+				scaleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "scale");
+				NativeFieldInfoPtr_Field26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field26");
+				NativeFieldInfoPtr_Field27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field27");
+				NativeFieldInfoPtr_Field28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field28");
+				speedFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "speed");
+				NativeFieldInfoPtr_Field30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "Field30");
+				NativeFieldInfoPtr_AxisValueEight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueEight");
+				NativeFieldInfoPtr_AxisValueEleven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueEleven");
+				NativeFieldInfoPtr_AxisValueFifteen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueFifteen");
+				NativeFieldInfoPtr_AxisValueFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueFive");
+				NativeFieldInfoPtr_AxisValueFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueFour");
+				NativeFieldInfoPtr_AxisValueFourteen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueFourteen");
+				NativeFieldInfoPtr_AxisValueSeven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueSeven");
+				NativeFieldInfoPtr_AxisValueSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueSix");
+				NativeFieldInfoPtr_AxisValueTen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueTen");
+				NativeFieldInfoPtr_AxisValueThirteen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueThirteen");
+				NativeFieldInfoPtr_AxisValueTwelve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "AxisValueTwelve");
+				NativeFieldInfoPtr_FlagSampleArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "FlagSampleArray");
+				NativeFieldInfoPtr_IntegerSampleArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "IntegerSampleArray");
+				NativeFieldInfoPtr_JDqRwVrimhmGTYEkqWsOtHxtDsXgA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "JDqRwVrimhmGTYEkqWsOtHxtDsXgA");
+				NativeFieldInfoPtr_PrimarySampleArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "PrimarySampleArray");
+				NativeFieldInfoPtr_SecondaryAxisValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "SecondaryAxisValue");
+				NativeFieldInfoPtr_SecondarySampleArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "SecondarySampleArray");
+				NativeFieldInfoPtr_TertiaryAxisValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "TertiaryAxisValue");
+				NativeFieldInfoPtr_TertiarySampleArray = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "TertiarySampleArray");
+				NativeFieldInfoPtr_eUuXeGHIbfEoorCeaIXXbFroMoWH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "eUuXeGHIbfEoorCeaIXXbFroMoWH");
+				NativeFieldInfoPtr_gfyGYQLuYGseZjMUwZtmurxGnofh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "gfyGYQLuYGseZjMUwZtmurxGnofh");
+				NativeFieldInfoPtr_kpPAgwlnNqexCcwKjJkLeQWldjIW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "kpPAgwlnNqexCcwKjJkLeQWldjIW");
+				NativeFieldInfoPtr_medllmkWpRHcAuajweFwbuhQUfWu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "medllmkWpRHcAuajweFwbuhQUfWu");
+				NativeFieldInfoPtr_ncsCRElQTKmjIYWpUlEHKQATtjSF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "ncsCRElQTKmjIYWpUlEHKQATtjSF");
+				NativeFieldInfoPtr_qOPBMSdWlZTgKJsduoIHERLFFckvb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, "qOPBMSdWlZTgKJsduoIHERLFFckvb");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "Reset", "System.Void");
+				NativeMethodInfoPtr_Enqueue_Public_Void_AxisValues_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "Enqueue", "System.Void");
+				NativeMethodInfoPtr_EnqueueEvent_Public_Void_byref_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "EnqueueEvent", "System.Void");
+				NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_InputSourceList_Double_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisValues>.NativeClassPtr, false, "ProcessEvent", "System.Void");
+			}
+
 			public AxisValues(IntPtr pointer)
 				: base(pointer)
 			{

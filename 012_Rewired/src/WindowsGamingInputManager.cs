@@ -40,7 +40,8 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             private static readonly IntPtr NativeFieldInfoPtr_sINPyrCnDxOBskBWVwXzZugmEMsO;
             private static readonly IntPtr NativeFieldInfoPtr_KWQZWXLlCevKnlvjdRbZTnlINCxS;
             private static readonly IntPtr NativeFieldInfoPtr_PRhGhonFJRTeYyoGqHDPQVDAjqE;
-            // Read by ButtonCount; no piece gives its native name.
+            // Read by ButtonCount; no piece gives its native name, so it is resolved under the name
+            // its handle gives.
             private static readonly IntPtr buttonCountFieldInfo;
 
             static ControllerRecord()
@@ -54,6 +55,7 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
                 NativeFieldInfoPtr_sINPyrCnDxOBskBWVwXzZugmEMsO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "sINPyrCnDxOBskBWVwXzZugmEMsO");
                 NativeFieldInfoPtr_KWQZWXLlCevKnlvjdRbZTnlINCxS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "KWQZWXLlCevKnlvjdRbZTnlINCxS");
                 NativeFieldInfoPtr_PRhGhonFJRTeYyoGqHDPQVDAjqE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "PRhGhonFJRTeYyoGqHDPQVDAjqE");
+                buttonCountFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerRecord>.NativeClassPtr, "buttonCount");
             }
 
             public ControllerRecord(IntPtr pointer) : base(pointer)
@@ -223,6 +225,32 @@ public partial class WindowsGamingInputManager : global::Rewired.PlatformInputMa
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerRecord_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+            static NativeIntView()
+            {
+                // No piece gives this nested class's native name, so it is found under the name
+                // this file gives it, inside ControllerRegistry.
+                Il2CppClassPointerStore<NativeIntView>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerRegistry>.NativeClassPtr, "NativeIntView");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr);
+                nativeEnumFieldPtrOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrOne");
+                nativeEnumFieldPtrTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrTwo");
+                nativeEnumFieldPtrThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrThree");
+                nativeEnumFieldPtrFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrFour");
+                nativeEnumFieldPtrFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrFive");
+                nativeEnumFieldPtrSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrSix");
+                nativeEnumFieldPtrSeven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrSeven");
+                nativeEnumFieldPtrEight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrEight");
+                nativeEnumFieldPtrNine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrNine");
+                nativeEnumFieldPtrTen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, "nativeEnumFieldPtrTen");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__get_Current", "ControllerRecord");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Platforms_Microsoft_WindowsGamingInput_WGIInputManager_JoystickRecords_Record__GetEnumerator", "IEnumerator");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeIntView>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "IEnumerator");
+            }
 
             /// <summary>
             /// Forwards Dispose to the native object. The managed wrapper itself is not released or
