@@ -33,6 +33,7 @@ public class ActionBase : ScriptableObject
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_DataPrep;
+	private static readonly IntPtr NativeMethodInfoPtr_warnInDebug;
 
 	private static readonly IntPtr NativeFieldInfoPtr_excludeFromReferenceTreeParsing;
 
@@ -159,6 +160,14 @@ public class ActionBase : ScriptableObject
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe void warnInDebug(string message)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(message);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_warnInDebug, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe bool excludeFromReferenceTreeParsing
 	{
 		get
@@ -183,6 +192,7 @@ public class ActionBase : ScriptableObject
 		NativeMethodInfoPtr_IsInterruptable_Public_Virtual_New_Boolean_ActionState_ActionData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, 100670467);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, 100670468);
 		NativeMethodInfoPtr_DataPrep = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, false, "DataPrep", "System.Void", "ActionData", "ActionState");
+		NativeMethodInfoPtr_warnInDebug = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, false, "warnInDebug", "System.Void", "System.String");
 		NativeFieldInfoPtr_excludeFromReferenceTreeParsing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionBase>.NativeClassPtr, "excludeFromReferenceTreeParsing");
 	}
 

@@ -22,7 +22,7 @@ public class DamageableComponent : MonoBehaviour
 		// order: the stat type first, then the listener.
 		nint* intPtr = stackalloc nint[2];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(statType);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(listener);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<int, Damage>>(listener));
 		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListener_Private_Void_StatType_UnityAction_2_Int32_Damage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
 		// Any managed exception thrown on the native side is rethrown here as a managed exception,
 		// after the call has already run.

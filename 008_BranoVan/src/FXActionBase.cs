@@ -19,6 +19,8 @@ public class FXActionBase : ScriptableObject
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Execute;
+
     // Methods
     [CallerCount(12)]
     [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -42,6 +44,12 @@ public class FXActionBase : ScriptableObject
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public virtual unsafe void Execute()
+    {
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FXActionBase()
@@ -60,6 +68,7 @@ public class FXActionBase : ScriptableObject
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FXActionBase>.NativeClassPtr);
         NativeMethodInfoPtr_Play_Public_Virtual_New_Void_Rand_ProceduralDropTable_FXImpactRequest_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXActionBase>.NativeClassPtr, 100671035);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FXActionBase>.NativeClassPtr, 100671036);
+        NativeMethodInfoPtr_Execute = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FXActionBase>.NativeClassPtr, false, "Execute", "System.Void");
     }
 
     public FXActionBase(IntPtr pointer)

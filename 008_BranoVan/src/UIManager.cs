@@ -83,6 +83,17 @@ public class UIManager : MonoBehaviour
 	/// </summary>
 	public static UIManager instance;
 
+	private static readonly System.IntPtr NativeMethodInfoPtr_SwapToItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "UIManager"), false, "SwapToItem", "System.Void", "Item");
+
+	/// <summary>Selects the given item as the one in hand; the native UIManager does the swap.</summary>
+	public unsafe void SwapToItem(Item item)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(item);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapToItem, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Speeds for fading the blackFade overlay, from Snap to Slow.
 	/// </summary>
