@@ -6,9 +6,10 @@ using Il2CppTypeSystem = Il2CppSystem.Type;
 
 /// <summary>
 /// Managed wrapper over a native attribute object; all state lives in the native instance, so each
-/// property reads or writes its memory directly.
+/// property reads or writes its memory directly. The native class is an inspector attribute; the
+/// engine stand-in's PropertyAttribute is a managed attribute, so this wrapper derives from the object base.
 /// </summary>
-public class AssetReferenceType : PropertyAttribute
+public class AssetReferenceType : Il2CppSystem.Object
 {
 	private static readonly nint NativeFieldInfoPtr_objectType;
 	private static readonly nint NativeFieldInfoPtr_willLoad;

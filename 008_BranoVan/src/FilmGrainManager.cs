@@ -79,4 +79,26 @@ public partial class FilmGrainManager : MonoBehaviour
             GetComponent<Renderer>().material.SetFloat("Brighten_This_Frame", 0f);
         }
     }
+
+    /// <summary>
+    /// Column and row of tile i in a grid that is gridWidth tiles wide.
+    /// </summary>
+    private static Vector4 GetTileOffset(int i, float gridWidth)
+    {
+        int columns = Mathf.Max(1, Mathf.FloorToInt(gridWidth + 0.1f));
+        return new Vector4(i % columns, i / columns, 0f, 0f);
+    }
+
+    /// <summary>
+    /// Swaps random pairs among the first tileCount tiles, swaps times.
+    /// </summary>
+    private void ShuffleTiles(Il2CppStructArray<Vector4> tiles, int swaps)
+    {
+        for (int n = 0; n < swaps && tileCount > 1; n++)
+        {
+            int a = UnityEngine.Random.Range(0, tileCount);
+            int b = UnityEngine.Random.Range(0, tileCount);
+            (tiles[a], tiles[b]) = (tiles[b], tiles[a]);
+        }
+    }
 }

@@ -11,6 +11,7 @@ public static class GeneralHelpers
     private static readonly IntPtr NativeClassPtr;
     private static readonly IntPtr NativeMethodInfoPtr_ActionOverTime;
     private static readonly IntPtr NativeMethodInfoPtr_LerpTo;
+    private static readonly IntPtr NativeMethodInfoPtr_WithY;
 
     static GeneralHelpers()
     {
@@ -18,6 +19,7 @@ public static class GeneralHelpers
         IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
         NativeMethodInfoPtr_ActionOverTime = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ActionOverTime", "System.Collections.IEnumerator", "System.Single", "System.Action<System.Single>", "System.Action");
         NativeMethodInfoPtr_LerpTo = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LerpTo", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_WithY = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WithY", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
     }
 
     public enum Enchantment
@@ -67,6 +69,16 @@ public static class GeneralHelpers
         args[1] = &to;
         args[2] = &t;
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LerpTo, IntPtr.Zero, args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public static unsafe Vector3 WithY(this Vector3 v, float y)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &v;
+        args[1] = &y;
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithY, IntPtr.Zero, args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(ret);
     }

@@ -36,13 +36,13 @@ public class GraphicsOptions : OptionsData
     /// </summary>
     public void ApplyResolutionScale()
     {
-        resolution.dropdown.ApplyResolutionSettings();
+        resolution.ApplyResolutionSettings();
     }
 
     public VolumetricQuality GetVolumetricQuality()
     {
         // Must stay in step with VolumetricsEnabled: only indices 1 and 2 turn volumetrics on.
-        switch (quality.selectedIndex)
+        switch (quality.GetValue())
         {
             default:
                 return VolumetricQuality.Off;
@@ -57,7 +57,7 @@ public class GraphicsOptions : OptionsData
 
     public bool VolumetricsEnabled()
     {
-        switch (quality.selectedIndex)
+        switch (quality.GetValue())
         {
             default:
                 return false;
@@ -76,7 +76,7 @@ public class GraphicsOptions : OptionsData
 
 
         //Anti Aliasing
-        switch (antiAliasing.selectedIndex)
+        switch (antiAliasing.GetValue())
         {
             // Any index outside 0–2 falls back to FXAA, the same as index 1.
             default:
@@ -95,7 +95,7 @@ public class GraphicsOptions : OptionsData
 
 
         //Quality
-        switch (quality.selectedIndex)
+        switch (quality.GetValue())
         {
             // Any index outside 0–2 gets the same settings as index 1.
             default:

@@ -11,6 +11,8 @@ public class ProceduralTagSet : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr_tags;
 
+	private static readonly IntPtr NativeFieldInfoPtr_distanceBasedOnRarity;
+
 	private static readonly IntPtr NativeMethodInfoPtr_AnyOverlap_Public_Boolean_ProceduralTagSet_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_HasAll_Public_Boolean_IEnumerable_1_ProceduralTag_0;
@@ -38,6 +40,12 @@ public class ProceduralTagSet : Il2CppSystem.Object
 			// zero.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tags)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe float distanceBasedOnRarity
+	{
+		get => *(float*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceBasedOnRarity));
+		set => *(float*)(base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceBasedOnRarity)) = value;
 	}
 
 	[CallerCount(1)]
@@ -97,6 +105,7 @@ public class ProceduralTagSet : Il2CppSystem.Object
 		// Runs the native static initialiser before any handle is used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr);
 		NativeFieldInfoPtr_tags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr, "tags");
+		NativeFieldInfoPtr_distanceBasedOnRarity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr, "distanceBasedOnRarity");
 		NativeMethodInfoPtr_AnyOverlap_Public_Boolean_ProceduralTagSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr, 100669423);
 		NativeMethodInfoPtr_HasAll_Public_Boolean_IEnumerable_1_ProceduralTag_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr, 100669424);
 		NativeMethodInfoPtr_ToString_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralTagSet>.NativeClassPtr, 100669425);

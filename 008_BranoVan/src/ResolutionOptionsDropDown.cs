@@ -103,6 +103,8 @@ public class ResolutionOptionsDropDown : OptionsDropDown
 
 	private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr_ApplyResolutionSettings;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
@@ -201,6 +203,12 @@ public class ResolutionOptionsDropDown : OptionsDropDown
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void ApplyResolutionSettings()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyResolutionSettings, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCount(12)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 174, RefRangeStart = 162, XrefRangeEnd = 174, XrefRangeStart = 162)]
 	public unsafe ResolutionOptionsDropDown()
@@ -231,6 +239,7 @@ public class ResolutionOptionsDropDown : OptionsDropDown
 		NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Int32_TMP_Dropdown_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResolutionOptionsDropDown>.NativeClassPtr, 100672922);
 		NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResolutionOptionsDropDown>.NativeClassPtr, 100672923);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResolutionOptionsDropDown>.NativeClassPtr, 100672924);
+		NativeMethodInfoPtr_ApplyResolutionSettings = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ResolutionOptionsDropDown>.NativeClassPtr, false, "ApplyResolutionSettings", "System.Void");
 	}
 
 	public ResolutionOptionsDropDown(IntPtr pointer)

@@ -11,5 +11,20 @@ namespace UnityEngine
         {
             Il2CppClassPointerStore<Matrix4x4>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Matrix4x4");
         }
+
+        /// <summary>Element by flat index in storage order, column by column (m00, m10, m20, m30, m01, ...).</summary>
+        public unsafe float this[int index]
+        {
+            get
+            {
+                if ((uint)index >= 16) throw new System.IndexOutOfRangeException("Invalid matrix index!");
+                fixed (float* p = &m00) return p[index];
+            }
+            set
+            {
+                if ((uint)index >= 16) throw new System.IndexOutOfRangeException("Invalid matrix index!");
+                fixed (float* p = &m00) p[index] = value;
+            }
+        }
     }
 }

@@ -25,6 +25,8 @@ namespace Siccity.GLTFUtility
         public float[] max;
         public Sparse sparse;
         public Indices indices;
+        /// <summary>The accessor's bytes, read from its buffer view.</summary>
+        public byte[] data;
 
         public override void Load()
         {
@@ -202,6 +204,28 @@ namespace Siccity.GLTFUtility
         {
             // Byte size of one component, which is the unit EnsureDataCoversCount multiplies by.
             return GetComponentTypeSize(componentType);
+        }
+
+        /// <summary>
+        /// Byte size of one component of the given type.
+        /// </summary>
+        public static int GetComponentTypeSize(GLType componentType)
+        {
+            switch (componentType)
+            {
+                case GLType.BYTE:
+                case GLType.UNSIGNED_BYTE:
+                    return 1;
+                case GLType.SHORT:
+                case GLType.UNSIGNED_SHORT:
+                    return 2;
+                case GLType.INT:
+                case GLType.UNSIGNED_INT:
+                case GLType.FLOAT:
+                    return 4;
+                default:
+                    throw new NotImplementedException(String.Format("Unsupported component type: {0}", componentType));
+            }
         }
 
         /// <summary>
