@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Il2CppInterop.Runtime;
 
 #nullable enable
 
@@ -68,7 +69,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
             }
 
             // If there's a clump affinity, use it
-            var clumpAffinity = deck.GetComponent<ClumpPlacementAffinity>() is ClumpPlacementAffinity clumpAffinity_
+            var clumpAffinity = deck.placementAffinity is ClumpPlacementAffinity clumpAffinity_
                 ? clumpAffinity_
                 : ClumpPlacementAffinity.Normal;
 
@@ -94,7 +95,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
 
                 foreach (var card in deck.cards)
                 {
-                    cardList.Add(card);
+                    cardList.Add(card.card);
                 }
 
                 var clump = new Clump
@@ -125,7 +126,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
 
                 foreach (var card in deck.cards)
                 {
-                    cardList.Add(card);
+                    cardList.Add(card.card);
                 }
 
                 var clump = new Clump
@@ -154,7 +155,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
 
                     if (entry == null ||
                         entry.cardIcon != deck.presetData.cardIcon ||
-                        entry.dropTable != dropTable)
+                        IL2CPP.Il2CppObjectBaseToPtr(entry.dropTable) != IL2CPP.Il2CppObjectBaseToPtr(dropTable))
                     {
                         i2++;
                         continue;
@@ -208,7 +209,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                 // another clump.
                 for (int i3 = 0; i3 < numOfCardsCap && i3 < deck.cards.Count; i3++)
                 {
-                    TCard card = deck.cards[i3];
+                    TCard card = deck.cards[i3].card;
                     cardList.Add(card);
                 }
 
@@ -331,5 +332,55 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
 
     public Clumpulizer()
     {
+    }
+}
+
+public static class ClumpulizerExtensions
+{
+    /// <summary>
+    /// Joins consecutive clumps into groups: a group takes the next clump while it holds fewer than
+    /// minCards cards and the join keeps it within maxCards. rand is not used.
+    /// </summary>
+    public static Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>.Clump[] MergeClumps<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>(
+        this Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>.Clump[] clumps, Rand rand, int minCards, int maxCards)
+        where TCard : ProceduralCard
+        where TEntry : ProceduralCardEntry<TCard>
+        where TPreset : ProceduralDeckPreset<TEntry>
+        where TDeck : ProceduralCardDeckWithPlacementAffinity<TCard, TEntry, TPreset>
+        where TDeckSet : ProceduralCardDeckSet<TCard, TEntry, TPreset, TDeck>
+        where TDatabase : ProceduralDatabase<TCard, TEntry, TPreset>
+    {
+        var merged = new List<Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>.Clump>();
+        Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>.Clump current = null;
+        foreach (var clump in clumps)
+        {
+            if (current != null && (current.cards.Count >= minCards || current.cards.Count + clump.cards.Count > maxCards))
+            {
+                merged.Add(current);
+                current = null;
+            }
+
+            if (current == null)
+            {
+                current = new Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>.Clump
+                {
+                    sourceDeckIndex = clump.sourceDeckIndex,
+                    cards = new List<TCard>(clump.cards),
+                    sourceDeck = clump.sourceDeck,
+                    affinity = clump.affinity
+                };
+            }
+            else
+            {
+                current.cards.AddRange(clump.cards);
+            }
+        }
+
+        if (current != null)
+        {
+            merged.Add(current);
+        }
+
+        return merged.ToArray();
     }
 }

@@ -26,6 +26,12 @@ public class ProceduralCardDeck<T, TEntry, TPreset> : Il2CppSystem.Object where 
 
 	private static readonly IntPtr NativeFieldInfoPtr_cards;
 
+	private static readonly IntPtr NativeFieldInfoPtr_presetData;
+
+	private static readonly IntPtr NativeFieldInfoPtr_cardType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_name;
+
 	private static readonly IntPtr NativeMethodInfoPtr_MinCount_Public_Int32_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_MaxCount_Public_Int32_0;
@@ -94,6 +100,9 @@ public class ProceduralCardDeck<T, TEntry, TPreset> : Il2CppSystem.Object where 
 		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_range = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "range");
 		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_presets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "presets");
 		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_cards = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "cards");
+		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_presetData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "presetData");
+		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_cardType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "cardType");
+		ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, "name");
 		// Methods are resolved by metadata token, not by name; the tokens run in sequence with
 		// declaration order and only match the native assembly they were taken from.
 		ProceduralCardDeck<T, TEntry, TPreset>.NativeMethodInfoPtr_MinCount_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCardDeck<T, TEntry, TPreset>>.NativeClassPtr, 100669347);
@@ -154,6 +163,31 @@ public class ProceduralCardDeck<T, TEntry, TPreset> : Il2CppSystem.Object where 
 		{
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_cards)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe TPreset presetData
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_presetData));
+			return value == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<TPreset>(value);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_presetData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe CardType cardType
+	{
+		get => *(CardType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_cardType));
+		set => *(CardType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_cardType)) = value;
+	}
+
+	public unsafe string name
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_name)));
+		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardDeck<T, TEntry, TPreset>.NativeFieldInfoPtr_name)), IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
 	/// <summary>

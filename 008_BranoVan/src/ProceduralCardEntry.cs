@@ -42,6 +42,45 @@ public class ProceduralCardEntry<T> : Il2CppSystem.Object
         }
     }
 
+    public unsafe UnityEngine.Sprite cardIcon
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_cardIcon));
+            return value == IntPtr.Zero ? null : new UnityEngine.Sprite(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_cardIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ProceduralDropTable dropTable
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_dropTable));
+            return value == IntPtr.Zero ? null : new ProceduralDropTable(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_dropTable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<ProceduralDeckPreset<ProceduralCardEntry<T>>> deckPresets
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_deckPresets));
+            return value == IntPtr.Zero ? null : new Il2CppReferenceArray<ProceduralDeckPreset<ProceduralCardEntry<T>>>(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralCardEntry<T>.NativeFieldInfoPtr_deckPresets)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
     //
     // Methods
     //
@@ -127,6 +166,9 @@ public class ProceduralCardEntry<T> : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr);
         ProceduralCardEntry<T>.NativeFieldInfoPtr_card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, "card");
         ProceduralCardEntry<T>.NativeFieldInfoPtr_rarity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, "rarity");
+        ProceduralCardEntry<T>.NativeFieldInfoPtr_cardIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, "cardIcon");
+        ProceduralCardEntry<T>.NativeFieldInfoPtr_dropTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, "dropTable");
+        ProceduralCardEntry<T>.NativeFieldInfoPtr_deckPresets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, "deckPresets");
         // Method tokens are looked up on the closed class, so each T gets its own method pointers.
         ProceduralCardEntry<T>.NativeMethodInfoPtr_GetCard_Public_Virtual_Final_New_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, 100669343);
         ProceduralCardEntry<T>.NativeMethodInfoPtr_GetRarity_Public_Virtual_Final_New_Rarity_ProceduralTagSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralCardEntry<T>>.NativeClassPtr, 100669344);
@@ -146,6 +188,9 @@ public class ProceduralCardEntry<T> : Il2CppSystem.Object
     //
     private static readonly IntPtr NativeFieldInfoPtr_card;
     private static readonly IntPtr NativeFieldInfoPtr_rarity;
+    private static readonly IntPtr NativeFieldInfoPtr_cardIcon;
+    private static readonly IntPtr NativeFieldInfoPtr_dropTable;
+    private static readonly IntPtr NativeFieldInfoPtr_deckPresets;
     private static readonly IntPtr NativeMethodInfoPtr_GetCard_Public_Virtual_Final_New_T_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetRarity_Public_Virtual_Final_New_Rarity_ProceduralTagSet_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetPoisonString_Public_Virtual_Final_New_String_0;

@@ -9,6 +9,7 @@ public abstract class ProceduralDatabase<T,TEntry, TPreset> : GUIDDatabase<T> wh
 
     public List<T> cachedCards = new List<T>();
     public List<string> unreleased_prefixes = new List<string>();
+    public List<TEntry> cardProcGenParams = new List<TEntry>();
 
     /// <summary>
     /// Resolves each stored GUID through CardForGUID, then drops any card whose title begins with one of

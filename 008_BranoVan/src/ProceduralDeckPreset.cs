@@ -16,6 +16,12 @@ public unsafe class ProceduralDeckPreset<TEntry> : ScriptableObject
 
 	private static readonly IntPtr NativeFieldInfoPtr_contents;
 
+	private static readonly IntPtr NativeFieldInfoPtr_cardIcon;
+
+	private static readonly IntPtr NativeFieldInfoPtr_generatedValue;
+
+	private static readonly IntPtr NativeFieldInfoPtr_targetGeneratedValue;
+
 	public Il2CppArrayBase<TEntry> contents
 	{
 		get
@@ -23,6 +29,31 @@ public unsafe class ProceduralDeckPreset<TEntry> : ScriptableObject
 			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_contents));
 			return Il2CppArrayBase<TEntry>.WrapNativeGenericArrayPointer(value);
 		}
+	}
+
+	public Sprite cardIcon
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardIcon));
+			return value == IntPtr.Zero ? null : new Sprite(value);
+		}
+		set
+		{
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public float generatedValue
+	{
+		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_generatedValue));
+		set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_generatedValue)) = value;
+	}
+
+	public float targetGeneratedValue
+	{
+		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetGeneratedValue));
+		set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetGeneratedValue)) = value;
 	}
 
 	[CallerCount(0)]
@@ -68,5 +99,8 @@ public unsafe class ProceduralDeckPreset<TEntry> : ScriptableObject
 		NativeMethodInfoPtr_GetEntries_Public_Abstract_Virtual_New_IEnumerable_1_TEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, 100673297);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, 100673298);
 		NativeFieldInfoPtr_contents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, "contents");
+		NativeFieldInfoPtr_cardIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, "cardIcon");
+		NativeFieldInfoPtr_generatedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, "generatedValue");
+		NativeFieldInfoPtr_targetGeneratedValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<TEntry>>.NativeClassPtr, "targetGeneratedValue");
 	}
 }

@@ -39,6 +39,20 @@ public class ProceduralDropTable : Il2CppSystem.Object
         }
     }
 
+    public unsafe List<IProceduralDropTableEntry> dataEntries
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralDropTable.NativeFieldInfoPtr_dataEntries));
+            return value == IntPtr.Zero ? null : new List<IProceduralDropTableEntry>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(ProceduralDropTable.NativeFieldInfoPtr_dataEntries), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
     public unsafe ProceduralDropTablePoisonRecord @record
     {
         get
@@ -68,6 +82,7 @@ public class ProceduralDropTable : Il2CppSystem.Object
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_record;
+    private static readonly IntPtr NativeFieldInfoPtr_dataEntries;
 
     private static readonly IntPtr NativeFieldInfoPtr_emptyTagSet;
 
@@ -196,6 +211,7 @@ public class ProceduralDropTable : Il2CppSystem.Object
         Il2CppClassPointerStore<ProceduralDropTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "ProceduralDropTable");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProceduralDropTable>.NativeClassPtr);
         ProceduralDropTable.NativeFieldInfoPtr_record = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDropTable>.NativeClassPtr, "record");
+        ProceduralDropTable.NativeFieldInfoPtr_dataEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDropTable>.NativeClassPtr, "dataEntries");
         ProceduralDropTable.NativeFieldInfoPtr_emptyTagSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDropTable>.NativeClassPtr, "emptyTagSet");
         // Methods are found by metadata token, so each token must match the loaded assembly; a
         // mismatch binds the wrong method or none at all.
