@@ -71,9 +71,12 @@ public class AutoNightingaleSequence : ScriptableObject
 		{
 			return false;
 		}
+		// The first step is started on the first call, as Start has no runner to hand it.
+		if (this.currentStep == null && this.currentStepIndex == 0)
+		{
+			this.currentStep = this.steps[0].Run(runner);
+		}
 		IEnumerator currentStep = this.currentStep;
-		// currentStep is assigned only after a step finishes, so a sequence whose first step was
-		// never created stays here and always returns false.
 		if (currentStep == null)
 		{
 			Debug.LogError(string.Format("[{0}]: [{1}] tried to call method on null step! currentStepIndex={2}, steps.Count={3}", new object[]
@@ -106,9 +109,9 @@ public class AutoNightingaleSequence : ScriptableObject
 				}));
 				return true;
 			}
-			// Invoking the factory builds a fresh enumerator, so each step starts from its
+			// Running the step builds a fresh enumerator, so each step starts from its
 			// beginning.
-			this.currentStep = this.steps[this.currentStepIndex]();
+			this.currentStep = this.steps[this.currentStepIndex].Run(runner);
 		}
 		return false;
 	}

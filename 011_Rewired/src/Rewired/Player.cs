@@ -97,6 +97,8 @@ public sealed partial class Player : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_GetAxisRaw_Public_Single_Int32_0;
 
+	private static readonly nint NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0;
+
 	private static readonly nint NativeMethodInfoPtr_GetAxisTimeActive_Public_Double_Int32_0;
 
 	private static readonly nint NativeMethodInfoPtr_GetAxisTimeInactive_Public_Double_Int32_0;
@@ -300,6 +302,17 @@ public sealed partial class Player : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		// The axis value comes back as a boxed 32-bit float and is read at that width.
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe float GetAxisRaw(string actionName)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint ex = default(nint);
+		nint* ptr = stackalloc nint[1];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(Player.NativeMethodInfoPtr_GetAxisRaw_Public_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 

@@ -118,6 +118,17 @@ public abstract partial class ReInput
 			nint ptr=ret;return ptr == 0 ? null : new Rewired.Player(ptr);
 		}
 
+		public unsafe Rewired.Player GetPlayer(int playerId)
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exc = default;
+			void** param1 = stackalloc void*[1];
+			param1[0] = &playerId;
+			var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayer_Public_Player_Int32_0, this.Pointer, param1, out exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+			nint ptr=ret;return ptr == 0 ? null : new Rewired.Player(ptr);
+		}
+
 		/// <summary>
 		/// Order matters: the outer ReInput class pointer must already be resolved, since the
 		/// nested type is looked up under it; the class is initialized before field and method
