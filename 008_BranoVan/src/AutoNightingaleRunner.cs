@@ -58,6 +58,15 @@ public class AutoNightingaleRunner : MonoBehaviour
     Il2CppSystem.Collections.Generic.HashSet<MansionSimulationObject> searched = null;
     public bool startByLoadingSave = false;
 
+    // The game's parts that the runner reaches; whoever starts the bot hands them in.
+    public GameParts game = new GameParts();
+    public Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase simulation;
+    public PlayerInputSwitch gameStateManager = new PlayerInputSwitch();
+    public SelectableSwitch selectableManager = new SelectableSwitch();
+    public class GameParts { public GameObject TitleSceneMainMenu; }
+    public class PlayerInputSwitch { public bool PlayerInput = true; }
+    public class SelectableSwitch { public bool allowPlayerActivateSelectable = true; }
+
     public Status status = Status.Starting;
     public enum Status
     {

@@ -12,7 +12,7 @@ using Color = UnityEngine.Color;
 /// Scriptable asset holding an ordered list of step factories, run one at a time. Each factory
 /// yields an enumerator that is advanced once per Run call.
 /// </summary>
-public class AutoNightingaleSequence : ScriptableObject
+public partial class AutoNightingaleSequence : ScriptableObject
 {
 	public string GetDebugDescription()
 	{

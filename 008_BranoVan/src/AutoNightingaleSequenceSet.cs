@@ -11,7 +11,7 @@ using Color = UnityEngine.Color;
 /// <summary>
 /// Asset holding several sequence sets, each one optionally tied to a story chapter.
 /// </summary>
-public class AutoNightingaleSequenceSet : ScriptableObject
+public partial class AutoNightingaleSequenceSet : ScriptableObject
 {
 	public Il2CppSystem.Collections.Generic.List<AutoNightingaleSequenceSet.SequenceSet> sets;
 
@@ -19,7 +19,7 @@ public class AutoNightingaleSequenceSet : ScriptableObject
 	/// Runs its sequences in order. currentStepIndex counts sequences here, not steps.
 	/// </summary>
 	[Serializable]
-	public class SequenceSet
+	public partial class SequenceSet
 	{
 		public string GetDebugDescription()
 		{
