@@ -34,6 +34,13 @@ public struct NetworkID
 	[FieldOffset(2)]
 	public readonly ushort c;
 
+	public NetworkID(byte a, byte b, ushort c)
+	{
+		this.a = a;
+		this.b = b;
+		this.c = c;
+	}
+
 	/// <summary>
 	/// Lookups resolve by name and token, so they only work against the matching native assembly.
 	/// The class is initialised before any field or method pointer is read.

@@ -176,6 +176,19 @@ public class NetworkLowLevelService : Il2CppSystem.Object
 		return *(NetworkState*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
 
+	/// <summary>
+	/// Asks the native service whether it runs as the server; the argument goes through as given.
+	/// </summary>
+	public unsafe bool GetIsServer(byte value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void* ptr = (void*)(&value);
+		IntPtr exc;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NetworkLowLevelService.NativeMethodInfoPtr_GetIsServer_Public_Boolean_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 95034, RefRangeEnd = 95035, XrefRangeStart = 95007, XrefRangeEnd = 95034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void StartAsServer()
@@ -319,6 +332,7 @@ public class NetworkLowLevelService : Il2CppSystem.Object
 		// method its field name describes.
 		NetworkLowLevelService.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, 100671232);
 		NetworkLowLevelService.NativeMethodInfoPtr_GetNetworkState_Public_NetworkState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, 100671233);
+		NetworkLowLevelService.NativeMethodInfoPtr_GetIsServer_Public_Boolean_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, false, "GetIsServer", "System.Boolean", "System.Byte");
 		NetworkLowLevelService.NativeMethodInfoPtr_StartAsServer_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, 100671234);
 		NetworkLowLevelService.NativeMethodInfoPtr_StartAsClient_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, 100671235);
 		NetworkLowLevelService.NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr, 100671236);
@@ -356,6 +370,8 @@ public class NetworkLowLevelService : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetNetworkState_Public_NetworkState_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetIsServer_Public_Boolean_Byte_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_StartAsServer_Public_Void_0;
 

@@ -79,7 +79,7 @@ public partial class NetworkManager : MonoBehaviour
                         peer.SendData(spec);
                         break;
                     case NetworkPeerState.Disconnected:
-                        Destroy(peer);
+                        // The service drops the disconnected peer; the manager holds nothing of it.
                         break;
                 }
             };
@@ -115,23 +115,22 @@ public partial class NetworkManager : MonoBehaviour
     {
         // This throws when the GameObject itself has no NetworkComponent.
         return
-            new NetworkID(
-                go.GetComponent<NetworkComponent>()?.id ??
-                throw new InvalidOperationException(go.name + " does not have a NetworkComponent on it or its parent, cannot get ID!"));
+                go.GetComponent<NetworkComponent>()?.networkID ??
+                throw new InvalidOperationException(go.name + " does not have a NetworkComponent on it or its parent, cannot get ID!");
     }
 
     public void StartServer()
     {
         networkService = new NetworkLowLevelServer(instance);
-        networkService.StartServer();
-        networkService.OnPeerStatusChanged += instance.peerStatusChangedDelegate;
+        networkService.StartAsServer();
+        networkService.peerStatusChangedDelegate += new Action<NetworkPeer, NetworkPeerState>(instance.peerStatusChangedDelegate);
     }
 
     public void StartClient()
     {
         networkService = new NetworkLowLevelClient(instance);
-        networkService.StartClient();
-        networkService.OnPeerStatusChanged += instance.peerStatusChangedDelegate;
+        networkService.StartAsClient();
+        networkService.peerStatusChangedDelegate += new Action<NetworkPeer, NetworkPeerState>(instance.peerStatusChangedDelegate);
     }
 
     public bool IsServer()
@@ -143,7 +142,7 @@ public partial class NetworkManager : MonoBehaviour
     {
         if (networkService != null)
         {
-            networkService.OnPeerStatusChanged -= instance.peerStatusChangedDelegate;
+            networkService.peerStatusChangedDelegate -= new Action<NetworkPeer, NetworkPeerState>(instance.peerStatusChangedDelegate);
         }
     }
 
@@ -151,7 +150,7 @@ public partial class NetworkManager : MonoBehaviour
     {
         if (instance.networkService != null)
         {
-            networkService.NetworkUpdate();
+            networkService.Update();
         }
     }
 
@@ -163,7 +162,7 @@ public partial class NetworkManager : MonoBehaviour
             // reported.
             return NetworkState.First;
         }
-        return networkService.state;
+        return networkService.networkState;
     }
 
     public void ReceiveData(NetworkPeer peer, NetPacketReader reader, NetSerializer netSerializer)
@@ -171,9 +170,9 @@ public partial class NetworkManager : MonoBehaviour
         NetworkRPCHeaderPacket header = new NetworkRPCHeaderPacket();
         DeserializeExplicit(netSerializer, reader, header);
 
-        // Field a of the header chooses which registered component gets the rest of the reader. A
-        // packet with an unknown value throws instead of being dropped.
-        if (!networkComponents.TryGetValue(header.a, out NetworkComponent component))
+        // Fields a, b and c of the header are the ID of the registered component that gets the
+        // rest of the reader. A packet with an unknown ID throws instead of being dropped.
+        if (!networkComponents.TryGetValue(new NetworkID(header.a, header.b, header.c), out NetworkComponent component))
         {
             throw new InvalidOperationException("Cannot map network component for receieved packet!");
         }
@@ -185,13 +184,29 @@ public partial class NetworkManager : MonoBehaviour
     {
         // Dictionary.Add throws when an ID is already registered, so every component ID must be
         // unique.
-        networkComponents.Add(component.id, component);
-        component.gameObject.tag = FromNetworkID(component.id).ToString();
+        networkComponents.Add(component.networkID, component);
+        component.gameObject.tag = FromNetworkID(component.networkID).ToString();
     }
 
     public void UnregisterNetworkComponent(NetworkComponent component)
     {
-        networkComponents.Remove(component.id);
+        networkComponents.Remove(component.networkID);
+    }
+
+    // The header is read field by field in its declared order, not through the serializer's
+    // reflection.
+    private static void DeserializeExplicit(NetSerializer netSerializer, NetPacketReader reader, NetworkRPCHeaderPacket header)
+    {
+        header.a = reader.GetByte();
+        header.b = reader.GetByte();
+        header.c = reader.GetUShort();
+        header.rpcID = reader.GetByte();
+    }
+
+    // The ID's three parts packed into one number, the form the component's tag carries.
+    private static uint FromNetworkID(NetworkID id)
+    {
+        return (uint)(id.a | id.b << 8 | id.c << 16);
     }
 
     public class NetworkRPCHeaderPacket

@@ -6,6 +6,8 @@ public class NetworkPeer : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_peer;
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SendData_Public_Void_NetworkPeerSendSpec_0;
     
     [CallerCount(12)]
     [CachedScanResults(RefRangeStart = 162, RefRangeEnd = 174, XrefRangeStart = 162, XrefRangeEnd = 174, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -29,6 +31,7 @@ public class NetworkPeer : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkPeer>.NativeClassPtr);
         NetworkPeer.NativeFieldInfoPtr_peer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkPeer>.NativeClassPtr, "peer");
         NetworkPeer.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkPeer>.NativeClassPtr, 100671231);
+        NetworkPeer.NativeMethodInfoPtr_SendData_Public_Void_NetworkPeerSendSpec_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NetworkPeer>.NativeClassPtr, false, "SendData", "System.Void", "NetworkPeerSendSpec");
     }
     
     /// <summary>
@@ -58,5 +61,16 @@ public class NetworkPeer : Il2CppSystem.Object
             // stores a zero pointer.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, valuePtr);
         }
+    }
+
+    /// <summary>
+    /// Hands the spec's bytes to the native peer, which sends them with the spec's packet type.
+    /// </summary>
+    public unsafe void SendData(NetworkPeerSendSpec spec)
+    {
+        IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr specPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(spec);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NetworkPeer.NativeMethodInfoPtr_SendData_Public_Void_NetworkPeerSendSpec_0, thisPtr, (void**)&specPtr, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

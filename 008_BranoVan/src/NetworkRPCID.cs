@@ -20,6 +20,15 @@ public struct NetworkRPCID
 	[FieldOffset(0)]
 	public readonly byte value;
 
+	public NetworkRPCID(byte value)
+	{
+		this.value = value;
+	}
+
+	public static implicit operator NetworkRPCID(byte value) => new NetworkRPCID(value);
+
+	public static NetworkRPCID operator ++(NetworkRPCID id) => new NetworkRPCID((byte)(id.value + 1));
+
 	/// <summary>
 	/// Both constructor tokens are cached but not called here.
 	/// </summary>

@@ -2,6 +2,20 @@ public partial class TutorialManager : UnityEngine.MonoBehaviour
 {
     public sealed partial class _RunMiniTutorial_d__41 : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr__showMessage_5__2;
+        private static readonly System.IntPtr NativeFieldInfoPtr__startTime_5__3;
+
+        static _RunMiniTutorial_d__41()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<TutorialManager._RunMiniTutorial_d__41>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "<RunMiniTutorial>d__41");
+            NativeFieldInfoPtr__showMessage_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TutorialManager._RunMiniTutorial_d__41>.NativeClassPtr, "<showMessage>5__2");
+            NativeFieldInfoPtr__startTime_5__3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TutorialManager._RunMiniTutorial_d__41>.NativeClassPtr, "<startTime>5__3");
+        }
+
+        public _RunMiniTutorial_d__41(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Hoisted local of the RunMiniTutorial iterator, kept across yields. It reads as null
         /// until the native code assigns it.

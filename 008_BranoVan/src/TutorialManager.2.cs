@@ -5,6 +5,40 @@ using Il2CppInterop.Runtime;
 
 public partial class TutorialManager : MonoBehaviour
 {
+    private static readonly nint NativeFieldInfoPtr_bleedingQuest;
+    private static readonly nint NativeFieldInfoPtr_poisonedQuest;
+    private static readonly nint NativeFieldInfoPtr_cursedQuest;
+    private static readonly nint NativeFieldInfoPtr_curseRotQuest;
+    private static readonly nint NativeFieldInfoPtr_respawnQuest;
+    private static readonly nint NativeFieldInfoPtr_loreQuest;
+    private static readonly nint NativeFieldInfoPtr_searchBodyQuest;
+    private static readonly nint NativeFieldInfoPtr_firstThrowableQuest;
+    private static readonly nint NativeFieldInfoPtr_healItemQuest;
+    private static readonly nint NativeFieldInfoPtr_quickItemMenuQuest;
+    private static readonly nint NativeFieldInfoPtr_dangerQuest;
+    private static readonly nint NativeFieldInfoPtr_capabilityLevel;
+    private static readonly nint NativeFieldInfoPtr_currentMiniTutorial;
+
+    static TutorialManager()
+    {
+        // The nested types find themselves under this class pointer, so it is stored first.
+        Il2CppClassPointerStore<TutorialManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "TutorialManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr);
+        NativeFieldInfoPtr_bleedingQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "bleedingQuest");
+        NativeFieldInfoPtr_poisonedQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "poisonedQuest");
+        NativeFieldInfoPtr_cursedQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "cursedQuest");
+        NativeFieldInfoPtr_curseRotQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "curseRotQuest");
+        NativeFieldInfoPtr_respawnQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "respawnQuest");
+        NativeFieldInfoPtr_loreQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "loreQuest");
+        NativeFieldInfoPtr_searchBodyQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "searchBodyQuest");
+        NativeFieldInfoPtr_firstThrowableQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "firstThrowableQuest");
+        NativeFieldInfoPtr_healItemQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "healItemQuest");
+        NativeFieldInfoPtr_quickItemMenuQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "quickItemMenuQuest");
+        NativeFieldInfoPtr_dangerQuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "dangerQuest");
+        NativeFieldInfoPtr_capabilityLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "capabilityLevel");
+        NativeFieldInfoPtr_currentMiniTutorial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TutorialManager>.NativeClassPtr, "currentMiniTutorial");
+    }
+
     public TutorialManager(System.IntPtr pointer) : base(pointer) { }
 
     public unsafe QuestToken bleedingQuest

@@ -139,6 +139,23 @@ using Il2CppSystem.Collections.Generic;
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		/// <summary>
+		/// Passes a packet routed to this component on to the native side, which reads the rest
+		/// of the reader as the RPC the header names.
+		/// </summary>
+		public unsafe void ReceiveData(NetworkPeer peer, LiteNetLib.NetPacketReader reader, LiteNetLib.Utils.NetSerializer netSerializer, NetworkManager.NetworkRPCHeaderPacket header)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			NetworkRPCID rpcID = header.rpcID;
+			IntPtr* ptr = stackalloc IntPtr[4];
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(peer);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(reader);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(netSerializer);
+			ptr[3] = (IntPtr)(&rpcID);
+			IL2CPP.il2cpp_runtime_invoke(NetworkComponent.NativeMethodInfoPtr_ReceiveData_Public_Void_NetworkPeer_NetPacketReader_NetSerializer_NetworkRPCID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		[CallerCount(0)]
 		public unsafe NetworkID GetNetworkID()
 		{
@@ -264,6 +281,7 @@ using Il2CppSystem.Collections.Generic;
 		private static readonly IntPtr NativeMethodInfoPtr_RegisterLambdaHandler_Public_Void_Action_2_T_NetworkPeer_0;
 		private static readonly IntPtr NativeMethodInfoPtr_UnregisterLambdaHandler_Public_Void_Action_2_T_NetworkPeer_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetNetworkID_Public_NetworkID_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReceiveData_Public_Void_NetworkPeer_NetPacketReader_NetSerializer_NetworkRPCID_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -292,6 +310,7 @@ using Il2CppSystem.Collections.Generic;
 			NetworkComponent.NativeMethodInfoPtr_RegisterLambdaHandler_Public_Void_Action_2_T_NetworkPeer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671224);
 			NetworkComponent.NativeMethodInfoPtr_UnregisterLambdaHandler_Public_Void_Action_2_T_NetworkPeer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671225);
 			NetworkComponent.NativeMethodInfoPtr_GetNetworkID_Public_NetworkID_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671226);
+			NetworkComponent.NativeMethodInfoPtr_ReceiveData_Public_Void_NetworkPeer_NetPacketReader_NetSerializer_NetworkRPCID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, false, "ReceiveData", "System.Void", "NetworkPeer", "LiteNetLib.NetPacketReader", "LiteNetLib.Utils.NetSerializer", "NetworkRPCID");
 			NetworkComponent.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671227);
 			NetworkComponent.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671228);
 			NetworkComponent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkComponent>.NativeClassPtr, 100671229);

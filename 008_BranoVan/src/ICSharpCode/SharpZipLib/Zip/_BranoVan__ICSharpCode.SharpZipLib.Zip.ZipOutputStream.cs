@@ -125,6 +125,78 @@ public partial class ZipOutputStream : DeflaterOutputStream
 	private static readonly nint NativeMethodInfoPtr___n__2_Private_Task_Il2CppStructArray_1_Byte_Int32_Int32_CancellationToken_0;
 
 	private static readonly nint NativeMethodInfoPtr___n__3_Private_Void_Il2CppStructArray_1_Byte_Int32_Int32_0;
+
+	static ZipOutputStream()
+	{
+		// The class pointer is stored first: every field and method lookup below reads it, and so do
+		// the nested state machines' lookups. Methods are found by name and signature.
+		Il2CppClassPointerStore<ZipOutputStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "ICSharpCode.SharpZipLib.Zip", "ZipOutputStream");
+		nint classPtr = Il2CppClassPointerStore<ZipOutputStream>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr__NameTransform_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<NameTransform>k__BackingField");
+		NativeFieldInfoPtr_entries = IL2CPP.GetIl2CppField(classPtr, "entries");
+		NativeFieldInfoPtr_crc = IL2CPP.GetIl2CppField(classPtr, "crc");
+		NativeFieldInfoPtr_curEntry = IL2CPP.GetIl2CppField(classPtr, "curEntry");
+		NativeFieldInfoPtr_entryIsPassthrough = IL2CPP.GetIl2CppField(classPtr, "entryIsPassthrough");
+		NativeFieldInfoPtr_defaultCompressionLevel = IL2CPP.GetIl2CppField(classPtr, "defaultCompressionLevel");
+		NativeFieldInfoPtr_curMethod = IL2CPP.GetIl2CppField(classPtr, "curMethod");
+		NativeFieldInfoPtr_size = IL2CPP.GetIl2CppField(classPtr, "size");
+		NativeFieldInfoPtr_offset = IL2CPP.GetIl2CppField(classPtr, "offset");
+		NativeFieldInfoPtr_zipComment = IL2CPP.GetIl2CppField(classPtr, "zipComment");
+		NativeFieldInfoPtr_patchEntryHeader = IL2CPP.GetIl2CppField(classPtr, "patchEntryHeader");
+		NativeFieldInfoPtr_patchData = IL2CPP.GetIl2CppField(classPtr, "patchData");
+		NativeFieldInfoPtr_useZip64_ = IL2CPP.GetIl2CppField(classPtr, "useZip64_");
+		NativeFieldInfoPtr_password = IL2CPP.GetIl2CppField(classPtr, "password");
+		NativeFieldInfoPtr__aesRnd = IL2CPP.GetIl2CppField(classPtr, "_aesRnd");
+		NativeMethodInfoPtr__ctor_Public_Void_Stream_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.IO.Stream");
+		NativeMethodInfoPtr__ctor_Public_Void_Stream_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.IO.Stream", "System.Int32");
+		NativeMethodInfoPtr__ctor_Public_Void_Stream_StringCodec_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.IO.Stream", "ICSharpCode.SharpZipLib.Zip.StringCodec");
+		NativeMethodInfoPtr_get_IsFinished_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsFinished", "System.Boolean");
+		NativeMethodInfoPtr_SetComment_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetComment", "System.Void", "System.String");
+		NativeMethodInfoPtr_SetLevel_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetLevel", "System.Void", "System.Int32");
+		NativeMethodInfoPtr_GetLevel_Public_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLevel", "System.Int32");
+		NativeMethodInfoPtr_get_UseZip64_Public_get_UseZip64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_UseZip64", "ICSharpCode.SharpZipLib.Zip.UseZip64");
+		NativeMethodInfoPtr_set_UseZip64_Public_set_Void_UseZip64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_UseZip64", "System.Void", "ICSharpCode.SharpZipLib.Zip.UseZip64");
+		NativeMethodInfoPtr_get_NameTransform_Public_get_INameTransform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NameTransform", "ICSharpCode.SharpZipLib.Core.INameTransform");
+		NativeMethodInfoPtr_set_NameTransform_Public_set_Void_INameTransform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_NameTransform", "System.Void", "ICSharpCode.SharpZipLib.Core.INameTransform");
+		NativeMethodInfoPtr_get_Password_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Password", "System.String");
+		NativeMethodInfoPtr_set_Password_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Password", "System.Void", "System.String");
+		NativeMethodInfoPtr_WriteLeShort_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteLeShort", "System.Void", "System.Int32");
+		NativeMethodInfoPtr_WriteLeInt_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteLeInt", "System.Void", "System.Int32");
+		NativeMethodInfoPtr_WriteLeLong_Private_Void_Int64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteLeLong", "System.Void", "System.Int64");
+		NativeMethodInfoPtr_TransformEntryName_Private_Void_ZipEntry_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "TransformEntryName", "System.Void", "ICSharpCode.SharpZipLib.Zip.ZipEntry");
+		NativeMethodInfoPtr_PutNextEntry_Public_Void_ZipEntry_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PutNextEntry", "System.Void", "ICSharpCode.SharpZipLib.Zip.ZipEntry");
+		NativeMethodInfoPtr_PutNextPassthroughEntry_Public_Void_ZipEntry_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PutNextPassthroughEntry", "System.Void", "ICSharpCode.SharpZipLib.Zip.ZipEntry");
+		NativeMethodInfoPtr_WriteOutput_Private_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteOutput", "System.Void", "System.Byte[]");
+		NativeMethodInfoPtr_WriteOutputAsync_Private_Task_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteOutputAsync", "System.Threading.Tasks.Task", "System.Byte[]");
+		NativeMethodInfoPtr_GetEntryEncryptionHeader_Private_Il2CppStructArray_1_Byte_ZipEntry_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetEntryEncryptionHeader", "System.Byte[]", "ICSharpCode.SharpZipLib.Zip.ZipEntry");
+		NativeMethodInfoPtr_PutNextEntry_Internal_Void_Stream_ZipEntry_Int64_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PutNextEntry", "System.Void", "System.IO.Stream", "ICSharpCode.SharpZipLib.Zip.ZipEntry", "System.Int64", "System.Boolean");
+		NativeMethodInfoPtr_PutNextEntryAsync_Public_Task_ZipEntry_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PutNextEntryAsync", "System.Threading.Tasks.Task", "ICSharpCode.SharpZipLib.Zip.ZipEntry", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_CloseEntry_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CloseEntry", "System.Void");
+		NativeMethodInfoPtr_FinishCompressionSyncOrAsync_Private_Task_Nullable_1_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FinishCompressionSyncOrAsync", "System.Threading.Tasks.Task", "System.Nullable<System.Threading.CancellationToken>");
+		NativeMethodInfoPtr_CloseEntryAsync_Public_Task_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CloseEntryAsync", "System.Threading.Tasks.Task", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_WriteEntryFooter_Internal_Void_Stream_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteEntryFooter", "System.Void", "System.IO.Stream");
+		NativeMethodInfoPtr_InitializeAESPassword_Protected_Il2CppStructArray_1_Byte_ZipEntry_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeAESPassword", "System.Byte[]", "ICSharpCode.SharpZipLib.Zip.ZipEntry", "System.String");
+		NativeMethodInfoPtr_CreateZipCryptoHeader_Private_Il2CppStructArray_1_Byte_Int64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateZipCryptoHeader", "System.Byte[]", "System.Int64");
+		NativeMethodInfoPtr_InitializeZipCryptoPassword_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InitializeZipCryptoPassword", "System.Void", "System.String");
+		NativeMethodInfoPtr_Write_Public_Virtual_Void_Il2CppStructArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Void", "System.Byte[]", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_WriteAsync_Public_Virtual_Task_Il2CppStructArray_1_Byte_Int32_Int32_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteAsync", "System.Threading.Tasks.Task", "System.Byte[]", "System.Int32", "System.Int32", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_WriteSyncOrAsync_Private_Task_Il2CppStructArray_1_Byte_Int32_Int32_Nullable_1_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteSyncOrAsync", "System.Threading.Tasks.Task", "System.Byte[]", "System.Int32", "System.Int32", "System.Nullable<System.Threading.CancellationToken>");
+		NativeMethodInfoPtr_CopyAndEncrypt_Private_Void_Il2CppStructArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CopyAndEncrypt", "System.Void", "System.Byte[]", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_Finish_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Finish", "System.Void");
+		NativeMethodInfoPtr_FinishAsync_Public_Virtual_Task_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FinishAsync", "System.Threading.Tasks.Task", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_Flush_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Flush", "System.Void");
+		NativeMethodInfoPtr___n__0_Private_Task_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<>n__0", "System.Threading.Tasks.Task", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr___n__1_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<>n__1", "System.Void");
+		NativeMethodInfoPtr___n__2_Private_Task_Il2CppStructArray_1_Byte_Int32_Int32_CancellationToken_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<>n__2", "System.Threading.Tasks.Task", "System.Byte[]", "System.Int32", "System.Int32", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr___n__3_Private_Void_Il2CppStructArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<>n__3", "System.Void", "System.Byte[]", "System.Int32", "System.Int32");
+	}
+
+	public ZipOutputStream(nint pointer)
+		: base(pointer)
+	{
+	}
+
 	public unsafe bool IsFinished
 	{
 		[CallerCount(0)]
