@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-public class BoardGame
+public class BoardGame : Il2CppSystem.Object
 {
     public class MoveOutcome
     {

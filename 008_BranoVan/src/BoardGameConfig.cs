@@ -96,6 +96,66 @@ public class BoardGameConfig : ScriptableObject
 	}
 
 	/// <summary>
+	/// The pieces on the board at the start, by piece id; the rules' own view of the board
+	/// follows: its spots, the centre spots and the home spots.
+	/// </summary>
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, BoardGameConfig.StartPosition> startingPieces
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startingPieces));
+			return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<string, BoardGameConfig.StartPosition>(pointer);
+		}
+		set
+		{
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startingPieces)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<BoardGameConfig.BoardSpot> boardSpots
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardSpots));
+			return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<BoardGameConfig.BoardSpot>(pointer);
+		}
+		set
+		{
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardSpots)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<int> centerSpotId
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_centerSpotId));
+			return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<int>(pointer);
+		}
+		set
+		{
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_centerSpotId)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<int> homeSpotId
+	{
+		get
+		{
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeSpotId));
+			return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<int>(pointer);
+		}
+		set
+		{
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeSpotId)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
 	/// Allocates a new native object and then runs the native constructor on it; a managed
 	/// exception is raised if the native side throws.
 	/// </summary>
@@ -120,6 +180,10 @@ public class BoardGameConfig : ScriptableObject
 		NativeFieldInfoPtr_centerSpot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "centerSpot");
 		NativeFieldInfoPtr_connections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "connections");
 		NativeFieldInfoPtr_startPositions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "startPositions");
+		NativeFieldInfoPtr_startingPieces = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "startingPieces");
+		NativeFieldInfoPtr_boardSpots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "boardSpots");
+		NativeFieldInfoPtr_centerSpotId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "centerSpotId");
+		NativeFieldInfoPtr_homeSpotId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "homeSpotId");
 		// Methods are looked up by metadata token, so these numbers must match the loaded
 		// assembly; a mismatch resolves the wrong method or none.
 		NativeMethodInfoPtr_Connected_Public_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, 100664755);
@@ -137,6 +201,14 @@ public class BoardGameConfig : ScriptableObject
 	private static readonly IntPtr NativeFieldInfoPtr_connections;
 
 	private static readonly IntPtr NativeFieldInfoPtr_startPositions;
+
+	private static readonly IntPtr NativeFieldInfoPtr_startingPieces;
+
+	private static readonly IntPtr NativeFieldInfoPtr_boardSpots;
+
+	private static readonly IntPtr NativeFieldInfoPtr_centerSpotId;
+
+	private static readonly IntPtr NativeFieldInfoPtr_homeSpotId;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Connected_Public_Boolean_Int32_Int32_0;
 
@@ -202,6 +274,80 @@ public class BoardGameConfig : ScriptableObject
 		private static readonly IntPtr NativeFieldInfoPtr_a;
 
 		private static readonly IntPtr NativeFieldInfoPtr_b;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	}
+
+	/// <summary>
+	/// One spot of the board as the rules see it: its id, whether white may use it, and the spots
+	/// next to it.
+	/// </summary>
+	[Serializable]
+	public class BoardSpot : Il2CppSystem.Object
+	{
+		public unsafe BoardSpot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardGameConfig.BoardSpot>.NativeClassPtr))
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public BoardSpot(nint pointer) : base(pointer)
+		{
+		}
+
+		public unsafe int id
+		{
+			get
+			{
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id));
+			}
+			set
+			{
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_id)) = value;
+			}
+		}
+
+		public unsafe bool accessibleForWhite
+		{
+			get
+			{
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessibleForWhite));
+			}
+			set
+			{
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessibleForWhite)) = value;
+			}
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<int> neighborToSpots
+		{
+			get
+			{
+				IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_neighborToSpots));
+				return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<int>(pointer);
+			}
+			set
+			{
+				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_neighborToSpots)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		static BoardSpot()
+		{
+			Il2CppClassPointerStore<BoardSpot>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BoardGameConfig>.NativeClassPtr, "BoardSpot");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoardSpot>.NativeClassPtr);
+			NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardSpot>.NativeClassPtr, "id");
+			NativeFieldInfoPtr_accessibleForWhite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardSpot>.NativeClassPtr, "accessibleForWhite");
+			NativeFieldInfoPtr_neighborToSpots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BoardSpot>.NativeClassPtr, "neighborToSpots");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoardSpot>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_id;
+
+		private static readonly IntPtr NativeFieldInfoPtr_accessibleForWhite;
+
+		private static readonly IntPtr NativeFieldInfoPtr_neighborToSpots;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
