@@ -22,7 +22,8 @@ internal static class Program
         Load<StartUpRunner>();
         Load<GameManager>();
         Load<UpdateCaller>();
-        Console.WriteLine($"scene: loaded, UpdateCaller.instance {(UpdateCaller.instance ? "set" : "not set")}");
+        Load<NetworkManager>();
+        Console.WriteLine($"scene: loaded, UpdateCaller.instance {(UpdateCaller.instance ? "set" : "not set")}, NetworkManager.instance {(NetworkManager.instance ? "set" : "not set")} with {NetworkManager.instance.networkRPCsByID.Count} RPC ids, no session started");
 
         for (int step = 1; step <= Steps && !EngineLoop.QuitRequested; step++)
         {
