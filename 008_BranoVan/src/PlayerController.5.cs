@@ -41,8 +41,8 @@ public partial class PlayerController : UnityEngine.MonoBehaviour
             NativeFieldInfoPtr_enemiesAround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, "enemiesAround");
             // Methods are found by metadata token rather than by name; the token must match the
             // loaded game assembly or the handle points at the wrong method or none.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, 100666698L);
-            NativeMethodInfoPtr__ReadyToPeek_b__0_Internal_Void_SimulationTargetableComponent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, 100666699L);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, 100666698);
+            NativeMethodInfoPtr__ReadyToPeek_b__0_Internal_Void_SimulationTargetableComponent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass80_0>.NativeClassPtr, 100666699);
         }
         public unsafe TeamDefinition ourTeam
         {

@@ -7,6 +7,122 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_targetingTrail;
+    private static readonly IntPtr NativeFieldInfoPtr_leftHandAttachPoint;
+    private static readonly IntPtr NativeFieldInfoPtr_genericUseItemTrigger;
+    private static readonly IntPtr NativeFieldInfoPtr_currentDialogSetup;
+    private static readonly IntPtr NativeFieldInfoPtr_playerItemState;
+    private static readonly IntPtr NativeFieldInfoPtr_currentCinematic;
+    private static readonly IntPtr NativeFieldInfoPtr_input;
+    private static readonly IntPtr NativeFieldInfoPtr_aiState;
+    private static readonly IntPtr NativeFieldInfoPtr_actionRunner;
+    private static readonly IntPtr NativeFieldInfoPtr_setupComplete;
+    private static readonly IntPtr NativeFieldInfoPtr_lastInputUrgeTime;
+    private static readonly IntPtr NativeFieldInfoPtr_timeDoingNothing;
+    private static readonly IntPtr NativeFieldInfoPtr_lastPosition;
+    private static readonly IntPtr NativeFieldInfoPtr_playUnlocked;
+    private static readonly IntPtr NativeFieldInfoPtr_pendingPause;
+    private static readonly IntPtr NativeFieldInfoPtr_inPrimeStance;
+    private static readonly IntPtr NativeFieldInfoPtr_isBlocking;
+    private static readonly IntPtr NativeFieldInfoPtr_tracksTargets;
+    private static readonly IntPtr NativeFieldInfoPtr_currentlyUsingItem;
+    private static readonly IntPtr NativeFieldInfoPtr_temporaryItemUseStartTime;
+    private static readonly IntPtr NativeFieldInfoPtr_temporaryUsingItem;
+    private static readonly IntPtr NativeFieldInfoPtr_preloader;
+    private static readonly IntPtr NativeFieldInfoPtr_lastHideTime;
+    private static readonly IntPtr NativeFieldInfoPtr_wantsToRun;
+    private static readonly IntPtr NativeFieldInfoPtr_wantsToCrouch;
+    private static readonly IntPtr NativeFieldInfoPtr_lastHorizontalDirection;
+    private static readonly IntPtr NativeFieldInfoPtr_targetControllerColor;
+    private static readonly IntPtr NativeFieldInfoPtr_currentRoom;
+    private static readonly IntPtr NativeFieldInfoPtr_exitInput;
+    private static readonly IntPtr NativeFieldInfoPtr_useItemInput;
+    private static readonly IntPtr NativeFieldInfoPtr_lastStaveOffInputTime;
+    private static readonly IntPtr NativeFieldInfoPtr_urgeQueue;
+    private static readonly IntPtr NativeFieldInfoPtr_targetTracker;
+    private static readonly IntPtr NativeFieldInfoPtr_inputUrge;
+    private static readonly IntPtr NativeFieldInfoPtr_lastConsumedInput;
+    private static readonly IntPtr NativeFieldInfoPtr_lastConsumedInputTime;
+    private static readonly IntPtr NativeMethodInfoPtr_RunPlayerCinematic_Public_IEnumerator_DialogSequence_DialogSetup_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentDialogSetup_Public_DialogSetup_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InBossFight_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessBestInteractOffer_Public_InteractableComponent_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReadyToPeek_Public_Boolean_ExitableComponent_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearInputs_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearInputQueueForHit_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WantsToBeInPrimeStance_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsCurrentlyPriming_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CleanPlayerForVersionSpecificBugs_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetLastHorizontalDirection_Public_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OKToInterruptAction_Private_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__InBossFight_b__77_0_Private_Boolean_SimulationBossComponent_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass90_0_0;
+
+    static PlayerController()
+    {
+        Il2CppClassPointerStore<PlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "PlayerController");
+        IntPtr classPtr = Il2CppClassPointerStore<PlayerController>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_targetingTrail = IL2CPP.GetIl2CppField(classPtr, "targetingTrail");
+        NativeFieldInfoPtr_leftHandAttachPoint = IL2CPP.GetIl2CppField(classPtr, "leftHandAttachPoint");
+        NativeFieldInfoPtr_genericUseItemTrigger = IL2CPP.GetIl2CppField(classPtr, "genericUseItemTrigger");
+        NativeFieldInfoPtr_currentDialogSetup = IL2CPP.GetIl2CppField(classPtr, "currentDialogSetup");
+        NativeFieldInfoPtr_playerItemState = IL2CPP.GetIl2CppField(classPtr, "playerItemState");
+        NativeFieldInfoPtr_currentCinematic = IL2CPP.GetIl2CppField(classPtr, "currentCinematic");
+        NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(classPtr, "input");
+        NativeFieldInfoPtr_aiState = IL2CPP.GetIl2CppField(classPtr, "aiState");
+        NativeFieldInfoPtr_actionRunner = IL2CPP.GetIl2CppField(classPtr, "actionRunner");
+        NativeFieldInfoPtr_setupComplete = IL2CPP.GetIl2CppField(classPtr, "setupComplete");
+        NativeFieldInfoPtr_lastInputUrgeTime = IL2CPP.GetIl2CppField(classPtr, "lastInputUrgeTime");
+        NativeFieldInfoPtr_timeDoingNothing = IL2CPP.GetIl2CppField(classPtr, "timeDoingNothing");
+        NativeFieldInfoPtr_lastPosition = IL2CPP.GetIl2CppField(classPtr, "lastPosition");
+        NativeFieldInfoPtr_playUnlocked = IL2CPP.GetIl2CppField(classPtr, "playUnlocked");
+        NativeFieldInfoPtr_pendingPause = IL2CPP.GetIl2CppField(classPtr, "pendingPause");
+        NativeFieldInfoPtr_inPrimeStance = IL2CPP.GetIl2CppField(classPtr, "inPrimeStance");
+        NativeFieldInfoPtr_isBlocking = IL2CPP.GetIl2CppField(classPtr, "isBlocking");
+        NativeFieldInfoPtr_tracksTargets = IL2CPP.GetIl2CppField(classPtr, "tracksTargets");
+        NativeFieldInfoPtr_currentlyUsingItem = IL2CPP.GetIl2CppField(classPtr, "currentlyUsingItem");
+        NativeFieldInfoPtr_temporaryItemUseStartTime = IL2CPP.GetIl2CppField(classPtr, "temporaryItemUseStartTime");
+        NativeFieldInfoPtr_temporaryUsingItem = IL2CPP.GetIl2CppField(classPtr, "temporaryUsingItem");
+        NativeFieldInfoPtr_preloader = IL2CPP.GetIl2CppField(classPtr, "preloader");
+        NativeFieldInfoPtr_lastHideTime = IL2CPP.GetIl2CppField(classPtr, "lastHideTime");
+        NativeFieldInfoPtr_wantsToRun = IL2CPP.GetIl2CppField(classPtr, "wantsToRun");
+        NativeFieldInfoPtr_wantsToCrouch = IL2CPP.GetIl2CppField(classPtr, "wantsToCrouch");
+        NativeFieldInfoPtr_lastHorizontalDirection = IL2CPP.GetIl2CppField(classPtr, "lastHorizontalDirection");
+        NativeFieldInfoPtr_targetControllerColor = IL2CPP.GetIl2CppField(classPtr, "targetControllerColor");
+        NativeFieldInfoPtr_currentRoom = IL2CPP.GetIl2CppField(classPtr, "currentRoom");
+        NativeFieldInfoPtr_exitInput = IL2CPP.GetIl2CppField(classPtr, "exitInput");
+        NativeFieldInfoPtr_useItemInput = IL2CPP.GetIl2CppField(classPtr, "useItemInput");
+        NativeFieldInfoPtr_lastStaveOffInputTime = IL2CPP.GetIl2CppField(classPtr, "lastStaveOffInputTime");
+        NativeFieldInfoPtr_urgeQueue = IL2CPP.GetIl2CppField(classPtr, "urgeQueue");
+        NativeFieldInfoPtr_targetTracker = IL2CPP.GetIl2CppField(classPtr, "targetTracker");
+        NativeFieldInfoPtr_inputUrge = IL2CPP.GetIl2CppField(classPtr, "inputUrge");
+        NativeFieldInfoPtr_lastConsumedInput = IL2CPP.GetIl2CppField(classPtr, "lastConsumedInput");
+        NativeFieldInfoPtr_lastConsumedInputTime = IL2CPP.GetIl2CppField(classPtr, "lastConsumedInputTime");
+        // The game's metadata tokens for this class are not known here, so its methods are found by name;
+        // the native name of the last one is not in the files, so it is found under the proxy's name.
+        NativeMethodInfoPtr_RunPlayerCinematic_Public_IEnumerator_DialogSequence_DialogSetup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RunPlayerCinematic", "System.Collections.IEnumerator", "DialogSequence", "DialogSetup");
+        NativeMethodInfoPtr_GetCurrentDialogSetup_Public_DialogSetup_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetCurrentDialogSetup", "DialogSetup");
+        NativeMethodInfoPtr_InBossFight_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InBossFight", "System.Boolean");
+        NativeMethodInfoPtr_ProcessBestInteractOffer_Public_InteractableComponent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessBestInteractOffer", "InteractableComponent");
+        NativeMethodInfoPtr_ReadyToPeek_Public_Boolean_ExitableComponent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ReadyToPeek", "System.Boolean", "ExitableComponent");
+        NativeMethodInfoPtr_ClearInputs_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearInputs", "System.Void");
+        NativeMethodInfoPtr_ClearInputQueueForHit_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ClearInputQueueForHit", "System.Void");
+        NativeMethodInfoPtr_WantsToBeInPrimeStance_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "WantsToBeInPrimeStance", "System.Boolean");
+        NativeMethodInfoPtr_IsCurrentlyPriming_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsCurrentlyPriming", "System.Boolean");
+        NativeMethodInfoPtr_CleanPlayerForVersionSpecificBugs_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CleanPlayerForVersionSpecificBugs", "System.Void");
+        NativeMethodInfoPtr_GetLastHorizontalDirection_Public_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetLastHorizontalDirection", "System.Single");
+        NativeMethodInfoPtr_OKToInterruptAction_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OKToInterruptAction", "System.Boolean");
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__InBossFight_b__77_0_Private_Boolean_SimulationBossComponent_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<InBossFight>b__77_0", "System.Boolean", "SimulationBossComponent");
+        NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass90_0_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Private_Void_byref___c__DisplayClass90_0_0", "System.Void", "PlayerController+<>c__DisplayClass90_0&");
+    }
+
     [CallerCount(5)]
     [CachedScanResults(RefRangeStart = 36724, RefRangeEnd = 36729, XrefRangeStart = 36721, XrefRangeEnd = 36724, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe IEnumerator RunPlayerCinematic(DialogSequence sequence, DialogSetup setup = null) {

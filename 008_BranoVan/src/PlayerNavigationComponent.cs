@@ -22,11 +22,11 @@ public class PlayerNavigationComponent : NavigationComponentBase
 		Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "PlayerNavigationComponent");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr);
 		PlayerNavigationComponent.NativeFieldInfoPtr_input = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, "input");
-		PlayerNavigationComponent.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666700L);
-		PlayerNavigationComponent.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666701L);
-		PlayerNavigationComponent.NativeMethodInfoPtr_GetTarget_Public_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666702L);
-		PlayerNavigationComponent.NativeMethodInfoPtr_GetDesiredDirection_Public_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666703L);
-		PlayerNavigationComponent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666704L);
+		PlayerNavigationComponent.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666700);
+		PlayerNavigationComponent.NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666701);
+		PlayerNavigationComponent.NativeMethodInfoPtr_GetTarget_Public_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666702);
+		PlayerNavigationComponent.NativeMethodInfoPtr_GetDesiredDirection_Public_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666703);
+		PlayerNavigationComponent.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerNavigationComponent>.NativeClassPtr, 100666704);
 	}
 	public PlayerNavigationComponent(IntPtr pointer) : base(pointer) {}
 
