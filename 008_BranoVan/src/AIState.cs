@@ -108,6 +108,14 @@ public class AIState : ActionState
 	/// field handle and every method handle. Every accessor below reads these handles, so if the
 	/// class or a name cannot be found here, the later calls fail on a zero handle.
 	/// </summary>
+	private static readonly nint NativeFieldInfoPtr_distanceSqHorizontal;
+
+	public unsafe float distanceSqHorizontal
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceSqHorizontal));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_distanceSqHorizontal)) = value;
+	}
+
 	static AIState()
 	{
 		Il2CppClassPointerStore<AIState>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AIState");
@@ -144,6 +152,7 @@ public class AIState : ActionState
 		AIState.NativeMethodInfoPtr_DebugString_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AIState>.NativeClassPtr, 100664830);
 		AIState.NativeFieldInfoPtr_monsterInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "monsterInstance");
 		AIState.NativeMethodInfoPtr_get_SimulationBrain = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AIState>.NativeClassPtr, false, "get_SimulationBrain", "SimulationBrainComponent");
+		NativeFieldInfoPtr_distanceSqHorizontal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "distanceSqHorizontal");
 	}
 
 	/// <summary>

@@ -50,7 +50,7 @@ public class AlertAction : AIActionBase {
         // The trigger is enabled before the urge is cleared and the listener is added.
         trigger.SetTriggerEnabled(true);
         if (clearUrge) {
-            state.SimulationBrain.ModifyUrgeState(delegate (UrgeState urgeState) {
+            state.SimulationBrain.ModifyUrgeState((System.Action<UrgeState>)delegate (UrgeState urgeState) {
                 urgeState.urgeRating = 0.0f;
             });
         }

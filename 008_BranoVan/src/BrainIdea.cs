@@ -77,6 +77,14 @@ public class BrainIdea : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(value);
 		}
 
+		private static readonly nint NativeFieldInfoPtr_priority;
+
+		public unsafe float priority
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priority));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_priority)) = value;
+		}
+
 		static BrainIdea()
 		{
 			// Resolves the class and initialises it before the field and method handles, which all
@@ -88,6 +96,7 @@ public class BrainIdea : Il2CppSystem.Object
 			BrainIdea.NativeMethodInfoPtr_DebugString_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrainIdea>.NativeClassPtr, 100665294);
 			BrainIdea.NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrainIdea>.NativeClassPtr, 100665295);
 			BrainIdea.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrainIdea>.NativeClassPtr, 100665296);
+			NativeFieldInfoPtr_priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BrainIdea>.NativeClassPtr, "priority");
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_ideaHatchTime;

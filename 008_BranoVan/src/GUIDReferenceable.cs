@@ -9,12 +9,21 @@ public class GUIDReferenceable : ScriptableObject
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor;
 
+    private static readonly nint NativeFieldInfoPtr_guid;
+
+    public unsafe string guid
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid)));
+        set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_guid), IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+
     static GUIDReferenceable()
     {
         Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "GUIDReferenceable");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr);
         // The game's metadata tokens for this class are not known here, so its methods are found by name.
         NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeFieldInfoPtr_guid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, "guid");
     }
 
     public GUIDReferenceable(IntPtr pointer)

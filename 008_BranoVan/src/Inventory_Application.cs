@@ -48,7 +48,8 @@ public partial class Inventory : MonoBehaviour
         Outfit,
         Terror,
         Show,
-        EatMeCake
+        EatMeCake,
+        Select
     }
 
     public enum NewNightType

@@ -239,6 +239,28 @@ public partial class MansionSimulationManager : MonoBehaviour
 	private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterSimulationObject_Public_Void_MansionSimulationObject_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_GetMonsterBlueprint;
+
+	public unsafe UrgeState GetMonsterBlueprint(string monsterGUID)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(monsterGUID);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMonsterBlueprint, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == (nint)0) ? null : new UrgeState(result);
+	}
+
+	private static readonly nint NativeMethodInfoPtr_GetMonsterMood;
+
+	public unsafe MonsterMood GetMonsterMood(string guid)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(guid);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMonsterMood, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == (nint)0) ? null : new MonsterMood(result);
+	}
+
 	static MansionSimulationManager()
 	{
 		// The class pointer must be resolved first because every field and method lookup below is
@@ -322,6 +344,8 @@ public partial class MansionSimulationManager : MonoBehaviour
 		NativeMethodInfoPtr_PrecacheConnections_Public_Void_RoomInstance_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, 100669935);
 		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, 100669936);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, 100669937);
+		NativeMethodInfoPtr_GetMonsterBlueprint = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, false, "GetMonsterBlueprint", "UrgeState", "System.String");
+		NativeMethodInfoPtr_GetMonsterMood = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, false, "GetMonsterMood", "MonsterMood", "System.String");
 	}
 
 	/// <summary>

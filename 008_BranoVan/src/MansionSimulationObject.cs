@@ -416,6 +416,15 @@ public class MansionSimulationObject : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly nint NativeMethodInfoPtr_GetSimulationManager;
+
+	public unsafe MansionSimulationManager GetSimulationManager()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSimulationManager, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == (nint)0) ? null : new MansionSimulationManager(result);
+	}
+
 	static MansionSimulationObject()
 	{
 		// The class pointer has to be set before any field or method lookup below, because every
@@ -469,6 +478,7 @@ public class MansionSimulationObject : Il2CppSystem.Object
 		NativeMethodInfoPtr_ReregisterUpdateables_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationObject>.NativeClassPtr, 100669801);
 		NativeMethodInfoPtr_GetLiveObject_Public_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationObject>.NativeClassPtr, 100669802);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionSimulationObject>.NativeClassPtr, 100669803);
+		NativeMethodInfoPtr_GetSimulationManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionSimulationObject>.NativeClassPtr, false, "GetSimulationManager", "MansionSimulationManager");
 	}
 
 	/// <summary>

@@ -83,6 +83,57 @@ public class MonsterBrain : global::UnityEngine.ScriptableObject
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     
+    private static readonly nint NativeFieldInfoPtr_monsterMood;
+
+    public unsafe MonsterMood monsterMood
+    {
+        get
+        {
+            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterMood));
+            return (value == (nint)0) ? null : new MonsterMood(value);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterMood), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_brainMaker;
+
+    public unsafe MonsterBrainMaker brainMaker
+    {
+        get
+        {
+            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brainMaker));
+            return (value == (nint)0) ? null : new MonsterBrainMaker(value);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brainMaker), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_monsterBrainGUID;
+
+    public unsafe string monsterBrainGUID
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterBrainGUID)));
+        set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterBrainGUID), IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+
+    private static readonly nint NativeMethodInfoPtr_CalculateMonsterUrgeModifiers;
+
+    public unsafe void CalculateMonsterUrgeModifiers(Il2CppSystem.Object universalModifiers, UrgeState urgeState)
+    {
+        nint* args = stackalloc nint[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(universalModifiers);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(urgeState);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateMonsterUrgeModifiers, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     static MonsterBrain()
     {
         // The class must be resolved and initialized before fields and methods are looked up,
@@ -95,5 +146,9 @@ public class MonsterBrain : global::UnityEngine.ScriptableObject
         // The constructor is found by metadata token, not by name, so the token must match the
         // loaded game assembly.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterBrain>.NativeClassPtr, 100665125);
+        NativeFieldInfoPtr_monsterMood = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterBrain>.NativeClassPtr, "monsterMood");
+        NativeFieldInfoPtr_brainMaker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterBrain>.NativeClassPtr, "brainMaker");
+        NativeFieldInfoPtr_monsterBrainGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterBrain>.NativeClassPtr, "monsterBrainGUID");
+        NativeMethodInfoPtr_CalculateMonsterUrgeModifiers = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterBrain>.NativeClassPtr, false, "CalculateMonsterUrgeModifiers", "System.Void", "Il2CppSystem.Object", "UrgeState");
     }
 }

@@ -23,6 +23,14 @@ public class MonsterCard : ProceduralCard
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly nint NativeFieldInfoPtr_isDead;
+
+	public unsafe bool isDead
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDead));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDead)) = value;
+	}
+
 	static MonsterCard()
 	{
 		Il2CppClassPointerStore<MonsterCard>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "MonsterCard");
@@ -38,6 +46,7 @@ public class MonsterCard : ProceduralCard
 		MonsterCard.NativeFieldInfoPtr_additionalItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterCard>.NativeClassPtr, "additionalItems");
 		MonsterCard.NativeFieldInfoPtr_additionalGold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterCard>.NativeClassPtr, "additionalGold");
 		MonsterCard.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MonsterCard>.NativeClassPtr, 100669300);
+		NativeFieldInfoPtr_isDead = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterCard>.NativeClassPtr, "isDead");
 	}
 
 	public MonsterCard(IntPtr pointer) : base(pointer)

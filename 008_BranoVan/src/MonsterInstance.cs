@@ -211,6 +211,104 @@ public class MonsterInstance : MansionSimulationObject
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly nint NativeMethodInfoPtr_DefinitionNonNull;
+
+	public unsafe MonsterCard DefinitionNonNull()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DefinitionNonNull, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == (nint)0) ? null : new MonsterCard(result);
+	}
+
+	private static readonly nint NativeMethodInfoPtr_monsterGUIDNonNull;
+
+	public unsafe string monsterGUIDNonNull()
+	{
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_monsterGUIDNonNull, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
+	private static readonly nint NativeFieldInfoPtr_homeLocation;
+
+	public unsafe MansionDestination homeLocation
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeLocation));
+			return (value == (nint)0) ? null : new MansionDestination(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeLocation), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_parentObject;
+
+	public unsafe GameObject parentObject
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parentObject));
+			return (value == (nint)0) ? null : new GameObject(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parentObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_localRooms;
+
+	public unsafe Il2CppSystem.Collections.Generic.List<RoomInstance> localRooms
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localRooms));
+			return (value == (nint)0) ? null : new Il2CppSystem.Collections.Generic.List<RoomInstance>(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_localRooms), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_cluster;
+
+	public unsafe MonsterCluster cluster
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cluster));
+			return (value == (nint)0) ? null : new MonsterCluster(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cluster), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_currentRoom;
+
+	public unsafe RoomInstance currentRoom
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoom));
+			return (value == (nint)0) ? null : new RoomInstance(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoom), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	static MonsterInstance()
 	{
 		Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "MonsterInstance");
@@ -231,6 +329,13 @@ public class MonsterInstance : MansionSimulationObject
 		NativeFieldInfoPtr_fakeRootBottom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "fakeRootBottom");
 		NativeMethodInfoPtr_GetRandomMonsterInstance = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "GetRandomMonsterInstance", "MonsterInstance", "System.Func<MonsterInstance,System.Boolean>");
 		NativeMethodInfoPtr_ResurrectWithEffect = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "ResurrectWithEffect", "System.Void", "UnityEngine.Vector3", "System.Boolean");
+		NativeMethodInfoPtr_DefinitionNonNull = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "DefinitionNonNull", "MonsterCard");
+		NativeMethodInfoPtr_monsterGUIDNonNull = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, false, "monsterGUIDNonNull", "System.String");
+		NativeFieldInfoPtr_homeLocation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "homeLocation");
+		NativeFieldInfoPtr_parentObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "parentObject");
+		NativeFieldInfoPtr_localRooms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "localRooms");
+		NativeFieldInfoPtr_cluster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "cluster");
+		NativeFieldInfoPtr_currentRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "currentRoom");
 	}
 
 	/// <summary>

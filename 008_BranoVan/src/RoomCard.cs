@@ -141,6 +141,14 @@ public class RoomCard : ProceduralCard
 	/// before any field or method lookup, because every later lookup takes that class pointer as
 	/// its first argument.
 	/// </summary>
+	private static readonly nint NativeFieldInfoPtr_displayName;
+
+	public unsafe string displayName
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)));
+		set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value)); }
+	}
+
 	static RoomCard()
 	{
 		Il2CppClassPointerStore<RoomCard>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "RoomCard");
@@ -172,6 +180,7 @@ public class RoomCard : ProceduralCard
 		RoomCard.NativeMethodInfoPtr_GetMusic_Public_MusicReference_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669449);
 		RoomCard.NativeMethodInfoPtr_Validate_Public_Virtual_Void_ValidationErrorCollector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669450);
 		RoomCard.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669451);
+		NativeFieldInfoPtr_displayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, "displayName");
 	}
 
 	/// <summary>

@@ -317,6 +317,14 @@ public partial class RoomInstance : Il2CppSystem.Object
     /// Resolves the native class and every field and method handle once, before any member of this
     /// wrapper runs; the invoking members and accessors rely on these handles being set.
     /// </summary>
+    private static readonly nint NativeFieldInfoPtr_displayName;
+
+    public unsafe string displayName
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName)));
+        set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+
     static RoomInstance()
     {
         // The class is located by assembly name, an empty namespace and the type name; a lookup
@@ -370,5 +378,6 @@ public partial class RoomInstance : Il2CppSystem.Object
         RoomInstance.NativeMethodInfoPtr_MakeLive_Public_IEnumerator_LiveRoomInstance_PrecachedRoomAssets_GameObject_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669564);
         RoomInstance.NativeMethodInfoPtr_TeamAllowed_Public_Boolean_TeamDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669565);
         RoomInstance.NativeMethodInfoPtr_IsSafe_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669566);
+        NativeFieldInfoPtr_displayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "displayName");
     }
 }

@@ -22,6 +22,31 @@ public class SimulationBehaviour : ScriptableObject
     private static readonly nint NativeMethodInfoPtr_OnlyOneAllowed_Public_Virtual_New_Boolean_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+    private static readonly nint NativeFieldInfoPtr_parentObject;
+
+    public unsafe GameObject parentObject
+    {
+        get
+        {
+            nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parentObject));
+            return (value == (nint)0) ? null : new GameObject(value);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parentObject), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly nint NativeMethodInfoPtr_GetParentSim;
+
+    public unsafe MansionSimulationObject GetParentSim()
+    {
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParentSim, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (result == (nint)0) ? null : new MansionSimulationObject(result);
+    }
+
     static SimulationBehaviour()
     {
         nint classPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "SimulationBehaviour");
@@ -41,6 +66,8 @@ public class SimulationBehaviour : ScriptableObject
         NativeMethodInfoPtr_ApplySaveState_Public_Virtual_New_Void_SimulationBehaviourSaveState_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669761);
         NativeMethodInfoPtr_OnlyOneAllowed_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669762);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100669763);
+        NativeFieldInfoPtr_parentObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimulationBehaviour>.NativeClassPtr, "parentObject");
+        NativeMethodInfoPtr_GetParentSim = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SimulationBehaviour>.NativeClassPtr, false, "GetParentSim", "MansionSimulationObject");
     }
 
     [CallerCount(0)]

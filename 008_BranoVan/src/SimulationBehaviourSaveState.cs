@@ -31,4 +31,9 @@ public class SimulationBehaviourSaveState : Il2CppSystem.Object
     public SimulationBehaviourSaveState(nint pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// A new save state of the behaviour's own save-state type, for the behaviour to fill.
+    /// </summary>
+    public static T CreateSaveState<T>(SimulationBehaviour behaviour) where T : SimulationBehaviourSaveState, new() => new T();
 }

@@ -43,6 +43,7 @@ public class SimulationBrainComponent : UpdateableSimulationBehaviour
 
     public bool thinkingDisabled;
     public bool dead;
+    public bool performCheckInAtNextUpdate;
 
 
     public SimulationPlan GetCurrentPlan()
@@ -160,10 +161,34 @@ public class SimulationBrainComponent : UpdateableSimulationBehaviour
         urgeState.SyncFromBlueprint(blueprint);
     }
 
-    public delegate void ModifyUrgeStateDelegate(UrgeState urgeState);
+    /// <summary>
+    /// Proxy of the game's native delegate type, so that the plans' native delegates and managed ones pass through the same type.
+    /// </summary>
+    public sealed class ModifyUrgeStateDelegate : Il2CppSystem.MulticastDelegate
+    {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Invoke;
+
+        static ModifyUrgeStateDelegate()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ModifyUrgeStateDelegate>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "SimulationBrainComponent"), "ModifyUrgeStateDelegate");
+            NativeMethodInfoPtr_Invoke = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ModifyUrgeStateDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "UrgeState");
+        }
+
+        public ModifyUrgeStateDelegate(System.IntPtr pointer) : base(pointer) { }
+
+        public unsafe void Invoke(UrgeState urgeState)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(urgeState);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static implicit operator ModifyUrgeStateDelegate(Action<UrgeState> a) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<ModifyUrgeStateDelegate>(a);
+    }
     public void ModifyUrgeState(ModifyUrgeStateDelegate modifyUrgeState)
     {
-        modifyUrgeState(urgeState);
+        modifyUrgeState.Invoke(urgeState);
     }
 
     public MansionDestination GetWalkingTarget()

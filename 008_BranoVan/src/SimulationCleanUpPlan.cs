@@ -4,6 +4,7 @@
 /// </summary>
 public class SimulationCleanUpPlan : SimulationPlan
 {
+    public SimulationCleanUpPlan(System.IntPtr pointer) : base(pointer) { }
     public RoomCard homeRoom;
     public float minTimeUntilClean;
     public float minTimeBetweenWarps;

@@ -112,10 +112,10 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 			// This call is made only for its null check: it throws before the native invoke if the
 			// wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEquippableItemEffect_b__0_Internal_Boolean_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1]
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveEquippableItemEffect_b__0_Internal_Boolean_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference<IntPtr>(stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(e)
-			}, out var ptr);
+			})), out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The bool result comes back boxed, and only its first byte is read after unboxing.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -207,10 +207,10 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 		{
 			// This call throws early if this wrapper no longer points at a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEquippableItemEffects_b__44_0_Internal_EquippableItemEffect_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1]
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetEquippableItemEffects_b__44_0_Internal_EquippableItemEffect_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference<IntPtr>(stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(e)
-			}, out var ptr);
+			})), out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr intPtr2 = intPtr;
 			// The selector may return null for a package; that is passed on as null and not
@@ -344,11 +344,11 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Both packages are passed as raw object pointers in a two-slot argument array; a null
 			// wrapper becomes a zero pointer rather than an error.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortEquippableItemEffects_b__45_0_Internal_Int32_EquippableItemEffectPackage_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[2]
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortEquippableItemEffects_b__45_0_Internal_Int32_EquippableItemEffectPackage_EquippableItemEffectPackage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference<IntPtr>(stackalloc IntPtr[2]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(a),
 				IL2CPP.Il2CppObjectBaseToPtr(b)
-			}, out var ptr);
+			})), out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native call returns the int result boxed; it is unboxed and read as a 32-bit
 			// value. The sign of the result gives the order of a and b.
@@ -362,10 +362,10 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The behaviour is passed as a single object pointer; a null behaviour reaches the
 			// predicate as null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetHealthFromCard_b__48_0_Internal_Boolean_SimulationBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1]
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetHealthFromCard_b__48_0_Internal_Boolean_SimulationBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference<IntPtr>(stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(c)
-			}, out var ptr);
+			})), out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -374,10 +374,10 @@ public partial class SimulationDamageableComponent : UpdateableSimulationBehavio
 		public unsafe StatType _InnerApplyDamage_b__80_0(DamageValue v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InnerApplyDamage_b__80_0_Internal_StatType_DamageValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc IntPtr[1]
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__InnerApplyDamage_b__80_0_Internal_StatType_DamageValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference<IntPtr>(stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(v)
-			}, out var ptr);
+			})), out var ptr);
 			// Raise any managed exception thrown on the native side before the result is read;
 			// otherwise a failed call would be read as a null or garbage return.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -153,6 +153,38 @@ public class SimulationPlanData : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
+	private static readonly nint NativeFieldInfoPtr_destination;
+
+	public unsafe MansionDestination destination
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination));
+			return (value == (nint)0) ? null : new MansionDestination(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_interactee;
+
+	public unsafe MansionSimulationObject interactee
+	{
+		get
+		{
+			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interactee));
+			return (value == (nint)0) ? null : new MansionSimulationObject(value);
+		}
+		set
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interactee), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	static SimulationPlanData()
 	{
 		Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "SimulationPlanData");
@@ -167,6 +199,8 @@ public class SimulationPlanData : Il2CppSystem.Object
 		SimulationPlanData.NativeMethodInfoPtr_GetDebugHighLevelState_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr, 100665665);
 		SimulationPlanData.NativeMethodInfoPtr_GetDebugState_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr, 100665666);
 		SimulationPlanData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr, 100665667);
+		NativeFieldInfoPtr_destination = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr, "destination");
+		NativeFieldInfoPtr_interactee = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimulationPlanData>.NativeClassPtr, "interactee");
 	}
 
 	public SimulationPlanData(nint pointer) : base(pointer)

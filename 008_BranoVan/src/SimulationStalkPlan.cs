@@ -1,5 +1,6 @@
 public class SimulationStalkPlan : SimulationPlan
 {
+	public SimulationStalkPlan(System.IntPtr pointer) : base(pointer) { }
 	/// <summary>
 	/// Constant score of 1, independent of the monster's state.
 	/// </summary>

@@ -228,6 +228,16 @@ public class UrgeState : Il2CppSystem.Object
 		/// Order matters: the class pointer must be resolved and the class initialised before any
 		/// field or method handle can be looked up from it.
 		/// </summary>
+		private static readonly nint NativeMethodInfoPtr_SyncFromBlueprint;
+
+		public unsafe void SyncFromBlueprint(UrgeState blueprint)
+		{
+			nint* args = stackalloc nint[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(blueprint);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncFromBlueprint, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		static UrgeState()
 		{
 			// The class is found by assembly and type name with an empty namespace; if the lookup
@@ -246,6 +256,7 @@ public class UrgeState : Il2CppSystem.Object
 			// The constructor is resolved by metadata token rather than by name, so the token must
 			// match the loaded assembly.
 			UrgeState.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, 100665292);
+			NativeMethodInfoPtr_SyncFromBlueprint = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UrgeState>.NativeClassPtr, false, "SyncFromBlueprint", "System.Void", "UrgeState");
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_currentMood;
