@@ -9,6 +9,7 @@ public class AudioController : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr_Instance;
     private static readonly IntPtr NativeMethodInfoPtr_Play2DSound;
+    private static readonly IntPtr NativeMethodInfoPtr_PlayOneShotSound;
 
     static AudioController()
     {
@@ -17,6 +18,7 @@ public class AudioController : MonoBehaviour
         // No metadata tokens are known for these here, so they are found by name.
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AudioController>.NativeClassPtr, "Instance");
         NativeMethodInfoPtr_Play2DSound = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioController>.NativeClassPtr, false, "Play2DSound", "System.Void", "UnityEngine.AudioClip");
+        NativeMethodInfoPtr_PlayOneShotSound = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioController>.NativeClassPtr, false, "PlayOneShotSound", "System.Void", "UnityEngine.AudioClip", "UnityEngine.Transform");
     }
 
     public AudioController(IntPtr pointer) : base(pointer)
@@ -40,6 +42,16 @@ public class AudioController : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play2DSound, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void PlayOneShotSound(AudioClip clip, Transform source)
+    {
+        IntPtr exc;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(clip);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOneShotSound, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

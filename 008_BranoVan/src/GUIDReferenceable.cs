@@ -8,6 +8,8 @@ using UnityEngine;
 public class GUIDReferenceable : ScriptableObject
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor;
+    private static readonly IntPtr NativeFieldInfoPtr_GUID;
+    private static readonly IntPtr NativeFieldInfoPtr_persistenceGUID;
 
     static GUIDReferenceable()
     {
@@ -15,6 +17,8 @@ public class GUIDReferenceable : ScriptableObject
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr);
         // The game's metadata tokens for this class are not known here, so its methods are found by name.
         NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeFieldInfoPtr_GUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, "GUID");
+        NativeFieldInfoPtr_persistenceGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, "persistenceGUID");
     }
 
     public GUIDReferenceable(IntPtr pointer)
@@ -30,5 +34,19 @@ public class GUIDReferenceable : ScriptableObject
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>The GUID the asset is referenced by.</summary>
+    public unsafe string GUID
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GUID)));
+        set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GUID)) = IL2CPP.ManagedStringToIl2Cpp(value);
+    }
+
+    /// <summary>The GUID the asset is saved under.</summary>
+    public unsafe string persistenceGUID
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persistenceGUID)));
+        set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persistenceGUID)) = IL2CPP.ManagedStringToIl2Cpp(value);
     }
 }

@@ -48,6 +48,10 @@ public class Item : ProceduralCard
 
 	private static readonly nint NativeMethodInfoPtr_OnDrop;
 
+	private static readonly nint NativeMethodInfoPtr_NameFontSize;
+
+	private static readonly nint NativeFieldInfoPtr_uiRenderData;
+
 	private static readonly nint NativeFieldInfoPtr_banFromNGPlus;
 
 	private static readonly nint NativeFieldInfoPtr_categoryRanking;
@@ -1078,6 +1082,8 @@ public class Item : ProceduralCard
 		NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "count");
 		NativeMethodInfoPtr_OnGive = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "OnGive", "System.Void", "System.Int32", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean");
 		NativeMethodInfoPtr_OnDrop = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "OnDrop", "System.Void", "System.Int32", "System.Boolean");
+		NativeMethodInfoPtr_NameFontSize = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "NameFontSize", "System.Single");
+		NativeFieldInfoPtr_uiRenderData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "uiRenderData");
 		NativeFieldInfoPtr_banFromNGPlus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "banFromNGPlus");
 		NativeFieldInfoPtr_categoryRanking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "categoryRanking");
 		NativeFieldInfoPtr_impliedOnAcquireItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Item>.NativeClassPtr, "impliedOnAcquireItem");
@@ -1328,6 +1334,23 @@ public class Item : ProceduralCard
 		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrop, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe float NameFontSize()
+	{
+		IntPtr intPtr;
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameFontSize, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(ret);
+	}
+
+	public unsafe UIRenderData uiRenderData
+	{
+		get
+		{
+			IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uiRenderData));
+			return p == IntPtr.Zero ? null : new UIRenderData(p);
+		}
 	}
 
 	public unsafe int overrideSuggestedValue

@@ -21,6 +21,9 @@ public partial class LocalizedString : Il2CppSystem.Object
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
     }
 
+    /// <summary>The text in the current language, with the given arguments filled in.</summary>
+    public string GetLocalizedString(params string[] args) => (args.Length == 0 ? this : new LocalizedString(this, args)).ToString();
+
     [Il2CppInterop.Common.Attributes.CallerCount(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 94306, RefRangeEnd = 94309, XrefRangeStart = 94303, XrefRangeEnd = 94306, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe bool IsValid()

@@ -47,12 +47,12 @@ public class QuickItemUIDisplay : MonoBehaviour
         icon.texture = renderData.GetTexture();
         if(amount == 1)
         {
-            text.text = item.GetNameKey().GetLocalizedString();
+            text.text = item.GetRawTitle().GetLocalizedString();
             icon.transform.localPosition = new Vector3(18.75f, -15f);
         }
         else
         {
-            text.text = item.GetNameKey().GetLocalizedString("{{amount}}"[..^6] + amount);
+            text.text = item.GetRawTitle().GetLocalizedString("{{amount}}"[..^6] + amount);
         }
         // Shrink it down so it fits
         float scale = icon.transform.localScale.x / (renderData.size / icon.texture.width);

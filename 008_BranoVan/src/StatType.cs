@@ -45,6 +45,7 @@ public class StatType : ScriptableObject
 		StatType.NativeFieldInfoPtr_resistanceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatType>.NativeClassPtr, "resistanceName");
 		StatType.NativeFieldInfoPtr_rawName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatType>.NativeClassPtr, "rawName");
 		StatType.NativeFieldInfoPtr_simpleName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StatType>.NativeClassPtr, "simpleName");
+		StatType.NativeMethodInfoPtr_GetStatDescription = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StatType>.NativeClassPtr, false, "GetStatDescription", "System.String");
 		// The constructor is bound by metadata token, which is tied to the exact build of the game
 		// assembly.
 		StatType.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatType>.NativeClassPtr, 100666776);
@@ -296,6 +297,13 @@ public class StatType : ScriptableObject
 	}
 
 	
+	public unsafe string GetStatDescription()
+	{
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(StatType.NativeMethodInfoPtr_GetStatDescription, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(ret);
+	}
+
 	public unsafe LocalizedString simpleName
 	{
 		get
@@ -352,6 +360,8 @@ public class StatType : ScriptableObject
 
 	
 	private static readonly IntPtr NativeFieldInfoPtr_simpleName;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetStatDescription;
 
 	
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

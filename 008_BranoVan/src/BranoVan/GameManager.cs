@@ -14,6 +14,8 @@ public class GameManager : MonoBehaviour
 
 	private static readonly nint NativeFieldInfoPtr_actionIsPaused;
 
+	private static readonly nint NativeFieldInfoPtr_audioMixerController;
+
 	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
 
 	private static readonly nint NativeMethodInfoPtr_ActionPaused_Public_Boolean_0;
@@ -64,6 +66,15 @@ public class GameManager : MonoBehaviour
 		set
 		{
 			*(bool*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionIsPaused)) = value;
+		}
+	}
+
+	public unsafe AudioController audioMixerController
+	{
+		get
+		{
+			nint value = *(nint*)((byte*)(nint)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioMixerController));
+			return value == 0 ? null : new AudioController(value);
 		}
 	}
 
@@ -141,6 +152,7 @@ public class GameManager : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
 		NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "instance");
 		NativeFieldInfoPtr_actionIsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "actionIsPaused");
+		NativeFieldInfoPtr_audioMixerController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "audioMixerController");
 		// All tokens are tied to one game build. A wrong token binds an unrelated method without
 		// any error here.
 		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameManager>.NativeClassPtr, 100672774);

@@ -25,6 +25,11 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var item in collection.Items()) Add(item);
         }
 
+        public List(T[] items) : this()
+        {
+            foreach (var item in items) Add(item);
+        }
+
         internal System.Collections.Generic.List<T> Items => ManagedState.Of(Pointer, () => new System.Collections.Generic.List<T>());
 
         public int Count => Items.Count;
