@@ -8,6 +8,7 @@ using UnityEngine;
 public class GUIDReferenceable : ScriptableObject
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor;
+    private static readonly IntPtr NativeFieldInfoPtr_persistenceGUID;
 
     private static readonly nint NativeFieldInfoPtr_guid;
 
@@ -24,6 +25,7 @@ public class GUIDReferenceable : ScriptableObject
         // The game's metadata tokens for this class are not known here, so its methods are found by name.
         NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, false, ".ctor", "System.Void");
         NativeFieldInfoPtr_guid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, "guid");
+        NativeFieldInfoPtr_persistenceGUID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GUIDReferenceable>.NativeClassPtr, "persistenceGUID");
     }
 
     public GUIDReferenceable(IntPtr pointer)
@@ -39,5 +41,12 @@ public class GUIDReferenceable : ScriptableObject
     {
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>The GUID the asset is saved under.</summary>
+    public unsafe string persistenceGUID
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persistenceGUID)));
+        set => *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_persistenceGUID)) = IL2CPP.ManagedStringToIl2Cpp(value);
     }
 }

@@ -56,7 +56,7 @@ public class PhotographItem : TreasureItem
         roomCard = Service.Game.World.AllRoomCards.ToArray().First(r => r.persistenceGUID == photographSaveState.roomCardGUID);
         // Each saved GUID must match a monster in the world, or First throws; order follows the
         // saved list.
-        monstersVisible = new Il2CppSystem.Collections.Generic.List<MonsterCard>(photographSaveState.monstersVisible.ToArray().Select(m => Service.Game.World.AllMonsters.ToArray().First(mm => m == mm.GUID)).ToArray());
+        monstersVisible = new Il2CppSystem.Collections.Generic.List<MonsterCard>(photographSaveState.monstersVisible.ToArray().Select(m => Service.Game.World.AllMonsters.ToArray().First(mm => m == mm.guid)).ToArray());
         playerTeamCount = photographSaveState.playerTeamCount;
         monsterTeamCount = photographSaveState.monsterTeamCount;
         spiritsCaptured = photographSaveState.spiritsCaptured;
