@@ -12,6 +12,21 @@ namespace UnityEngine
             Il2CppClassPointerStore<Matrix4x4>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Matrix4x4");
         }
 
+        /// <summary>Element by flat index in storage order, column by column (m00, m10, m20, m30, m01, ...).</summary>
+        public unsafe float this[int index]
+        {
+            get
+            {
+                if ((uint)index >= 16) throw new System.IndexOutOfRangeException("Invalid matrix index!");
+                fixed (float* p = &m00) return p[index];
+            }
+            set
+            {
+                if ((uint)index >= 16) throw new System.IndexOutOfRangeException("Invalid matrix index!");
+                fixed (float* p = &m00) p[index] = value;
+            }
+        }
+
         /// <summary>Translation, rotation and scale in one matrix (columns are the scaled rotated axes).</summary>
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
         {
