@@ -106,7 +106,7 @@ namespace Tests.Part008
             hand.transform.SetParent(body.transform);
             var target = hand.AddComponent<ActionRunner>();
             target.enabled = false;
-            var other = body.AddComponent<UnityEngine.UI.Image>();
+            var other = hand.AddComponent<UnityEngine.UI.Image>();
             other.enabled = false;
             var attachment = new AvatarAttachment(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AvatarAttachment")))
             {
