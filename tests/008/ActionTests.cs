@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Xunit;
 
@@ -144,7 +145,7 @@ namespace Tests.Part008
             });
             var condition = new AIConditionBase();
             var action = new AsPlayerConditionAction { condition = condition, trueAction = new ActionBase(), falseAction = new ActionBase() };
-            var animEvent = new AvatarAnimationEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AvatarAnimationEvent>.NativeClassPtr));
+            var animEvent = new AvatarAnimationEvent(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AvatarAnimationEvent")));
 
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
             SetBool(condition.Pointer, IL2CPP.GetIl2CppField(conditionClass, "condition"), true);
@@ -195,7 +196,8 @@ namespace Tests.Part008
             var aiClass = Il2CppClassPointerStore<AIState>.NativeClassPtr;
             var triggerClass = Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr;
             var statusClass = Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr;
-            var brain = new GameObject("Monster").AddComponent<SimulationBrainComponent>();
+            var brain = new SimulationBrainComponent(ClassInjector.DerivedConstructorPointer<SimulationBrainComponent>());
+            ClassInjector.DerivedConstructorBody(brain);
             brain.urgeState = new UrgeState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UrgeState>.NativeClassPtr)) { urgeRating = 0.8f };
             NativeHost.SetBody(IL2CPP.GetIl2CppMethod(aiClass, false, "get_SimulationBrain", "SimulationBrainComponent"), call => brain.Pointer);
             bool? enabled = null;
