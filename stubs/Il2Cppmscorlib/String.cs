@@ -12,5 +12,7 @@ namespace Il2CppSystem
         }
 
         public String(IntPtr pointer) : base(pointer) { }
+
+        public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
     }
 }

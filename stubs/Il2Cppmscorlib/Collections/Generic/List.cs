@@ -25,7 +25,7 @@ namespace Il2CppSystem.Collections.Generic
             foreach (var item in collection.Items()) Add(item);
         }
 
-        public List(T[] items) : this()
+        public List(System.Collections.Generic.IEnumerable<T> items) : this()
         {
             foreach (var item in items) Add(item);
         }
