@@ -64,6 +64,11 @@ public partial class LocalizedString : Il2CppSystem.Object
     public LocalizedString(string inKey, params string[] args) : this(inKey, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(args))
     {
     }
+
+    /// <summary>
+    /// A plain string stands for the LocalizedString of that key, with no arguments.
+    /// </summary>
+    public static implicit operator LocalizedString(string inKey) => new LocalizedString(inKey);
     
     /// <summary>
     /// Allocates a native LocalizedString and runs its native (LocalizedString, string[])

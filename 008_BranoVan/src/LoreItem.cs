@@ -420,6 +420,14 @@ public class LoreItem : Item
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly nint NativeFieldInfoPtr_rawDescription;
+
+	public unsafe string rawDescription
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rawDescription)));
+		set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rawDescription), IL2CPP.ManagedStringToIl2Cpp(value)); }
+	}
+
 	static LoreItem()
 	{
 		// Everything below depends on this class pointer. If the assembly or class name does not
@@ -462,6 +470,7 @@ public class LoreItem : Item
 		LoreItem.NativeMethodInfoPtr_GetDynamicSaveData_Public_Virtual_Object_SaveStyle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoreItem>.NativeClassPtr, 100668822);
 		LoreItem.NativeMethodInfoPtr_SetDynamicSaveData_Public_Virtual_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoreItem>.NativeClassPtr, 100668823);
 		LoreItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LoreItem>.NativeClassPtr, 100668824);
+		NativeFieldInfoPtr_rawDescription = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoreItem>.NativeClassPtr, "rawDescription");
 	}
 
 	/// <summary>

@@ -293,22 +293,6 @@ public class MonsterInstance : MansionSimulationObject
 		}
 	}
 
-	private static readonly nint NativeFieldInfoPtr_currentRoom;
-
-	public unsafe RoomInstance currentRoom
-	{
-		get
-		{
-			nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoom));
-			return (value == (nint)0) ? null : new RoomInstance(value);
-		}
-		set
-		{
-			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoom), IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
-
 	static MonsterInstance()
 	{
 		Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "MonsterInstance");
@@ -335,7 +319,6 @@ public class MonsterInstance : MansionSimulationObject
 		NativeFieldInfoPtr_parentObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "parentObject");
 		NativeFieldInfoPtr_localRooms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "localRooms");
 		NativeFieldInfoPtr_cluster = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "cluster");
-		NativeFieldInfoPtr_currentRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonsterInstance>.NativeClassPtr, "currentRoom");
 	}
 
 	/// <summary>
