@@ -7,6 +7,14 @@ namespace BranoVan
     /// </summary>
     public class HHAreaCard : ProceduralCard
     {
+        static HHAreaCard()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<HHAreaCard>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "BranoVan", "HHAreaCard");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HHAreaCard>.NativeClassPtr);
+        }
+
+        public HHAreaCard(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Candidate styles for child rooms; each choice carries its own rarity and restrictions.
         /// </summary>

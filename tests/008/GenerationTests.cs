@@ -1,0 +1,206 @@
+extern alias Game;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
+using Xunit;
+
+namespace Tests.Part008
+{
+    using Clumps = Game::Clumpulizer<Game::BranoVan.HHAreaCard, Game::BranoVan.HHAreaCardEntry, Game::BranoVan.HHAreaCardDeckPreset, Game::BranoVan.HHAreaCardDeck, Game::BranoVan.HHAreaCardDeckSet, AreaDatabase>;
+
+    /// <summary>The game has no database of area cards; this closes the abstract database over them.</summary>
+    internal sealed class AreaDatabase : Game::ProceduralDatabase<Game::BranoVan.HHAreaCard, Game::BranoVan.HHAreaCardEntry, Game::BranoVan.HHAreaCardDeckPreset>
+    {
+        public AreaDatabase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::GUIDDatabase<Game::BranoVan.HHAreaCard>>.NativeClassPtr)) { }
+    }
+
+    public class GenerationTests
+    {
+        private static T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static unsafe Game::BranoVan.HHAreaCardEntry Entry(Game::BranoVan.HHAreaCard card)
+        {
+            var entry = Native<Game::BranoVan.HHAreaCardEntry>();
+            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>.NativeClassPtr, "card");
+            *(IntPtr*)(entry.Pointer + IL2CPP.il2cpp_field_get_offset(field)) = IL2CPP.Il2CppObjectBaseToPtr(card);
+            return entry;
+        }
+
+        private static Game::BranoVan.HHAreaCardDeck Deck(Game::CardType type, Game::ClumpPlacementAffinity affinity, int cards, Sprite icon = null, float value = 0f)
+        {
+            var deck = Native<Game::BranoVan.HHAreaCardDeck>();
+            deck.cardType = type;
+            deck.placementAffinity = affinity;
+            deck.cards = new Il2CppReferenceArray<Game::BranoVan.HHAreaCardEntry>(Enumerable.Range(0, cards).Select(_ => Entry(Native<Game::BranoVan.HHAreaCard>())).ToArray());
+            deck.presetData = Native<Game::BranoVan.HHAreaCardDeckPreset>();
+            deck.presetData.cardIcon = icon;
+            deck.presetData.generatedValue = value;
+            return deck;
+        }
+
+        private static Game::ProceduralDropTable DropTable(int entries)
+        {
+            var table = new Game::ProceduralDropTable();
+            table.dataEntries = new Il2CppSystem.Collections.Generic.List<Game::IProceduralDropTableEntry>();
+            for (int i = 0; i < entries; i++) table.dataEntries.Add(Native<Game::IProceduralDropTableEntry>());
+            return table;
+        }
+
+        private static Game::BranoVan.HHAreaCardEntry GenParams(Sprite icon, Game::ProceduralDropTable table, params float[] targets)
+        {
+            var entry = new Game::BranoVan.HHAreaCardEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::BranoVan.HHAreaCardEntry>.NativeClassPtr)) { cardIcon = icon, dropTable = table };
+            entry.deckPresets = new Il2CppReferenceArray<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>>(targets.Select(t =>
+            {
+                var preset = Native<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>>();
+                preset.targetGeneratedValue = t;
+                return preset;
+            }).ToArray());
+            return entry;
+        }
+
+        private static IntPtr[] Pointers(IEnumerable<Game::BranoVan.HHAreaCard> cards) => cards.Select(c => c.Pointer).ToArray();
+
+        [Fact]
+        public void ClumpulizerClumpsDecksByAffinityAndCapsGeneratedDecksAt24()
+        {
+            var icon = Native<Sprite>();
+            var table = DropTable(2);
+            var database = new AreaDatabase();
+            database.cardProcGenParams.Add(GenParams(Native<Sprite>(), table, 0.5f));
+            database.cardProcGenParams.Add(GenParams(icon, table, 0.2f, 0.9f));
+            var fixedDeck = Deck(Game::CardType.Pack3, Game::ClumpPlacementAffinity.Mushroom, 2);
+            var generated = Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Computer, 30, icon, 0.8f);
+            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
+            set.decks = new List<Game::BranoVan.HHAreaCardDeck> { fixedDeck, generated, null };
+            var clumpulizer = new Clumps();
+
+            clumpulizer.FormClumps(new Game::Rand(), set, database, table);
+            clumpulizer.ProcessClumpsToCards(new Game::Rand());
+
+            Assert.Equal(new[] { 2 }, clumpulizer.GetErrorDeckIndices());
+            Assert.Equal(new[] { Game::ClumpPlacementAffinity.Mushroom, Game::ClumpPlacementAffinity.Computer }, clumpulizer.clumps.Select(c => c.affinity));
+            Assert.Equal(fixedDeck.cards.Select(e => e.card.Pointer), Pointers(clumpulizer.clumps[0].cards));
+            Assert.Equal(generated.cards.Take(24).Select(e => e.card.Pointer), Pointers(clumpulizer.clumps[1].cards));
+            // Computer clumps go out first, then Mushroom ones.
+            Assert.Equal(Pointers(clumpulizer.clumps[1].cards.Concat(clumpulizer.clumps[0].cards)), Pointers(clumpulizer.outCards.Select(p => p.Value)));
+        }
+
+        [Fact]
+        public void ClumpulizerErrorsOnlyTheDecksItCannotPlace()
+        {
+            var table = DropTable(1);
+            var database = new AreaDatabase();
+            database.cardProcGenParams.Add(GenParams(Native<Sprite>(), table, 0.5f));
+            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
+            set.decks = new List<Game::BranoVan.HHAreaCardDeck> { Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Normal, 3, Native<Sprite>()), Deck(Game::CardType.Pack1, Game::ClumpPlacementAffinity.Hero, 0) };
+
+            // No entry of the database has the deck's icon: -3; a deck with no cards: its index.
+            var clumpulizer = new Clumps();
+            clumpulizer.FormClumps(new Game::Rand(), set, database, table);
+            Assert.Equal(new[] { -3, 1 }, clumpulizer.GetErrorDeckIndices());
+
+            // Without a database only the generated deck fails (-2); an empty drop table ends the call.
+            clumpulizer = new Clumps();
+            clumpulizer.FormClumps(new Game::Rand(), set, null, table);
+            clumpulizer.FormClumps(new Game::Rand(), set, database, DropTable(0));
+            Assert.Equal(new[] { -2, 1, -88888 }, clumpulizer.GetErrorDeckIndices());
+            Assert.Empty(clumpulizer.clumps);
+        }
+
+        [Fact]
+        public void ClumpulizerMergesHeroClumpsBetweenFourAndTwelveCards()
+        {
+            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
+            set.decks = new[] { 2, 2, 3, 5, 11 }.Select(n => Deck(Game::CardType.Pack2, Game::ClumpPlacementAffinity.Hero, n)).ToList();
+            var clumpulizer = new Clumps();
+
+            clumpulizer.FormClumps(new Game::Rand(), set, null, DropTable(1));
+            clumpulizer.ProcessClumpsToCards(new Game::Rand());
+
+            // 2+2 reach four; 3+5 stay within twelve; 11 would pass twelve, so it stands alone.
+            var groups = clumpulizer.outCards.GroupBy(p => p.Key).Select(g => g.Count());
+            Assert.Equal(new[] { 4, 8, 11 }, groups);
+        }
+
+        [Fact]
+        public unsafe void AllCardsResolvesEachGuidAndDropsUnreleasedPrefixes()
+        {
+            var database = new AreaDatabase();
+            var byGuid = new Dictionary<string, Game::BranoVan.HHAreaCard>();
+            database.cards = new Il2CppSystem.Collections.Generic.List<Game::GUIDDatabaseBase.CardGUID>();
+            foreach (var (guid, title) in new[] { ("a", "Chair"), ("b", "WIP_Throne"), ("c", "Lamp") })
+            {
+                byGuid[guid] = new Game::BranoVan.HHAreaCard(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::BranoVan.HHAreaCard>.NativeClassPtr)) { title = title };
+                var cardGuid = Native<Game::GUIDDatabaseBase.CardGUID>();
+                cardGuid.guid = guid;
+                database.cards.Add(cardGuid);
+            }
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Game::GUIDDatabase<Game::BranoVan.HHAreaCard>>.NativeClassPtr, 100669378),
+                call => byGuid[call.String(0)].Pointer);
+            database.unreleased_prefixes.Add("WIP_");
+
+            Assert.Equal(new[] { "Chair", "Lamp" }, database.AllCards().Select(c => c.title));
+        }
+
+        [Fact]
+        public unsafe void DropTableDrawHandsTheNativeDrawItsArgumentsAndWrapsWhatItReturns()
+        {
+            var table = new Game::ProceduralDropTable();
+            var rand = new Game::Rand();
+            var tags = new Game::ProceduralTagSet();
+            var entries = DropTable(3).dataEntries;
+            (IntPtr rand, IntPtr tags, int count) seen = default;
+            int pick = 1;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Game::ProceduralDropTable>.NativeClassPtr, 100669409), call =>
+            {
+                if (pick < 0) throw new InvalidOperationException("empty table");
+                var droppables = new Il2CppSystem.Collections.Generic.List<Game::IProceduralDropTableEntry>(call.Arg(2));
+                seen = (call.Arg(0), call.Arg(1), droppables.Count);
+                return pick < droppables.Count ? droppables[pick].Pointer : IntPtr.Zero;
+            });
+            var droppablesArg = entries.Cast<Il2CppSystem.Collections.Generic.IEnumerable<Game::IProceduralDropTableEntry>>();
+
+            Assert.Equal(entries[1].Pointer, table.Draw(rand, tags, droppablesArg).Pointer);
+            Assert.Equal((rand.Pointer, tags.Pointer, 3), seen);
+            pick = 5;
+            Assert.Null(table.Draw(rand, tags, droppablesArg));
+            pick = -1;
+            Assert.Contains("empty table", Assert.ThrowsAny<Exception>(() => table.Draw(rand, tags, droppablesArg)).Message);
+        }
+
+        [Fact]
+        public void ScrollingBackgroundPlacesTheNextPieceAtTheRightEdgeAndChainsItsTags()
+        {
+            EngineLoop.Reset();
+            var levelGenerator = new GameObject("Level").AddComponent<Game::ProceduralLevelGenerator>();
+            levelGenerator.currentTagSet = new Game::ProceduralTagSet { distanceBasedOnRarity = 100f };
+            Game::ProceduralLevelGenerator.instance = levelGenerator;
+            Game::ResourceBalance.instance = new GameObject("Balance").AddComponent<Game::ResourceBalance>();
+            var chained = new List<(IntPtr obj, IntPtr tags)>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Game::ResourceBalance>.NativeClassPtr, false, "DoTagChain", "System.Void"),
+                call => { chained.Add((call.Arg(0), call.Arg(1))); return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Game::RandomSinRunner>.NativeClassPtr, false, "Do", "System.Single"),
+                call => NativeHost.Box(0f));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "GeneralHelpers"), false, "WithY", "UnityEngine.Vector3"),
+                call => NativeHost.Box(new Vector3(call.Value<Vector3>(0).x, call.Value<float>(1), call.Value<Vector3>(0).z)));
+            var variant = new Game::ScrollingBackgroundController.BackgroundPrefabVariantEntry { variantPrefab = new GameObject("Hill"), width = 10f };
+            var controller = new GameObject("Background").AddComponent<Game::ScrollingBackgroundController>();
+            controller.entries.Add(new Game::ScrollingBackgroundController.BackgroundEntry { variants = new List<Game::ScrollingBackgroundController.BackgroundPrefabVariantEntry> { variant } });
+            controller.instances.Add(new Game::ScrollingBackgroundController.BackgroundInstance { variant = variant, liveObject = new GameObject("First"), left = -30f, right = 10f });
+
+            EngineLoop.Step();
+
+            var placed = controller.instances.Last();
+            Assert.Equal(2, controller.instances.Count);
+            Assert.Equal((10f, 20f), (placed.left, placed.right));
+            Assert.Equal(1, controller.currentEntry);
+            Assert.Equal(controller.transform, placed.liveObject.transform.parent);
+            Assert.Equal(new[] { (placed.liveObject.Pointer, levelGenerator.currentTagSet.Pointer) }, chained);
+            Game::ProceduralLevelGenerator.instance = null;
+            Game::ResourceBalance.instance = null;
+        }
+    }
+}
