@@ -195,7 +195,7 @@ namespace Tests.Part008
             var aiClass = Il2CppClassPointerStore<AIState>.NativeClassPtr;
             var triggerClass = Il2CppClassPointerStore<AvatarTrigger>.NativeClassPtr;
             var statusClass = Il2CppClassPointerStore<IAvatarTriggerStatus>.NativeClassPtr;
-            var brain = new GameObject("Monster").AddComponent<SimulationBrainComponent>();
+            var brain = new SimulationBrainComponent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UpdateableSimulationBehaviour>.NativeClassPtr));
             brain.urgeState = new UrgeState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UrgeState>.NativeClassPtr)) { urgeRating = 0.8f };
             NativeHost.SetBody(IL2CPP.GetIl2CppMethod(aiClass, false, "get_SimulationBrain", "SimulationBrainComponent"), call => brain.Pointer);
             bool? enabled = null;
