@@ -41,5 +41,41 @@ namespace Tests.Part008
             Assert.Equal("UI/Title", AssetManager.ConvertToResourcesPath("Assets/Resources/UI/Title"));
             Assert.Contains("not under Resources", Assert.ThrowsAny<Exception>(() => AssetManager.ConvertToResourcesPath("Assets/UI/Title")).Message);
         }
+    
+        [Fact]
+        public void TutorialSequenceIteratorRunsNativelyOverTheManagersFieldsAsACoroutine()
+        {
+            EngineLoop.Reset();
+            var manager = new GameObject("TutorialManager").AddComponent<TutorialManager>();
+            manager.capabilityLevel = TutorialManager.Capabilities.Move;
+            var sequence = new TutorialSequence(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TutorialSequence>.NativeClassPtr));
+            var machineClass = Il2CppClassPointerStore<TutorialManager._PlaySequence_d__43>.NativeClassPtr;
+            var machine = new TutorialManager._PlaySequence_d__43(IL2CPP.il2cpp_object_new(machineClass)) { __4__this = manager, sequence = sequence };
+
+            // The host's PlaySequence step reads the manager and sequence that managed code set,
+            // widens the player's capabilities one step and stops after three steps.
+            var sequencesSeen = new System.Collections.Generic.List<IntPtr>();
+            NativeBody moveNext = call =>
+            {
+                var step = new TutorialManager._PlaySequence_d__43(call.Self);
+                sequencesSeen.Add(step.sequence.Pointer);
+                if (step.__1__state == 3) return NativeHost.Box(false);
+                step.__1__state++;
+                step.__4__this.capabilityLevel++;
+                return NativeHost.Box(true);
+            };
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(machineClass, 100673494), moveNext);
+            NativeHost.SetBody(NativeHost.Method(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr, "MoveNext").Handle, machineClass, moveNext);
+
+            Assert.True(machine.MoveNext());
+            Assert.Equal(TutorialManager.Capabilities.Interact, manager.capabilityLevel);
+            manager.StartCoroutine(new Il2CppSystem.Collections.IEnumerator(machine.Pointer));
+            EngineLoop.Step(5);
+
+            Assert.Equal(TutorialManager.Capabilities.Peek, manager.capabilityLevel);
+            Assert.Equal(3, machine.__1__state);
+            Assert.All(sequencesSeen, p => Assert.Equal(sequence.Pointer, p));
+            Assert.Equal(4, sequencesSeen.Count);
+        }
     }
 }
