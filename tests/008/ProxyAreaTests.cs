@@ -77,5 +77,79 @@ namespace Tests.Part008
             Assert.All(sequencesSeen, p => Assert.Equal(sequence.Pointer, p));
             Assert.Equal(4, sequencesSeen.Count);
         }
+    
+        [Fact]
+        public void GameScenarioManagerVersionParseCrossesAsStringInIntOutAndNativeFailuresSurface()
+        {
+            var parse = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameScenarioManager>.NativeClassPtr, 100672806);
+            NativeHost.SetBody(parse, call =>
+            {
+                var parts = call.String(0).Split(' ')[^1].Split('.');
+                if (parts.Length != 3) throw new FormatException("not major.minor.patch");
+                return NativeHost.Box(int.Parse(parts[0]) * 10000 + int.Parse(parts[1]) * 100 + int.Parse(parts[2]));
+            });
+
+            Assert.Equal(10402, GameScenarioManager.ApplicationVersionStringToVersionInteger("Build 1.4.2"));
+            Assert.Contains("major.minor.patch", Assert.Throws<Il2CppException>(() => GameScenarioManager.ApplicationVersionStringToVersionInteger("1.4")).Message);
+        }
+
+        [Fact]
+        public void MusicManagerWakesAndUpdatesNativelyAndHandsOnTheMusicToPlay()
+        {
+            EngineLoop.Reset();
+            var klass = Il2CppClassPointerStore<MusicManager>.NativeClassPtr;
+            int woken = 0, updates = 0;
+            IntPtr playing = IntPtr.Zero;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664336), call => { woken++; return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664342), call => { updates++; return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664338), call => { playing = call.Arg(0); return IntPtr.Zero; });
+
+            var music = new GameObject("MusicManager").AddComponent<MusicManager>();
+            var track = new MusicReference(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MusicReference>.NativeClassPtr));
+            music.PlayMusic(track);
+            EngineLoop.Step(2);
+
+            Assert.Equal(1, woken);
+            Assert.Equal(2, updates);
+            Assert.Equal(track.Pointer, playing);
+            UnityEngine.Object.Destroy(music.gameObject);
+            EngineLoop.Step(1);
+        }
+
+        [Fact]
+        public void MainCameraControllerReadsItsScaleFromTheHostAndHandsItRooms()
+        {
+            EngineLoop.Reset();
+            var klass = Il2CppClassPointerStore<MainCameraController>.NativeClassPtr;
+            IntPtr awokenSelf = IntPtr.Zero, room = IntPtr.Zero;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100668365), call => { awokenSelf = call.Self; return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100668369), call => NativeHost.Box(0.75f));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100668386), call => { room = call.Arg(0); return IntPtr.Zero; });
+
+            var camera = new GameObject("MainCamera").AddComponent<MainCameraController>();
+            var live = new LiveRoomInstance(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr));
+            camera.RecomputeFixedModeTiles(live);
+
+            Assert.Equal(camera.Pointer, awokenSelf);
+            Assert.Equal(0.75f, camera.GetResolutionScale());
+            Assert.Equal(live.Pointer, room);
+            UnityEngine.Object.Destroy(camera.gameObject);
+            EngineLoop.Step(1);
+        }
+
+        [Fact]
+        public void TitleScreenLinksRunTheHostsOpenerOnTheControllerAndItsFailuresSurface()
+        {
+            var klass = Il2CppClassPointerStore<TitleScreenUIController>.NativeClassPtr;
+            var opened = new System.Collections.Generic.List<(string, IntPtr)>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100674446), call => { opened.Add(("support", call.Self)); return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100674447), call => throw new InvalidOperationException("no browser"));
+
+            var title = new TitleScreenUIController(IL2CPP.il2cpp_object_new(klass));
+            title.OpenSupport();
+
+            Assert.Equal(new[] { ("support", title.Pointer) }, opened);
+            Assert.Contains("no browser", Assert.Throws<Il2CppException>(() => title.OpenDiscord()).Message);
+        }
     }
 }
