@@ -417,6 +417,38 @@ public class DoorInstance : FurnitureInstance
 
     private static readonly IntPtr NativeMethodInfoPtr_IsLocked_Public_Boolean_0;
 
+    private static readonly IntPtr NativeFieldInfoPtr_floor1Data;
+
+    private static readonly IntPtr NativeFieldInfoPtr_floor2Data;
+
+    private static readonly IntPtr NativeFieldInfoPtr_visualPosition;
+
+    private static readonly IntPtr NativeFieldInfoPtr_directionType;
+
+    public unsafe DoorFloorData floor1Data
+    {
+        get { IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor1Data)); return p == IntPtr.Zero ? null : new DoorFloorData(p); }
+        set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor1Data), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public unsafe DoorFloorData floor2Data
+    {
+        get { IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor2Data)); return p == IntPtr.Zero ? null : new DoorFloorData(p); }
+        set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor2Data), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public unsafe UnityEngine.Vector2 visualPosition
+    {
+        get => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visualPosition));
+        set => *(UnityEngine.Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visualPosition)) = value;
+    }
+
+    public unsafe DirectionType directionType
+    {
+        get => *(DirectionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionType));
+        set => *(DirectionType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionType)) = value;
+    }
+
     static DoorInstance()
     {
         // This must run first: every field and method lookup below uses this class pointer, and
@@ -436,6 +468,10 @@ public class DoorInstance : FurnitureInstance
         NativeFieldInfoPtr_lockedForBoss = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "lockedForBoss");
         NativeFieldInfoPtr_openByDefault = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "openByDefault");
         NativeFieldInfoPtr_activeUsers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "activeUsers");
+        NativeFieldInfoPtr_floor1Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "floor1Data");
+        NativeFieldInfoPtr_floor2Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "floor2Data");
+        NativeFieldInfoPtr_visualPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "visualPosition");
+        NativeFieldInfoPtr_directionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, "directionType");
         // Methods are found by metadata token, not by name. A token only fits the exact game build
         // these bindings were made for.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DoorInstance>.NativeClassPtr, 100669461);

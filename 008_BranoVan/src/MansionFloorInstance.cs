@@ -15,6 +15,8 @@ public class MansionFloorInstance : Il2CppSystem.Object
 {
     static readonly IntPtr NativeFieldInfoPtr_sourceFloor;
     static readonly IntPtr NativeFieldInfoPtr_areas;
+    static readonly IntPtr NativeFieldInfoPtr_roomInstances;
+    static readonly IntPtr NativeFieldInfoPtr_level;
     static readonly IntPtr NativeMethodInfoPtr_QueryFurniture_Public_Boolean_FurnitureCallback_0;
     static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -46,6 +48,8 @@ public class MansionFloorInstance : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr);
         MansionFloorInstance.NativeFieldInfoPtr_sourceFloor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, "sourceFloor");
         MansionFloorInstance.NativeFieldInfoPtr_areas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, "areas");
+        MansionFloorInstance.NativeFieldInfoPtr_roomInstances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, "roomInstances");
+        MansionFloorInstance.NativeFieldInfoPtr_level = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, "level");
         MansionFloorInstance.NativeMethodInfoPtr_QueryFurniture_Public_Boolean_FurnitureCallback_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, 100669201);
         MansionFloorInstance.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionFloorInstance>.NativeClassPtr, 100669202);
     }
@@ -100,5 +104,17 @@ public class MansionFloorInstance : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MansionFloorInstance.NativeFieldInfoPtr_areas)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<RoomInstance> roomInstances
+    {
+        get { IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomInstances)); return p == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<RoomInstance>(p); }
+        set { IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roomInstances), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public unsafe int level
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_level)) = value;
     }
 }

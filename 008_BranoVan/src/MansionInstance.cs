@@ -185,6 +185,32 @@ public class MansionInstance : Il2CppSystem.Object
 		return (intPtr == IntPtr.Zero) ? null : new MansionAreaInstance(intPtr);
 	}
 
+	public unsafe MansionData GetMansionData()
+	{
+		IntPtr value = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MansionInstance.NativeMethodInfoPtr_GetMansionData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+		return (intPtr == IntPtr.Zero) ? null : new MansionData(intPtr);
+	}
+
+	public unsafe int GetMansionFloorIndex()
+	{
+		IntPtr value = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MansionInstance.NativeMethodInfoPtr_GetMansionFloorIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<MonsterInstance> GetActiveMonstersInLevel(int level)
+	{
+		IntPtr value = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&level);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MansionInstance.NativeMethodInfoPtr_GetActiveMonstersInLevel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+		Il2CppException.RaiseExceptionIfNecessary(value);
+		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<MonsterInstance>(intPtr);
+	}
+
     /// <summary>
     /// This wraps an existing native object. Nothing is allocated and the pointer is not checked
     /// here, so a bad pointer only surfaces on first use.
@@ -246,6 +272,9 @@ public class MansionInstance : Il2CppSystem.Object
         MansionInstance.NativeMethodInfoPtr_FindInstance_Public_MansionAreaInstance_MansionArea_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, 100669237U);
         MansionInstance.NativeMethodInfoPtr_DistantAudioMansionSpacePosition_Public_Vector3_RoomInstance_RoomInstance_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, 100669238U);
         MansionInstance.NativeMethodInfoPtr_ComputeNextPathDestination_Public_MansionDestination_MansionDestination_MansionDestination_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, 100669239U);
+        MansionInstance.NativeMethodInfoPtr_GetMansionData = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, false, "GetMansionData", "MansionData");
+        MansionInstance.NativeMethodInfoPtr_GetMansionFloorIndex = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, false, "GetMansionFloorIndex", "System.Int32");
+        MansionInstance.NativeMethodInfoPtr_GetActiveMonstersInLevel = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, false, "GetActiveMonstersInLevel", "System.Collections.Generic.List<MonsterInstance>", "System.Int32");
     }
 
     /// <summary>
@@ -411,6 +440,12 @@ public class MansionInstance : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_FindRoomWithCard_Public_RoomInstance_RoomCard_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_FindInstance_Public_MansionAreaInstance_MansionArea_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMansionData;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMansionFloorIndex;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetActiveMonstersInLevel;
 
     private static readonly IntPtr NativeMethodInfoPtr_DistantAudioMansionSpacePosition_Public_Vector3_RoomInstance_RoomInstance_Single_0;
 

@@ -89,7 +89,7 @@ public class MapDisplayComponent : MonoBehaviour
         MapRoomDisplayComponent component2 = component.gameObject.GetComponent<MapRoomDisplayComponent>();
         component2.roomInst = null;
         component2.floorMode = floorMode;
-        component.gameObject.GetComponent<DoorMapDisplayComponent>().doorInstance = door;
+        component.gameObject.GetComponent<DoorMapDisplayComponent>().door = door;
         MapToRect(component, x, y, childHeight, childWidth);
         doors.Add(door, component.gameObject.GetComponent<DoorMapDisplayComponent>());
     }
@@ -109,7 +109,7 @@ public class MapDisplayComponent : MonoBehaviour
                 child = roomInstance,
                 door = null
             });
-            if (!roomInstance.room.IsInGeneratedFloor(mansion.GetMansionData(), floor.level))
+            if (!roomInstance.config.roomCard.IsInGeneratedFloor(mansion.GetMansionData(), floor.level))
             {
                 continue;
             }
@@ -246,7 +246,7 @@ public class MapDisplayComponent : MonoBehaviour
     private void Refresh(MansionInstance mansion, int maxFloor = 0)
     {
         ClearMap();
-        List<MansionFloorInstance> generatedFloorInstances = mansion.GetMansionData().GetGeneratedFloorInstances();
+        Il2CppSystem.Collections.Generic.List<MansionFloorInstance> generatedFloorInstances = mansion.GetMansionData().GetGeneratedFloorInstances();
         int mansionFloorIndex = mansion.GetMansionFloorIndex();
         currentFloor = mansionFloorIndex;
         // A maxFloor of 0 means all generated floors, so drawing only floor 0 cannot be asked for.
@@ -279,7 +279,7 @@ public class MapDisplayComponent : MonoBehaviour
         return new Vector2(x, (room.floor == 0) ? 0f : (-1f));
     }
 
-    public static List<FlagInfo> GetFlagInfoForRoom(RoomInstance room)
+    public static Il2CppSystem.Collections.Generic.List<FlagInfo> GetFlagInfoForRoom(RoomInstance room)
     {
         return room.container.flagInfos;
     }
@@ -292,7 +292,7 @@ public class MapDisplayComponent : MonoBehaviour
 
     protected void RefreshDoor(DoorInstance doorInstance)
     {
-        doors[doorInstance].Refresh();
+        doors[doorInstance].RefreshState();
     }
 
     protected void RefreshMansionState()
@@ -312,7 +312,7 @@ public class MapDisplayComponent : MonoBehaviour
 
     protected void UpdateMonsterIcons(ref Vector2 offset, ref RoomInstance playerRoom, ref RoomInstance previousPlayerRoom)
     {
-        List<MonsterInstance> activeMonstersInLevel = MansionController.instance.mansion.GetActiveMonstersInLevel(playerRoom.floor);
+        Il2CppSystem.Collections.Generic.List<MonsterInstance> activeMonstersInLevel = MansionController.instance.mansion.GetActiveMonstersInLevel(playerRoom.floor);
         // A new icon is only created here, not shown or hidden until the next call. Icons for
         // monsters that are no longer active are never removed.
         for (int num = activeMonstersInLevel.Count - 1; num >= 0; num--)
@@ -324,11 +324,11 @@ public class MapDisplayComponent : MonoBehaviour
                 monsterObj.transform.SetParent(base.transform, worldPositionStays: false);
                 monsterObj.transform.localScale = new Vector3(1f, 1f, 1f);
                 MonsterIconMapDisplay component = monsterObj.GetComponent<MonsterIconMapDisplay>();
-                component.monster = monster;
+                component.simObj = monster;
                 MapToRect(monsterObj.GetComponent<RectTransform>(), 0f, 0f, childWidth * 0.75f, areaHeight * 0.75f);
                 monsterIcons.Add(monster, component);
             }
-            else if (monster.currentRoom.floor != playerRoom.floor)
+            else if (monster.room.floor != playerRoom.floor)
             {
                 monsterIcons[monster].gameObject.SetActive(value: false);
             }

@@ -112,6 +112,18 @@ public class RoomCard : ProceduralCard
 		return result;
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_IsInGeneratedFloor;
+
+	public unsafe bool IsInGeneratedFloor(MansionData mansionData, int level)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(mansionData);
+		ptr[1] = (IntPtr)(&level);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RoomCard.NativeMethodInfoPtr_IsInGeneratedFloor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 73409, XrefRangeEnd = 73427, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Validate(ValidationErrorCollector errorsOut)
@@ -178,6 +190,7 @@ public class RoomCard : ProceduralCard
 		// when the method is first called.
 		RoomCard.NativeMethodInfoPtr_PickStyle_Public_RoomStyle_ProceduralDropTable_Rand_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669448);
 		RoomCard.NativeMethodInfoPtr_GetMusic_Public_MusicReference_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669449);
+		RoomCard.NativeMethodInfoPtr_IsInGeneratedFloor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, false, "IsInGeneratedFloor", "System.Boolean", "MansionData", "System.Int32");
 		RoomCard.NativeMethodInfoPtr_Validate_Public_Virtual_Void_ValidationErrorCollector_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669450);
 		RoomCard.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, 100669451);
 		NativeFieldInfoPtr_displayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomCard>.NativeClassPtr, "displayName");

@@ -325,6 +325,28 @@ public partial class RoomInstance : Il2CppSystem.Object
         set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value)); }
     }
 
+    private static readonly nint NativeFieldInfoPtr_doorInstances;
+    private static readonly nint NativeFieldInfoPtr_floor;
+    private static readonly nint NativeFieldInfoPtr_container;
+
+    public unsafe Il2CppSystem.Collections.Generic.List<DoorInstance> doorInstances
+    {
+        get { nint p = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorInstances)); return p == 0 ? null : new Il2CppSystem.Collections.Generic.List<DoorInstance>(p); }
+        set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_doorInstances), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
+    public unsafe int floor
+    {
+        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor));
+        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_floor)) = value;
+    }
+
+    public unsafe RoomContainer container
+    {
+        get { nint p = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container)); return p == 0 ? null : new RoomContainer(p); }
+        set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+
     static RoomInstance()
     {
         // The class is located by assembly name, an empty namespace and the type name; a lookup
@@ -379,5 +401,8 @@ public partial class RoomInstance : Il2CppSystem.Object
         RoomInstance.NativeMethodInfoPtr_TeamAllowed_Public_Boolean_TeamDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669565);
         RoomInstance.NativeMethodInfoPtr_IsSafe_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669566);
         NativeFieldInfoPtr_displayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "displayName");
+        NativeFieldInfoPtr_doorInstances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "doorInstances");
+        NativeFieldInfoPtr_floor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "floor");
+        NativeFieldInfoPtr_container = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "container");
     }
 }

@@ -24,5 +24,18 @@ namespace UnityEngine
         {
             get => GetValue<Vector2>("sizeDelta");
             set => SetValue("sizeDelta", value);
-        }    }
+        }
+
+        public Vector2 anchorMin
+        {
+            get => GetValue<Vector2>("anchorMin");
+            set => SetValue("anchorMin", value);
+        }
+
+        public Vector2 anchorMax
+        {
+            get => GetValue<Vector2>("anchorMax");
+            set => SetValue("anchorMax", value);
+        }
+    }
 }
