@@ -122,5 +122,52 @@ namespace Tests.Part008
             Assert.Equal(new Vector2(-0.55f, 0f), elevator.visualPosition);
             Assert.Equal(default, other.visualPosition);
         }
-    }
+    
+        [Fact]
+        public void MapDisplayComponentMakesMonsterIconsThenShowsOnlyThoseOnThePlayersFloor()
+        {
+            EngineLoop.Reset();
+            RoomInstance RoomOn(int floor)
+            {
+                var room = New(p => new RoomInstance(p), "RoomInstance");
+                room.floor = floor;
+                return room;
+            }
+            var playerRoom = RoomOn(0);
+            var near = New(p => new MonsterInstance(p), "MonsterInstance");
+            near.room = RoomOn(0);
+            var far = New(p => new MonsterInstance(p), "MonsterInstance");
+            far.room = RoomOn(1);
+            var active = new Il2CppSystem.Collections.Generic.List<MonsterInstance>();
+            active.Add(near);
+            active.Add(far);
+            var mansion = New(p => new MansionInstance(p), "MansionInstance");
+            var controller = New(p => new MansionController(p), "MansionController");
+            controller.mansion = mansion;
+            MansionController.instance = controller;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Class("MansionInstance"), false, "GetActiveMonstersInLevel", ""),
+                call => call.Value<int>(0) == 0 ? active.Pointer : IntPtr.Zero);
+            var map = new GameObject("Map").AddComponent<MapDisplayComponent>();
+            map.monsterPrefab = Prefab<MonsterIconMapDisplay>("Monster");
+            var type = typeof(MapDisplayComponent);
+            type.GetMethod("ClearMap", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(map, null);
+            var update = type.GetMethod("UpdateMonsterIcons", BindingFlags.NonPublic | BindingFlags.Instance);
+            var args = new object[] { Vector2.zero, playerRoom, playerRoom };
+            try
+            {
+                update.Invoke(map, args);
+                Assert.Equal(2, map.monsterIcons.Count);
+                Assert.Equal(far.Pointer, map.monsterIcons[far].simObj.Pointer);
+                Assert.True(map.monsterIcons[far].gameObject.activeSelf);
+
+                update.Invoke(map, args);
+                Assert.True(map.monsterIcons[near].gameObject.activeSelf);
+                Assert.False(map.monsterIcons[far].gameObject.activeSelf);
+            }
+            finally
+            {
+                MansionController.instance = null;
+            }
+        }
+}
 }
