@@ -83,6 +83,12 @@ public class UIManager : MonoBehaviour
 	/// </summary>
 	public static UIManager instance;
 
+	/// <summary>The scene's manager registers itself when it wakes.</summary>
+	private void Awake()
+	{
+		instance = this;
+	}
+
 	private static readonly System.IntPtr NativeMethodInfoPtr_SwapToItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "UIManager"), false, "SwapToItem", "System.Void", "Item");
 
 	/// <summary>Selects the given item as the one in hand; the native UIManager does the swap.</summary>
