@@ -8,6 +8,11 @@ using UnityEngine;
 /// </summary>
 public class AvatarAnimationEvent : ScriptableObject
 {
+    static AvatarAnimationEvent()
+    {
+        Il2CppClassPointerStore<AvatarAnimationEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AvatarAnimationEvent");
+    }
+
     public AvatarAnimationEvent(IntPtr pointer) : base(pointer) { }
 
     public string Name => name;
