@@ -9,33 +9,29 @@ using Xunit;
 
 namespace Tests.Part008
 {
-    using Clumps = Game::Clumpulizer<Game::BranoVan.HHAreaCard, Game::BranoVan.HHAreaCardEntry, Game::BranoVan.HHAreaCardDeckPreset, Game::BranoVan.HHAreaCardDeck, Game::BranoVan.HHAreaCardDeckSet, AreaDatabase>;
-
-    /// <summary>The game has no database of area cards; this closes the abstract database over them.</summary>
-    internal sealed class AreaDatabase : Game::ProceduralDatabase<Game::BranoVan.HHAreaCard, Game::BranoVan.HHAreaCardEntry, Game::BranoVan.HHAreaCardDeckPreset>
-    {
-        public AreaDatabase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::GUIDDatabase<Game::BranoVan.HHAreaCard>>.NativeClassPtr)) { }
-    }
+    using Clumps = Game::Clumpulizer<Game::FurnitureCard, Game::FurnitureCardEntry, Game::FurnitureDeckPreset, Game::FurnitureCardDeck, Game::FurnitureDeckSet, Game::FurnitureDatabase>;
 
     public class GenerationTests
     {
+        private static Game::FurnitureDatabase Database() => new(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::GUIDDatabase<Game::FurnitureCard>>.NativeClassPtr));
+
         private static T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-        private static unsafe Game::BranoVan.HHAreaCardEntry Entry(Game::BranoVan.HHAreaCard card)
+        private static unsafe Game::FurnitureCardEntry Entry(Game::FurnitureCard card)
         {
-            var entry = Native<Game::BranoVan.HHAreaCardEntry>();
-            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>.NativeClassPtr, "card");
+            var entry = Native<Game::FurnitureCardEntry>();
+            var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Game::ProceduralCardEntry<Game::FurnitureCard>>.NativeClassPtr, "card");
             *(IntPtr*)(entry.Pointer + IL2CPP.il2cpp_field_get_offset(field)) = IL2CPP.Il2CppObjectBaseToPtr(card);
             return entry;
         }
 
-        private static Game::BranoVan.HHAreaCardDeck Deck(Game::CardType type, Game::ClumpPlacementAffinity affinity, int cards, Sprite icon = null, float value = 0f)
+        private static Game::FurnitureCardDeck Deck(Game::CardType type, Game::ClumpPlacementAffinity affinity, int cards, Sprite icon = null, float value = 0f)
         {
-            var deck = Native<Game::BranoVan.HHAreaCardDeck>();
+            var deck = Native<Game::FurnitureCardDeck>();
             deck.cardType = type;
             deck.placementAffinity = affinity;
-            deck.cards = new Il2CppReferenceArray<Game::BranoVan.HHAreaCardEntry>(Enumerable.Range(0, cards).Select(_ => Entry(Native<Game::BranoVan.HHAreaCard>())).ToArray());
-            deck.presetData = Native<Game::BranoVan.HHAreaCardDeckPreset>();
+            deck.cards = new Il2CppReferenceArray<Game::FurnitureCardEntry>(Enumerable.Range(0, cards).Select(_ => Entry(Native<Game::FurnitureCard>())).ToArray());
+            deck.presetData = Native<Game::FurnitureDeckPreset>();
             deck.presetData.cardIcon = icon;
             deck.presetData.generatedValue = value;
             return deck;
@@ -49,32 +45,32 @@ namespace Tests.Part008
             return table;
         }
 
-        private static Game::BranoVan.HHAreaCardEntry GenParams(Sprite icon, Game::ProceduralDropTable table, params float[] targets)
+        private static Game::FurnitureCardEntry GenParams(Sprite icon, Game::ProceduralDropTable table, params float[] targets)
         {
-            var entry = new Game::BranoVan.HHAreaCardEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::BranoVan.HHAreaCardEntry>.NativeClassPtr)) { cardIcon = icon, dropTable = table };
-            entry.deckPresets = new Il2CppReferenceArray<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>>(targets.Select(t =>
+            var entry = new Game::FurnitureCardEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::FurnitureCardEntry>.NativeClassPtr)) { cardIcon = icon, dropTable = table };
+            entry.deckPresets = new Il2CppReferenceArray<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::FurnitureCard>>>(targets.Select(t =>
             {
-                var preset = Native<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::BranoVan.HHAreaCard>>>();
+                var preset = Native<Game::ProceduralDeckPreset<Game::ProceduralCardEntry<Game::FurnitureCard>>>();
                 preset.targetGeneratedValue = t;
                 return preset;
             }).ToArray());
             return entry;
         }
 
-        private static IntPtr[] Pointers(IEnumerable<Game::BranoVan.HHAreaCard> cards) => cards.Select(c => c.Pointer).ToArray();
+        private static IntPtr[] Pointers(IEnumerable<Game::FurnitureCard> cards) => cards.Select(c => c.Pointer).ToArray();
 
         [Fact]
         public void ClumpulizerClumpsDecksByAffinityAndCapsGeneratedDecksAt24()
         {
             var icon = Native<Sprite>();
             var table = DropTable(2);
-            var database = new AreaDatabase();
+            var database = Database();
             database.cardProcGenParams.Add(GenParams(Native<Sprite>(), table, 0.5f));
             database.cardProcGenParams.Add(GenParams(icon, table, 0.2f, 0.9f));
             var fixedDeck = Deck(Game::CardType.Pack3, Game::ClumpPlacementAffinity.Mushroom, 2);
             var generated = Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Computer, 30, icon, 0.8f);
-            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
-            set.decks = new List<Game::BranoVan.HHAreaCardDeck> { fixedDeck, generated, null };
+            var set = Native<Game::FurnitureDeckSet>();
+            set.decks = new List<Game::FurnitureCardDeck> { fixedDeck, generated, null };
             var clumpulizer = new Clumps();
 
             clumpulizer.FormClumps(new Game::Rand(), set, database, table);
@@ -92,10 +88,10 @@ namespace Tests.Part008
         public void ClumpulizerErrorsOnlyTheDecksItCannotPlace()
         {
             var table = DropTable(1);
-            var database = new AreaDatabase();
+            var database = Database();
             database.cardProcGenParams.Add(GenParams(Native<Sprite>(), table, 0.5f));
-            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
-            set.decks = new List<Game::BranoVan.HHAreaCardDeck> { Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Normal, 3, Native<Sprite>()), Deck(Game::CardType.Pack1, Game::ClumpPlacementAffinity.Hero, 0) };
+            var set = Native<Game::FurnitureDeckSet>();
+            set.decks = new List<Game::FurnitureCardDeck> { Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Normal, 3, Native<Sprite>()), Deck(Game::CardType.Pack1, Game::ClumpPlacementAffinity.Hero, 0) };
 
             // No entry of the database has the deck's icon: -3; a deck with no cards: its index.
             var clumpulizer = new Clumps();
@@ -113,7 +109,7 @@ namespace Tests.Part008
         [Fact]
         public void ClumpulizerMergesHeroClumpsBetweenFourAndTwelveCards()
         {
-            var set = Native<Game::BranoVan.HHAreaCardDeckSet>();
+            var set = Native<Game::FurnitureDeckSet>();
             set.decks = new[] { 2, 2, 3, 5, 11 }.Select(n => Deck(Game::CardType.Pack2, Game::ClumpPlacementAffinity.Hero, n)).ToList();
             var clumpulizer = new Clumps();
 
@@ -128,21 +124,43 @@ namespace Tests.Part008
         [Fact]
         public unsafe void AllCardsResolvesEachGuidAndDropsUnreleasedPrefixes()
         {
-            var database = new AreaDatabase();
-            var byGuid = new Dictionary<string, Game::BranoVan.HHAreaCard>();
+            var database = Database();
+            var byGuid = new Dictionary<string, Game::FurnitureCard>();
             database.cards = new Il2CppSystem.Collections.Generic.List<Game::GUIDDatabaseBase.CardGUID>();
             foreach (var (guid, title) in new[] { ("a", "Chair"), ("b", "WIP_Throne"), ("c", "Lamp") })
             {
-                byGuid[guid] = new Game::BranoVan.HHAreaCard(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::BranoVan.HHAreaCard>.NativeClassPtr)) { title = title };
+                byGuid[guid] = new Game::FurnitureCard(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::FurnitureCard>.NativeClassPtr)) { title = title };
                 var cardGuid = Native<Game::GUIDDatabaseBase.CardGUID>();
                 cardGuid.guid = guid;
                 database.cards.Add(cardGuid);
             }
-            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Game::GUIDDatabase<Game::BranoVan.HHAreaCard>>.NativeClassPtr, 100669378),
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Game::GUIDDatabase<Game::FurnitureCard>>.NativeClassPtr, 100669378),
                 call => byGuid[call.String(0)].Pointer);
             database.unreleased_prefixes.Add("WIP_");
 
             Assert.Equal(new[] { "Chair", "Lamp" }, database.AllCards().Select(c => c.title));
+        }
+
+        [Fact]
+        public unsafe void AlternatingWallsAddTheAlternatingPassOnTopOfTheStandardWalls()
+        {
+            var calls = new List<(float start, IntPtr states, int index, int depth)>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Game::StandardWallGenerator>.NativeClassPtr, 100669653),
+                call => NativeHost.Box(12.5f));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AlternatingWallGenerator"), false, "AddAlternating", "System.Single"),
+                call =>
+                {
+                    calls.Add((call.Value<float>(0), call.Arg(2), call.Value<int>(3), call.Value<int>(4)));
+                    return NativeHost.Box(4f);
+                });
+            var generator = new Game::AlternatingWallGenerator();
+
+            float width = generator.GenerateWalls(new Game::Rand(), Native<Game::WallGenerator.WallGeneratorConfig>());
+
+            Assert.Equal(16.5f, width);
+            var (start, states, index, depth) = Assert.Single(calls);
+            Assert.Equal((12.5f, -1, 10), (start, index, depth));
+            Assert.Equal(0, new Il2CppSystem.Collections.Generic.List<Game::AlternatingWallGenerator.OtherWallState>(states).Count);
         }
 
         [Fact]

@@ -83,5 +83,28 @@ namespace Tests.Part008
                 Screen.currentResolution = display;
             }
         }
+
+        [Fact]
+        public void OptionsManagerSavesToThePlatformSaveAndReportsTheNativeLoad()
+        {
+            var klass = Il2CppClassPointerStore<Game::OptionsManager>.NativeClassPtr;
+            var manager = new Game::OptionsManager(IL2CPP.il2cpp_object_new(klass));
+            var save = new Game::PlatformSaveInstance(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Game::PlatformSaveInstance>.NativeClassPtr));
+            var written = new List<(IntPtr self, IntPtr save, string path)>();
+            var keyBindingsFrom = new List<IntPtr>();
+            bool loaded = false;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100673148), call => IL2CPP.ManagedStringToIl2Cpp("saves/options.json"));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100673163), call => { written.Add((call.Self, call.Arg(0), call.String(1))); return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100673166), call => { keyBindingsFrom.Add(call.Arg(0)); loaded = true; return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100673154), call => NativeHost.Box(loaded));
+
+            manager.WriteTo(save, manager.GetSavePath());
+            Assert.False(manager.HasLoaded());
+            manager.LoadKeyBindings(save);
+
+            Assert.Equal(new[] { (manager.Pointer, save.Pointer, "saves/options.json") }, written);
+            Assert.Equal(new[] { save.Pointer }, keyBindingsFrom);
+            Assert.True(manager.HasLoaded());
+        }
     }
 }
