@@ -3,6 +3,11 @@ using UnityEngine;
 
 public class LiveRoomInstance : Il2CppSystem.Object
 {
+    static LiveRoomInstance()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<LiveRoomInstance>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "LiveRoomInstance");
+    }
+
     public LiveRoomInstance(System.IntPtr pointer) : base(pointer) { }
 
     public RoomInstance room;
