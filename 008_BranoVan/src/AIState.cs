@@ -140,6 +140,7 @@ public class AIState : ActionState
 		AIState.NativeFieldInfoPtr_simulationObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "simulationObject");
 		AIState.NativeFieldInfoPtr_currentMood = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "currentMood");
 		AIState.NativeFieldInfoPtr_timeOfLastAlert = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "timeOfLastAlert");
+		AIState.NativeFieldInfoPtr_equippedPrefabInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AIState>.NativeClassPtr, "equippedPrefabInstance");
 		// Methods are found by metadata token, not by name, so these numbers must match the loaded
 		// BranoVan.dll exactly. A token that points at another method gives wrong
 		// behaviour with no name check to catch it.
@@ -442,6 +443,20 @@ public class AIState : ActionState
 		}
 	}
 
+	public unsafe GameObject equippedPrefabInstance
+	{
+		get
+		{
+			IntPtr valuePtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AIState.NativeFieldInfoPtr_equippedPrefabInstance));
+			return (valuePtr == (IntPtr)0) ? null : new GameObject(valuePtr);
+		}
+		set
+		{
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AIState.NativeFieldInfoPtr_equippedPrefabInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	public unsafe float timeOfLastAlert
 	{
 		get
@@ -494,6 +509,8 @@ public class AIState : ActionState
 	private static readonly IntPtr NativeFieldInfoPtr_currentMood;
 
 	private static readonly IntPtr NativeFieldInfoPtr_timeOfLastAlert;
+
+	private static readonly IntPtr NativeFieldInfoPtr_equippedPrefabInstance;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
 

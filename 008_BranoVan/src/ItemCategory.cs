@@ -46,4 +46,5 @@ public class ItemCategory : ScriptableObject
     public int categoryRanking = -1;
     public bool bulky;
     public bool skipDisplay;
+    public TargetingType adaptedTargetingType;
 }

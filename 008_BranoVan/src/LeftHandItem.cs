@@ -24,13 +24,13 @@ public class LeftHandItem : EquippableItemEffectEquippableItem
         // list bans nothing.
         var bannedStatusEffects = this.bannedStatusEffects;
         if (bannedStatusEffects != null && 
-            bannedStatusEffects.Where(x => state.currentStatusInfo.Find(y => y.StatusMatches(x)) != null).Count() > 0)
-            return this.cannotUseString.GetText();
+            bannedStatusEffects.Where(x => state.damageable.HasStatusEffect(x)).Count() > 0)
+            return this.cannotUseString.GetLocalizedString();
             
         // A banned-effect match gives the plain cannot-use text; otherwise the wording depends on
         // the use condition.
         if(useCondition)
-            return Utility.GetCannotUseWithStringCondition(state, useCondition, cannotUseString);
+            return useCondition.GetLocalizedFailureReason(state) ?? cannotUseString.GetLocalizedString();
         return null;
     }
 
@@ -41,10 +41,10 @@ public class LeftHandItem : EquippableItemEffectEquippableItem
         var bannedStatusEffects = this.bannedStatusEffects;
         if (bannedStatusEffects != null && 
             bannedStatusEffects.Where(x => 
-                state.currentStatusInfo.Find(s => s.StatusMatches(x)) != null).ToArray().Length > 0) return false;
+                state.damageable.HasStatusEffect(x)).ToArray().Length > 0) return false;
         
         // With no use condition set, the item can always be used once the banned effects pass.
-        return useCondition?.Met(state) ?? true;
+        return !useCondition || useCondition.GetFullScore(state) > 0f;
     }
 
     public override int GetMaxDurability()
@@ -61,15 +61,15 @@ public class LeftHandItem : EquippableItemEffectEquippableItem
             
         // The callback runs when the prefab is available, so the instance and the animation
         // overrides are set up then, not during Equip itself.
-        state.heldPrefab.AddRequester(new Action<GameObject>(toEquipPrefab =>
+        this.heldPrefab.Load(state.self, new Action<GameObject>(toEquipPrefab =>
         {
-            if (this.animationOverride.RuntimeKeyIsValid())
-                state.overrideProxy.overrideController.AddRequester(new Action<AnimatorOverrideController>(
-                    overrideController => this.action.LoadActionAssets(overrideController, this.animationOverride, state)
+            if (this.animationOverride?.Valid() == true)
+                this.animationOverride.Load<AnimatorOverrideController>(state.self, new Action<AnimatorOverrideController>(
+                    overrideController => state.animatorHelper.GetDynamicAnimatorOverrideController().AddOverride(this.name, overrideController)
                     ));
             
-            state.equippedPrefabInstance = GameObject.Instantiate(toEquipPrefab, state.dynamicContent.transform);
-            var textReplacer = state.GetComponentInChildren<TextReplacer>();
+            state.equippedPrefabInstance = GameObject.Instantiate(toEquipPrefab, state.self.transform);
+            var textReplacer = state.equippedPrefabInstance.GetComponentInChildren<TextReplacer>();
 
             if (textReplacer) 
                 textReplacer.PerformReplacements();
@@ -84,19 +84,10 @@ public class LeftHandItem : EquippableItemEffectEquippableItem
             state.equippedPrefabInstance = null;
         }
 
-        // The override is cleared only when both the override and its proxy exist, and is then set
-        // to null so a second Unequip skips it.
-        if (state.animationOverride != null && state.overrideProxy != null)
+        // The override is removed only when the animator helper and its override controller exist.
+        if (state.animatorHelper != null && state.animatorHelper.dynamicOverrideController != null)
         {
-            state.overrideProxy.overrideController.SetOverride(state.animationOverride, null);
-            state.animationOverride = null;
+            state.animatorHelper.dynamicOverrideController.RemoveOverride(this.name);
         }
-
-        // Without duplication events there is nothing to record, so the method returns after
-        // cleanup.
-        if (state.itemDuplicationEvents == null) 
-            return;
-
-        ItemDuplicationManager.TryToMake(state.itemDuplicationEvents, this.heldPrefab.idAndType, 1);
     }
 }

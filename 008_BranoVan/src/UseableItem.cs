@@ -84,16 +84,14 @@ public class UseableItem : Item {
     /// Equip this item to an AIState.
     /// </summary>
     public override void Equip(AIState state) {
-        GameObject gameObject = null;
-        if (this.heldPrefab)
+        if (this.heldPrefab != null && this.heldPrefab.Valid())
         {
-            gameObject = this.heldPrefab.Get<GameObject>();
             // The held prefab loads asynchronously, so the two-argument Equip runs later; the
             // override loads below start without waiting for it and may finish first.
-            GameManager.instance.StartCoroutine(GameExtensionsKt.LoadAsset<GameObject>(gameObject, delegate(GameObject toEquipPrefab)
+            this.heldPrefab.Load(state.self, new System.Action<GameObject>(delegate(GameObject toEquipPrefab)
             {
                 this.Equip(state, toEquipPrefab);
-            }, true));
+            }));
         }
         else
         {
@@ -101,23 +99,26 @@ public class UseableItem : Item {
             // without a visual.
             this.Equip(state, null);
         }
-        if (this.animationOverride.RuntimeKeyIsValid())
+        if (this.animationOverride?.Valid() == true)
         {
-            this.animationOverride.Load(delegate(AnimatorOverrideController overrideController)
+            this.animationOverride.Load<AnimatorOverrideController>(state.self, new System.Action<AnimatorOverrideController>(delegate(AnimatorOverrideController overrideController)
             {
-                state.OverrideAnimatorController(overrideController);
-            }, null);
+                state.animatorHelper.GetDynamicAnimatorOverrideController().AddOverride(this.name, overrideController);
+            }));
         }
-        if (this.avatarTriggerOverride.RuntimeKeyIsValid())
+        if (this.avatarTriggerOverride?.Valid() == true)
         {
-            this.avatarTriggerOverride.Load(delegate(AvatarTriggerOverrideSet overrideSet)
+            this.avatarTriggerOverride.Load<AvatarTriggerOverrideSet>(state.self, new System.Action<AvatarTriggerOverrideSet>(delegate(AvatarTriggerOverrideSet overrideSet)
             {
-                // Passes the asset reference rather than the loaded set, so the loaded value is
-                // not used here.
-                state.OverrideAvatarTrigger(this.avatarTriggerOverride);
-            }, null);
+                state.animatorHelper.GetDynamicAvatarTriggerOverride().AddOverride(this.name, overrideSet);
+            }));
         }
     }
+
+    /// <summary>
+    /// Equip logic once the held prefab (or none) is at hand.
+    /// </summary>
+    public virtual void Equip(AIState state, GameObject toEquipPrefab) => base.Equip(state);
     
     public virtual void OnDealDamage(Damage damage) {
         return;
@@ -128,7 +129,7 @@ public class UseableItem : Item {
     }
 
     public virtual string GetCannotUseString(AIState state) {
-        return cannotUseString.Get();
+        return cannotUseString.GetLocalizedString();
     }
     /// <summary>
     /// Is this item currently useable on an AIState?
@@ -140,16 +141,15 @@ public class UseableItem : Item {
         bool flag = false;
         List<StatusEffect> list = this.bannedStatusEffects;
         if (list != null) {
-            // Blocked if the owner has any banned effect, matched by key, not by instance.
-            flag = list.Any((StatusEffect s) => state.owner.statusEffects.ContainsKey(s.key));
+            // Blocked if the user has any banned effect.
+            flag = list.Any((StatusEffect s) => state.damageable.HasStatusEffect(s));
         }
         if (flag)
         {
             return false;
         }
-        // A missing useCondition allows use; otherwise the condition is checked against the
-        // directed actor's simple actor.
-        return !this.useCondition || this.useCondition.Check(state.directedActor.simpleActor);
+        // A missing useCondition allows use; otherwise the condition is checked against the state.
+        return !this.useCondition || this.useCondition.GetFullScore(state) > 0f;
     }
 
     public virtual bool CanThrow(AIState state) => false;
@@ -157,26 +157,23 @@ public class UseableItem : Item {
     public override bool IsBlessable() => false;
     public override bool IsPermanent() {
         if (this.permanent) return true;
-        // If the item has any applied upgrades with permanent effects, return true.
-        return this.appliedUpgrade.items.ToList().Any((AppliedUpgradeItem u) => {
-            return u.upgrade.effects.ToList().Any((SerializedUpgradeEffect e) => e.type == UpgradeDataType.PermanentEffect);
-        });
+        // Otherwise the native rule (applied upgrades) decides.
+        return base.IsPermanent();
     }
 
     /// <summary>
-    /// By default, throwing spawns a fresh instance of this item; subclasses may return another
-    /// object.
+    /// By default, throwing makes no object; subclasses may return one.
     /// </summary>
-    public virtual GameObject OnThrown(AIState state) => this.Spawn();
+    public virtual GameObject OnThrown(AIState state) => null;
 
     public virtual bool ShouldRotate(AIState state) => false;
     public virtual void OnNotThrown(AIState state) {
         // Returns quietly when no state is given, so callers may pass a missing state.
-        if (!state) return;
-        if (state.owner) {
+        if (state == null) return;
+        if (state.animatorHelper) {
             // Restores default animations after a throw is cancelled, undoing any override set on
             // equip.
-            state.owner.ForceDefaultAnimations();
+            state.animatorHelper.GetDynamicAnimatorOverrideController().RemoveOverride(this.name);
         }
     }
 }
