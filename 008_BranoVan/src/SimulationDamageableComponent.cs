@@ -3,6 +3,14 @@ public unsafe partial class SimulationDamageableComponent : UpdateableSimulation
 {
 	public SimulationDamageableComponent(System.IntPtr pointer) : base(pointer) { }
 
+	static SimulationDamageableComponent()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<SimulationDamageableComponent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BranoVan.dll", "", "SimulationDamageableComponent");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SimulationDamageableComponent>.NativeClassPtr);
+		// The game's metadata token for this method is not known here, so it is found by name.
+		NativeMethodInfoPtr_HasStatusEffect_Public_Boolean_StatusEffect_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SimulationDamageableComponent>.NativeClassPtr, false, "HasStatusEffect", "System.Boolean", "StatusEffect");
+	}
+
 	/// <summary>
 	/// These static handles identify native fields and methods of the runtime class. Every wrapper
 	/// below passes one of them to il2cpp_runtime_invoke, so each handle must match the member its
