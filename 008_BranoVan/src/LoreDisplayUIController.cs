@@ -88,7 +88,7 @@ public class LoreDisplayUIController : ItemDisplayUIBase
     /// </summary>
     public void SyncLegibleButton()
     {
-        if (currentLoreStyle.id == "Letter")
+        if (currentLoreStyle.name == "Letter")
         {
             toggleLegible.SetActive(value: true);
         }
@@ -116,21 +116,19 @@ public class LoreDisplayUIController : ItemDisplayUIBase
             // movement and camera are locked after that.
             yield return new WaitForEndOfFrame();
             SetPage(virtualPageIndex);
-            PlayerControl.DisableMovement("Lore");
-            PlayerControl.DisableCamera("Lore");
+            FindObjectOfType<PlayerController>().playUnlocked = false;
             // Keeps a handle to the ControlShown coroutine so it can be managed while the reader
             // is open.
             shownCoroutine = StartCoroutine(ControlShown()).Cast<SafeCoroutine>();
         }
-        else if (loreItem.loreTopicID != currentItem.loreTopicID)
+        else if (loreItem.guid != currentItem.guid)
         {
-            FPSController.Reset();
-            PlayerControl.ResetStats();
-            int pageIndex = loreItem.pageIndex;
+            FindObjectOfType<PlayerController>().ClearInputs();
+            int pageIndex = loreItem.book.GetIndex(loreItem);
             currentItem = loreItem;
             // A negative pageIndex with a received confirm input advances one page past the
             // current index instead of jumping, since a negative index is no usable page.
-            if (allowNextPage && Controller.aReceived && pageIndex < 0)
+            if (allowNextPage && ShimInputManager.instance.players[0].GetUIProceedDown() && pageIndex < 0)
             {
                 virtualPageIndex++;
             }
@@ -140,7 +138,7 @@ public class LoreDisplayUIController : ItemDisplayUIBase
             }
             SetPage(virtualPageIndex);
         }
-        else if (allowNextPage && Controller.aReceived)
+        else if (allowNextPage && ShimInputManager.instance.players[0].GetUIProceedDown())
         {
             // Opening the same topic again with a confirm input pages forward rather than
             // reopening.
@@ -150,8 +148,7 @@ public class LoreDisplayUIController : ItemDisplayUIBase
         {
             // Any other repeat open of the same topic closes the reader after resetting controller
             // and player state.
-            FPSController.Reset();
-            PlayerControl.ResetStats();
+            FindObjectOfType<PlayerController>().ClearInputs();
             Hide();
         }
     }
@@ -165,8 +162,8 @@ public class LoreDisplayUIController : ItemDisplayUIBase
     public void ShowItem(Item curItem, string quantityString, bool allowNextPage)
     {
         base.ShowItem(curItem, quantityString);
-        Loader.audioManager.GetAudioClip("Lore/OpenLore");
-        IEnumerator enumerator = ShowRoutine(LoreItem.GetLogItem(curItem), allowNextPage);
+        Resources.Load<AudioClip>("Lore/OpenLore");
+        IEnumerator enumerator = ShowRoutine(curItem.Cast<LoreItem>(), allowNextPage);
         StartCoroutine(enumerator);
     }
 
@@ -180,16 +177,57 @@ public class LoreDisplayUIController : ItemDisplayUIBase
     /// </summary>
     public void PreviousPage()
     {
-        Loader.audioManager.GetAudioClip("Lore/ControllerButtonPress");
+        Resources.Load<AudioClip>("Lore/ControllerButtonPress");
         virtualPageIndex--;
         SetPage(virtualPageIndex);
     }
 
     public void NextPage()
     {
-        Loader.audioManager.GetAudioClip("Lore/ControllerButtonPress");
+        Resources.Load<AudioClip>("Lore/ControllerButtonPress");
         virtualPageIndex++;
         SetPage(virtualPageIndex);
+    }
+
+    /// <summary>
+    /// The reader counts as shown while its page contents are active.
+    /// </summary>
+    public bool ControlCanvasShown => pageContents.activeSelf;
+
+    /// <summary>
+    /// Runs while the reader is shown and ends once it is hidden.
+    /// </summary>
+    private IEnumerator ControlShown()
+    {
+        while (ControlCanvasShown)
+        {
+            yield return null;
+        }
+    }
+
+    /// <summary>
+    /// Shows the item's page at index, kept within its virtual pages; the page buttons show only
+    /// where there is a page to turn to.
+    /// </summary>
+    public void SetPage(int index)
+    {
+        int count = currentItem.GetVirtualPageCount();
+        virtualPageIndex = Mathf.Clamp(index, 0, count - 1);
+        pageContents.SetActive(value: true);
+        title.text = currentItem.GetTitle();
+        body.text = currentItem.GetDescription();
+        pageNumber.text = (virtualPageIndex + 1) + "/" + count;
+        prevPageButton.SetActive(virtualPageIndex > 0);
+        nextPageButton.SetActive(virtualPageIndex < count - 1);
+    }
+
+    /// <summary>
+    /// Closes the reader and gives the player back movement and camera.
+    /// </summary>
+    public void Hide()
+    {
+        pageContents.SetActive(value: false);
+        FindObjectOfType<PlayerController>().playUnlocked = true;
     }
 
     public override void OnLeftRight(bool left)
