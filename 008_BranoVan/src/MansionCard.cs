@@ -236,6 +236,15 @@ public class MansionCard : ScriptableObject
 		}
 	}
 
+	public unsafe OrderClient OrderClient
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "OrderClient")));
+			return (intPtr == IntPtr.Zero) ? null : new OrderClient(intPtr);
+		}
+	}
+
 	public unsafe MapAreaZone defaultMansionMapZone
 	{
 		get

@@ -366,6 +366,8 @@ public class MansionInstance : Il2CppSystem.Object
     /// This returns a wrapper over the live save-data object, so writes through its int properties
     /// change the mansion's data directly. Use Clone for a separate object.
     /// </summary>
+    public unsafe string sourceID => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "sourceID"))));
+
     public unsafe MansionInstance.MansionInstanceSaveData instanceSaveData
     {
         get

@@ -107,6 +107,15 @@ public partial class MansionSimulationManager : MonoBehaviour
 		}
 	}
 
+	public unsafe Chapter chapter
+	{
+		get
+		{
+			IntPtr obj0 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "chapter")));
+			return obj0 == IntPtr.Zero ? null : new Chapter(obj0);
+		}
+	}
+
 	public unsafe MansionInstance mansionInstance
 	{
 		get

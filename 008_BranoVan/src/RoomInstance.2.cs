@@ -325,6 +325,8 @@ public partial class RoomInstance : Il2CppSystem.Object
         set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value)); }
     }
 
+    public unsafe bool characterPerspective => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "characterPerspective")));
+
     private static readonly nint NativeFieldInfoPtr_doorInstances;
     private static readonly nint NativeFieldInfoPtr_floor;
     private static readonly nint NativeFieldInfoPtr_container;

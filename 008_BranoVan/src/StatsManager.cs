@@ -670,6 +670,14 @@ public class StatsManager : MonoBehaviour
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    /// <summary>The current run's record, or null when no run is going; the method is resolved by name.</summary>
+    public unsafe GameplayStatistics? GetRun()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, false, "GetRun", "System.Nullable<GameplayStatistics>"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : new GameplayStatistics(result);
+    }
+
     /// <summary>
     /// Returns a new StatsSave built by native code, or null if the native call returns none.
     /// </summary>

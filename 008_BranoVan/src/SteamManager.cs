@@ -13,6 +13,17 @@ public class SteamManager : MonoBehaviour
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamManager>.NativeClassPtr);
     }
 
+    /// <summary>The signed-in user's Steam ID, a static field of the native class (0 while nobody is signed in).</summary>
+    public static unsafe ulong steamID
+    {
+        get
+        {
+            ulong value;
+            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamManager>.NativeClassPtr, "steamID"), &value);
+            return value;
+        }
+    }
+
     public SteamManager(IntPtr pointer)
         : base(pointer)
     {

@@ -181,8 +181,8 @@ public class TelemetryManager : MonoBehaviour
 			// serialised at once below, so it holds only what was logged so far.
 			story.eventLog = currentStory.eventLog;
 			story.inventoryAtStart = inventory;
-			story.stats = StatsManager.instance.stats;
-			story.mansionData = MansionInstance.CreateSaveData(MansionInstance.instance.mansionSim.chapter.mansion, MansionInstance.instance.mansionSim);
+			story.stats = StatsManager.instance.Save();
+			story.mansionData = MansionSimulationManager.instance.mansionInstance.instanceSaveData;
 
 			// The "------" suffix is appended after the JSON text.
 			currentUploadTask = UploadTelemetry(metrics.Value.id, JsonUtility.ToJson(story)+ "------");
@@ -263,14 +263,14 @@ public class TelemetryManager : MonoBehaviour
 	public void ReportInventory(InventoryEventType eventType, Item item, int count)
 	{
 		// can only log this if we're logging a run
-		Write(new StringBuilder().Append($"<inventory type=\"{eventType.ToString()}\">").Append(item.itemName).Append("</inventory>\n"), TelemetryManager.Importance.Normal);
+		Write(new StringBuilder().Append($"<inventory type=\"{eventType.ToString()}\">").Append(item.GetTitle()).Append("</inventory>\n"), TelemetryManager.Importance.Normal);
 	}
 
 	public void ReportRoomChange(RoomInstance room)
 	{
 		if (room != null)
 		{
-			Write(new StringBuilder().Append($"<room_change>{room.name} ({room.characterPerspective})</room_change>\n"), TelemetryManager.Importance.Normal);
+			Write(new StringBuilder().Append($"<room_change>{room.displayName} ({room.characterPerspective})</room_change>\n"), TelemetryManager.Importance.Normal);
 		}
 		else
 		{
@@ -286,17 +286,17 @@ public class TelemetryManager : MonoBehaviour
 		}
 		// Keeps the last 12 characters of id_instance. An id shorter than 12 characters throws
 		// ArgumentOutOfRangeException.
-		return obj.id_instance.Substring(obj.id_instance.Length - 12);
+		return obj.GetTelemetryID().Substring(obj.GetTelemetryID().Length - 12);
 	}
 
 	public void ReportDamage(SimulationDamageableComponent target, SimulationDamageableComponent source, Damage damage, bool reaction)
 	{
-		Write(new StringBuilder().Append($"<damage><target>{target.simulationEntityName}</target><source>{source.simulationEntityName}</source><amount>{damage.magnitude}</amount><kind>{damage.kind}</kind><reaction>{reaction}</reaction></damage>\n"), TelemetryManager.Importance.Normal);
+		Write(new StringBuilder().Append($"<damage><target>{target.GetParentSim().GetTelemetryID()}</target><source>{source.GetParentSim().GetTelemetryID()}</source><amount>{damage.DebugString()}</amount><kind>{damage.sourceType}</kind><reaction>{reaction}</reaction></damage>\n"), TelemetryManager.Importance.Normal);
 	}
 
 	public void ReportStatusEffect(SimulationDamageableComponent target, StatusEffect status, bool onOff)
 	{
-		Write(new StringBuilder().Append($"<status target=\"{target.simulationEntityName}\" on=\"{onOff}\">{status.effectType.ToString()}</status>"), TelemetryManager.Importance.Normal);
+		Write(new StringBuilder().Append($"<status target=\"{target.GetParentSim().GetTelemetryID()}\" on=\"{onOff}\">{status.title.ToString()}</status>"), TelemetryManager.Importance.Normal);
 	}
 
 	public void ReportDialogTree(DialogTree dialogTree, bool pushOrPop)
@@ -311,17 +311,17 @@ public class TelemetryManager : MonoBehaviour
 
 	public void ReportInteraction(FurnitureInteractionType interactionType, MansionSimulationObject simulatedObject)
 	{
-		Write(new StringBuilder().Append($"<interaction type=\"{interactionType.ToString()}\">{simulatedObject.simulationEntityName}</interaction>"), TelemetryManager.Importance.High);
+		Write(new StringBuilder().Append($"<interaction type=\"{interactionType.ToString()}\">{simulatedObject.GetTelemetryID()}</interaction>"), TelemetryManager.Importance.High);
 	}
 
 	public void ReportHide(HideableComponent hideable, float time)
 	{
-		Write(new StringBuilder().Append($"<hide timer=\"{time.ToString("F2")}\">{hideable.simulationEntityName}</hide>"), TelemetryManager.Importance.Normal);
+		Write(new StringBuilder().Append($"<hide timer=\"{time.ToString("F2")}\">{hideable.gameObject.name}</hide>"), TelemetryManager.Importance.Normal);
 	}
 
 	public void ReportHaunting(HauntingCard haunting)
 	{
-        Write(new StringBuilder().Append($"<haunting>{haunting.cardIndex}</haunting>"), TelemetryManager.Importance.High);
+        Write(new StringBuilder().Append($"<haunting>{haunting.title}</haunting>"), TelemetryManager.Importance.High);
 	}
 
 	public void ReportIdle()
@@ -329,21 +329,21 @@ public class TelemetryManager : MonoBehaviour
 		TelemetryManager.Importance importance = Importance.High;
 		// The office case lowers idling to Normal when there is no active mansion, or when the
 		// source mansion's order client or its clear requirements are missing.
-		bool isOffice = MansionInstance.instance != null && (MansionManager.GetActiveMansion() == null || MansionManager.GetMansionByID(MansionInstance.instance.sourceID)?.OrderClient?.ClearRequirements == null);
+		bool isOffice = MansionSimulationManager.instance?.mansionInstance != null && (MansionManager.GetActiveMansion() == null || MansionManager.GetMansionByID(MansionSimulationManager.instance.mansionInstance.sourceID)?.OrderClient?.ClearRequirements == null);
 		if (isOffice)
 		{
 			importance = Importance.Normal;
 		}
 
-		var rooms = MansionInstance.instance?.rooms;
+		var rooms = MansionSimulationManager.instance?.mansionInstance?.rooms;
 		if (rooms != null)
 		{
-			if (MansionInstance.instance.mansionSim != null)
+			if (MansionSimulationManager.instance != null)
 			{
 				// This check runs after the office one, so it overrides it. Idling is logged as
 				// Critical unless the mansion has exactly one room and the chapter has exactly one
 				// hazard.
-				if (rooms.Count != 1 || MansionInstance.instance.mansionSim.chapter.hazards.Length != 1)
+				if (rooms.Count != 1 || MansionSimulationManager.instance.chapter.hazards.Length != 1)
 				{
 					importance = Importance.Critical;
 				}

@@ -1,0 +1,25 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// Proxy of the game's OrderClient, the client who orders a mansion's clearing; only the called member.
+/// </summary>
+public class OrderClient : Il2CppSystem.Object
+{
+    static OrderClient()
+    {
+        Il2CppClassPointerStore<OrderClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "OrderClient");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OrderClient>.NativeClassPtr);
+    }
+
+    public OrderClient(IntPtr pointer) : base(pointer) { }
+
+    public unsafe Il2CppSystem.Object ClearRequirements
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderClient>.NativeClassPtr, "ClearRequirements")));
+            return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
+        }
+    }
+}
