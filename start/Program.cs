@@ -23,7 +23,8 @@ internal static class Program
         Load<GameManager>();
         Load<UpdateCaller>();
         Load<NetworkManager>();
-        Console.WriteLine($"scene: loaded, UpdateCaller.instance {(UpdateCaller.instance ? "set" : "not set")}, NetworkManager.instance {(NetworkManager.instance ? "set" : "not set")} with {NetworkManager.instance.networkRPCsByID.Count} RPC ids, no session started");
+        Load<TelemetryManager>();
+        Console.WriteLine($"scene: loaded, UpdateCaller.instance {(UpdateCaller.instance ? "set" : "not set")}, NetworkManager.instance {(NetworkManager.instance ? "set" : "not set")} with {NetworkManager.instance.networkRPCsByID.Count} RPC ids, no session started, TelemetryManager.instance {(TelemetryManager.instance ? "set, listening to the log" : "not set")}, no night logged");
 
         for (int step = 1; step <= Steps && !EngineLoop.QuitRequested; step++)
         {
