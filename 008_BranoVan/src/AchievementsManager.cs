@@ -77,7 +77,7 @@ public class AchievementsManager : MonoBehaviour
 
 	public void Award(ExplicitAchievement achievement)
 	{
-		this.AwardAchievement(this.achievementDatabase.GetAchievement(achievement));
+		this.AwardAchievement(this.achievementDatabase.CardForGUID(achievement.guid));
 	}
 
 	public List<string> GetDoneAchievementGUIDs()
@@ -91,7 +91,7 @@ public class AchievementsManager : MonoBehaviour
 	{
 		// Without a save game or with persistence off, statuses are reset and the given
 		// identifiers are ignored.
-		if (!Core.saveGame || !Core.saveGame.achievementPersistence)
+		if (!OptionsManager.instance || !OptionsManager.instance.achievementPersistence)
 		{
 			this.SetUp();
 			return;

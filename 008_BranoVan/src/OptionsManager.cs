@@ -12,6 +12,8 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
     private static readonly nint NativeFieldInfoPtr_pendingOptionsWrite;
     private static readonly nint NativeFieldInfoPtr_queuedAnnouncement;
     private static readonly nint NativeFieldInfoPtr_loaded;
+
+    private static readonly nint NativeFieldInfoPtr_achievementPersistence;
     private static readonly nint NativeFieldInfoPtr_drs;
     private static readonly nint NativeFieldInfoPtr_currentOperation;
     private static readonly nint NativeFieldInfoPtr_gameplayOptions;
@@ -435,6 +437,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         NativeFieldInfoPtr_pendingOptionsWrite = IL2CPP.GetIl2CppField(classPtr, "pendingOptionsWrite");
         NativeFieldInfoPtr_queuedAnnouncement = IL2CPP.GetIl2CppField(classPtr, "queuedAnnouncement");
         NativeFieldInfoPtr_loaded = IL2CPP.GetIl2CppField(classPtr, "loaded");
+        NativeFieldInfoPtr_achievementPersistence = IL2CPP.GetIl2CppField(classPtr, "achievementPersistence");
         NativeFieldInfoPtr_drs = IL2CPP.GetIl2CppField(classPtr, "drs");
         NativeFieldInfoPtr_currentOperation = IL2CPP.GetIl2CppField(classPtr, "currentOperation");
         NativeFieldInfoPtr_gameplayOptions = IL2CPP.GetIl2CppField(classPtr, "gameplayOptions");
@@ -567,6 +570,17 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         }
         set {
             *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loaded)) = value;
+        }
+    }
+
+    /// <summary>Whether achievements done in earlier runs are restored when a save loads.</summary>
+    public unsafe bool achievementPersistence {
+        get {
+            nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievementPersistence));
+            return *(bool*)@field;
+        }
+        set {
+            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_achievementPersistence)) = value;
         }
     }
 
