@@ -8,6 +8,8 @@ public class RandomizedItemEffectPool : ProceduralCard
 {
 	private static readonly nint NativeFieldInfoPtr_itemEffects;
 
+	private static readonly nint NativeFieldInfoPtr_poisonPool;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	[CallerCount(0)]
@@ -34,6 +36,7 @@ public class RandomizedItemEffectPool : ProceduralCard
 		// invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RandomizedItemEffectPool>.NativeClassPtr);
 		RandomizedItemEffectPool.NativeFieldInfoPtr_itemEffects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RandomizedItemEffectPool>.NativeClassPtr, "itemEffects");
+		RandomizedItemEffectPool.NativeFieldInfoPtr_poisonPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RandomizedItemEffectPool>.NativeClassPtr, "poisonPool");
 		// The constructor is found by metadata token rather than by name, so this number must
 		// match the loaded assembly exactly.
 		RandomizedItemEffectPool.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomizedItemEffectPool>.NativeClassPtr, 100668947);
@@ -79,6 +82,33 @@ public class RandomizedItemEffectPool : ProceduralCard
 			// must not be null.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RandomizedItemEffectPool.NativeFieldInfoPtr_itemEffects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe List<Item> poisonPool
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RandomizedItemEffectPool.NativeFieldInfoPtr_poisonPool));
+			return (intPtr == 0) ? null : new List<Item>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RandomizedItemEffectPool.NativeFieldInfoPtr_poisonPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// Draws the pool's effect at the index as a choice of a randomized item: the entry's effect with
+	/// the entry's strength range.
+	/// </summary>
+	public RandomizedEquippableItem.EquippableItemEffectChoice GenerateEffect(int index)
+	{
+		RandomizedItemEffectPool.RandomizedEquippableItemEntry entry = this.itemEffects[index];
+		EquippableItemEffect effect = entry.effect;
+		effect.minStrength = entry.minStrength;
+		effect.maxStrength = entry.maxStrength;
+		return new RandomizedEquippableItem.EquippableItemEffectChoice { effectInstance = effect, sourcePool = this, sourcePoolGUID = this.guid, index = index };
 	}
 
 	[Serializable]

@@ -7,6 +7,17 @@ public abstract class EquippableItemEffect : ScriptableObject
     public bool dynamic;
     public float currentStrength;
 
+    public enum AffixType { PREFIX, SUFFIX }
+
+    public string identifier;
+    public string title;
+    public AffixType affixType;
+    public bool supportsLevelUp;
+    public float minStrength;
+    public float maxStrength;
+    public AnimationCurve strengthLevelUpCurve;
+    public float strengthLevelUpMultiplier;
+
     public const int PermanentOrderStart = 0;
 
     /// <summary>
@@ -53,6 +64,15 @@ public abstract class EquippableItemEffect : ScriptableObject
     public void ModifyStrength(float otherStrength) { currentStrength += otherStrength; }
 
     public float GetStrength() => currentStrength;
+
+    /// <summary>
+    /// A randomized item's affix: it belongs to the item and adds its rolled strength while worn.
+    /// </summary>
+    public void Equip(Item item, float strength) { SetParentItem(item); ModifyStrength(strength); }
+
+    public void Unequip(Item item, float strength, bool immediate) { ModifyStrength(-strength); }
+
+    public string GetDisplayText(RandomizedEquippableItem.EquippableItemEffectChoice choice) => DescribeLocalized();
 
     public virtual void OnEquip(SimulationDamageableComponent damageable) { }
 

@@ -12,6 +12,7 @@ public static class GeneralHelpers
     private static readonly IntPtr NativeMethodInfoPtr_ActionOverTime;
     private static readonly IntPtr NativeMethodInfoPtr_LerpTo;
     private static readonly IntPtr NativeMethodInfoPtr_WithY;
+    private static readonly IntPtr NativeMethodInfoPtr_ToVector4;
 
     static GeneralHelpers()
     {
@@ -20,6 +21,7 @@ public static class GeneralHelpers
         NativeMethodInfoPtr_ActionOverTime = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ActionOverTime", "System.Collections.IEnumerator", "System.Single", "System.Action<System.Single>", "System.Action");
         NativeMethodInfoPtr_LerpTo = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LerpTo", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
         NativeMethodInfoPtr_WithY = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WithY", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_ToVector4 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToVector4", "UnityEngine.Vector4", "UnityEngine.Color");
     }
 
     public enum Enchantment
@@ -81,5 +83,14 @@ public static class GeneralHelpers
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithY, IntPtr.Zero, args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public static unsafe Vector4 ToVector4(this Color c)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &c;
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToVector4, IntPtr.Zero, args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(Vector4*)IL2CPP.il2cpp_object_unbox(ret);
     }
 }

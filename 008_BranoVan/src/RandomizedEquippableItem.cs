@@ -277,6 +277,8 @@ public class RandomizedEquippableItem : EquippableItem
 
 	public RandomizedItemEffectPoolDeckSet effects;
 
+	public ProceduralTagSet set;
+
 	public RandomizedEquippableItem.InstanceData instanceData;
 
 	[Serializable]
@@ -309,7 +311,7 @@ public class RandomizedEquippableItem : EquippableItem
 	{
 		public virtual Rarity GetRarity(ProceduralTagSet set)
 		{
-			return this.source.set.defaultRarity;
+			return this.source.itemEffects[this.index].rarity;
 		}
 
 		public virtual string GetPoisonString()

@@ -34,6 +34,18 @@ public class RandomizedItemEffectPoolDeckSet : ProceduralCardDeckSet<RandomizedI
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RandomizedItemEffectPoolDeckSet>.NativeClassPtr, 100668954);
 	}
 
+	/// <summary>
+	/// Every effect of every pool in the decks, as (pool, index) options.
+	/// </summary>
+	public System.Collections.Generic.IEnumerable<RandomizedEquippableItem.RandomizedItemOption> GetAllOptions()
+	{
+		foreach (RandomizedItemEffectPoolDeck deck in decks)
+			foreach (RandomizedItemEffectPoolDeckPreset preset in deck.presets)
+				foreach (RandomizedItemEffectPoolEntry entry in preset.contents)
+					for (int i = 0; i < entry.card.itemEffects.Count; i++)
+						yield return new RandomizedEquippableItem.RandomizedItemOption { source = entry.card, index = i };
+	}
+
 	public RandomizedItemEffectPoolDeckSet(IntPtr pointer)
 		: base(pointer)
 	{
