@@ -40,7 +40,8 @@ namespace Tests.Part008
                 pool.itemEffects.Add(entry);
             }
             var poolEntry = new RandomizedItemEffectPoolEntry();
-            poolEntry.card = pool;
+            var card = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralCardEntry<RandomizedItemEffectPool>>.NativeClassPtr, "card");
+            *(IntPtr*)(poolEntry.Pointer + IL2CPP.il2cpp_field_get_offset(card)) = pool.Pointer;
             var preset = new RandomizedItemEffectPoolDeckPreset();
             var contents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProceduralDeckPreset<RandomizedItemEffectPoolEntry>>.NativeClassPtr, "contents");
             *(IntPtr*)(preset.Pointer + IL2CPP.il2cpp_field_get_offset(contents)) = new Il2CppReferenceArray<RandomizedItemEffectPoolEntry>(new[] { poolEntry }).Pointer;
