@@ -56,7 +56,11 @@ public partial class AutoNightingaleSequenceSet
 
 	public void TryToOpenDialogForWhicheverSimpleDialog()
 	{
-		foreach (AutoNightingaleSequenceSet.SequenceSet set in this.sets ?? new Il2CppSystem.Collections.Generic.List<AutoNightingaleSequenceSet.SequenceSet>())
+		if (this.sets == null)
+		{
+			return;
+		}
+		foreach (AutoNightingaleSequenceSet.SequenceSet set in this.sets)
 		{
 			set.incompleteSequence?.TryToOpenDialogForWhicheverSimpleDialog();
 		}
@@ -66,7 +70,11 @@ public partial class AutoNightingaleSequenceSet
 	public static AutoNightingaleSequenceSet.MenuRunState CheckSequenceSet(AutoNightingaleSequenceSet sequenceSet)
 	{
 		AutoNightingaleSequenceSet.MenuRunState state = new AutoNightingaleSequenceSet.MenuRunState();
-		foreach (AutoNightingaleSequenceSet.SequenceSet set in sequenceSet.sets ?? new Il2CppSystem.Collections.Generic.List<AutoNightingaleSequenceSet.SequenceSet>())
+		if (sequenceSet.sets == null)
+		{
+			return state;
+		}
+		foreach (AutoNightingaleSequenceSet.SequenceSet set in sequenceSet.sets)
 		{
 			state.canRun |= set.incompleteSequence != null;
 		}

@@ -148,7 +148,7 @@ namespace Tests.Part008
             var animEvent = new AvatarAnimationEvent(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AvatarAnimationEvent")));
 
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
-            SetBool(condition.Pointer, IL2CPP.GetIl2CppField(conditionClass, "condition"), true);
+            Set(condition.Pointer, IL2CPP.GetIl2CppField(conditionClass, "condition"), true);
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
             action.condition = null;
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
@@ -157,7 +157,7 @@ namespace Tests.Part008
             Assert.True(action.Successful(new ActionState(), new ActionData()));
         }
 
-        private static unsafe void SetBool(IntPtr obj, IntPtr field, bool value) => *(bool*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
+        private static unsafe void Set<T>(IntPtr obj, IntPtr field, T value) where T : unmanaged => *(T*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
 
         [Fact]
         public void FirstUnseenPlaysOnlyTheFirstSequenceOrTheDefaultWhenThereIsNone()
@@ -185,9 +185,6 @@ namespace Tests.Part008
             EngineLoop.Step(5);
             Assert.Equal(new[] { first.Pointer, fallback.Pointer }, played);
         }
-        private static unsafe void SetPointer(IntPtr obj, IntPtr field, IntPtr value) => *(IntPtr*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
-
-        private static unsafe void SetFloat(IntPtr obj, IntPtr field, float value) => *(float*)(obj + IL2CPP.il2cpp_field_get_offset(field)) = value;
 
         [Fact]
         public void AlertSwitchesItsTriggerOnAndClearsTheUrge()
@@ -208,8 +205,8 @@ namespace Tests.Part008
             });
             var trigger = new AvatarTrigger();
             var status = IL2CPP.il2cpp_object_new(statusClass);
-            SetPointer(status, IL2CPP.GetIl2CppField(statusClass, "_OnTriggered"), new UnityEngine.Events.UnityEvent<IAvatarTriggerStatus>().Pointer);
-            SetPointer(trigger.Pointer, IL2CPP.GetIl2CppField(triggerClass, "triggerStatus"), status);
+            Set(status, IL2CPP.GetIl2CppField(statusClass, "_OnTriggered"), new UnityEngine.Events.UnityEvent<IAvatarTriggerStatus>().Pointer);
+            Set(trigger.Pointer, IL2CPP.GetIl2CppField(triggerClass, "triggerStatus"), status);
             var alert = new AlertAction { trigger = trigger, clearUrge = true };
 
             Assert.Null(alert.Act(new AIState(IL2CPP.il2cpp_object_new(aiClass)), new ActionData()));
@@ -226,9 +223,9 @@ namespace Tests.Part008
             MonsterInstance Monster(MonsterCard card, bool dead, float diedSecondsAgo)
             {
                 var m = new MonsterInstance(IL2CPP.il2cpp_object_new(monsterClass)) { card = card };
-                SetBool(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "dead"), dead);
-                SetFloat(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "inGameTime"), 100f);
-                SetFloat(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "deathTime"), 100f - diedSecondsAgo);
+                Set(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "dead"), dead);
+                Set(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "inGameTime"), 100f);
+                Set(m.Pointer, IL2CPP.GetIl2CppField(monsterClass, "deathTime"), 100f - diedSecondsAgo);
                 return m;
             }
             var world = new[] { Monster(new MonsterCard(), true, 1f), Monster(kind, false, 0f), Monster(kind, true, 30f), Monster(kind, true, 2f) };
@@ -246,10 +243,10 @@ namespace Tests.Part008
             var caster = Monster(new MonsterCard(), false, 0f);
             var feet = new GameObject("Feet").transform;
             feet.position = new Vector3(1f, 2f, 3f);
-            SetPointer(caster.Pointer, IL2CPP.GetIl2CppField(monsterClass, "fakeRootBottom"), feet.Pointer);
+            Set(caster.Pointer, IL2CPP.GetIl2CppField(monsterClass, "fakeRootBottom"), feet.Pointer);
             var aiClass = Il2CppClassPointerStore<AIState>.NativeClassPtr;
             var state = new AIState(IL2CPP.il2cpp_object_new(aiClass));
-            SetPointer(state.Pointer, IL2CPP.GetIl2CppField(aiClass, "monsterInstance"), caster.Pointer);
+            Set(state.Pointer, IL2CPP.GetIl2CppField(aiClass, "monsterInstance"), caster.Pointer);
             var action = new ResurrectAction { target = kind, setAsMinion = true, deadTime = 5f };
 
             var routine = action.Act(state, new ActionData());
