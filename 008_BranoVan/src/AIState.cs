@@ -209,7 +209,7 @@ public class AIState : ActionState
 		{
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AIState.NativeFieldInfoPtr_damageable));
 			IntPtr valuePtr = *(IntPtr*)fieldPtr.ToPointer();
-			return (valuePtr == (IntPtr)0) ? null : new SimulationDamageableComponent(valuePtr);
+			return (valuePtr == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(valuePtr);
 		}
 		set
 		{
@@ -434,7 +434,7 @@ public class AIState : ActionState
 			IntPtr valuePtr = *(IntPtr*)fieldPtr.ToPointer();
 			// Unlike currentUrge, mood is held as an object reference, so it can be null and is
 			// written through the barrier.
-			return (valuePtr == (IntPtr)0) ? null : new MonsterMood(valuePtr);
+			return (valuePtr == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(valuePtr);
 		}
 		set
 		{

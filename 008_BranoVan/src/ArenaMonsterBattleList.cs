@@ -62,12 +62,12 @@ public unsafe class ArenaMonsterBattleList : UnityEngine.ScriptableObject
             
             System.IntPtr intPtr = *(System.IntPtr*)refPointer;
             MonsterCardDeck result;
-            // A zero pointer in the native field becomes null; otherwise a new wrapper is built on
-            // each read, so two reads give distinct managed objects over the same native deck.
+            // A zero pointer in the native field becomes null; otherwise the managed object that the
+            // deck was made as is handed back.
             if (intPtr == System.IntPtr.Zero)
                 result = null;
             else
-                result = new MonsterCardDeck(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeck>(intPtr);
             return result;
         }
         set

@@ -71,9 +71,8 @@ public class ArenaSetup : Il2CppSystem.Object
 		{
 			IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ArenaSetup.NativeFieldInfoPtr_set));
 			IntPtr valuePointer = *(IntPtr*)(void*)fieldPointer;
-			// Each read wraps the pointer anew; compare wrappers by their native pointer, not by
-			// managed reference.
-			return valuePointer == IntPtr.Zero ? null : new MonsterCardDeckSet(valuePointer);
+			// Each read hands back the managed object that the set was made as.
+			return valuePointer == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeckSet>(valuePointer);
 		}
 		set
 		{

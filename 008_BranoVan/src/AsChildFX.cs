@@ -50,7 +50,7 @@ public class AsChildFX : FXActionBase
     {
         get
         {
-            // Same as action: zero maps to null, and each read builds a new wrapper.
+            // Same as action: zero maps to null; otherwise the attachment that the object was made as.
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(AsChildFX.NativeFieldInfoPtr_attachment));
             AvatarAttachment result;
             if (intPtr == (IntPtr)0)
@@ -59,7 +59,7 @@ public class AsChildFX : FXActionBase
             }
             else
             {
-                result = new AvatarAttachment(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr);
             }
             return result;
         }

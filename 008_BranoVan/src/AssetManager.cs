@@ -297,7 +297,7 @@ public class AssetManager : Il2CppSystem.Object {
 			IntPtr intPtr = *(IntPtr*) (void*) destPtr;
 			AssetManifest result;
 			if (intPtr != IntPtr.Zero) {
-				result = new AssetManifest(intPtr);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<AssetManifest>(intPtr);
 				return result;
 			}
 			result = null;

@@ -469,7 +469,7 @@ public class AutoNightingaleStep_Attack : AutoNightingaleStep {
                 if (objectPtr == 0) {
                     wrapper = null;
                 } else {
-                    wrapper = new AutoNightingaleRunner(objectPtr);
+                    wrapper = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(objectPtr);
                 }
                 return wrapper;
             }
@@ -503,7 +503,7 @@ public class AutoNightingaleStep_Attack : AutoNightingaleStep {
                 if (objectPtr == 0) {
                     wrapper = null;
                 } else {
-                    wrapper = new SimulationDamageableComponent(objectPtr);
+                    wrapper = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(objectPtr);
                 }
                 return wrapper;
             }

@@ -372,7 +372,7 @@ public class AutoNightingaleStep_GatherItems : AutoNightingaleStep
                 }
                 else
                 {
-                    result = new AutoNightingaleRunner(intPtr2);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
                 }
                 return result;
             }

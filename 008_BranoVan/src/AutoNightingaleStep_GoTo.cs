@@ -338,7 +338,7 @@ public class AutoNightingaleStep_GoTo : AutoNightingaleStep
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoNightingaleStep_GoTo._SearchFurniture_d__2.NativeFieldInfoPtr_runner)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
             }
             set
             {
@@ -552,7 +552,7 @@ public class AutoNightingaleStep_GoTo : AutoNightingaleStep
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoNightingaleStep_GoTo._SearchArea_d__3.NativeFieldInfoPtr_runner)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
             }
             set
             {
@@ -795,7 +795,7 @@ public class AutoNightingaleStep_GoTo : AutoNightingaleStep
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GoTo_d__4.NativeFieldInfoPtr_runner)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
             }
             set
             {
@@ -879,7 +879,7 @@ public class AutoNightingaleStep_GoTo : AutoNightingaleStep
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_GoTo_d__4.NativeFieldInfoPtr__liveRoom_5__5)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new LiveRoomInstance(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
             }
             set
             {
@@ -1120,7 +1120,7 @@ public class AutoNightingaleStep_GoTo : AutoNightingaleStep
             {
                 IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(_Run_d__5.NativeFieldInfoPtr_runner)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
             }
             set
             {

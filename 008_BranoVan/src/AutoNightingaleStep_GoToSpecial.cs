@@ -113,7 +113,7 @@ public class AutoNightingaleStep_GoToSpecial : AutoNightingaleStep
             {
                 nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint il2CPPtr = *(nint*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runner));
-                return (il2CPPtr != 0) ? new AutoNightingaleRunner(il2CPPtr) : null;
+                return (il2CPPtr != 0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(il2CPPtr) : null;
             }
             set
             {

@@ -328,7 +328,7 @@ public class AutoNightingaleStep_Hide : AutoNightingaleStep
 				}
 				else
 				{
-					result = new AutoNightingaleRunner(value);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(value);
 				}
 				return result;
 			}

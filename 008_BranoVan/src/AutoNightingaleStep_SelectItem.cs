@@ -136,7 +136,7 @@ public class AutoNightingaleStep_SelectItem : AutoNightingaleStep
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetItemCategory));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new ItemCategory(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 		}
 		set
 		{
@@ -321,7 +321,7 @@ public class AutoNightingaleStep_SelectItem : AutoNightingaleStep
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runner));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
 			}
 			set
 			{
@@ -611,7 +611,7 @@ public class AutoNightingaleStep_SelectItem : AutoNightingaleStep
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runner));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
 			}
 			set
 			{
@@ -847,7 +847,7 @@ public class AutoNightingaleStep_SelectItem : AutoNightingaleStep
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_runner));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new AutoNightingaleRunner(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(intPtr2);
 			}
 			set
 			{

@@ -315,9 +315,9 @@ public class AutoNightingaleStep_SimpleAction : AutoNightingaleStep
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AutoNightingaleStep_SimpleAction._Run_d__5.NativeFieldInfoPtr_runner));
-				// As with the current value, each read makes a fresh wrapper, and a zero pointer
-				// reads as null.
-				return (value != IntPtr.Zero) ? new AutoNightingaleRunner(value) : null;
+				// Each read gives the managed runner that the native object was made as, and a zero
+				// pointer reads as null.
+				return (value != IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<AutoNightingaleRunner>(value) : null;
 			}
 			set
 			{

@@ -460,7 +460,7 @@ public class AvatarComponent : UnityEngine.MonoBehaviour
         get
         {
             nint pointer = *(nint*)FieldAddress(this, NativeFieldInfoPtr_itemAttachPoint);
-            return pointer == 0 ? null : new AvatarAttachment(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(pointer);
         }
         set { SetReferenceField(this, NativeFieldInfoPtr_itemAttachPoint, value); }
     }
@@ -470,7 +470,7 @@ public class AvatarComponent : UnityEngine.MonoBehaviour
         get
         {
             nint pointer = *(nint*)FieldAddress(this, NativeFieldInfoPtr_baseTriggerOverrideSet);
-            return pointer == 0 ? null : new AvatarTriggerOverrideSet(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarTriggerOverrideSet>(pointer);
         }
         set { SetReferenceField(this, NativeFieldInfoPtr_baseTriggerOverrideSet, value); }
     }

@@ -46,7 +46,7 @@ public class AvatarTriggerCommonTrigger : AvatarTrigger
             if (intPtr == IntPtr.Zero) {
                 result = null;
             } else {
-                result = new AvatarCommonTrigger(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarCommonTrigger>(intPtr);
             }
             return result;
         }

@@ -116,7 +116,7 @@ public class BlockAction : AIActionBase
             // This reads the raw object pointer stored in the field. A zero pointer means the
             // field holds no trigger.
             nint pointer = *(nint*)FieldAddress(NativeFieldInfoPtr_optionalBlockTrigger);
-            return pointer == 0 ? null : new LoopingAvatarTrigger(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LoopingAvatarTrigger>(pointer);
         }
         set => SetReferenceField(NativeFieldInfoPtr_optionalBlockTrigger, value);
     }

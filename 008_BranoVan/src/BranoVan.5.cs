@@ -224,7 +224,7 @@ public class StarPuzzleChest : PuzzleChestBase
         Il2CppException.RaiseExceptionIfNecessary(__exception_tmp_9);
         IntPtr __result_9 = __value_9;
         // A zero result means no puzzle and is returned as null, so callers must handle null.
-        return __value_9 == IntPtr.Zero ? null : new PuzzleChestBase.Puzzle(__result_9);
+        return __value_9 == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Puzzle>(__result_9);
     }
 
     [CallerCount(0)]

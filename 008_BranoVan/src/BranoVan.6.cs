@@ -94,7 +94,7 @@ public class SelectRoomSpawnMonstersQuest : QuestCard
 			var __object = *__field;
 			// A zero pointer in the native field comes back as null rather than as a wrapper
 			// around a null object.
-			var __instance = __object == System.IntPtr.Zero ? null : new MonsterCardDeck(__object);
+			var __instance = __object == System.IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeck>(__object);
 			return __instance;
 		}
 		set

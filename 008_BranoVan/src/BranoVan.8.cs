@@ -206,7 +206,7 @@ public class FXSoundAction : FXActionBase
             IntPtr fieldValue = *(IntPtr*)(nint)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rumbleWaveform));
             // Zero maps to null, so code reading the rumble or group settings must handle an unset
             // field.
-            return fieldValue == IntPtr.Zero ? null : new RumbleWaveform(fieldValue);
+            return fieldValue == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<RumbleWaveform>(fieldValue);
         }
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)(((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rumbleWaveform)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }

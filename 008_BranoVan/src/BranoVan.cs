@@ -55,9 +55,9 @@ public class TreasureItem : Item
 		{
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category));
 			IntPtr valuePtr = *(IntPtr*)fieldPtr;
-			// A zero pointer means the native field holds no category; a fresh wrapper is built on
-			// every read, so two reads give distinct managed objects for the same native one.
-			return (valuePtr == IntPtr.Zero) ? null : new ItemCategory(valuePtr);
+			// A zero pointer means the native field holds no category; otherwise every read gives the
+			// managed object that the category was made as.
+			return (valuePtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(valuePtr);
 		}
 		set
 		{
@@ -99,7 +99,7 @@ public class TreasureItem : Item
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A null native result becomes a managed null instead of a wrapper around zero.
-		return (intPtr == IntPtr.Zero) ? ((ItemCategory)(object)null) : new ItemCategory(intPtr2);
+		return (intPtr == IntPtr.Zero) ? ((ItemCategory)(object)null) : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 	}
 
 	[CallerCount(0)]

@@ -325,7 +325,7 @@ public class BreakableComponent : ActionRunner
 			{
 				nint* ptr = (nint*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BreakableComponent.__c__DisplayClass13_0.NativeFieldInfoPtr_damageable));
 				nint num = *ptr;
-				return (num == 0) ? null : new SimulationDamageableComponent(num);
+				return (num == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(num);
 			}
 			set
 			{

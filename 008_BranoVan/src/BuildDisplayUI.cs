@@ -73,7 +73,7 @@ public class BuildDisplayUI : UIController
 				// The field is read at its native offset from the object start; a zero pointer
 				// comes back as null instead of as a wrapper around address zero.
 				nint objectPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category));
-				return objectPtr == 0 ? null : new ItemCategory(objectPtr);
+				return objectPtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(objectPtr);
 			}
 			set
 			{
@@ -452,7 +452,7 @@ public class BuildDisplayUI : UIController
 		get
 		{
 			nint objectPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dItemDisplay));
-			return objectPtr == 0 ? null : new ItemCategory(objectPtr);
+			return objectPtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(objectPtr);
 		}
 		set
 		{

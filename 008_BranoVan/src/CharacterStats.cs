@@ -96,7 +96,7 @@ public class CharacterStats : ScriptableObject
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyScale));
-			return (intPtr != (IntPtr)0) ? new CharacterStatsDifficultyScale(intPtr) : null;
+			return (intPtr != (IntPtr)0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<CharacterStatsDifficultyScale>(intPtr) : null;
 		}
 		set
 		{
@@ -113,7 +113,7 @@ public class CharacterStats : ScriptableObject
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bonusDifficultyScale));
-			return (intPtr != (IntPtr)0) ? new CharacterStatsDifficultyScale(intPtr) : null;
+			return (intPtr != (IntPtr)0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<CharacterStatsDifficultyScale>(intPtr) : null;
 		}
 		set
 		{

@@ -140,7 +140,7 @@ public class ChildDamager : MonoBehaviour
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ChildDamager.NativeMethodInfoPtr_GetSpawnerSimulationDamageable_Protected_SimulationDamageableComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr result = intPtr;
-		return (result == IntPtr.Zero) ? null : new SimulationDamageableComponent(result);
+		return (result == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(result);
 	}
 
 	[CallerCount(0)]
@@ -290,7 +290,7 @@ public class ChildDamager : MonoBehaviour
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ChildDamager.NativeFieldInfoPtr_spawnerSimulationDamageable));
 			IntPtr ptr2 = *(IntPtr*)(void*)ptr;
-			return (ptr2 == IntPtr.Zero) ? null : new SimulationDamageableComponent(ptr2);
+			return (ptr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(ptr2);
 		}
 		set
 		{

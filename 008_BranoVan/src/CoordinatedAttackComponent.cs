@@ -272,7 +272,7 @@ public class CoordinatedAttackComponent : MonoBehaviour
             get
             {
                 IntPtr pointer = NativeMemberAccess.ReadReference(this, NativeFieldInfoPtr_attachment);
-                return pointer == IntPtr.Zero ? null : new AvatarAttachment(pointer);
+                return pointer == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(pointer);
             }
             set { NativeMemberAccess.WriteReference(this, NativeFieldInfoPtr_attachment, IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }

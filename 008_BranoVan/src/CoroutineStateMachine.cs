@@ -168,7 +168,7 @@ public partial class CoroutineStateMachine<T> : CoroutineStateMachineBase
             }
             else
             {
-                result = new SafeCoroutine(value);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SafeCoroutine>(value);
             }
             return result;
         }

@@ -173,7 +173,7 @@ public class DPSCounterComponent : UnityEngine.MonoBehaviour
         {
             IntPtr ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_damageable));
             ptr = *(IntPtr*) ptr;
-            return ptr == IntPtr.Zero ? null : new SimulationDamageableComponent(ptr);
+            return ptr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(ptr);
         }
         set
         {

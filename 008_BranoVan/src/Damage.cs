@@ -60,7 +60,7 @@ public partial class Damage : Il2CppSystem.Object
     get
     {
       IntPtr p = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_copyOtherWeapon));
-      return p == IntPtr.Zero ? null : new WeaponComponent(p);
+      return p == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<WeaponComponent>(p);
     }
   }
 
@@ -327,7 +327,7 @@ public partial class Damage : Il2CppSystem.Object
       unsafe
       {
         IntPtr num2 = *(IntPtr*) (void*) num1;
-        return !(num2 == IntPtr.Zero) ? new SimulationDamageableComponent(num2) : (SimulationDamageableComponent) null;
+        return !(num2 == IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(num2) : (SimulationDamageableComponent) null;
       }
     }
     set

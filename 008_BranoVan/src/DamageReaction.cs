@@ -508,7 +508,7 @@ public class DamageReaction : AIActionBase
 				}
 				else
 				{
-					result = new SimulationDamageableComponent(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr);
 				}
 				return result;
 			}

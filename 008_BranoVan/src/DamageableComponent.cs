@@ -98,7 +98,7 @@ public class DamageableComponent : MonoBehaviour
 			// zero pointer comes back as null rather than as a wrapper around address zero.
 			void* ptr = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_simulation);
 			nint nint2 = *(nint*)ptr;
-			return (nint2 == 0) ? ((SimulationDamageableComponent)null) : new SimulationDamageableComponent(nint2);
+			return (nint2 == 0) ? ((SimulationDamageableComponent)null) : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(nint2);
 		}
 
 		set
@@ -119,7 +119,7 @@ public class DamageableComponent : MonoBehaviour
 		nint nint2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSimulation_Public_SimulationDamageableComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint nint3);
 		Il2CppException.RaiseExceptionIfNecessary(nint3);
 		nint nint4 = (nint)nint2;
-		return (nint2 == 0) ? ((SimulationDamageableComponent)null) : new SimulationDamageableComponent(nint4);
+		return (nint2 == 0) ? ((SimulationDamageableComponent)null) : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(nint4);
 	}
 
 	public unsafe bool StartedDead()

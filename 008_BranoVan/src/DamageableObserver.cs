@@ -125,7 +125,7 @@ public class DamageableObserver : UnityEngine.MonoBehaviour
             }
             else
             {
-                result = new SimulationDamageableComponent(intPtr2);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr2);
             }
             return result;
         }

@@ -166,10 +166,10 @@ public class DecorationGenerator : ScriptableObject
         {
             get
             {
-                // Reference fields hold a raw object pointer; zero maps to null, otherwise a fresh
-                // wrapper is made on each read, so two reads are not reference-equal.
+                // Reference fields hold a raw object pointer; zero maps to null, otherwise the managed
+                // object that the database was made as.
                 nint fieldValue = *(nint*)((nint) (this).Pointer + IL2CPP.il2cpp_field_get_offset(DecorationGenerator.DecorationGeneratorConfig.NativeFieldInfoPtr_furnitureDatabase));
-                return fieldValue == 0 ? null : new FurnitureDatabase(fieldValue);
+                return fieldValue == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<FurnitureDatabase>(fieldValue);
             }
             // Stores go through the write barrier so the native garbage collector sees the new
             // reference; a plain pointer write could let the target be collected. Assigning null

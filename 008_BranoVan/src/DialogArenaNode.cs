@@ -2357,7 +2357,7 @@ public class DialogArenaNode : DialogTreeNode
     			LiveRoomInstance result;
     			if (intPtr2 != IntPtr.Zero)
     			{
-    				result = new LiveRoomInstance(intPtr2);
+    				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
     			}
     			else
     			{

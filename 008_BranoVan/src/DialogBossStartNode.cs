@@ -86,7 +86,7 @@ public class DialogBossStartNode : DialogTreeNode
 			get
 			{
 				nint intPtr = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mood));
-				return (intPtr != 0) ? new MonsterMood(intPtr) : null;
+				return (intPtr != 0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr) : null;
 			}
 			set
 			{

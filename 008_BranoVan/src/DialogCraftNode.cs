@@ -246,7 +246,7 @@ public class DialogCraftNode : DialogTreeNode
 			}
 			else
 			{
-				result = new LoopingAvatarTrigger(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LoopingAvatarTrigger>(intPtr2);
 			}
 			return result;
 		}

@@ -264,7 +264,7 @@ public class DialogExtraComfyChairNode : DialogTreeNode
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogExtraComfyChairNode.ComfyChairAction.NativeFieldInfoPtr_holdAttachment);
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
-				return (intPtr2 == IntPtr.Zero) ? null : new AvatarAttachment(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr2);
 			}
 			set
 			{
@@ -502,7 +502,7 @@ public class DialogExtraComfyChairNode : DialogTreeNode
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DialogExtraComfyChairNode._Run_d__7.NativeFieldInfoPtr__damageable_5__5);
 				IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
-				return (intPtr2 == IntPtr.Zero) ? null : new SimulationDamageableComponent(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr2);
 			}
 			set
 			{

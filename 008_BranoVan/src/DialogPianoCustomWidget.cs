@@ -247,7 +247,7 @@ public unsafe class DialogPianoCustomWidget : DialogCustomWidgetComponent {
             set { *(int*)FieldAddress(this, NativeFieldInfoPtr_puzzleIndex) = value; }
         }
         public PuzzleChestBase.Code code {
-            get { return ReadObject(this, NativeFieldInfoPtr_code, pointer => new PuzzleChestBase.Code(pointer)); }
+            get { return ReadObject(this, NativeFieldInfoPtr_code, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Code>(pointer)); }
             set { WriteObject(this, NativeFieldInfoPtr_code, value); }
         }
         public float secondsLeftToPlay {

@@ -250,7 +250,7 @@ public class DialogPrizewheelNode : DialogTreeNode {
 			get {
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_treasureTable);
 				IntPtr intPtr = *(IntPtr*)(void*)ptr;
-				return (intPtr == IntPtr.Zero) ? null : new TreasureTable(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(intPtr);
 			}
 			set {
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);

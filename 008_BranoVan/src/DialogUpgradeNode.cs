@@ -408,7 +408,7 @@ public class DialogUpgradeNode : DialogTreeNode
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = *(IntPtr*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(DialogUpgradeNode.__c__DisplayClass11_0.NativeFieldInfoPtr_chosenUpgrade));
-                return (!(intPtr == IntPtr.Zero) ? new PermanentUpgradeItem(intPtr) : null);
+                return (!(intPtr == IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<PermanentUpgradeItem>(intPtr) : null);
             }
             set
             {

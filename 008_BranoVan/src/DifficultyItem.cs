@@ -147,7 +147,7 @@ public class DifficultyItem : Item
             CharacterStatsDifficultyScale result;
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new CharacterStatsDifficultyScale(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<CharacterStatsDifficultyScale>(intPtr);
             }
             else
             {
@@ -175,7 +175,7 @@ public class DifficultyItem : Item
             CharacterStatsDifficultyScale result;
             if (!(intPtr == IntPtr.Zero))
             {
-                result = new CharacterStatsDifficultyScale(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<CharacterStatsDifficultyScale>(intPtr);
             }
             else
             {

@@ -214,7 +214,7 @@ public class DirectMaterialVarianceComponent : SimulationProceduralConfiguration
                 return null;
             }
 
-            return new MaterialVarianceSet(intPtr2);
+            return IL2CPP.Il2CppObjectPtrToIl2CppObject<MaterialVarianceSet>(intPtr2);
         }
         set
         {

@@ -18,11 +18,11 @@ public class DoorVarianceComponent : SimulationProceduralConfigurationComponent
         { 
             unsafe
             {
-                // A zero field yields null. Otherwise each read wraps the pointer in a new managed
-                // object, so compare two reads by pointer rather than by reference.
+                // A zero field yields null. Otherwise each read gives the managed set that the native
+                // object was made as.
                 var ptr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_varianceSet));
                 MaterialVarianceSet f = null;
-                if (ptr != IntPtr.Zero) f = new MaterialVarianceSet(ptr);
+                if (ptr != IntPtr.Zero) f = IL2CPP.Il2CppObjectPtrToIl2CppObject<MaterialVarianceSet>(ptr);
                 return f;
             }
         } 

@@ -235,7 +235,7 @@ public class DustAbsorbFX : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DustAbsorbFX.NativeFieldInfoPtr_attachment));
-			return (intPtr == IntPtr.Zero) ? null : new AvatarAttachment(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr);
 		}
 		set
 		{

@@ -208,7 +208,7 @@ public class DynamicAvatarTriggerOverride : Il2CppSystem.Object
                 AvatarTriggerOverrideSet avatarTriggerOverrideSet;
                 if (intPtr2 != IntPtr.Zero)
                 {
-                    avatarTriggerOverrideSet = new AvatarTriggerOverrideSet(intPtr2);
+                    avatarTriggerOverrideSet = IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarTriggerOverrideSet>(intPtr2);
                 }
                 else
                 {

@@ -28,7 +28,7 @@ public class EquippableItem : Item
 		IntPtr intPtr3 = intPtr2;
 		// A zero return means the native method returned null, which maps to null instead of a
 		// wrapper around a zero pointer.
-		return ((intPtr3 != (IntPtr)0) ? new ItemCategory(intPtr3) : ((ItemCategory)null));
+		return ((intPtr3 != (IntPtr)0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr3) : ((ItemCategory)null));
 	}
 
 	[CallerCount(4)]
@@ -41,7 +41,7 @@ public class EquippableItem : Item
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EquippableItem.NativeMethodInfoPtr_GetEquippableCategory_Public_EquippableCategory_0, base.Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
-		return ((intPtr3 != (IntPtr)0) ? new EquippableCategory(intPtr3) : ((EquippableCategory)null));
+		return ((intPtr3 != (IntPtr)0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableCategory>(intPtr3) : ((EquippableCategory)null));
 	}
 
 	[CallerCount(0)]
@@ -117,7 +117,7 @@ public class EquippableItem : Item
 			// reference, where zero maps to a null wrapper.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EquippableItem.NativeFieldInfoPtr_category));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return ((intPtr2 != (IntPtr)0) ? new EquippableCategory(intPtr2) : ((EquippableCategory)null));
+			return ((intPtr2 != (IntPtr)0) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableCategory>(intPtr2) : ((EquippableCategory)null));
 		}
 		set
 		{

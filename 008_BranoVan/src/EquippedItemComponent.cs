@@ -68,7 +68,7 @@ public class EquippedItemComponent : MonoBehaviour
         {
             IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(categoryField);
             IntPtr value = *(IntPtr*)address;
-            return value == IntPtr.Zero ? null : new ItemCategory(value);
+            return value == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(value);
         }
         set
         {

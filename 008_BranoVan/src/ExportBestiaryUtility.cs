@@ -66,8 +66,8 @@ public class ExportBestiaryUtility : MonoBehaviour
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ExportBestiaryUtility.NativeFieldInfoPtr_itemDatabase));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			// A fresh ItemDatabase wrapper over the same native object on every read.
-			return (intPtr2 == (IntPtr)0) ? null : new ItemDatabase(intPtr2);
+			// The ItemDatabase that the native object was made as, on every read.
+			return (intPtr2 == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemDatabase>(intPtr2);
 		}
 		set
 		{

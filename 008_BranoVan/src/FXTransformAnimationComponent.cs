@@ -101,8 +101,8 @@ public class FXTransformAnimationComponent : MonoBehaviour
 			// runtime, read on every access rather than cached.
 			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_config));
 			// A zero native reference yields null rather than a wrapper around a zero pointer;
-			// each non-zero read builds a new wrapper object over the same native instance.
-			return *(IntPtr*)value != IntPtr.Zero ? new FXTransformAnimationConfiguration(*(IntPtr*)value) : null;
+			// each non-zero read gives the configuration that the native instance was made as.
+			return *(IntPtr*)value != IntPtr.Zero ? IL2CPP.Il2CppObjectPtrToIl2CppObject<FXTransformAnimationConfiguration>(*(IntPtr*)value) : null;
 		}
 		set
 		{

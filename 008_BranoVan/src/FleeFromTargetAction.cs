@@ -761,7 +761,7 @@ public class FleeFromTargetAction : AIActionBase
                 LiveRoomInstance result;
                 if (!(intPtr == IntPtr.Zero))
                 {
-                    result = new LiveRoomInstance(intPtr);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr);
                 }
                 else
                 {

@@ -234,7 +234,7 @@ public class GameScenarioCard : ScriptableObject
 			IntPtr value = *(IntPtr*)(void*)intPtr;
 			if (!(value == IntPtr.Zero))
 			{
-				return new HHMansionCard(value);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<HHMansionCard>(value);
 			}
 			return null;
 		}

@@ -313,7 +313,7 @@ public class GhostAlphaController : MonoBehaviour
             }
             else
             {
-                result = new LoopingSoundComponent(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LoopingSoundComponent>(intPtr);
             }
             return result;
         }
@@ -436,7 +436,7 @@ public class GhostAlphaController : MonoBehaviour
             }
             else
             {
-                result = new SimulationDamageableComponent(intPtr);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr);
             }
             return result;
         }

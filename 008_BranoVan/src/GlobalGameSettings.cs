@@ -460,7 +460,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new RoomDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<RoomDatabase>(value);
 			}
 			return result;
 		}
@@ -484,7 +484,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new FurnitureDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<FurnitureDatabase>(value);
 			}
 			return result;
 		}
@@ -508,7 +508,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new MonsterDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterDatabase>(value);
 			}
 			return result;
 		}
@@ -532,7 +532,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new QuestDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<QuestDatabase>(value);
 			}
 			return result;
 		}
@@ -556,7 +556,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new DynamicObjectDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<DynamicObjectDatabase>(value);
 			}
 			return result;
 		}
@@ -580,7 +580,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new ItemDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemDatabase>(value);
 			}
 			return result;
 		}
@@ -604,7 +604,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new StatusEffectDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<StatusEffectDatabase>(value);
 			}
 			return result;
 		}
@@ -652,7 +652,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new RandomizedItemEffectPoolDatabase(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<RandomizedItemEffectPoolDatabase>(value);
 			}
 			return result;
 		}
@@ -964,7 +964,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new PuzzleChestMurderAlgebra(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestMurderAlgebra>(value);
 			}
 			return result;
 		}
@@ -2120,7 +2120,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new ItemCategory(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(value);
 			}
 			return result;
 		}
@@ -2144,7 +2144,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new ItemCategory(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(value);
 			}
 			return result;
 		}
@@ -2192,7 +2192,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new InteractableActionSet(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<InteractableActionSet>(value);
 			}
 			return result;
 		}
@@ -2288,7 +2288,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new MonsterMood(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(value);
 			}
 			return result;
 		}
@@ -2511,7 +2511,7 @@ public class GlobalGameSettings : ScriptableObject
 			}
 			else
 			{
-				result = new VolumetricLightWRComponent.VolumetricLightConfig(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<VolumetricLightWRComponent.VolumetricLightConfig>(value);
 			}
 			return result;
 		}

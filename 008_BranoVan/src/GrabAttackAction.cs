@@ -165,7 +165,7 @@ public partial class GrabAttackAction : AIActionBase
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GrabAttackAction.NativeFieldInfoPtr_whileGrabbingFXAttachment));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new AvatarAttachment(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr2);
 		}
 		set
 		{

@@ -586,7 +586,7 @@ public class HHMansionGenerator : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HHAreaCard.RoomStyleChoice(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<HHAreaCard.RoomStyleChoice>(intPtr);
 				}
 				return result;
 			}
@@ -682,7 +682,7 @@ public class HHMansionGenerator : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HHFurnitureSetCard(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<HHFurnitureSetCard>(intPtr);
 				}
 				return result;
 			}
@@ -998,7 +998,7 @@ public class HHMansionGenerator : Il2CppSystem.Object
 				}
 				else
 				{
-					result = new HHMansionCard(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<HHMansionCard>(intPtr);
 				}
 				return result;
 			}

@@ -82,9 +82,9 @@ public class HUDUIController : UIController
     }
 
     /// <summary>
-    /// A zero slot comes back as null. Any other value gets a fresh wrapper on every read, so two
-    /// reads of the same field give equal native pointers but different managed objects. Compare
-    /// them by pointer, not by reference.
+    /// A zero slot comes back as null. Any other value is handed to wrap: a proxy gets a fresh
+    /// wrapper on every read, so compare those by pointer, not by reference; a script comes back
+    /// as the managed object it was made as.
     /// </summary>
     private static unsafe T GetReference<T>(Il2CppObjectBase owner, IntPtr field, Func<IntPtr, T> wrap) where T : class
     {
@@ -165,14 +165,14 @@ public class HUDUIController : UIController
     private static readonly IntPtr healthDisplayField = FindField("healthDisplay");
     public LargeHealthBarUIDisplay healthDisplay
     {
-        get => GetReference(this, healthDisplayField, pointer => new LargeHealthBarUIDisplay(pointer));
+        get => GetReference(this, healthDisplayField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(pointer));
         set => SetReference(this, healthDisplayField, value);
     }
 
     private static readonly IntPtr curseDisplayField = FindField("curseDisplay");
     public LargeHealthBarUIDisplay curseDisplay
     {
-        get => GetReference(this, curseDisplayField, pointer => new LargeHealthBarUIDisplay(pointer));
+        get => GetReference(this, curseDisplayField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(pointer));
         set => SetReference(this, curseDisplayField, value);
     }
 
@@ -200,21 +200,21 @@ public class HUDUIController : UIController
     private static readonly IntPtr messageField = FindField("message");
     public MessageUIController message
     {
-        get => GetReference(this, messageField, pointer => new MessageUIController(pointer));
+        get => GetReference(this, messageField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<MessageUIController>(pointer));
         set => SetReference(this, messageField, value);
     }
 
     private static readonly IntPtr tutorialMessageField = FindField("tutorialMessage");
     public MessageUIController tutorialMessage
     {
-        get => GetReference(this, tutorialMessageField, pointer => new MessageUIController(pointer));
+        get => GetReference(this, tutorialMessageField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<MessageUIController>(pointer));
         set => SetReference(this, tutorialMessageField, value);
     }
 
     private static readonly IntPtr questMessageField = FindField("questMessage");
     public MessageUIController questMessage
     {
-        get => GetReference(this, questMessageField, pointer => new MessageUIController(pointer));
+        get => GetReference(this, questMessageField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<MessageUIController>(pointer));
         set => SetReference(this, questMessageField, value);
     }
 
@@ -351,7 +351,7 @@ public class HUDUIController : UIController
     private static readonly IntPtr mapComponentField = FindField("mapComponent");
     public MapDisplayComponent mapComponent
     {
-        get => GetReference(this, mapComponentField, pointer => new MapDisplayComponent(pointer));
+        get => GetReference(this, mapComponentField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<MapDisplayComponent>(pointer));
         set => SetReference(this, mapComponentField, value);
     }
 
@@ -400,7 +400,7 @@ public class HUDUIController : UIController
     private static readonly IntPtr quickItemUIDisplayField = FindField("quickItemUIDisplay");
     public QuickItemUIDisplay quickItemUIDisplay
     {
-        get => GetReference(this, quickItemUIDisplayField, pointer => new QuickItemUIDisplay(pointer));
+        get => GetReference(this, quickItemUIDisplayField, pointer => IL2CPP.Il2CppObjectPtrToIl2CppObject<QuickItemUIDisplay>(pointer));
         set => SetReference(this, quickItemUIDisplayField, value);
     }
 

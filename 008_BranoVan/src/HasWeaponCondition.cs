@@ -58,7 +58,7 @@ public class HasWeaponCondition : AIConditionBase
         {
             // Reads the reference at the native offset; zero is returned as null.
             IntPtr value = *(IntPtr*)((byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint)((ulong)IL2CPP.il2cpp_field_get_offset(HasWeaponCondition.NativeFieldInfoPtr_attachment)));
-            return (value == IntPtr.Zero) ? null : new AvatarAttachment(value);
+            return (value == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(value);
         }
         set
         {

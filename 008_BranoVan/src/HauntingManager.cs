@@ -212,7 +212,7 @@ public class HauntingManager : MonoBehaviour
             }
             else
             {
-                liveRoomInstance = new LiveRoomInstance(num2);
+                liveRoomInstance = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(num2);
             }
             return liveRoomInstance;
         }
@@ -267,7 +267,7 @@ public class HauntingManager : MonoBehaviour
             }
             else
             {
-                hauntingDatabase = new HauntingDatabase(num2);
+                hauntingDatabase = IL2CPP.Il2CppObjectPtrToIl2CppObject<HauntingDatabase>(num2);
             }
             return hauntingDatabase;
         }

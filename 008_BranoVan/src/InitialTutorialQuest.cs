@@ -127,7 +127,7 @@ public class InitialTutorialQuest : QuestCard
 			}
 			else
 			{
-				result = new FurnitureInjectionQuest(pointer);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<FurnitureInjectionQuest>(pointer);
 			}
 			return result;
 		}

@@ -489,7 +489,7 @@ public class InventoryItems : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InventoryItems.__c__DisplayClass9_0.NativeFieldInfoPtr_optionalCategory);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == default(IntPtr)) ? null : new EquippableCategory(intPtr2);
+				return (intPtr2 == default(IntPtr)) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableCategory>(intPtr2);
 			}
 			set
 			{
@@ -548,7 +548,7 @@ public class InventoryItems : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InventoryItems.__c__DisplayClass10_0.NativeFieldInfoPtr_category);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == default(IntPtr)) ? null : new ItemCategory(intPtr2);
+				return (intPtr2 == default(IntPtr)) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 			}
 			set
 			{

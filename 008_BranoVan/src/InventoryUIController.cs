@@ -495,7 +495,7 @@ public class InventoryUIController : InventoryUIBase
         get
         {
             nint fieldPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultCategory));
-            return fieldPointer == 0 ? null : new ItemCategory(fieldPointer);
+            return fieldPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(fieldPointer);
         }
         set
         {
@@ -1000,7 +1000,7 @@ public class InventoryUIController : InventoryUIBase
             get
             {
                 nint fieldPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_equippableCategory));
-                return fieldPointer == 0 ? null : new EquippableCategory(fieldPointer);
+                return fieldPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableCategory>(fieldPointer);
             }
             set
             {
@@ -1142,7 +1142,7 @@ public class InventoryUIController : InventoryUIBase
             get
             {
                 nint fieldPointer = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category));
-                return fieldPointer == 0 ? null : new ItemCategory(fieldPointer);
+                return fieldPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(fieldPointer);
             }
             set
             {

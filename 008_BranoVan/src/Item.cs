@@ -886,7 +886,7 @@ public class Item : ProceduralCard
 		void* ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCategory_Public_Virtual_New_ItemCategory_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return (!(intPtr2 == IntPtr.Zero)) ? new ItemCategory(intPtr2) : null;
+		return (!(intPtr2 == IntPtr.Zero)) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2) : null;
 	}
 
 	/// <summary>

@@ -68,7 +68,7 @@ public class ItemComponent : ScriptableObject
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDamageable_Protected_SimulationDamageableComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native result becomes null here instead of a wrapper around a zero pointer.
-        return ret == IntPtr.Zero ? null : new SimulationDamageableComponent(ret);
+        return ret == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(ret);
     }
 
     [CallerCount(0)]

@@ -148,7 +148,7 @@ public class ItemPresetList : ItemDeckPreset
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToEntry_Internal_ItemEntry_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native entry comes back as null.
-            return ret == IntPtr.Zero ? null : new ItemEntry(ret);
+            return ret == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemEntry>(ret);
         }
 
         static EntryConversions()

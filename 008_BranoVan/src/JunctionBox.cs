@@ -39,7 +39,7 @@ public class JunctionBox : MonoBehaviour
 
 	/// <summary>
 	/// Wraps an existing native object without creating one; every getter here that returns a
-	/// JunctionBox or settings object uses this form.
+	/// JunctionBox uses this form, while a settings object is the one that the game holds.
 	/// </summary>
 	public JunctionBox(IntPtr pointer) : base(pointer)
 	{
@@ -77,7 +77,7 @@ public class JunctionBox : MonoBehaviour
 			// A zero pointer becomes null rather than a wrapper around nothing.
 			if (!(ptr == IntPtr.Zero))
 			{
-				result = new JunctionBoxSettings(intPtr);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<JunctionBoxSettings>(intPtr);
 			}
 			else
 			{
@@ -206,7 +206,7 @@ public class JunctionBox : MonoBehaviour
 			}
 			else
 			{
-				result = new JunctionBoxSettings(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<JunctionBoxSettings>(intPtr2);
 			}
 			return result;
 		}

@@ -128,7 +128,7 @@ public unsafe class LargeBossHealthBarUIDisplay : UnityEngine.MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_health));
-            return (intPtr == IntPtr.Zero) ? null : new LargeHealthBarUIDisplay(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(intPtr);
         }
         set
         {
@@ -142,7 +142,7 @@ public unsafe class LargeBossHealthBarUIDisplay : UnityEngine.MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curse));
-            return (intPtr == IntPtr.Zero) ? null : new LargeHealthBarUIDisplay(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(intPtr);
         }
         set
         {

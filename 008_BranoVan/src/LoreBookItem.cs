@@ -79,7 +79,7 @@ public class LoreBookItem : Item
 		ItemCategory result = null;
 		if (!(intPtr == IntPtr.Zero))
 		{
-			result = new ItemCategory(intPtr);
+			result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr);
 		}
 		return result;
 	}
@@ -245,7 +245,7 @@ public class LoreBookItem : Item
 			ItemCategory result = null;
 			if (!(intPtr == IntPtr.Zero))
 			{
-				result = new ItemCategory(intPtr);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr);
 			}
 			return result;
 		}

@@ -296,7 +296,7 @@ public class LoreItem : Item
 		else
 		{
 			nint intPtr2 = num;
-			result = new ItemCategory(intPtr2);
+			result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 		}
 		return result;
 	}
@@ -532,7 +532,7 @@ public class LoreItem : Item
 			else
 			{
 				nint intPtr2 = num;
-				result = new ItemCategory(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 			}
 			return result;
 		}

@@ -59,7 +59,7 @@ public partial class MainCameraController : MonoBehaviour
 			}
 			else
 			{
-				mainCameraController = new MainCameraController(intPtr);
+				mainCameraController = IL2CPP.Il2CppObjectPtrToIl2CppObject<MainCameraController>(intPtr);
 			}
 			return mainCameraController;
 		}

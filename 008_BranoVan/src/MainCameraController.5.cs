@@ -306,7 +306,7 @@ public partial class MainCameraController : MonoBehaviour
 				}
 				else
 				{
-					mainCameraController = new MainCameraController(intPtr3);
+					mainCameraController = IL2CPP.Il2CppObjectPtrToIl2CppObject<MainCameraController>(intPtr3);
 				}
 				return mainCameraController;
 			}
@@ -374,7 +374,7 @@ public partial class MainCameraController : MonoBehaviour
 				}
 				else
 				{
-					liveRoomInstance = new LiveRoomInstance(intPtr3);
+					liveRoomInstance = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr3);
 				}
 				return liveRoomInstance;
 			}

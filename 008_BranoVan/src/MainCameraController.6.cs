@@ -272,7 +272,7 @@ public partial class MainCameraController : MonoBehaviour
                     result = null;
                     return result;
                 }
-                result = new LiveRoomInstance(obj);
+                result = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(obj);
                 return result;
             }
             set

@@ -334,7 +334,7 @@ public partial class MainCameraController : MonoBehaviour
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentRoom_Public_LiveRoomInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The room may be absent, and zero becomes null here, so callers must handle a null room.
-		return (intPtr == 0) ? null : new LiveRoomInstance(intPtr);
+		return (intPtr == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr);
 	}
 
 	[CallerCount(1)]
@@ -412,7 +412,7 @@ public partial class MainCameraController : MonoBehaviour
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActiveRoom_Public_LiveRoomInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Like CurrentRoom, this can return null when the native side reports no room.
-		return (intPtr == 0) ? null : new LiveRoomInstance(intPtr);
+		return (intPtr == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr);
 	}
 
 	[CallerCount(2)]

@@ -77,7 +77,7 @@ public class MansionArea : ScriptableObject
 				var i = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_children)).ToPointer();
 				if (i != IntPtr.Zero)
 				{
-					return new RoomDeckSet(i);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<RoomDeckSet>(i);
 				}
 				return null;
 			}
@@ -101,7 +101,7 @@ public class MansionArea : ScriptableObject
 				var i = *(IntPtr*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quests)).ToPointer();
 				if (i != IntPtr.Zero)
 				{
-					return new QuestCardDeckSet(i);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<QuestCardDeckSet>(i);
 				}
 				return null;
 			}

@@ -127,7 +127,7 @@ public class MansionCard : ScriptableObject
 			}
 			else
 			{
-				result = new TreasureTable(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(value);
 			}
 			return result;
 		}
@@ -151,7 +151,7 @@ public class MansionCard : ScriptableObject
 			}
 			else
 			{
-				result = new LoreTreasureTable(value);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LoreTreasureTable>(value);
 			}
 			return result;
 		}

@@ -289,7 +289,7 @@ public partial class MansionSimulationManager : MonoBehaviour
                 // can change between steps as MoveNext runs.
                 IntPtr intPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relevantRoom));
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
-                return (intPtr2 == IntPtr.Zero) ? null : new LiveRoomInstance(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
             }
             set
             {

@@ -94,7 +94,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 				}
 				else
 				{
-					result = new LiveRoomInstance(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
 				}
 				return result;
 			}
@@ -224,7 +224,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 				}
 				else
 				{
-					result = new LiveRoomInstance(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
 				}
 				return result;
 			}

@@ -85,7 +85,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventSystem);
 			IntPtr obj0 = *(IntPtr*) intPtr;
-			return obj0 == IntPtr.Zero ? null : new MansionSimulationEventSystem(obj0);
+			return obj0 == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MansionSimulationEventSystem>(obj0);
 		}
 		set
 		{
@@ -267,7 +267,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(guid);
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMonsterMood, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (result == (nint)0) ? null : new MonsterMood(result);
+		return (result == (nint)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(result);
 	}
 
 	static MansionSimulationManager()

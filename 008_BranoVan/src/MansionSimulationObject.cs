@@ -208,7 +208,7 @@ public class MansionSimulationObject : Il2CppSystem.Object
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSaveState_Public_MansionSimulationObjectSaveState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr pointer = num;
-		return (MansionSimulationObjectSaveState)((num == IntPtr.Zero) ? null : new MansionSimulationObjectSaveState(pointer));
+		return (MansionSimulationObjectSaveState)((num == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MansionSimulationObjectSaveState>(pointer));
 	}
 
 	[CallerCount(1)]

@@ -88,7 +88,7 @@ public class MerchantSet : ScriptableObject
             ItemDeckSet result;
             if (!(intPtr3 == IntPtr.Zero))
             {
-                result = new ItemDeckSet(intPtr3);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemDeckSet>(intPtr3);
             }
             else
             {

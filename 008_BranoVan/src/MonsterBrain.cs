@@ -57,7 +57,7 @@ public class MonsterBrain : global::UnityEngine.ScriptableObject
         get
         {
             var val = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultMood));
-            return val == IntPtr.Zero ? null : new MonsterMood(val);
+            return val == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(val);
         }
         set
         {
@@ -90,7 +90,7 @@ public class MonsterBrain : global::UnityEngine.ScriptableObject
         get
         {
             nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_monsterMood));
-            return (value == (nint)0) ? null : new MonsterMood(value);
+            return (value == (nint)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(value);
         }
         set
         {

@@ -131,7 +131,7 @@ public class MonsterCard : ProceduralCard
 			}
 			else
 			{
-				monsterMood = new MonsterMood(intPtr2);
+				monsterMood = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr2);
 			}
 			return monsterMood;
 		}

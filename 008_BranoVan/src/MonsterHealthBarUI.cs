@@ -46,7 +46,7 @@ public class MonsterHealthBarUI : MonoBehaviour
         {
             nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MonsterHealthBarUI.NativeFieldInfoPtr_health);
             nint objectPointer = *(nint*)fieldAddress;
-            return objectPointer == 0 ? null : new LargeHealthBarUIDisplay(objectPointer);
+            return objectPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(objectPointer);
         }
         set
         {
@@ -61,7 +61,7 @@ public class MonsterHealthBarUI : MonoBehaviour
         {
             nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MonsterHealthBarUI.NativeFieldInfoPtr_curse);
             nint objectPointer = *(nint*)fieldAddress;
-            return objectPointer == 0 ? null : new LargeHealthBarUIDisplay(objectPointer);
+            return objectPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LargeHealthBarUIDisplay>(objectPointer);
         }
         set
         {
@@ -76,7 +76,7 @@ public class MonsterHealthBarUI : MonoBehaviour
         {
             nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MonsterHealthBarUI.NativeFieldInfoPtr_damageable);
             nint objectPointer = *(nint*)fieldAddress;
-            return objectPointer == 0 ? null : new SimulationDamageableComponent(objectPointer);
+            return objectPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(objectPointer);
         }
         set
         {

@@ -43,9 +43,9 @@ public class MoodAudioPerceptionReaction : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = *(IntPtr*)FieldAddress(MoodAudioPerceptionReaction.NativeFieldInfoPtr_mood);
-			// A zero pointer yields null. Any other value is wrapped in a new MonsterMood on every
-			// read.
-			return value == IntPtr.Zero ? null : new MonsterMood(value);
+			// A zero pointer yields null. Any other value gives the MonsterMood that the native
+			// object was made as.
+			return value == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(value);
 		}
 		set
 		{

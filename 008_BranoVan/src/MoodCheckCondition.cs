@@ -27,7 +27,7 @@ public class MoodCheckCondition : AIConditionBase
 			// An unset native field reads as null rather than a wrapper around a zero pointer.
 			if (intPtr != IntPtr.Zero)
 			{
-				result = new MonsterMood(intPtr);
+				result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr);
 			}
 			else
 			{

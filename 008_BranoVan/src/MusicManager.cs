@@ -199,7 +199,7 @@ public class MusicManager : MonoBehaviour
 			}
 			else
 			{
-				liveRoomInstance = new LiveRoomInstance(intPtr2);
+				liveRoomInstance = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
 			}
 			return liveRoomInstance;
 		}
@@ -446,7 +446,7 @@ public class MusicManager : MonoBehaviour
 				}
 				else
 				{
-					liveRoomInstance = new LiveRoomInstance(intPtr2);
+					liveRoomInstance = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
 				}
 				return liveRoomInstance;
 			}

@@ -107,7 +107,7 @@ public class NPCPickUpItem : AIActionBase
 			}
 			else
 			{
-				avatarAttachment = new AvatarAttachment(intPtr);
+				avatarAttachment = IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr);
 			}
 			return avatarAttachment;
 		}

@@ -141,7 +141,7 @@ public class NPCTeleportAction : ActionBase
 				WaypointComponent result;
 				if (!(intPtr == IntPtr.Zero))
 				{
-					result = new WaypointComponent(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<WaypointComponent>(intPtr);
 				}
 				else
 				{

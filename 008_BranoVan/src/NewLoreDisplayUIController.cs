@@ -72,7 +72,7 @@ public class NewLoreDisplayUIController : UIController
             }
             else
             {
-                loreDisplayUIController = new LoreDisplayUIController(intPtr);
+                loreDisplayUIController = IL2CPP.Il2CppObjectPtrToIl2CppObject<LoreDisplayUIController>(intPtr);
             }
             return loreDisplayUIController;
         }
@@ -97,7 +97,7 @@ public class NewLoreDisplayUIController : UIController
             }
             else
             {
-                safeCoroutine = new SafeCoroutine(intPtr);
+                safeCoroutine = IL2CPP.Il2CppObjectPtrToIl2CppObject<SafeCoroutine>(intPtr);
             }
             return safeCoroutine;
         }

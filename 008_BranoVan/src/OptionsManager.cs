@@ -91,7 +91,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         nint* args = null;
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGraphicsOptions_Public_GraphicsOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == 0 ? null : new GraphicsOptions(result);
+        return result == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<GraphicsOptions>(result);
     }
 
     [CallerCount(0)]
@@ -140,7 +140,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         nint* args = null;
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguagetOptions_Public_LanguageOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == 0 ? null : new LanguageOptions(result);
+        return result == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LanguageOptions>(result);
     }
 
     [CallerCount(0)]
@@ -306,7 +306,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         nint* args = null;
         nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnlockedOptions_Public_UnlockedOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == 0 ? null : new UnlockedOptions(result);
+        return result == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<UnlockedOptions>(result);
     }
 
     /// <summary>
@@ -634,7 +634,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         get {
             nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicsOptions));
             nint pointer = *(nint*)@field;
-            return pointer == 0 ? null : new GraphicsOptions(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<GraphicsOptions>(pointer);
         }
         set {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
@@ -694,7 +694,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         get {
             nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_languageOptions));
             nint pointer = *(nint*)@field;
-            return pointer == 0 ? null : new LanguageOptions(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LanguageOptions>(pointer);
         }
         set {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
@@ -730,7 +730,7 @@ public class OptionsManager : UnityEngine.MonoBehaviour {
         get {
             nint @field = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unlockedOptions));
             nint pointer = *(nint*)@field;
-            return pointer == 0 ? null : new UnlockedOptions(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<UnlockedOptions>(pointer);
         }
         set {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);

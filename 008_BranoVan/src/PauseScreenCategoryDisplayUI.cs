@@ -477,7 +477,7 @@ public class PauseScreenCategoryDisplayUI : UIAnimation
             get
             {
                 nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_excludeCategory));
-                return value != 0 ? new ItemCategory(value) : null;
+                return value != 0 ? IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(value) : null;
             }
             set
             {
@@ -491,7 +491,7 @@ public class PauseScreenCategoryDisplayUI : UIAnimation
             get
             {
                 nint value = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionalRootCategory));
-                return value != 0 ? new ItemCategory(value) : null;
+                return value != 0 ? IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(value) : null;
             }
             set
             {

@@ -147,7 +147,7 @@ public class PeepholeQuest : ItemBaseQuestCard
 			}
 			else
 			{
-				result = new PuzzleChestBase.Puzzle(intPtr);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Puzzle>(intPtr);
 			}
 			return result;
         }
@@ -266,7 +266,7 @@ public class PeepholeQuest : ItemBaseQuestCard
 				}
 				else
 				{
-					result = new PuzzleChestBase.Puzzle(intPtr);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Puzzle>(intPtr);
 				}
 				return result;
             }

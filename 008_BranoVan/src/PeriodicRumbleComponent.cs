@@ -72,7 +72,7 @@ public class PeriodicRumbleComponent : UnityEngine.MonoBehaviour
 			}
 			else
 			{
-				result = new RumbleWaveform(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<RumbleWaveform>(intPtr2);
 			}
 			return result;
 		}

@@ -342,7 +342,7 @@ public class PickChildPropComponent : SimulationProceduralConfigurationComponent
 				object result;
 				if (!(value == IntPtr.Zero))
 				{
-					object obj = new LiveRoomInstance(value);
+					object obj = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(value);
 					result = obj;
 				}
 				else

@@ -33,7 +33,7 @@ public class PlaceDynamicObjectAction : AIActionBase
 		{
 			nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlaceDynamicObjectAction.NativeFieldInfoPtr_spawnBone);
 			nint valuePtr = *(nint*)fieldPtr;
-			return valuePtr == 0 ? null : new AvatarAttachment(valuePtr);
+			return valuePtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(valuePtr);
 		}
 		set
 		{

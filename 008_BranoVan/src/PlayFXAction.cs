@@ -62,7 +62,7 @@ public class PlayFXAction : ActionBase
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayFXAction.NativeFieldInfoPtr_spawnBone));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new AvatarAttachment(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr2);
 		}
 		set
 		{

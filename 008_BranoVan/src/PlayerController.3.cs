@@ -87,8 +87,8 @@ public partial class PlayerController : MonoBehaviour
 		get
 		{
 			global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::PlayerController.NativeFieldInfoPtr_targetTracker));
-			// Null here means the controller holds no tracker; the wrapper is built only when the
-			// native reference is set.
+			// Null here means the controller holds no tracker; otherwise it is the tracker that the
+			// native object was made as.
 			global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
 			global::PlayerController.TargetTracker tracker;
 			if (intPtr2 == global::System.IntPtr.Zero)
@@ -97,7 +97,7 @@ public partial class PlayerController : MonoBehaviour
 			}
 			else
 			{
-				tracker = new global::PlayerController.TargetTracker(intPtr2);
+				tracker = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::PlayerController.TargetTracker>(intPtr2);
 			}
 			return tracker;
 		}
@@ -204,7 +204,7 @@ public partial class PlayerController : MonoBehaviour
 				}
 				else
 				{
-					useableItem = new global::UseableItem(intPtr2);
+					useableItem = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::UseableItem>(intPtr2);
 				}
 				return useableItem;
 			}
@@ -228,7 +228,7 @@ public partial class PlayerController : MonoBehaviour
 				}
 				else
 				{
-					leftHandItem = new global::LeftHandItem(intPtr2);
+					leftHandItem = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::LeftHandItem>(intPtr2);
 				}
 				return leftHandItem;
 			}

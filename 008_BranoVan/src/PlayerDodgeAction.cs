@@ -294,7 +294,7 @@ public class PlayerDodgeAction : DodgeAction
 				}
 				else
 				{
-					result = new PlayerDodgeAction(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PlayerDodgeAction>(intPtr2);
 				}
 				return result;
 			}

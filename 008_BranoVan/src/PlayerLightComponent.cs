@@ -154,7 +154,7 @@ public class PlayerLightComponent : MonoBehaviour
 		{
 			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerLightComponent.NativeFieldInfoPtr_damageable);
 			IntPtr valuePtr = *(IntPtr*)fieldPtr;
-			return (valuePtr == IntPtr.Zero) ? null : new SimulationDamageableComponent(valuePtr);
+			return (valuePtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(valuePtr);
 		}
 		set
 		{

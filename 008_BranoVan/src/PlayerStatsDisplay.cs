@@ -45,7 +45,7 @@ public class PlayerStatsDisplay : Il2CppSystem.Object
         get
         {
             IntPtr nativeField = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_upgrade));
-            return nativeField == IntPtr.Zero ? null : new PermanentUpgradeItem(nativeField);
+            return nativeField == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PermanentUpgradeItem>(nativeField);
         }
         set
         {

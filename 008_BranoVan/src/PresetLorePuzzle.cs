@@ -25,7 +25,7 @@ public class PresetLorePuzzle : PuzzleChestBase
 		// is touched.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero result maps to null; otherwise the returned pointer is wrapped, not copied.
-		return (num2 == 0) ? null : new PuzzleChestBase.Puzzle(num2);
+		return (num2 == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Puzzle>(num2);
 	}
 
 	static PresetLorePuzzle()

@@ -276,7 +276,7 @@ public partial class ProceduralMansion
             {
                 nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralMansion.ProceduralRoomSet.NativeFieldInfoPtr_children);
                 nint valuePtr = *(nint*)fieldPtr;
-                return (valuePtr == 0) ? null : new RoomDeckSet(valuePtr);
+                return (valuePtr == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<RoomDeckSet>(valuePtr);
             }
             set
             {
@@ -291,7 +291,7 @@ public partial class ProceduralMansion
             {
                 nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(ProceduralMansion.ProceduralRoomSet.NativeFieldInfoPtr_areaQuests);
                 nint valuePtr = *(nint*)fieldPtr;
-                return (valuePtr == 0) ? null : new QuestCardDeckSet(valuePtr);
+                return (valuePtr == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<QuestCardDeckSet>(valuePtr);
             }
             set
             {

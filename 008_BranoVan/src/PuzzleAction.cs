@@ -30,9 +30,8 @@ public class PuzzleAction : ActionBase
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_code));
-				// Each read builds a new managed wrapper around the same native object, so two
-				// reads can compare unequal by reference while pointing to the same puzzle code.
-				return (value == IntPtr.Zero) ? null : new PuzzleChestBase.Code(value);
+				// Each read gives the managed puzzle code that the native object was made as.
+				return (value == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Code>(value);
 			}
 			set
 			{

@@ -168,7 +168,7 @@ public class PuzzleChestMurderAlgebra : PuzzleChestBase
         }
         else
         {
-            result = new Puzzle(puzzlePtr);
+            result = IL2CPP.Il2CppObjectPtrToIl2CppObject<Puzzle>(puzzlePtr);
         }
         return result;
     }

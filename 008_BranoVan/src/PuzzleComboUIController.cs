@@ -209,7 +209,7 @@ public class PuzzleComboUIController : EnterComboUIWidgetBase
 			}
 			else
 			{
-				result = new PuzzleChestBase.Code(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Code>(intPtr2);
 			}
 			return result;
 		}

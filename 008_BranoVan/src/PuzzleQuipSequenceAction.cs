@@ -525,7 +525,7 @@ public class PuzzleQuipSequenceAction : ActionBase
                 }
                 else
                 {
-                    result = new PuzzleQuipSequenceEntry(intPtr2);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleQuipSequenceEntry>(intPtr2);
                 }
                 return result;
             }
@@ -1547,7 +1547,7 @@ public class PuzzleQuipSequenceAction : ActionBase
                 }
                 else
                 {
-                    result = new PuzzleChestBase.Code(intPtr2);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Code>(intPtr2);
                 }
                 return result;
             }

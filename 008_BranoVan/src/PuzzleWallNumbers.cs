@@ -25,9 +25,9 @@ public class PuzzleWallNumbers : PuzzleChestBase {
         // A native exception is rethrown here as a managed exception before the result pointer is
         // read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        // A null native result maps to null, otherwise to a fresh managed wrapper over the same
-        // native object.
-        return result == System.IntPtr.Zero ? null : new PuzzleChestBase.Puzzle(result);
+        // A null native result maps to null, otherwise to the managed puzzle that the native
+        // object was made as.
+        return result == System.IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Puzzle>(result);
     }
 
     [CallerCount(0)]

@@ -151,7 +151,7 @@ public class Quip : ScriptableObject
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rumble));
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             // A zero slot means no rumble waveform is set and returns null.
-            return (intPtr2 == default(IntPtr)) ? null : new RumbleWaveform(intPtr2);
+            return (intPtr2 == default(IntPtr)) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<RumbleWaveform>(intPtr2);
         }
         set
         {

@@ -430,7 +430,7 @@ public class RamAction : AIActionBase
 				}
 				else
 				{
-					result = new LiveRoomInstance(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
 				}
 				return result;
 			}

@@ -74,7 +74,7 @@ public class RivalWitchAction : AIActionBase
 		IntPtr intPtr4 = intPtr3;
 		// A zero pointer means the native side found no item. It is returned as null, so callers
 		// must handle the case where the witch has no item.
-		return (intPtr4 == (IntPtr)0) ? null : new SimulationRivalWitchComponent.RivalWitchItem(intPtr4);
+		return (intPtr4 == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationRivalWitchComponent.RivalWitchItem>(intPtr4);
 	}
 
 	[CallerCount(0)]
@@ -305,7 +305,7 @@ public class RivalWitchAction : AIActionBase
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RivalWitchAction.__c__DisplayClass8_0.NativeFieldInfoPtr_item));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : new SimulationRivalWitchComponent.RivalWitchItem(intPtr2);
+				return (intPtr2 == (IntPtr)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationRivalWitchComponent.RivalWitchItem>(intPtr2);
 			}
 			set
 			{

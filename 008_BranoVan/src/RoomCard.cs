@@ -269,7 +269,7 @@ public class RoomCard : ProceduralCard
 			}
 			else
 			{
-				result = new FurnitureDeckSet(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<FurnitureDeckSet>(intPtr2);
 			}
 			return result;
 		}
@@ -408,7 +408,7 @@ public class RoomCard : ProceduralCard
 			}
 			else
 			{
-				result = new TreasureTable(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(intPtr2);
 			}
 			return result;
 		}
@@ -432,7 +432,7 @@ public class RoomCard : ProceduralCard
 			}
 			else
 			{
-				result = new LoreTreasureTable(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LoreTreasureTable>(intPtr2);
 			}
 			return result;
 		}

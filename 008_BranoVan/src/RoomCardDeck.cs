@@ -19,9 +19,9 @@ public class RoomCardDeck : ProceduralCardDeckWithPlacementAffinity<RoomCard, Ro
 			// game build are followed without edits here.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quests));
 			IntPtr objectPointer = *(IntPtr*)fieldAddress;
-			// A null native reference maps to null; otherwise a new wrapper is made on each read,
-			// so two reads give distinct managed objects.
-			return objectPointer == IntPtr.Zero ? null : new QuestCardDeckSet(objectPointer);
+			// A null native reference maps to null; otherwise each read gives the managed set that
+			// the native object was made as.
+			return objectPointer == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<QuestCardDeckSet>(objectPointer);
 		}
 		set
 		{

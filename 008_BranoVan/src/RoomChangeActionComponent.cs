@@ -247,7 +247,7 @@ public class RoomChangeActionComponent : UnityEngine.MonoBehaviour
 			}
 			else
 			{
-				result = new LiveRoomInstance(intPtr);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr);
 			}
 			return result;
 		}

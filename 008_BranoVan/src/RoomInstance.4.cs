@@ -146,7 +146,7 @@ public sealed partial class _MakeLive_d__37 : Il2CppSystem.Object
         get
         {
             nint pointer = ReadPointer(NativeFieldInfoPtr_liveRoom);
-            return pointer == 0 ? null : new LiveRoomInstance(pointer);
+            return pointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(pointer);
         }
         set { WriteReference(NativeFieldInfoPtr_liveRoom, value); }
     }

@@ -370,7 +370,7 @@ public class RunScriptedBattleAction : ActionBase
 				}
 				else
 				{
-					result = new MonsterCardDeck(intPtr2);
+					result = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeck>(intPtr2);
 				}
 				return result;
 			}
@@ -773,7 +773,7 @@ public unsafe SimulationDamageableComponent _selfDamageable_5__4
 		}
 		else
 		{
-			result = new SimulationDamageableComponent(intPtr2);
+			result = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr2);
 		}
 		return result;
 	}

@@ -206,7 +206,7 @@ public class RuntimeOutfitComponent : MonoBehaviour
             get
             {
                 IntPtr ptr = ReadField(this, NativeFieldInfoPtr_attachment);
-                return ptr == IntPtr.Zero ? null : new AvatarAttachment(ptr);
+                return ptr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(ptr);
             }
             set { WriteField(this, NativeFieldInfoPtr_attachment, value); }
         }

@@ -218,7 +218,7 @@ public class ShieldComponent : HeldComponent
             }
             else
             {
-                result = new WeaponComponent(val);
+                result = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<WeaponComponent>(val);
             }
             return result;
         }

@@ -307,7 +307,7 @@ public class SimulationBasicPerceptionReaction : SimulationPerceptionReaction
 				{
 					return null;
 				}
-				return new MonsterMood(num);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(num);
 			}
 			set
 			{
@@ -411,7 +411,7 @@ public class SimulationBasicPerceptionReaction : SimulationPerceptionReaction
 				{
 					return null;
 				}
-				return new SimulationBrainComponent(num);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(num);
 			}
 			set
 			{
@@ -519,7 +519,7 @@ public class SimulationBasicPerceptionReaction : SimulationPerceptionReaction
 				{
 					return null;
 				}
-				return new SimulationBrainComponent(num);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(num);
 			}
 			set
 			{

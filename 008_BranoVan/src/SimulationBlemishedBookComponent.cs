@@ -150,7 +150,7 @@ public class SimulationBlemishedBookComponent : SimulationBehaviour
             if (!(intPtr == IntPtr.Zero))
             {
                 IntPtr intPtr2 = intPtr;
-                result = new CharacterStatsDifficultyScale(intPtr2);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<CharacterStatsDifficultyScale>(intPtr2);
             }
             else
             {

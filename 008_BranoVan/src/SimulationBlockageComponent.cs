@@ -98,9 +98,9 @@ public class SimulationBlockageComponent : SimulationBehaviour
 		{
 			IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attachment));
 			IntPtr intPtr = *(IntPtr*)(void*)num;
-			// A zero pointer in the field reads as null. Otherwise every read builds a fresh
-			// wrapper, so two reads of the same field are not the same managed object.
-			return (!(intPtr == IntPtr.Zero)) ? new AvatarAttachment(intPtr) : null;
+			// A zero pointer in the field reads as null. Otherwise every read gives the managed
+			// attachment that the native object was made as.
+			return (!(intPtr == IntPtr.Zero)) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr) : null;
 		}
 		set
 		{

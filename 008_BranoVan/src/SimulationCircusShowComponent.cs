@@ -719,7 +719,7 @@ public class SimulationCircusShowComponent : SimulationBehaviour
                 IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__liveRoom_5__6));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // Live room held across steps. It is null until native code assigns it.
-                return intPtr2 == IntPtr.Zero ? null : new LiveRoomInstance(intPtr2);
+                return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
             }
             set
             {

@@ -269,7 +269,7 @@ public class SimulationConvertToMinionComponent : SimulationBehaviour
         {
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetMood));
             // Returns null when no mood is set rather than a default mood.
-            return *(IntPtr*)pointer == IntPtr.Zero ? null : new MonsterMood(*(IntPtr*)pointer);
+            return *(IntPtr*)pointer == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(*(IntPtr*)pointer);
         }
         set
         {

@@ -593,7 +593,7 @@ public class SimulationDamageInstance : ScriptableObject
                 }
                 else
                 {
-                    liveRoomInstance = new LiveRoomInstance(intPtr2);
+                    liveRoomInstance = IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
                 }
                 return liveRoomInstance;
             }
@@ -721,7 +721,7 @@ public class SimulationDamageInstance : ScriptableObject
                 }
                 else
                 {
-                    simulationDamageableComponent = new SimulationDamageableComponent(intPtr2);
+                    simulationDamageableComponent = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr2);
                 }
                 return simulationDamageableComponent;
             }

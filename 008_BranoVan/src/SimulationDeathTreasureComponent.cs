@@ -207,9 +207,8 @@ public class SimulationDeathTreasureComponent : SimulationTreasureComponent
 			{
 				return null;
 			}
-			// Each read builds a new wrapper, so two reads of the same field are different managed
-			// objects that share one native object.
-			return new TreasureTable(intPtr2);
+			// Each read gives the managed table that the native object was made as.
+			return IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(intPtr2);
 		}
 		set
 		{

@@ -122,7 +122,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		get
 		{
 			nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fromMood));
-			return (num == 0) ? null : new MonsterMood(num);
+			return (num == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(num);
 		}
 		set
 		{
@@ -135,7 +135,7 @@ public class SimulationEdgarBailPlan : SimulationPlan
 		get
 		{
 			nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toMood));
-			return (num == 0) ? null : new MonsterMood(num);
+			return (num == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(num);
 		}
 		set
 		{

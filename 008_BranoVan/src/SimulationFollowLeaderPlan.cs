@@ -565,7 +565,7 @@ public class SimulationFollowLeaderPlan : SimulationPlan
 			get
 			{
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_brain));
-				return (value == IntPtr.Zero) ? null : new SimulationBrainComponent(value);
+				return (value == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(value);
 			}
 			set
 			{

@@ -183,7 +183,7 @@ public class SimulationLeaveDebrisTrailComponent : UpdateableSimulationBehaviour
         get
         {
             IntPtr handle = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(global::SimulationLeaveDebrisTrailComponent.NativeFieldInfoPtr_parentDamageable));
-            return handle == IntPtr.Zero ? null : new global::SimulationDamageableComponent(handle);
+            return handle == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<global::SimulationDamageableComponent>(handle);
         }
         set
         {

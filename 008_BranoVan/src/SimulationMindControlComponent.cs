@@ -99,9 +99,8 @@ public class SimulationMindControlComponent : SimulationBehaviour
 			}
 			else
 			{
-				// Each read builds a fresh wrapper around the same native mood, so comparing
-				// wrappers by reference does not show that two reads point to the same mood.
-				result = new MonsterMood(intPtr2);
+				// Each read gives the managed mood that the native mood was made as.
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr2);
 			}
 			return result;
 		}
@@ -127,7 +126,7 @@ public class SimulationMindControlComponent : SimulationBehaviour
 			}
 			else
 			{
-				result = new MonsterMood(intPtr2);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr2);
 			}
 			return result;
 		}

@@ -21,7 +21,7 @@ public class SimulationMoodCheckPlanCondition : SimulationPlanCondition
             nint moodPointer = *(nint*)fieldAddress;
             // Zero maps to null; every non-zero read wraps the pointer in a new MonsterMood
             // object.
-            return moodPointer == 0 ? null : new MonsterMood(moodPointer);
+            return moodPointer == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(moodPointer);
         }
         set
         {

@@ -600,7 +600,7 @@ public class SimulationNavigatePlanlet : Il2CppSystem.Object
 			{
 				IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimulationNavigatePlanlet._NavigateTo_d__2.NativeFieldInfoPtr__brain_5__2));
 				IntPtr valuePtr = *(IntPtr*)fieldPtr;
-				return (valuePtr == IntPtr.Zero) ? null : new SimulationBrainComponent(valuePtr);
+				return (valuePtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(valuePtr);
 			}
 			set
 			{

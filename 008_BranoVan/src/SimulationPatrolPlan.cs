@@ -725,7 +725,7 @@ public class SimulationPatrolPlan : SimulationPlan
 				}
 				else
 				{
-					result = new SimulationBrainComponent(value);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(value);
 				}
 				return result;
 			}

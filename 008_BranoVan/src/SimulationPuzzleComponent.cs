@@ -58,7 +58,7 @@ public class SimulationPuzzleComponent : SimulationBehaviour
             }
             else
             {
-                c = new PuzzleChestBase.Code(b);
+                c = IL2CPP.Il2CppObjectPtrToIl2CppObject<PuzzleChestBase.Code>(b);
             }
             return c;
         }

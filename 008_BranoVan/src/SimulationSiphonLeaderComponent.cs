@@ -211,7 +211,7 @@ public class SimulationSiphonLeaderComponent : UpdateableSimulationBehaviour
 			get
 			{
 				IntPtr valuePtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SimulationSiphonLeaderComponent.__c__DisplayClass8_0.NativeFieldInfoPtr_leaderDamageable));
-				return valuePtr == IntPtr.Zero ? null : new SimulationDamageableComponent(valuePtr);
+				return valuePtr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(valuePtr);
 			}
 			set
 			{

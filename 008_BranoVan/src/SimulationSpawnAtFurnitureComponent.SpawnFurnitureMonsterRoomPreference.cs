@@ -82,7 +82,7 @@ public partial class SimulationSpawnAtFurnitureComponent
             {
                 var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrideMood));
                 var intPtr = *(IntPtr*)ptr;
-                return intPtr == IntPtr.Zero ? null : new MonsterMood(intPtr);
+                return intPtr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr);
             }
             set
             {

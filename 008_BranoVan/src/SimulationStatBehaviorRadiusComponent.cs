@@ -294,7 +294,7 @@ public class SimulationStatBehaviorRadiusComponent : UpdateableSimulationBehavio
 				intPtr = *(IntPtr*)(void*)result;
 				if (!(intPtr == IntPtr.Zero))
 				{
-					return new SimulationDamageableComponent(intPtr);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr);
 				}
 				return null;
 			}
@@ -526,7 +526,7 @@ public class SimulationStatBehaviorRadiusComponent : UpdateableSimulationBehavio
 				intPtr = *(IntPtr*)(void*)result;
 				if (!(intPtr == IntPtr.Zero))
 				{
-					return new SimulationDamageableComponent(intPtr);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr);
 				}
 				return null;
 			}

@@ -159,7 +159,7 @@ public class SimulationStatFXComponent : SimulationBehaviour
 			return (*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spawnBone))) switch
 			{
 				0 => null, 
-				var intPtr => new AvatarAttachment(intPtr), 
+				var intPtr => IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr), 
 			};
 		}
 		set

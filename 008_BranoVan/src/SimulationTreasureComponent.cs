@@ -87,7 +87,7 @@ public class SimulationTreasureComponent : SimulationBehaviour
             }
             else
             {
-                result = new TreasureTable(intPtr2);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(intPtr2);
             }
             return result;
         }

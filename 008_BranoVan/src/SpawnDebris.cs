@@ -112,7 +112,7 @@ public class SpawnDebris : ChildDamager
 			}
 			else
 			{
-				result = new MonsterMood(val);
+				result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(val);
 			}
 			return result;
 		}
@@ -374,7 +374,7 @@ public class SpawnDebris : ChildDamager
 				}
 				else
 				{
-					result = new SimulationBrainComponent(val);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationBrainComponent>(val);
 				}
 				return result;
 			}

@@ -29,9 +29,8 @@ public class SpawnDynamicObjectsQuest : QuestCard
             }
             else
             {
-                // Each read builds a new wrapper around the same native object, so two reads give
-                // distinct managed instances that share one native target.
-                result = new DynamicObjectCardDeckSet((IntPtr)(*(long*)intPtr));
+                // Each read gives the managed deck set that the native object was made as.
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<DynamicObjectCardDeckSet>((IntPtr)(*(long*)intPtr));
             }
             return result;
         }

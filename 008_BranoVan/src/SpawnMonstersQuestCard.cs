@@ -468,7 +468,7 @@ public class SpawnMonstersQuestCard : QuestCard
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_deck));
-				return (*(IntPtr*)intPtr != IntPtr.Zero) ? new MonsterCardDeck(*(IntPtr*)intPtr) : null;
+				return (*(IntPtr*)intPtr != IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeck>(*(IntPtr*)intPtr) : null;
 			}
 			set
 			{
@@ -607,7 +607,7 @@ public class SpawnMonstersQuestCard : QuestCard
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_set));
-			return (*(IntPtr*)intPtr != IntPtr.Zero) ? new MonsterCardDeckSet(*(IntPtr*)intPtr) : null;
+			return (*(IntPtr*)intPtr != IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeckSet>(*(IntPtr*)intPtr) : null;
 		}
 		set
 		{
@@ -621,7 +621,7 @@ public class SpawnMonstersQuestCard : QuestCard
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ngPlusSet));
-			return (*(IntPtr*)intPtr != IntPtr.Zero) ? new MonsterCardDeckSet(*(IntPtr*)intPtr) : null;
+			return (*(IntPtr*)intPtr != IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterCardDeckSet>(*(IntPtr*)intPtr) : null;
 		}
 		set
 		{

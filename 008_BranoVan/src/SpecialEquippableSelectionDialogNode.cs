@@ -46,7 +46,7 @@ public class SpecialEquippableSelectionDialogNode : DialogTreeNode
 				}
 				else
 				{
-					obj = new EquippableCategory(intPtr2);
+					obj = IL2CPP.Il2CppObjectPtrToIl2CppObject<EquippableCategory>(intPtr2);
 				}
 				return (EquippableCategory)(object)obj;
 			}
@@ -559,7 +559,7 @@ public class SpecialEquippableSelectionDialogNode : DialogTreeNode
 				}
 				else
 				{
-					obj = new ItemCategory(intPtr2);
+					obj = IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(intPtr2);
 				}
 				return (ItemCategory)(object)obj;
 			}

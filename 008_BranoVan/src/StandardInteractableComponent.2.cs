@@ -74,7 +74,7 @@ public unsafe partial class StandardInteractableComponent : InteractableComponen
                 var ptr = new IntPtr(Pointer.ToInt64() + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateData));
                 var ptrVal = *(IntPtr*)ptr;
                 // A zero field maps to null.
-                return ptrVal == IntPtr.Zero ? null : new InteractableStateData(ptrVal);
+                return ptrVal == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<InteractableStateData>(ptrVal);
             }
             set
             {

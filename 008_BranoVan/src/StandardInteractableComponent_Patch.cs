@@ -52,9 +52,9 @@ public unsafe partial class StandardInteractableComponent : InteractableComponen
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CurrentStateData_Protected_InteractableStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
-        // A zero result maps to null. Any other result gets a fresh wrapper, so two calls never
-        // return the same managed instance even when they point at the same native object.
-        return ___ret == IntPtr.Zero ? null : new InteractableStateData(___ret);
+        // A zero result maps to null. Any other result gives the managed state data that the
+        // native object was made as.
+        return ___ret == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<InteractableStateData>(___ret);
     }
     
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -129,7 +129,7 @@ public unsafe partial class StandardInteractableComponent : InteractableComponen
         {
             var ptr = new IntPtr(Pointer.ToInt64() + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionSet));
             var ptrVal = *(IntPtr*)ptr;
-            return ptrVal == IntPtr.Zero ? null : new InteractableActionSet(ptrVal);
+            return ptrVal == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<InteractableActionSet>(ptrVal);
         }
         set
         {

@@ -35,7 +35,7 @@ public class StatBehaviorInflictDamage : StatBehavior
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StatBehaviorInflictDamage.NativeFieldInfoPtr_source);
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new AvatarAttachment(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr2);
 		}
 		set
 		{

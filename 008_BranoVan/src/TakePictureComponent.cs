@@ -203,7 +203,7 @@ public class TakePictureComponent : MonoBehaviour
 				IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__newItem_5__4));
 				if (!(intPtr == IntPtr.Zero))
 				{
-					return new PhotographItem(intPtr);
+					return IL2CPP.Il2CppObjectPtrToIl2CppObject<PhotographItem>(intPtr);
 				}
 				return null;
 			}
@@ -590,7 +590,7 @@ public class TakePictureComponent : MonoBehaviour
 			IntPtr intPtr = *(IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_template));
 			if (!(intPtr == IntPtr.Zero))
 			{
-				return new PhotographItem(intPtr);
+				return IL2CPP.Il2CppObjectPtrToIl2CppObject<PhotographItem>(intPtr);
 			}
 			return null;
 		}

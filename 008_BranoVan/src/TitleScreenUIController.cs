@@ -1520,7 +1520,7 @@ public class TitleScreenUIController : ChoiceUIBase
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__unlockedOptions_5__4));
-				return (intPtr == (nint)0) ? null : new UnlockedOptions(intPtr);
+				return (intPtr == (nint)0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<UnlockedOptions>(intPtr);
 			}
 			set
 			{

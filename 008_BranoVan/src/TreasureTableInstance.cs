@@ -524,8 +524,8 @@ public class TreasureTableInstance : Il2CppSystem.Object
             }
             else
             {
-                // The returned option gets a new wrapper around the native pointer.
-                result = new TreasureTable.TreasureOption(intPtr3);
+                // The returned option is the managed option that the native object was made as.
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable.TreasureOption>(intPtr3);
             }
             return result;
         }

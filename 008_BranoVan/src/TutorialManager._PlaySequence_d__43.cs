@@ -191,7 +191,7 @@ public partial class TutorialManager : UnityEngine.MonoBehaviour
         {
             get
             {                System.IntPtr ptr = *(System.IntPtr*)((long)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                return ptr == System.IntPtr.Zero ? null : new TutorialManager(ptr);
+                return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<TutorialManager>(ptr);
             }
             
             set

@@ -38,9 +38,8 @@ public class UrgeState : Il2CppSystem.Object
 				}
 				else
 				{
-					// Each read builds a fresh wrapper, so two reads of the same field are not
-					// reference-equal even when they point at the same native object.
-					result = new MonsterMood(intPtr2);
+					// Each read gives the managed mood that the native object was made as.
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterMood>(intPtr2);
 				}
 				return result;
 			}

@@ -108,10 +108,10 @@ public class UseItemAction : AIActionBase
             get
             {
                 // The field offset is queried on every access rather than cached. A zero pointer
-                // in the field reads back as null, and any other value is wrapped in a fresh
-                // UseableItem wrapper each time.
+                // in the field reads back as null, and any other value gives the UseableItem that
+                // the native object was made as.
                 IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item));
-                return (intPtr == IntPtr.Zero) ? null : new UseableItem(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<UseableItem>(intPtr);
             }
             set
             {

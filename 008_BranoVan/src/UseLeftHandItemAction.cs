@@ -53,7 +53,7 @@ public class UseLeftHandItemAction : AIActionBase
                 // the getter follows the native layout; a zero pointer comes back as null instead
                 // of a wrapper around nothing.
                 var native = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_item));
-                return native == IntPtr.Zero ? null : new LeftHandItem(native);
+                return native == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LeftHandItem>(native);
             }
             set
             {
@@ -241,7 +241,7 @@ public class UseLeftHandItemAction : AIActionBase
             get
             {
                 var native = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentItem_5__2));
-                return native == IntPtr.Zero ? null : new LeftHandItem(native);
+                return native == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<LeftHandItem>(native);
             }
             set
             {

@@ -35,7 +35,7 @@ public static class VolumetricRendering
     {
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalConfig, IntPtr.Zero, (void**)null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : new VolumetricLightWRComponent.VolumetricLightConfig(result);
+        return result == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<VolumetricLightWRComponent.VolumetricLightConfig>(result);
     }
 
     public static unsafe void RemoveLight(VolumetricLightWRComponent light)

@@ -96,7 +96,7 @@ public partial class TutorialManager : MonoBehaviour
 			get
 			{
 				nint num = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				return (num == 0) ? null : new TutorialManager(num);
+				return (num == 0) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<TutorialManager>(num);
 			}
 			set
 			{

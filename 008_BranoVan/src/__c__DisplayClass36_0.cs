@@ -63,7 +63,7 @@ public partial class SimulationArenaComponent : UpdateableSimulationBehaviour
                 SimulationDamageableComponent result;
                 if (intPtr != 0)
                 {
-                    result = new SimulationDamageableComponent(intPtr);
+                    result = IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(intPtr);
                 }
                 else
                 {

@@ -44,7 +44,7 @@ namespace Dalbedor.Coroutine
             Il2CppException.RaiseExceptionIfNecessary(ex);
             var intPtr2 = intPtr;
             // A zero return pointer becomes null rather than a wrapper around an empty handle.
-            return (intPtr == IntPtr.Zero) ? null : new SafeCoroutine(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SafeCoroutine>(intPtr2);
         }
         [CallerCount(3)]
         [CachedScanResults(RefRangeStart = 666932, RefRangeEnd = 666935, XrefRangeStart = 666929, XrefRangeEnd = 666932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -59,7 +59,7 @@ namespace Dalbedor.Coroutine
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_StartSafeCoroutine_Public_Static_SafeCoroutine_1_TResult_MonoBehaviour_IEnumerator_0<TResult>.Pointer, IntPtr.Zero, (void**)d, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             var intPtr2 = intPtr;
-            return (intPtr == IntPtr.Zero) ? null : new SafeCoroutine<TResult>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SafeCoroutine<TResult>>(intPtr2);
         }
 
 

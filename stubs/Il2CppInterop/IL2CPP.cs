@@ -48,7 +48,10 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_new(IntPtr klass) => NativeHost.NewObject(NativeHost.Classes[klass]);
 
-        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + NativeHost.HeaderSize;
+        /// <summary>A null result (a method given no body) unboxes to the type's default: zeroed memory.</summary>
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroValue : obj + NativeHost.HeaderSize;
+
+        private static readonly IntPtr ZeroValue = (IntPtr)System.Runtime.InteropServices.NativeMemory.AllocZeroed(1024);
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {

@@ -11,6 +11,7 @@ namespace Tests.Part008
 {
     using AudioController = Game::AudioController;
     using GlobalManager = Game::GlobalManager;
+    using HUDUIController = Game::HUDUIController;
     using MessageUIController = Game::MessageUIController;
 
     public class MessageUITests
@@ -52,6 +53,22 @@ namespace Tests.Part008
             Assert.False(ui.icon.gameObject.activeSelf);
             AudioController.Instance = null;
             GlobalManager.warningScreen = null;
+        }
+
+        [Fact]
+        public void HudHandsBackTheBannerItHoldsWithItsTimingAndQueue()
+        {
+            EngineLoop.Reset();
+            var hud = new GameObject("HUD").AddComponent<HUDUIController>();
+            var banner = new GameObject("Messages").AddComponent<MessageUIController>();
+            EngineLoop.Step();
+            banner.normalShowTime = 3f;
+            banner.queuedMessages.Add(new MessageUIController.QueuedMessage { message = "next" });
+            hud.message = banner;
+
+            Assert.Same(banner, hud.message);
+            Assert.Equal(3f, hud.message.normalShowTime);
+            Assert.Equal(1, hud.message.QueueCount());
         }
     }
 }

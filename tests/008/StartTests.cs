@@ -68,6 +68,26 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void JunctionBoxIsNotReadyWithoutTheHostAndHandsBackTheSettingsItHolds()
+        {
+            Assert.False(JunctionBox.Ready());
+            var settings = new JunctionBoxSettings(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr))
+            {
+                debug_standalone_runMode = JunctionBoxSettings.RunMode.Release,
+            };
+            var getInstance = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JunctionBox>.NativeClassPtr, 100672977);
+            NativeHost.SetBody(getInstance, call => settings.Pointer);
+            try
+            {
+                Assert.Equal(JunctionBoxSettings.RunMode.Release, JunctionBox.instance.GetRunMode());
+            }
+            finally
+            {
+                NativeHost.SetBody(getInstance, call => IntPtr.Zero);
+            }
+        }
+
+        [Fact]
         public void UpdateCallerRunsEachRegisteredCallbackOncePerFrame()
         {
             EngineLoop.Reset();

@@ -530,7 +530,7 @@ public class DeathReaction : AIActionBase
             get
             {
                 IntPtr value = *(IntPtr*)((nint)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__simulationDamageable_5__2));
-                return (value == IntPtr.Zero) ? null : new SimulationDamageableComponent(value);
+                return (value == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<SimulationDamageableComponent>(value);
             }
             set
             {

@@ -151,7 +151,7 @@ using Il2CppInterop.Common.Attributes;
 					}
 					else
 					{
-						result = new global::SimulationDamageableComponent(valuePointer);
+						result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::SimulationDamageableComponent>(valuePointer);
 					}
 					return result;
 				}
@@ -177,7 +177,7 @@ using Il2CppInterop.Common.Attributes;
 					}
 					else
 					{
-						result = new global::SimulationBrainComponent(valuePointer);
+						result = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::SimulationBrainComponent>(valuePointer);
 					}
 					return result;
 				}

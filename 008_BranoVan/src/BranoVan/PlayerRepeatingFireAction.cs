@@ -162,7 +162,7 @@ public partial class PlayerRepeatingFireAction : AIActionBase
 			}
 			else
 			{
-				AvatarAttachment avatarAttachment = new AvatarAttachment(intPtr2);
+				AvatarAttachment avatarAttachment = IL2CPP.Il2CppObjectPtrToIl2CppObject<AvatarAttachment>(intPtr2);
 				result = avatarAttachment;
 			}
 			return result;

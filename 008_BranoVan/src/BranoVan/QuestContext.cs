@@ -157,7 +157,7 @@ using Il2CppInterop.Runtime;
             {
                 var gcHandle = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(QuestContext.NativeFieldInfoPtr_furnitureDatabase));
                 var intPtr = *(nint*) gcHandle;
-                return intPtr == 0 ? null : new FurnitureDatabase(intPtr);
+                return intPtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<FurnitureDatabase>(intPtr);
             }
             set
             {
@@ -172,7 +172,7 @@ using Il2CppInterop.Runtime;
             {
                 var gcHandle = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(QuestContext.NativeFieldInfoPtr_monsterDatabase));
                 var intPtr = *(nint*) gcHandle;
-                return intPtr == 0 ? null : new MonsterDatabase(intPtr);
+                return intPtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<MonsterDatabase>(intPtr);
             }
             set
             {
@@ -187,7 +187,7 @@ using Il2CppInterop.Runtime;
             {
                 var gcHandle = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(QuestContext.NativeFieldInfoPtr_questDatabase));
                 var intPtr = *(nint*) gcHandle;
-                return intPtr == 0 ? null : new QuestDatabase(intPtr);
+                return intPtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<QuestDatabase>(intPtr);
             }
             set
             {

@@ -243,7 +243,7 @@ namespace BranoVan
                 {
                     IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rumbleWaveform);
                     IntPtr fieldValue = *(IntPtr*)fieldAddress;
-                    return fieldValue == IntPtr.Zero ? null : new RumbleWaveform(fieldValue);
+                    return fieldValue == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<RumbleWaveform>(fieldValue);
                 }
                 set
                 {

@@ -77,7 +77,7 @@ public partial class MansionSimulationManager : MonoBehaviour
         IntPtr intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : new LiveRoomInstance(intPtr2);
+            : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
     }
 
     public unsafe RoomInstance FindRoomByAddressString(string address)
@@ -311,7 +311,7 @@ public partial class MansionSimulationManager : MonoBehaviour
         IntPtr intPtr2 = intPtr;
         return (intPtr == IntPtr.Zero)
             ? null
-            : new LiveRoomInstance(intPtr2);
+            : IL2CPP.Il2CppObjectPtrToIl2CppObject<LiveRoomInstance>(intPtr2);
     }
 
     public unsafe void PrecacheConnections(RoomInstance room)

@@ -46,11 +46,11 @@ public class OptionsItem : Item
         var method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetCategory_Public_Virtual_ItemCategory_0);
         var result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**) null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return result == IntPtr.Zero ? null : new ItemCategory(result);
+        return result == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(result);
     }
 
     /// <summary>
-    /// Reading returns a new wrapper each time; writing goes through the GC write barrier.
+    /// Reading returns the category that the native object was made as; writing goes through the GC write barrier.
     /// </summary>
     public unsafe ItemCategory category
     {
@@ -58,7 +58,7 @@ public class OptionsItem : Item
         {
             var ptr = (IntPtr) (((long) this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category));
             var obj = *(nint*) ptr;
-            return obj == 0 ? null : new ItemCategory(obj);
+            return obj == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<ItemCategory>(obj);
         }
         set { var impl_ptr = this.Pointer; IL2CPP.il2cpp_gc_wbarrier_set_field(impl_ptr, (IntPtr) (((long) impl_ptr) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_category)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }

@@ -167,7 +167,7 @@ public class OneTimeTreasureSet : GUIDReferenceable
 				}
 				else
 				{
-					result = new TreasureTable(intPtr2);
+					result = IL2CPP.Il2CppObjectPtrToIl2CppObject<TreasureTable>(intPtr2);
 				}
 				return result;
 			}

@@ -23,9 +23,9 @@ public class FXRumbleAction : FXActionBase
         {
             nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveform));
             nint valuePtr = *(nint*)fieldAddress;
-            // Returns null when no waveform is assigned natively; otherwise a new wrapper on each
-            // read.
-            return valuePtr == 0 ? null : new RumbleWaveform(valuePtr);
+            // Returns null when no waveform is assigned natively; otherwise the waveform that the
+            // native object was made as.
+            return valuePtr == 0 ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<RumbleWaveform>(valuePtr);
         }
         set
         {

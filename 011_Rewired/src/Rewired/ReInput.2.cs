@@ -207,7 +207,7 @@ namespace Rewired {
                 IntPtr exception = IntPtr.Zero;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserData_Internal_Static_get_UserData_0, IntPtr.Zero, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == IntPtr.Zero ? null : new Data.UserData(result);
+                return result == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<Data.UserData>(result);
             }
         }
 

@@ -152,7 +152,7 @@ public static unsafe Rewired.Data.ControllerDataFiles ControllerData {
     set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ControllerData, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
 }
 public static unsafe Rewired.Data.UserData PlayerSaveData {
-    get { IntPtr ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlayerSaveData, &ptr); return ptr == IntPtr.Zero ? null : new Rewired.Data.UserData(ptr); }
+    get { IntPtr ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PlayerSaveData, &ptr); return ptr == IntPtr.Zero ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<Rewired.Data.UserData>(ptr); }
     set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PlayerSaveData, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
 }
 public static unsafe Rewired.Data.ConfigVars ConfigSettings {

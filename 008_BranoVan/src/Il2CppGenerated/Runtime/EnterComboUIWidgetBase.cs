@@ -129,7 +129,7 @@ public class EnterComboUIWidgetBase : UIController
             }
             else
             {
-                result = new Dalbedor.Coroutine.SafeCoroutine(fieldValue);
+                result = IL2CPP.Il2CppObjectPtrToIl2CppObject<Dalbedor.Coroutine.SafeCoroutine>(fieldValue);
             }
             return result;
         }

@@ -90,9 +90,9 @@ public sealed partial class UserData : Il2CppSystem.Object
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldInfoPtr);
 				IntPtr num = *(IntPtr*)(void*)intPtr;
-				// A zero pointer in native memory maps to null; any other value gets a fresh
-				// wrapper on every read, so two reads are not reference-equal.
-				return (num != IntPtr.Zero) ? new UserData(num) : null;
+				// A zero pointer in native memory maps to null; any other value gives the UserData
+				// that the native object was made as.
+				return (num != IntPtr.Zero) ? IL2CPP.Il2CppObjectPtrToIl2CppObject<UserData>(num) : null;
 			}
 			set
 			{

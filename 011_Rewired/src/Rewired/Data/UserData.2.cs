@@ -255,7 +255,7 @@ namespace Rewired.Data
                     }
                     else
                     {
-                        result = new UserData(intPtr);
+                        result = IL2CPP.Il2CppObjectPtrToIl2CppObject<UserData>(intPtr);
                     }
 
                     return result;

@@ -228,7 +228,7 @@ namespace Rewired.Data
                 {
                     void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UserData.CkumkedhOPyZWMsSCbbtNcapPYBt.NativeFieldInfoPtr_WZxUBjQUIZNJjosRArwcpADnQfmQ));
                     IntPtr intPtr = *(IntPtr*)value;
-                    return (intPtr == IntPtr.Zero) ? null : new UserData(intPtr);
+                    return (intPtr == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<UserData>(intPtr);
                 }
                 set
                 {

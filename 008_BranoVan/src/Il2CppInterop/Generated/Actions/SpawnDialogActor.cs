@@ -361,7 +361,7 @@ namespace Il2CppInterop.Generated.Actions
                 {
                     global::System.IntPtr objectPointer = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waypoint_5__3));
                     global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)objectPointer;
-                    return (intPtr == global::System.IntPtr.Zero) ? null : new global::WaypointComponent(intPtr);
+                    return (intPtr == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectPtrToIl2CppObject<global::WaypointComponent>(intPtr);
                 }
                 set
                 {

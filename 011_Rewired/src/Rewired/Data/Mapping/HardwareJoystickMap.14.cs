@@ -317,7 +317,7 @@ namespace Rewired.Data.Mapping
 						}
 						else
 						{
-							result = new HardwareJoystickMap.Platform_PS4_Base(value2);
+							result = IL2CPP.Il2CppObjectPtrToIl2CppObject<HardwareJoystickMap.Platform_PS4_Base>(value2);
 						}
 						return result;
 					}

@@ -241,12 +241,11 @@ namespace Rewired.Data.Mapping
                 {
                     get
                     {
-                        // Reading Owner creates a new wrapper each time, so two reads give
-                        // different managed objects over the same native instance; compare by
-                        // native pointer, not by reference.
+                        // Reading Owner gives the managed map that the native instance was
+                        // made as.
                         IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                        return (intPtr2 == IntPtr.Zero) ? null : new Platform_PS4_Base(intPtr2);
+                        return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.Il2CppObjectPtrToIl2CppObject<Platform_PS4_Base>(intPtr2);
                     }
                     set
                     {
