@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using WorldEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
@@ -269,6 +270,17 @@ public partial class PlayerController : MonoBehaviour
 	{
 	}
 
+	public IEnumerator RunPlayerCinematic(DialogSequence seq, DialogSetup setup)
+	{
+		this.currentCinematic = new CinematicState(seq.tree.entry, setup);
+		yield break;
+	}
+
+	public DialogSetup GetCurrentDialogSetup()
+	{
+		return this.currentDialogSetup;
+	}
+
 	public void StartDialogTree(DialogTree tree, DialogSetup setup, bool shouldCharge)
 	{
 		// Any running cinematic is ended before the new dialog coroutine starts.
@@ -279,6 +291,20 @@ public partial class PlayerController : MonoBehaviour
 		base.StartCoroutine(this.RunDialogTree(tree, setup));
 	}
 
+	public bool InBossFight()
+	{
+		if (WorldState.instance.GetCurrentSimulation().bosses.count > 0)
+		{
+			// A boss in the player's room only counts while alive, and the whole check is false
+			// during a cutscene at that location.
+			if (WorldState.instance.GetCurrentSimulation().bosses.Exists((SimulationBossComponent boss) => boss.GetRoom() == this.simulationObject.GetLocation().GetRoom() && !(boss as MonsterInstance).IsDead()))
+			{
+				return !this.simulationObject.GetLocation().IsInCutscene();
+			}
+		}
+		return false;
+	}
+
 	private bool CanReachForInteract(float maxHeightDif)
 	{
 		// Without a queued use-item input, reach requires the rotation toward the target to report
@@ -286,7 +312,92 @@ public partial class PlayerController : MonoBehaviour
 		return (!this.currentRoom.info.isManSizeRoom || !Umbral.Mansion.PlayerController.instance.GetActorState().Inventory.IsAxeEquipped()) && (!(this.useItemInput == null) || Free.Approximately(this.aiState.RotateTowardsTarget(0.25f, 1f), 1f));
 	}
 
+	public InteractableComponent ProcessBestInteractOffer()
+	{
+		return null;
+	}
+
+	public bool ReadyToPeek(ExitableComponent exit)
+	{
+		// In a man-size room with the axe equipped the player can never peek, whatever the exit.
+		if (this.currentRoom.GetRoom().info.isManSizeRoom && Umbral.Mansion.PlayerController.instance.GetActorState().Inventory.IsAxeEquipped())
+		{
+			return false;
+		}
+		if (exit == null)
+		{
+			return false;
+		}
+		// The allowed height difference shrinks as the actor rises above its stowed height, e.g.
+		// 0.3 above stowed leaves 0.2.
+		float maxHeightDif = 0.5f - (this.aiState.height - this.aiState.STOWED_HEIGHT);
+		return this.simulationObject.IsHidden() && this.CanReachForInteract(maxHeightDif);
+	}
+
 	public void ProcessExit(bool tookExit, InteractableComponent otherExit)
+	{
+	}
+
+	private void ClearInputs()
+	{
+		this.genericUseItemTrigger.ClearOverriddenReactionTriggers();
+	}
+
+	public void ClearInputQueueForHit()
+	{
+		// Only targeting, priming and item use are reset; the urge queue and the held urge are
+		// left as they are.
+		this.tracksTargets = false;
+		this.inPrimeStance = false;
+		this.currentlyUsingItem = false;
+	}
+
+	public bool WantsToBeInPrimeStance()
+	{
+		return this.inPrimeStance || Umbral.Mansion.PlayerController.instance.usePriming;
+	}
+
+	public bool IsCurrentlyPriming()
+	{
+		for (int i = 0; i < this.urgeQueue.Count; i++)
+		{
+			InputUrge urge = this.urgeQueue[i];
+			// A Prime urge counts as priming for 0.85333335 seconds, longer than the 0.5333333
+			// seconds after which the decay pass drops urges, so once decay runs it is the removal
+			// that ends priming.
+			if (urge.type == UrgeType.Prime && !this.StaveOffExpired(urge.startTime, 0.85333335f))
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	public void CleanPlayerForVersionSpecificBugs()
+	{
+	}
+
+	public float GetLastHorizontalDirection()
+	{
+		return this.lastHorizontalDirection;
+	}
+
+	private bool OKToInterruptAction()
+	{
+		return this.tracksTargets || this.isBlocking || this.inputUrge != null || this.currentlyUsingItem;
+	}
+
+	private void OnDestroy()
+	{
+		// The static instance is cleared only if it still points at this controller, so destroying
+		// a different controller leaves it intact.
+		if (PlayerController.instance == this)
+		{
+			PlayerController.instance = null;
+		}
+	}
+
+	private void Update()
 	{
 	}
 
@@ -298,6 +409,78 @@ public partial class PlayerController : MonoBehaviour
 	public AIActionSet minimalActionSet;
 
 	public AIActionSet fullActionSet;
+
+	public TargetingTrail targetingTrail;
+
+	public Transform leftHandAttachPoint;
+
+	public RoomInteractTrigger genericUseItemTrigger;
+
+	public DialogSetup currentDialogSetup;
+
+	public PlayerItemState playerItemState;
+
+	public CinematicState currentCinematic;
+
+	public PlayerInput input;
+
+	public MonsterState aiState;
+
+	public InputActionRunner actionRunner;
+
+	public bool setupComplete;
+
+	private float lastInputUrgeTime;
+
+	private float timeDoingNothing;
+
+	private Vector3 lastPosition;
+
+	private bool playUnlocked;
+
+	private bool pendingPause;
+
+	private bool inPrimeStance;
+
+	private bool isBlocking;
+
+	private bool tracksTargets;
+
+	private bool currentlyUsingItem;
+
+	private float temporaryItemUseStartTime;
+
+	private bool temporaryUsingItem;
+
+	private PlayerController.PreLoader preloader;
+
+	private float lastHideTime = -1f;
+
+	private bool wantsToRun;
+
+	private bool wantsToCrouch;
+
+	private float lastHorizontalDirection = -1f;
+
+	private Vector3 targetControllerColor;
+
+	private ExitableComponent currentRoom;
+
+	private bool exitInput;
+
+	private QueuedInput useItemInput;
+
+	private float lastStaveOffInputTime = -0.7f;
+
+	private List<InputUrge> urgeQueue;
+
+	private Transform targetTracker;
+
+	private InputUrge inputUrge;
+
+	private PlayerController.UrgeType lastConsumedInput;
+
+	private float lastConsumedInputTime = -0.59999996f;
 
 	private class PreLoader : MonoBehaviour
 	{
