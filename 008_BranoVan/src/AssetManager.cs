@@ -783,6 +783,14 @@ public class AssetManager : Il2CppSystem.Object {
 
 		private static readonly IntPtr NativeFieldInfoPtr_assetEntry;
 
+		private static readonly IntPtr NativeClassPtr_Entry;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Entry_bundle;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Entry_rawBundle;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Entry_assetPath;
+
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__Load_b__0_Internal_Void_AssetBundle_0;
@@ -794,6 +802,10 @@ public class AssetManager : Il2CppSystem.Object {
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr);
 			NativeFieldInfoPtr_activeLoadRequest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, "activeLoadRequest");
 			NativeFieldInfoPtr_assetEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, "assetEntry");
+			NativeClassPtr_Entry = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AssetManifest"), "Entry");
+			NativeFieldInfoPtr_Entry_bundle = IL2CPP.GetIl2CppField(NativeClassPtr_Entry, "bundle");
+			NativeFieldInfoPtr_Entry_rawBundle = IL2CPP.GetIl2CppField(NativeClassPtr_Entry, "rawBundle");
+			NativeFieldInfoPtr_Entry_assetPath = IL2CPP.GetIl2CppField(NativeClassPtr_Entry, "assetPath");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, 100670881);
 			NativeMethodInfoPtr__Load_b__0_Internal_Void_AssetBundle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass19_0>.NativeClassPtr, 100670882);
 		}
@@ -827,10 +839,9 @@ public class AssetManager : Il2CppSystem.Object {
 				// made to the returned Entry do not reach the field, and there is no setter to
 				// write one back.
 				// AssetManifest.Entry is a managed struct here: the boxed native value is read into its fields.
-				IntPtr entryClass = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "AssetManifest"), "Entry");
-				IntPtr boxed = IL2CPP.il2cpp_value_box(entryClass, destPtr);
-				string Read(string name) => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) boxed + (int) IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(entryClass, name))));
-				return new AssetManifest.Entry { bundle = Read("bundle"), rawBundle = Read("rawBundle"), assetPath = Read("assetPath") };
+				IntPtr boxed = IL2CPP.il2cpp_value_box(NativeClassPtr_Entry, destPtr);
+				string Read(IntPtr fieldPtr) => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) boxed + (int) IL2CPP.il2cpp_field_get_offset(fieldPtr)));
+				return new AssetManifest.Entry { bundle = Read(NativeFieldInfoPtr_Entry_bundle), rawBundle = Read(NativeFieldInfoPtr_Entry_rawBundle), assetPath = Read(NativeFieldInfoPtr_Entry_assetPath) };
 			}
 		}
 	}

@@ -240,7 +240,7 @@ public class MansionCard : ScriptableObject
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "OrderClient")));
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MansionCard.NativeFieldInfoPtr_OrderClient));
 			return (intPtr == IntPtr.Zero) ? null : new OrderClient(intPtr);
 		}
 	}
@@ -286,6 +286,7 @@ public class MansionCard : ScriptableObject
 		MansionCard.NativeFieldInfoPtr_mansionImports = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "mansionImports");
 		MansionCard.NativeFieldInfoPtr_proceduralMansions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "proceduralMansions");
 		MansionCard.NativeFieldInfoPtr_defaultMansionMapZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "defaultMansionMapZone");
+		MansionCard.NativeFieldInfoPtr_OrderClient = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, "OrderClient");
 		// The constructor is resolved by metadata token, not by name. The token has to match the
 		// loaded assembly, or the parameterless constructor invokes the wrong method or none.
 		MansionCard.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MansionCard>.NativeClassPtr, 100669136);
@@ -308,6 +309,8 @@ public class MansionCard : ScriptableObject
 	private static readonly IntPtr NativeFieldInfoPtr_proceduralMansions;
 
 	private static readonly IntPtr NativeFieldInfoPtr_defaultMansionMapZone;
+
+	private static readonly IntPtr NativeFieldInfoPtr_OrderClient;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

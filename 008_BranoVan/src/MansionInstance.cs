@@ -235,6 +235,7 @@ public class MansionInstance : Il2CppSystem.Object
         MansionInstance.NativeFieldInfoPtr_floors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "floors");
         MansionInstance.NativeFieldInfoPtr_naughtyZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "naughtyZone");
         MansionInstance.NativeFieldInfoPtr_instanceSaveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "instanceSaveData");
+        MansionInstance.NativeFieldInfoPtr_sourceID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "sourceID");
         // Methods are bound by token, not by name. Each value must identify the native method with
         // exactly the signature in the field name, because nothing here compares names or
         // signatures. The values in this class run consecutively in declaration order.
@@ -366,7 +367,7 @@ public class MansionInstance : Il2CppSystem.Object
     /// This returns a wrapper over the live save-data object, so writes through its int properties
     /// change the mansion's data directly. Use Clone for a separate object.
     /// </summary>
-    public unsafe string sourceID => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionInstance>.NativeClassPtr, "sourceID"))));
+    public unsafe string sourceID => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MansionInstance.NativeFieldInfoPtr_sourceID)));
 
     public unsafe MansionInstance.MansionInstanceSaveData instanceSaveData
     {
@@ -392,6 +393,8 @@ public class MansionInstance : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_naughtyZone;
 
     private static readonly IntPtr NativeFieldInfoPtr_instanceSaveData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_sourceID;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 

@@ -111,7 +111,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr obj0 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "chapter")));
+			IntPtr obj0 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chapter));
 			return obj0 == IntPtr.Zero ? null : new Chapter(obj0);
 		}
 	}
@@ -178,6 +178,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 	/// value read by the accessors and methods below is filled in here, so a lookup that fails
 	/// leaves that member unusable.
 	/// </summary>
+	private static readonly System.IntPtr NativeFieldInfoPtr_chapter;
 	private static readonly System.IntPtr NativeFieldInfoPtr_debugPoint;
 	private static readonly System.IntPtr NativeFieldInfoPtr_debugPointDestination;
 	private static readonly System.IntPtr NativeFieldInfoPtr_debugPointPrefab;
@@ -296,6 +297,7 @@ public partial class MansionSimulationManager : MonoBehaviour
 		NativeFieldInfoPtr_makeRoomsLiveState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "makeRoomsLiveState");
 		NativeFieldInfoPtr_ready = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "ready");
 		NativeFieldInfoPtr_underConstruction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "underConstruction");
+		NativeFieldInfoPtr_chapter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr, "chapter");
 		// Methods are found by metadata token rather than by name, so these numbers are valid only
 		// for the exact native assembly they were taken from; the tokens run consecutively from
 		// here to the constructor.

@@ -6,10 +6,13 @@ using Il2CppInterop.Runtime;
 /// </summary>
 public class OrderClient : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ClearRequirements;
+
     static OrderClient()
     {
         Il2CppClassPointerStore<OrderClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "OrderClient");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OrderClient>.NativeClassPtr);
+        NativeFieldInfoPtr_ClearRequirements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderClient>.NativeClassPtr, "ClearRequirements");
     }
 
     public OrderClient(IntPtr pointer) : base(pointer) { }
@@ -18,7 +21,7 @@ public class OrderClient : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderClient>.NativeClassPtr, "ClearRequirements")));
+            IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClearRequirements));
             return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
         }
     }

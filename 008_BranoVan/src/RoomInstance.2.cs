@@ -325,7 +325,9 @@ public partial class RoomInstance : Il2CppSystem.Object
         set { nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_displayName), IL2CPP.ManagedStringToIl2Cpp(value)); }
     }
 
-    public unsafe bool characterPerspective => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "characterPerspective")));
+    private static readonly nint NativeFieldInfoPtr_characterPerspective;
+
+    public unsafe bool characterPerspective => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterPerspective));
 
     private static readonly nint NativeFieldInfoPtr_doorInstances;
     private static readonly nint NativeFieldInfoPtr_floor;
@@ -403,6 +405,7 @@ public partial class RoomInstance : Il2CppSystem.Object
         RoomInstance.NativeMethodInfoPtr_TeamAllowed_Public_Boolean_TeamDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669565);
         RoomInstance.NativeMethodInfoPtr_IsSafe_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, 100669566);
         NativeFieldInfoPtr_displayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "displayName");
+        NativeFieldInfoPtr_characterPerspective = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "characterPerspective");
         NativeFieldInfoPtr_doorInstances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "doorInstances");
         NativeFieldInfoPtr_floor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "floor");
         NativeFieldInfoPtr_container = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoomInstance>.NativeClassPtr, "container");

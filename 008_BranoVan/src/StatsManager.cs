@@ -31,6 +31,7 @@ public class StatsManager : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_GetCurrent_Public_Single_FloatType_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetMeta_Public_Single_TimeType_0;
     private static readonly IntPtr NativeMethodInfoPtr_InRun_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRun_Public_Nullable_1_GameplayStatistics_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetMeta_Public_Int32_InstanceType_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetMeta_Public_Single_FloatType_0;
     private static readonly IntPtr NativeMethodInfoPtr_Save_Public_StatsSave_0;
@@ -673,7 +674,7 @@ public class StatsManager : MonoBehaviour
     /// <summary>The current run's record, or null when no run is going; the method is resolved by name.</summary>
     public unsafe GameplayStatistics? GetRun()
     {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, false, "GetRun", "System.Nullable<GameplayStatistics>"), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRun_Public_Nullable_1_GameplayStatistics_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : new GameplayStatistics(result);
     }
@@ -848,6 +849,7 @@ public class StatsManager : MonoBehaviour
         NativeMethodInfoPtr_HasEverEnteredRoomCard_Public_Boolean_RoomCard_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, 100672689);
         NativeMethodInfoPtr_HasEverEnteredRoomCard_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, 100672690);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, 100672691);
+        NativeMethodInfoPtr_GetRun_Public_Nullable_1_GameplayStatistics_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StatsManager>.NativeClassPtr, false, "GetRun", "System.Nullable<GameplayStatistics>");
     }
 
     /// <summary>
