@@ -7,10 +7,13 @@ using UnityEngine;
 /// </summary>
 public class GameplayBehaviour : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_inGame;
+
     static GameplayBehaviour()
     {
         Il2CppClassPointerStore<GameplayBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "GameplayBehaviour");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameplayBehaviour>.NativeClassPtr);
+        NativeFieldInfoPtr_inGame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameplayBehaviour>.NativeClassPtr, "inGame");
     }
 
     /// <summary>True while a game is being played, a static field of the native class.</summary>
@@ -19,12 +22,12 @@ public class GameplayBehaviour : MonoBehaviour
         get
         {
             bool value;
-            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameplayBehaviour>.NativeClassPtr, "inGame"), &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_inGame, &value);
             return value;
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameplayBehaviour>.NativeClassPtr, "inGame"), &value);
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_inGame, &value);
         }
     }
 

@@ -7,10 +7,13 @@ using UnityEngine;
 /// </summary>
 public class SteamManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_steamID;
+
     static SteamManager()
     {
         Il2CppClassPointerStore<SteamManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "SteamManager");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamManager>.NativeClassPtr);
+        NativeFieldInfoPtr_steamID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamManager>.NativeClassPtr, "steamID");
     }
 
     /// <summary>The signed-in user's Steam ID, a static field of the native class (0 while nobody is signed in).</summary>
@@ -19,7 +22,7 @@ public class SteamManager : MonoBehaviour
         get
         {
             ulong value;
-            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamManager>.NativeClassPtr, "steamID"), &value);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_steamID, &value);
             return value;
         }
     }
