@@ -37,6 +37,14 @@ public class AchievementsManager : MonoBehaviour
 
 	private void AwardAchievement(Achievement achievement)
 	{
+		foreach (AchievementStatus achievementStatus in this.status)
+		{
+			if (achievementStatus.achievement == achievement)
+			{
+				achievementStatus.state = AchievementState.Done;
+			}
+		}
+		PlatformManager.instance.AwardAchievement(achievement);
 	}
 
 	public void DebugWipeAchievements()

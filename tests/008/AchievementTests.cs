@@ -23,12 +23,17 @@ namespace Tests.Part008
             return card;
         }
 
-        // The scene's manager: the database asset and the (serialized, empty) status list set as the engine would load them.
+        // The scene's manager: the database asset and the (serialized, empty) status list set as the engine would load them,
+        // the host's database lookup by GUID, and the host's platform manager (the console one).
         private static AchievementsManager Manager(ExplicitAchievement firstLogin, params Achievement[] cards)
         {
             var db = New(p => new AchievementDatabase(p));
             db.achievements = new Il2CppSystem.Collections.Generic.List<Achievement>();
             foreach (var card in cards) db.achievements.Add(card);
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GUIDDatabase<Achievement>>.NativeClassPtr, 100669378),
+                call => cards.First(c => c.guid == call.String(0)).Pointer);
+            var platform = New(p => new BranoVan.FakeConsolePlatformManager(p));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformManager>.NativeClassPtr, 100670085), call => platform.Pointer);
             ExplicitAchievement.FirstLogin = firstLogin;
             var manager = new GameObject("AchievementsManager").AddComponent<AchievementsManager>();
             manager.achievementDatabase = db;
@@ -70,6 +75,37 @@ namespace Tests.Part008
             finally
             {
                 OptionsManager.instance = null;
+                ExplicitAchievement.FirstLogin = null;
+            }
+        }
+
+        [Fact]
+        public void AnAwardIsDoneAndHandedToThePlatform()
+        {
+            EngineLoop.Reset();
+            var login = Card(p => new ExplicitAchievement(p), "first-login");
+            var cellar = Card(p => new Achievement(p), "cellar");
+            var manager = Manager(login, login, cellar);
+            var awarded = new List<IntPtr>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformManager>.NativeClassPtr, 100670088),
+                Il2CppClassPointerStore<BranoVan.FakeConsolePlatformManager>.NativeClassPtr, call =>
+                {
+                    awarded.Add(call.Arg(0));
+                    return IntPtr.Zero;
+                });
+            try
+            {
+                manager.LoadDoneAchievementGUIDs(null);
+                manager.Award(ExplicitAchievement.FirstLogin);
+                // The debug step awards the next achievement of the database.
+                manager.DebugTestAchievements();
+
+                Assert.Equal(new[] { login.Pointer, cellar.Pointer }, awarded);
+                Assert.Equal(AchievementsManager.AchievementState.Done, States(manager)["first-login"]);
+                Assert.Equal(new[] { "cellar" }, manager.GetDoneAchievementGUIDs());
+            }
+            finally
+            {
                 ExplicitAchievement.FirstLogin = null;
             }
         }
