@@ -99,13 +99,13 @@ public class RandomizedItemEffectPool : ProceduralCard
 	}
 
 	/// <summary>
-	/// Draws the pool's effect at the index as a choice of a randomized item: the entry's effect with
-	/// the entry's strength range.
+	/// Draws the pool's effect at the index as a choice of a randomized item: its own copy of the
+	/// entry's effect with the entry's strength range.
 	/// </summary>
 	public RandomizedEquippableItem.EquippableItemEffectChoice GenerateEffect(int index)
 	{
 		RandomizedItemEffectPool.RandomizedEquippableItemEntry entry = this.itemEffects[index];
-		EquippableItemEffect effect = entry.effect;
+		EquippableItemEffect effect = Instantiate(entry.effect);
 		effect.minStrength = entry.minStrength;
 		effect.maxStrength = entry.maxStrength;
 		return new RandomizedEquippableItem.EquippableItemEffectChoice { effectInstance = effect, sourcePool = this, sourcePoolGUID = this.guid, index = index };

@@ -20,6 +20,8 @@ namespace Tests.Part008
                 identifier = id;
             }
 
+            public Affix(IntPtr pointer) : base(pointer) { }
+
             public override string DescribeLocalized() => identifier;
 
             public override int GetSortOrder() => 0;
@@ -64,12 +66,25 @@ namespace Tests.Part008
 
             var data = item.instanceData;
             Assert.Equal(new[] { "STA tough", "STR sharp" }, data.positiveEffects.Select(c => c.effectInstance.identifier).OrderBy(s => s));
-            Assert.Same(cursed, Assert.Single(data.negativeEffects).effectInstance);
+            Assert.Equal("cursed", Assert.Single(data.negativeEffects).effectInstance.identifier);
             foreach (var choice in data.positiveEffects.Concat(data.negativeEffects))
                 Assert.InRange(choice.chosenStrength, choice.effectInstance.minStrength, choice.effectInstance.maxStrength);
 
             // Each draw leaves the pool: a level above the number of affixes runs out of choices.
             Assert.Throws<ArgumentOutOfRangeException>(() => Item(2, (sharp, Rarity.Common, 0f, 1f)).CreateDynamicItemOnGive("chest"));
+        }
+
+        [Fact]
+        public void TwoChoicesOfOneEffectKeepTheirOwnRanges()
+        {
+            var sharp = new Affix("STR sharp");
+            var item = Item(2, (sharp, Rarity.Common, 1f, 2f), (sharp, Rarity.Common, 8f, 9f));
+
+            item.CreateDynamicItemOnGive("chest");
+
+            var ranges = item.instanceData.positiveEffects.OrderBy(c => c.index).Select(c => (c.effectInstance.minStrength, c.effectInstance.maxStrength));
+            Assert.Equal(new[] { (1f, 2f), (8f, 9f) }, ranges);
+            Assert.Equal((0f, 0f), (sharp.minStrength, sharp.maxStrength));
         }
 
         [Fact]

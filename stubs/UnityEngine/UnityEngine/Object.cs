@@ -140,7 +140,7 @@ namespace UnityEngine
             return (Component)Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.Wrap(type, pointer);
         }
 
-        private static Object CloneLoose(Object original)
+        private static unsafe Object CloneLoose(Object original)
         {
             var type = original.GetType();
             Object copy;
@@ -151,6 +151,7 @@ namespace UnityEngine
                 var pointer = NativeHost.NewObject(NativeHost.ClassOfObject(original.Pointer));
                 copy = (Object)Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.Wrap(type, pointer);
             }
+            Buffer.MemoryCopy((void*)(original.Pointer + NativeHost.HeaderSize), (void*)(copy.Pointer + NativeHost.HeaderSize), NativeHost.ObjectSpan - NativeHost.HeaderSize, NativeHost.ObjectSpan - NativeHost.HeaderSize);
             copy.State.Name = original.name + "(Clone)";
             foreach (var value in original.State.Values) copy.State.Values[value.Key] = value.Value;
             CopyScriptFields(original, copy, new Dictionary<IntPtr, Object>());
