@@ -23,13 +23,13 @@ public class DynamicOutcomeLorePage : LoreItem
     public DynamicOutcomeLorePage CreatePage(string dynamicTitle)
     {
         GameObject go = Instantiate(holderPrefab);
-        // The random suffix is appended to the clone's name rather than replacing it; it can
-        // repeat across calls, so names are not guaranteed unique.
+        // The random suffix is appended to the holder clone's name rather than replacing it; it
+        // can repeat across calls, so names are not guaranteed unique.
         go.name += $"{holderPrefab.name} ({UnityEngine.Random.Range(0, 999999)})";
-        DynamicOutcomeLorePage page = go.GetComponent<DynamicOutcomeLorePage>();
+        DynamicOutcomeLorePage page = Instantiate(this);
 
-        // A clone copies serialized fields from the prefab, so instanceData may already exist;
-        // reusing it means the clone can share entries and title with the prefab's data.
+        // A clone copies serialized fields from this page, so instanceData may already exist;
+        // reusing it means the clone can share entries and title with this page's data.
         if (page.instanceData == null) page.instanceData = new InstanceData();
         page.instanceData.dynamicTitle = dynamicTitle;
         page.title = dynamicTitle;
@@ -43,7 +43,7 @@ public class DynamicOutcomeLorePage : LoreItem
         // We use the parent random so we have more uniqueness
         GameObject go = Instantiate(holderPrefab);
         go.name += $"{holderPrefab.name} ({parentNameForRand})";
-        DynamicOutcomeLorePage page = go.GetComponent<DynamicOutcomeLorePage>();
+        DynamicOutcomeLorePage page = Instantiate(this);
         // This writes the title onto this page, not the clone; the clone receives the same
         // instanceData object below, so both share one entries list.
         base.title = instanceData.dynamicTitle;

@@ -88,5 +88,21 @@ namespace Tests.Part008
             Assert.Equal("2/3", reader.pageNumber.text);
             Assert.False(player.playUnlocked);
         }
+
+        [Fact]
+        public void AGivenDynamicPageIsACopySharingThePagesInstanceData()
+        {
+            EngineLoop.Reset();
+            var page = ScriptableObject.CreateInstance<DynamicOutcomeLorePage>();
+            page.holderPrefab = new GameObject("Holder");
+            page.rawDescription = "What became of them";
+            page.instanceData = new DynamicOutcomeLorePage.InstanceData { dynamicTitle = "Outcomes" };
+
+            var given = (DynamicOutcomeLorePage)page.CreateDynamicItemOnGive("x");
+
+            Assert.NotEqual(page.Pointer, given.Pointer);
+            Assert.Same(page.instanceData, given.instanceData);
+            Assert.Equal("What became of them", page.rawDescription);
+        }
     }
 }
