@@ -24,10 +24,8 @@ public class AsPlayerConditionAction : ActionBase
 
 	public override string Describe(ActionState state, ActionData actionData)
 	{
-		// Reads the condition from the previous sibling transform rather than the condition field,
-		// so this object must not be the first child; index 0 would ask for child -1. The invert
-		// flag adds "NOT " only when set.
-		return "If " + (state.self.transform.parent.GetChild(state.self.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().invert ? "NOT " : null) + "player " + state.self.transform.parent.GetChild(state.self.transform.GetSiblingIndex() - 1).GetComponent<AIConditionBase>().parameter + " then <...>";
+		// Reads the action's own condition. The invert flag adds "NOT " only when set.
+		return "If " + (this.condition.invert ? "NOT " : null) + "player " + this.condition.parameter + " then <...>";
 	}
 
 	public override bool Successful(ActionState actionBase, ActionData actionData)

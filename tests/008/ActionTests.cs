@@ -134,7 +134,7 @@ namespace Tests.Part008
         }
 
         [Fact]
-        public void AsPlayerConditionPassesEventsToTheBranchItsConditionChooses()
+        public void AsPlayerConditionPassesEventsToTheBranchItsConditionChoosesAndDescribesIt()
         {
             var conditionClass = Il2CppClassPointerStore<AIConditionBase>.NativeClassPtr;
             var handled = new List<IntPtr>();
@@ -150,6 +150,9 @@ namespace Tests.Part008
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
             Set(condition.Pointer, IL2CPP.GetIl2CppField(conditionClass, "condition"), true);
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
+            condition.invert = true;
+            Set(condition.Pointer, IL2CPP.GetIl2CppField(conditionClass, "parameter"), IL2CPP.ManagedStringToIl2Cpp("hidden"));
+            Assert.Equal("If NOT player hidden then <...>", action.Describe(new ActionState(), new ActionData()));
             action.condition = null;
             action.ProcessAvatarAnimationEvent(new ActionState(), new ActionData(), animEvent);
 
