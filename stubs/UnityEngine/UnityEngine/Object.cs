@@ -130,17 +130,21 @@ namespace UnityEngine
         }
 
         /// <summary>A new component of the same type: a script by its own constructor, a native component as a copy of its native object.</summary>
-        internal static unsafe Component NewComponent(Type type, IntPtr source)
+        internal static Component NewComponent(Type type, IntPtr source)
         {
             var ctor = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
             if (ctor != null) return (Component)ctor.Invoke(null);
             var klass = NativeHost.ClassOfObject(source);
             var pointer = NativeHost.NewObject(klass);
-            Buffer.MemoryCopy((void*)(source + NativeHost.HeaderSize), (void*)(pointer + NativeHost.HeaderSize), NativeHost.ObjectSpan - NativeHost.HeaderSize, NativeHost.ObjectSpan - NativeHost.HeaderSize);
+            CopyNativeFields(source, pointer);
             return (Component)Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.Wrap(type, pointer);
         }
 
-        private static unsafe Object CloneLoose(Object original)
+        /// <summary>Copies every field slot of one native object into another.</summary>
+        private static unsafe void CopyNativeFields(IntPtr source, IntPtr target)
+            => Buffer.MemoryCopy((void*)(source + NativeHost.HeaderSize), (void*)(target + NativeHost.HeaderSize), NativeHost.ObjectSpan - NativeHost.HeaderSize, NativeHost.ObjectSpan - NativeHost.HeaderSize);
+
+        private static Object CloneLoose(Object original)
         {
             var type = original.GetType();
             Object copy;
@@ -151,7 +155,7 @@ namespace UnityEngine
                 var pointer = NativeHost.NewObject(NativeHost.ClassOfObject(original.Pointer));
                 copy = (Object)Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.Wrap(type, pointer);
             }
-            Buffer.MemoryCopy((void*)(original.Pointer + NativeHost.HeaderSize), (void*)(copy.Pointer + NativeHost.HeaderSize), NativeHost.ObjectSpan - NativeHost.HeaderSize, NativeHost.ObjectSpan - NativeHost.HeaderSize);
+            CopyNativeFields(original.Pointer, copy.Pointer);
             copy.State.Name = original.name + "(Clone)";
             foreach (var value in original.State.Values) copy.State.Values[value.Key] = value.Value;
             CopyScriptFields(original, copy, new Dictionary<IntPtr, Object>());
