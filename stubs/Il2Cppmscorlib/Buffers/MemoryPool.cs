@@ -22,7 +22,7 @@ namespace Il2CppSystem.Buffers
                 IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MemoryPool<T>>.NativeClassPtr, false, "get_MaxBufferSize", "System.Int32");
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, null, out var exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return result == IntPtr.Zero ? 0 : *(int*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace Il2CppSystem.IO
         private unsafe T Get<T>(string name) where T : unmanaged
         {
             IntPtr result = Invoke(name);
-            return result == IntPtr.Zero ? default : *(T*)IL2CPP.il2cpp_object_unbox(result);
+            return *(T*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public virtual bool CanRead => Get<bool>("get_CanRead");

@@ -30,7 +30,7 @@ namespace Il2CppSystem.Collections.Generic
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_MoveNext), self, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public unsafe T Current
