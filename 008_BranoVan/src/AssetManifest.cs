@@ -47,6 +47,7 @@ public class AssetManifest : Il2CppSystem.Object
     public void Write()
     {
         string fullManifestPath = s_AssetManifestPath;
+        if (assets == null) assets = new ();
 
         // Four lines per entry (guid, bundle, raw bundle, path); a newline inside any field shifts
         // every later record on read.

@@ -30,5 +30,21 @@ namespace Tests.Part008
                 File.Delete(AssetManifest.s_AssetManifestPath);
             }
         }
+
+        [Fact]
+        public void AManifestWithNoEntriesWritesAnEmptyFile()
+        {
+            AssetManifest.s_AssetManifestPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".manifest");
+            try
+            {
+                new AssetManifest().Write();
+                Assert.Equal("", File.ReadAllText(AssetManifest.s_AssetManifestPath));
+                Assert.NotNull(AssetManifest.Read());
+            }
+            finally
+            {
+                File.Delete(AssetManifest.s_AssetManifestPath);
+            }
+        }
     }
 }
