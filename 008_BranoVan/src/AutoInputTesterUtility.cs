@@ -39,9 +39,9 @@ public class AutoInputTesterUtility : MonoBehaviour
     }
     void Update()
     {
-        // Advances once elapsed time reaches the frames still left times this frame's length. The
-        // count drops every frame, so the threshold shrinks as well.
-        if (Time.time - timeAtLastChange >= framesLeftForCurrentInput * Time.deltaTime)
+        // Advances once the frames left for the current input have run out. The count drops
+        // every frame.
+        if (index < 0 || framesLeftForCurrentInput <= 0)
         {
             index++;
             if (index >= inputs.Count)
