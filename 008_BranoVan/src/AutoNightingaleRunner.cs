@@ -152,11 +152,11 @@ public class AutoNightingaleRunner : MonoBehaviour
                 return (desiredAction == DesiredAction.DodgeRoll);
             case "X":
                 // MovementFlags has no Flags attribute and Prime is the value 3, so HasFlag(Prime)
-                // holds only for Prime, while HasFlag(Run) and HasFlag(Crouch) also hold when
-                // Prime is set.
-                return movementFlags.HasFlag(MovementFlags.Run);
+                // holds only for Prime, while Run and Crouch are compared for equality so they
+                // do not hold when Prime is set.
+                return movementFlags == MovementFlags.Run;
             case "Circle":
-                return movementFlags.HasFlag(MovementFlags.Crouch);
+                return movementFlags == MovementFlags.Crouch;
             case "L2/LeftTrigger":
                 return movementFlags.HasFlag(MovementFlags.Prime);
             case "Move Vertical":

@@ -65,6 +65,18 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void PrimingHoldsOnlyTheLeftTrigger()
+        {
+            EngineLoop.Reset();
+            var runner = new GameObject("AutoNightingale").AddComponent<AutoNightingaleRunner>();
+            runner.movementFlags = AutoNightingaleRunner.MovementFlags.Prime;
+
+            Assert.True(runner.GetButton("L2/LeftTrigger"));
+            Assert.False(runner.GetButton("X"));
+            Assert.False(runner.GetButton("Circle"));
+        }
+
+        [Fact]
         public void RunnerPressesNothingIdleAndThrowsOnInputItDoesNotKnow()
         {
             EngineLoop.Reset();
