@@ -124,7 +124,7 @@ namespace BranoVan
                             }
                         }
                     }
-                    else if (card.dragger.canvasReturn.sep)
+                    else if (!card.dragger.canvasReturn.sep)
                     {
                         card.transform.localPosition = Vector3.zero;
                         card.pile.Insert(card);
