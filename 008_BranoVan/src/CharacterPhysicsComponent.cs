@@ -448,7 +448,7 @@ public class CharacterPhysicsComponent : MonoBehaviour
         nint* args = stackalloc nint[1];
         // The closure must refer to a native object. A null closure throws here instead of passing
         // a zero pointer to the runtime.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
         return Unbox<float>(InvokeNative(NativeMethodInfoPtr_EvaluateOther, (void**)args));
     }
 
