@@ -161,10 +161,10 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                         continue;
                     }
 
-                    // Aggregate without a seed throws on an empty preset list; a null list yields
-                    // null instead.
+                    // An empty or null preset list yields null.
                     var bestpreset = entry.deckPresets?.ToList().Select(p =>
                             new { preset = p, delta = Math.Abs(p.targetGeneratedValue - deck.presetData.generatedValue) })
+                        .DefaultIfEmpty()
                         .Aggregate((s1, s2) => s1.delta < s2.delta ? s1 : s2);
 
                     // The ?? applies to the whole subtraction, so an entry with no presets scores
@@ -194,6 +194,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                 // the null check below and is not stored on the clump.
                 var finalPreset = finalEntry.deckPresets?.ToList().Select(p =>
                         new { preset = p, delta = Math.Abs(p.targetGeneratedValue - deck.presetData.generatedValue) })
+                    .DefaultIfEmpty()
                     .Aggregate((s1, s2) => s1.delta < s2.delta ? s1 : s2);
 
                 if (finalPreset == null)
@@ -238,8 +239,8 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
 
     /// <summary>
     /// Order of outCards: merged Computer, Mushroom, Deck_MagicRef, merged Hero, then the rest. A
-    /// Mushroom clump from Deck_MagicRef is added twice, since the name and affinity passes
-    /// overlap.
+    /// Deck_MagicRef clump with Computer, Mushroom or Hero affinity is added only in its affinity
+    /// pass.
     /// </summary>
     public void ProcessClumpsToCards(Rand rand)
     {
@@ -274,7 +275,10 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
         }
 
         // Miscellaneous handling for specific deck cards go here.
-        foreach (var clump in clumps.Where(c => c.sourceDeck.name == "Deck_MagicRef")
+        foreach (var clump in clumps.Where(c => c.sourceDeck.name == "Deck_MagicRef" &&
+                         c.affinity != ClumpPlacementAffinity.Mushroom &&
+                         c.affinity != ClumpPlacementAffinity.Computer &&
+                         c.affinity != ClumpPlacementAffinity.Hero)
                      .ToArray())
         {
             if (clump == null)

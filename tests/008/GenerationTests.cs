@@ -122,6 +122,26 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void ClumpulizerAddsAMagicRefClumpOnceAndErrorsADeckWhoseEntryHasNoPresets()
+        {
+            var icon = Native<Sprite>();
+            var table = DropTable(1);
+            var database = Database();
+            database.cardProcGenParams.Add(GenParams(icon, table));
+            var magicRef = Deck(Game::CardType.Pack1, Game::ClumpPlacementAffinity.Mushroom, 2);
+            magicRef.name = "Deck_MagicRef";
+            var set = Native<Game::FurnitureDeckSet>();
+            set.decks = new List<Game::FurnitureCardDeck> { magicRef, Deck(Game::CardType.Random, Game::ClumpPlacementAffinity.Normal, 3, icon) };
+            var clumpulizer = new Clumps();
+
+            clumpulizer.FormClumps(new Game::Rand(), set, database, table);
+            clumpulizer.ProcessClumpsToCards(new Game::Rand());
+
+            Assert.Equal(new[] { 1 }, clumpulizer.GetErrorDeckIndices());
+            Assert.Equal(magicRef.cards.Select(e => e.card.Pointer), Pointers(clumpulizer.outCards.Select(p => p.Value)));
+        }
+
+        [Fact]
         public unsafe void AllCardsResolvesEachGuidAndDropsUnreleasedPrefixes()
         {
             var database = Database();
