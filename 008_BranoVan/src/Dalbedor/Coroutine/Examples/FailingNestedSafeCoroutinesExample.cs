@@ -94,7 +94,8 @@ public class FailingNestedSafeCoroutinesExample : MonoBehaviour
                 Debug.Log("inner SafeCoroutine : we should have reached 10 seconds now so lets make it fail.");
                 
                 // we pretend this action fails to see how the exception gets reported.
-                m_InnerCoroutineTimer /= 0.0f;
+                int zero = 0;
+                m_InnerCoroutineTimer = (int)m_InnerCoroutineTimer / zero;
             }
             
             // wait a second, let unity do its thing, or -if above code fails- some exception will propagate to here.
