@@ -9,6 +9,8 @@ public class DialogFirstUnseenNode : DialogTreeNode
 
 	public DialogTreeNode next;
 
+	private readonly HashSet<DialogSequence> seenSequences = new HashSet<DialogSequence>();
+
 	public override Il2CppSystem.Collections.IEnumerator Run(DialogSetup setup)
 	{
 		return RunRoutine(setup).WrapToIl2Cpp();
@@ -17,10 +19,14 @@ public class DialogFirstUnseenNode : DialogTreeNode
 	[Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
 	private System.Collections.IEnumerator RunRoutine(DialogSetup setup)
 	{
-		// Plays only the first listed sequence and ends; the fallback runs only when the list is
-		// empty.
+		// Plays the first listed sequence not yet seen and ends; the fallback runs only when every
+		// listed sequence has been seen.
 		foreach (DialogSequence r in sequences)
 		{
+			if (!seenSequences.Add(r))
+			{
+				continue;
+			}
 			yield return r.Run(setup);
 			yield break;
 		}
