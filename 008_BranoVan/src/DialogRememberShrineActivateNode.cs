@@ -49,7 +49,7 @@ public class DialogRememberShrineActivateNode : DialogQuestItemSwapNode
         {
             yield return base.Run(setup);
         }
-        if (global::QuestVarManager.Instance.StoreQuestVars)
+        if (global::QuestVarManager.Instance.StoreQuestVars && global::QuestVarManager.Instance.Event != null)
         {
             global::QuestVarManager.Instance.Event.LogRemovedOperation(activateShrineEventId);
         }
