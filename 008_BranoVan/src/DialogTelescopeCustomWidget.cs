@@ -164,10 +164,10 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
             }
 
             var moveY = input.GetAxis("camera_move_y");
-            if (moveY > 0.0) {
+            if (Math.Abs(moveY) > 0.0) {
                 verticalText.enabled = true;
                 // Vertical panning runs at a fifth of the horizontal rate. It has priority:
-                // horizontal input is not read while moving up.
+                // horizontal input is not read while moving vertically.
                 camera.transform.localPosition += new Vector3(0.0f, moveY * Time.deltaTime * 0.2f);
                 yield return 0.0f;
             }
@@ -177,7 +177,7 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
                 }
 
                 var moveX = input.GetAxis("camera_move_x");
-                if (moveX > 0.0) {
+                if (Math.Abs(moveX) > 0.0) {
                     horizontalText.enabled = true;
                     // This moves along the camera's own right vector, so the direction follows the
                     // current turn.
@@ -189,8 +189,8 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
                         horizontalText.enabled = false;
                     }
 
-                    // This branch only runs when camera_move_x is not positive, so a nonzero value
-                    // here is negative: the hint shows, but the camera does not move.
+                    // This branch only runs when camera_move_x was zero when read above; a nonzero
+                    // value here only shows the hint.
                     if (Math.Abs(input.GetAxis("camera_move_x")) > 0.0) {
                         horizontalText.enabled = true;
                         yield return 0.0f;
@@ -199,8 +199,8 @@ public class DialogTelescopeCustomWidget : DialogCustomWidgetComponent
                         horizontalText.enabled = false;
                     }
 
-                    // Likewise, a nonzero camera_move_y here is negative: the hint shows, but the
-                    // camera does not move.
+                    // Likewise, camera_move_y was zero when read above; a nonzero value here only
+                    // shows the hint.
                     if (Math.Abs(input.GetAxis("camera_move_y")) > 0.0) {
                         verticalText.enabled = true;
                         yield return 0.0f;
