@@ -44,10 +44,10 @@ public class DynamicOutcomeLorePage : LoreItem
         GameObject go = Instantiate(holderPrefab);
         go.name += $"{holderPrefab.name} ({parentNameForRand})";
         DynamicOutcomeLorePage page = Instantiate(this);
-        // This writes the title onto this page, not the clone; the clone receives the same
+        // This writes the title onto the clone; the clone receives the same
         // instanceData object below, so both share one entries list.
-        base.title = instanceData.dynamicTitle;
-        base.rawDescription = page.rawDescription;
+        page.title = instanceData.dynamicTitle;
+        page.rawDescription = base.rawDescription;
         page.instanceData = instanceData;
 
         return page;

@@ -104,5 +104,19 @@ namespace Tests.Part008
             Assert.Same(page.instanceData, given.instanceData);
             Assert.Equal("What became of them", page.rawDescription);
         }
+
+        [Fact]
+        public void AGivenDynamicPageTakesTheDynamicTitleAndTheSourcePageKeepsItsOwn()
+        {
+            EngineLoop.Reset();
+            var page = ScriptableObject.CreateInstance<DynamicOutcomeLorePage>();
+            page.holderPrefab = new GameObject("Holder");
+            page.instanceData = new DynamicOutcomeLorePage.InstanceData { dynamicTitle = "Outcomes" };
+
+            var given = (DynamicOutcomeLorePage)page.CreateDynamicItemOnGive("x");
+
+            Assert.NotNull(given.title);
+            Assert.Null(page.title);
+        }
     }
 }
