@@ -81,9 +81,9 @@ public class GrabStealableAction : AIActionBase
 				// Called after the button is read, since it reads activeFurniture.
 				player.RemoveActiveFurniture();
 				ItemID itemId = (num2 > 0) ? ((ItemID)num2) : ItemID.skeleton_key;
-				GameObject item = ItemLinker.GetInstance().CreatePrefabByItemID(itemId).GetComponent<GameObject>();
+				GameObject item = ItemLinker.GetInstance().CreatePrefabByItemID(itemId).gameObject;
 				player.inventory.inventory[0] = item;
-				NetworkSender.Instance.BroadcastAvatarToolAddition(player.avatar, ItemID.skeleton_key);
+				NetworkSender.Instance.BroadcastAvatarToolAddition(player.avatar, itemId);
 				AnimationEventProcessor.Instance().PostEvent(new AvatarAnimationEvent(player.GetComponent<AvatarAnimation>(), AvatarToolAnimationType.GRAB, AvatarToolAnimationLocation.END, 0U), player.avatar);
 			}
 			global::Action action = this.onSteal.GetAction(state);
