@@ -181,8 +181,8 @@ public class MapDisplayComponent : MonoBehaviour
                     doorInstance.visualPosition = new Vector2((0f - roomDistance) / 2f + (float)num9, -(float)num6);
                     list[num2].doorX = num8;
                     list[num2].width = num8;
-                    // The door's x comes from its slot only, not from the room's x.
-                    AddDoor(doorInstance, num8, (0f - childHeight) / 2f - (float)num6 * childHeight, false);
+                    // The door's position is its slot offset from the room's x and the floor's y.
+                    AddDoor(doorInstance, num3 + num8, y2 + (0f - childHeight) / 2f - (float)num6 * childHeight, false);
                 }
             }
         }

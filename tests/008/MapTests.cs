@@ -97,7 +97,9 @@ namespace Tests.Part008
             Assert.Equal(topDoor.Pointer, map.doors[topDoor].door.Pointer);
             Assert.Equal(new Vector2(-0.55f + 3f, 0f), topDoor.visualPosition);
             Assert.Equal(new Vector2(-0.55f, 0f), sideDoor.visualPosition);
-            Assert.Equal(0.1375f, Position(map.doors[sideDoor]).x, 4);
+            // A door sits at its slot offset from its own room's x and its floor's y.
+            Assert.Equal(1.1f / 3f + 1.1f + 0.1375f, Position(map.doors[sideDoor]).x, 4);
+            Assert.Equal(0.275f + 0.1375f, Position(map.doors[sideDoor]).y, 4);
         }
 
         [Fact]
