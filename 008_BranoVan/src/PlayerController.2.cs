@@ -309,7 +309,7 @@ public partial class PlayerController : MonoBehaviour
 	{
 		// Without a queued use-item input, reach requires the rotation toward the target to report
 		// approximately 1.
-		return (!this.currentRoom.info.isManSizeRoom || !Umbral.Mansion.PlayerController.instance.GetActorState().Inventory.IsAxeEquipped()) && (!(this.useItemInput == null) || Free.Approximately(this.aiState.RotateTowardsTarget(0.25f, 1f), 1f));
+		return maxHeightDif >= 0f && (!this.currentRoom.info.isManSizeRoom || !Umbral.Mansion.PlayerController.instance.GetActorState().Inventory.IsAxeEquipped()) && (!(this.useItemInput == null) || Free.Approximately(this.aiState.RotateTowardsTarget(0.25f, 1f), 1f));
 	}
 
 	public InteractableComponent ProcessBestInteractOffer()
