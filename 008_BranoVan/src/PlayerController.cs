@@ -325,9 +325,9 @@ public partial class PlayerController : MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
-        // The ref parameter is only read. Any change the native method makes to the display class
-        // is not copied back into the caller's variable.
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
+        // The display class is a struct, so the ref parameter is the address of its data inside the
+        // boxed value. Any change the native method makes lands in the value displayClass wraps.
         IL2CPP.il2cpp_runtime_invoke(PlayerController.NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass90_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
