@@ -405,7 +405,7 @@ public partial class PlayerProfile : Il2CppSystem.Object
             IntPtr exc;
             IntPtr* param_ptrs = stackalloc IntPtr[(Int32)2];
             *(param_ptrs + 0 /*0*/) = IL2CPP.ManagedStringToIl2Cpp(path);
-            *(param_ptrs + 1 /*8*/) = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            *(param_ptrs + 1 /*8*/) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_String_byref___c__DisplayClass10_0_PDM_0, IntPtr.Zero, (void**) param_ptrs, out exc);
             
