@@ -51,9 +51,9 @@ public class RandomizedEquippableItem : EquippableItem
 
 	public override Il2CppSystem.Object GetDynamicSaveData(InventoryState.SaveStyle style)
 	{
-		// Level 1 or lower returns null, so no effects or appearance seed are saved; loading null
+		// Level 0 or lower returns null, so no effects or appearance seed are saved; loading null
 		// leaves the current data untouched.
-		if (this.instanceData.level <= 1)
+		if (this.instanceData.level < 1)
 		{
 			return null;
 		}
@@ -243,7 +243,7 @@ public class RandomizedEquippableItem : EquippableItem
 			return string.Concat(new string[]
 			{
 				"<color=#11c9b5>+",
-				Mathf.Lerp(0f, 10f, Mathf.Lerp(0f, 100000f, Mathf.Max(0f, effect.chosenStrength + Mathf.Exp(-(float)level) * 0.2f * (effect.effectInstance.maxStrength - effect.effectInstance.minStrength)) / 10f)).ToString("F0"),
+				Mathf.Lerp(0f, 10f, Mathf.Max(0f, effect.chosenStrength + Mathf.Exp(-(float)level) * 0.2f * (effect.effectInstance.maxStrength - effect.effectInstance.minStrength)) / 10f).ToString("F0"),
 				"% per level</color>"
 			});
 		}

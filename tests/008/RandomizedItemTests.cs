@@ -131,12 +131,26 @@ namespace Tests.Part008
             Assert.Equal(new[] { b, a }, restored.instanceData.positiveEffects.Select(x => (EquippableItemEffect)x.effectInstance));
             Assert.Same(c, Assert.Single(restored.instanceData.negativeEffects).effectInstance);
 
-            // Level 1 saves nothing, and loading nothing keeps what the item holds.
-            var low = Item(1);
+            // Level 0 saves nothing, and loading nothing keeps what the item holds.
+            var low = Item(0);
             low.instanceData.appearanceSeed = 7;
             Assert.Null(low.GetDynamicSaveData(default));
             low.SetDynamicSaveData(null);
             Assert.Equal(7, low.instanceData.appearanceSeed);
+        }
+
+        [Fact]
+        public void ALevelOneItemKeepsItsRolledEffectAndSeedThroughASave()
+        {
+            var item = Item(1, (new Affix("STR sharp"), Rarity.Common, 1f, 2f));
+            item.CreateDynamicItemOnGive("chest");
+            item.instanceData.appearanceSeed = 7;
+
+            var restored = Item(1);
+            restored.SetDynamicSaveData(item.GetDynamicSaveData(default));
+
+            Assert.Equal("STR sharp", Assert.Single(restored.instanceData.positiveEffects).effectInstance.identifier);
+            Assert.Equal(7, restored.instanceData.appearanceSeed);
         }
 
         [Fact]
