@@ -130,7 +130,7 @@ public class ScrollingBackgroundController : MonoBehaviour
             {
                 var leftMost = instances[0];
                 // The removal check also stops once currentX passes distanceBasedOnRarity + 30.
-                if ((leftMost.left > (tMinusC - buffer) || tMinusC + buffer < leftMost.right)
+                if ((leftMost.right < (tMinusC - buffer))
                     && currentX < distanceBasedOnRarity + 30)
                 {
                     hasDestroyed = true;
@@ -230,9 +230,8 @@ public class ScrollingBackgroundController : MonoBehaviour
                     var spriteRenderer = liveObject.GetComponentInChildren<SpriteRenderer>();
                     if (spriteRenderer)
                     {
-                        // Multiplies the existing alpha every frame, so the fade builds up over
-                        // time instead of being set fresh.
-                        spriteRenderer.color = new Color(1f, 1f, 1f, spriteRenderer.color.a * alpha);
+                        // Sets the alpha fresh every frame from the computed fade.
+                        spriteRenderer.color = new Color(1f, 1f, 1f, alpha);
                     }
                 }
             }

@@ -240,5 +240,27 @@ namespace Tests.Part008
             Game::ProceduralLevelGenerator.instance = null;
             Game::ResourceBalance.instance = null;
         }
+
+        [Fact]
+        public void ScrollingBackgroundKeepsThePieceInViewAndSetsItsFadeFreshEachFrame()
+        {
+            EngineLoop.Reset();
+            var levelGenerator = new GameObject("Level").AddComponent<Game::ProceduralLevelGenerator>();
+            levelGenerator.currentTagSet = new Game::ProceduralTagSet { distanceBasedOnRarity = 100f };
+            Game::ProceduralLevelGenerator.instance = levelGenerator;
+            var piece = new GameObject("Piece");
+            var sprite = piece.AddComponent<SpriteRenderer>();
+            var controller = new GameObject("Background").AddComponent<Game::ScrollingBackgroundController>();
+            // At 75 of 100 the fade is one half; the view runs from -20 to 20, across the piece.
+            controller.currentX = 75f;
+            controller.center = new Vector3(75f, 0f, 0f);
+            controller.instances.Add(new Game::ScrollingBackgroundController.BackgroundInstance { liveObject = piece, left = -10f, right = 30f });
+
+            EngineLoop.Step(2);
+
+            Assert.Equal(piece, Assert.Single(controller.instances).liveObject);
+            Assert.Equal(0.5f, sprite.color.a);
+            Game::ProceduralLevelGenerator.instance = null;
+        }
     }
 }
