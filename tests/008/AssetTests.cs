@@ -46,5 +46,14 @@ namespace Tests.Part008
                 File.Delete(AssetManifest.s_AssetManifestPath);
             }
         }
+
+        [Fact]
+        public void GltfSignedByteComponentsReadAsTwosComplement()
+        {
+            var accessor = new Siccity.GLTFUtility.GLTFAccessor { type = "SCALAR", componentType = Siccity.GLTFUtility.GLType.BYTE, count = 3, data = new byte[] { 0x00, 0x7F, 0xFF } };
+
+            Assert.Equal(new[] { 0, 127, -1 }, accessor.ReadInt());
+            Assert.Equal(new[] { 0f, 127f, -1f }, accessor.ReadFloat());
+        }
     }
 }

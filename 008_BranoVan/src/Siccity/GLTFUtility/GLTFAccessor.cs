@@ -157,7 +157,7 @@ namespace Siccity.GLTFUtility
             switch (componentType)
             {
                 case GLType.BYTE:
-                    return (arr, n) => arr[n] - 128;
+                    return (arr, n) => (sbyte)arr[n];
                 case GLType.UNSIGNED_BYTE:
                     return (arr, n) => arr[n];
                 case GLType.SHORT:
@@ -179,7 +179,7 @@ namespace Siccity.GLTFUtility
             switch (componentType)
             {
                 case GLType.BYTE:
-                    return (arr, n) => arr[n] - 128;
+                    return (arr, n) => (sbyte)arr[n];
                 case GLType.UNSIGNED_BYTE:
                     return (arr, n) => arr[n];
                 case GLType.SHORT:
