@@ -325,12 +325,15 @@ public class GLTFMesh : GLTFProperty
 	public unsafe void FlipY(ref Il2CppStructArray<UnityEngine.Vector2> uv)
 	{
 		IntPtr pValue;
-		// The native method takes the array by reference, so the argument slot holds the array
-		// pointer; a null array throws before the call because the NotNull conversion is used.
+		// The native method takes the array by reference, so the argument slot holds the address
+		// of a local holding the array pointer, which is read back after the call; a null array
+		// throws before the call because the NotNull conversion is used.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(uv);
+		IntPtr uvPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(uv);
+		*(IntPtr*)ptr = (IntPtr)(&uvPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlipY_Public_Void_byref_Il2CppStructArray_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out pValue);
 		Il2CppException.RaiseExceptionIfNecessary(pValue);
+		uv = (uvPtr == IntPtr.Zero) ? null : new Il2CppStructArray<UnityEngine.Vector2>(uvPtr);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176535, XrefRangeEnd = 176546, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
