@@ -48,11 +48,11 @@ public class SimulationEnchantedWeapon : SimulationBehaviour
 	public float damageScale;
 
 	/// <summary>
-	/// Always returns true and leaves targetWeaponGUID unchanged, because the parameter shadows the
-	/// field.
+	/// Stores the given weapon GUID as this enchant's target and always returns true.
 	/// </summary>
 	public bool Claim(string targetWeaponGUID)
 	{
+		this.targetWeaponGUID = targetWeaponGUID;
 		return true;
 	}
 

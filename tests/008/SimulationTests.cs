@@ -121,6 +121,16 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void ClaimingAWeaponEnchantsItAndSavesItsGuid()
+        {
+            var enchant = new SimulationEnchantedWeapon();
+
+            Assert.True(enchant.Claim("sword"));
+            Assert.True(enchant.IsEnchanted("sword"));
+            Assert.Equal("sword", ((SimulationEnchantedWeapon.SimulationEnchantedWeaponComponentSaveState)enchant.CreateSaveState()).targetWeaponGUID);
+        }
+
+        [Fact]
         public void ClosestMonsterCrossesToTheNativeBodyAndBackWithTheManagedFilter()
         {
             var klass = Il2CppClassPointerStore<MansionSimulationManager>.NativeClassPtr;
