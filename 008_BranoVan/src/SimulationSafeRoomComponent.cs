@@ -32,9 +32,9 @@ public class SimulationSafeRoomComponent : SimulationBehaviour
 					{
 						if (simulationCell.type != SimulationCellType.Empty && (simulationCell.connections[k] == Direction.North || simulationCell.connections[k] == Direction.East || simulationCell.connections[k] == Direction.South || simulationCell.connections[k] == Direction.West) && !roomInstance.Area.Contains(simulationCell.pos + simulationCell.connections[k].ToIntVector2()))
 						{
-							// The offset is the direction scaled by 10, not one cell. For example,
-							// a cell at (2,3) with an East connection gives (12,3).
-							this.exitPoints.Add(simulationCell.pos + simulationCell.connections[k].ToIntVector2() * 10);
+							// The offset is one cell in the connection's direction. For example,
+							// a cell at (2,3) with an East connection gives (3,3).
+							this.exitPoints.Add(simulationCell.pos + simulationCell.connections[k].ToIntVector2());
 						}
 					}
 				}
