@@ -32,14 +32,17 @@ public class SkinnedMeshBoneSetter : MonoBehaviour
         var smr = gameObject.GetComponent<SkinnedMeshRenderer>();
 
         int i = 0;
-        // A name with no match is skipped, so later bones move down one slot and trailing slots
-        // keep their earlier contents.
+        // A name with no match is skipped, so its slot keeps its earlier contents and later bones
+        // stay at their recorded index.
         foreach (string boneName in boneNames)
         {
             Transform bone = skeletonRoot.FindInChildren(boneName);
 
             if (bone == null)
+            {
+                i++;
                 continue;
+            }
 
             bones[i++] = bone;
         }
