@@ -20,9 +20,6 @@ public class StatueTransformAction : AIActionBase
         if (statueObject != null)
             statueObject.transform.parent = state.transform;
 
-        if (transitionOut != null)
-            transitionOut.Act(state, null);
-
         if (statueObject != null)
         {
             var damageSource = statueObject.GetComponentInChildren<DamageSource>();
@@ -64,5 +61,11 @@ public class StatueTransformAction : AIActionBase
             secondsLeft -= Time.deltaTime;
             yield return null;
         }
+
+        if (transitionOut != null)
+            transitionOut.Act(state, null);
+
+        if (statueObject != null)
+            UnityEngine.Object.Destroy(statueObject);
     }
 }
