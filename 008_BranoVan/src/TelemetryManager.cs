@@ -66,6 +66,19 @@ public class TelemetryManager : MonoBehaviour
 		public StringBuilder eventLog;
 	}
 
+	[Serializable]
+	private class NightStartInfo
+	{
+		public string client_version;
+		public Int32 content_version;
+		public string user;
+		public string ng;
+		public string id;
+		public string mansion;
+		public int starting_day;
+		public int bucket;
+	}
+
 	public GameplayStory currentStory = null;
 
 	const int kLogSize = 512 * 1024;
@@ -161,15 +174,15 @@ public class TelemetryManager : MonoBehaviour
 			// returns -1 and the substring starts at 0.
 			version_numbers = version_numbers.Substring(version_numbers.LastIndexOf(" ") + 1);
 
-			var json = JsonUtility.ToJson(new
+			var json = JsonUtility.ToJson(new NightStartInfo
 				{
 					client_version=version_numbers,
 					content_version=version,
 					user = $"{SteamManager.steamID}",
 					ng = ng.ToString(),
 					id = metrics.Value.id,
-					mansion,
-					starting_day,
+					mansion = mansion,
+					starting_day = starting_day,
 					bucket=10,
 				}
 			);
