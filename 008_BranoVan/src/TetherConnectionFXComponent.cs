@@ -100,7 +100,7 @@ public class TetherConnectionFXComponent : ChildDamager
         }
         var ox = x.Next; var oy = y.Next; var oz = z.Next;
 
-        var dist = Vector3.Distance(trail.transform.position, to.position);
+        var dist = Vector3.Distance(transform.position, to.position);
         if (distanceToSinScale != null)
         {
             // With distance 2 and a curve value of 0.25, s is 0.5 and the wobble is halved; curve
