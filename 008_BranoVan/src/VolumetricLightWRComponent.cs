@@ -232,9 +232,9 @@ public class VolumetricLightWRComponent : MonoBehaviour
             {
                 volumetricLight.runtimeGenerated = false;
                 VolumetricLightWRComponent component2 = volumetricLight.GetComponent<VolumetricLightWRComponent>();
-                // Any VolumetricLightWRComponent on the VolumetricLight's object is shut off in
-                // turn.
-                if (component2)
+                // Any other VolumetricLightWRComponent on the VolumetricLight's object is shut off
+                // in turn.
+                if (component2 && component2 != this)
                 {
                     component2.ShutOff();
                 }
@@ -440,9 +440,9 @@ public class VolumetricLightWRComponent : MonoBehaviour
 
     public void LateUpdate()
     {
-        // A beam destroyed elsewhere, or never created, makes the component remove itself on the
-        // next frame.
-        if(lightBeam == null) ShutOff();
+        // Unless skipCull is set, a beam destroyed elsewhere, or never created once Initialize has
+        // run, makes the component remove itself on the next frame.
+        if(!skipCull && initialized && lightBeam == null) ShutOff();
         
     }
 }

@@ -68,6 +68,18 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void AVolumetricLightMarkedSkipCullKeepsItsComponent()
+        {
+            EngineLoop.Reset();
+            var lamp = new GameObject("Lamp");
+            lamp.AddComponent<Game::VolumetricLightWRComponent>().skipCull = true;
+
+            EngineLoop.Step(2);
+
+            Assert.NotNull(lamp.GetComponent<Game::VolumetricLightWRComponent>());
+        }
+
+        [Fact]
         public void EffectiveResolutionScalesTheDisplayModeAndTruncates()
         {
             var display = Screen.currentResolution;
