@@ -32,6 +32,7 @@ public partial class WeaponComponent : HeldComponent
     public float         meatyPusherScale = 2.0f;
     public AnimatorHelper childAnimator;
     bool chargeCurrentItem = false;
+    WTimer chargeTimer;
 
     public ITrailController     trail;
     public ITrailController     enchantedTrail;
@@ -63,6 +64,7 @@ public partial class WeaponComponent : HeldComponent
     public void SetChargeCurrentItem ()
     {
         chargeCurrentItem = true;
+        chargeTimer = new WTimer(1);
     }
 
     public struct GizmoInfo
@@ -126,7 +128,7 @@ public partial class WeaponComponent : HeldComponent
 
     void Start ()
     {
-        if (enchantmentFX == null)
+        if (enchantmentFX == null && childAnimator != null)
             enchantmentFX = childAnimator.transform.Find("EnchantmentFX").gameObject;
 
         onHitFX = (FXActionBase)GetComponentInChildren<FXOnHit>();
@@ -288,9 +290,10 @@ public partial class WeaponComponent : HeldComponent
             if (sprite == false)
             if (unlimitedMove == false)
             if (Vector3.Distance(WS.localPlayer.character.holder.currentItem.transform.position, transform.position) >= 0.9f)
-            if (new WTimer(1).pass)
+            if (chargeTimer != null && chargeTimer.pass)
             if (childAnimator != null)
             {
+                chargeTimer = null;
                 var ac = childAnimator.GetComponent<Animator>();
                 ac.enabled = false;
                 new WTimer(10).onPass += delegate 

@@ -90,6 +90,17 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void WeaponWithoutAChildAnimatorStartsAndGetsATrail()
+        {
+            EngineLoop.Reset();
+            var weapon = new GameObject("Sword").AddComponent<WeaponComponent>();
+
+            EngineLoop.Step();
+
+            Assert.NotNull(weapon.trail);
+        }
+
+        [Fact]
         public void ItemProxyHandsArgumentsToTheHostAndReadsWhatItGivesBack()
         {
             var item = New<Item>();
