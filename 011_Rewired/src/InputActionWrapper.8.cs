@@ -14,7 +14,7 @@ public sealed partial class InputActionWrapper : Object
 			/// offset. The pointer type must match the native field's width, because a wider type
 			/// would also touch the bytes of the next field.
 			/// </summary>
-			public unsafe double Sensitivity
+			public unsafe float Sensitivity
 			{
 				get
 				{
@@ -22,11 +22,11 @@ public sealed partial class InputActionWrapper : Object
 					// the layout of the running game rather than a fixed number. This fails if the
 					// wrapper no longer points at a native object.
 					IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy));
-					return *(double*)((void*)ptr);
+					return *(float*)((void*)ptr);
 				}
 				set
 				{
-					*(double*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy)) = value;
+					*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ynHOLrSyKUMhbqlLPnHDqaKMrrzy)) = value;
 				}
 			}
 			/// <summary>
