@@ -65,7 +65,7 @@ namespace Rewired.Data {
             get { return this._configVars; }
         }
         internal IEnumerable<InputMapCategory> AllInputMapCategories {
-            get { return _keyboardMapDefaultsCategories; }
+            get { return InputMapCategories; }
         }
 
         public UserData() {}
