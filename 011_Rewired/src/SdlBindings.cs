@@ -647,7 +647,7 @@ public class SdlBindings : Il2CppSystem.Object
         public short XRel;
 
         [FieldOffset(18)]
-        public ushort YRel;
+        public short YRel;
 
         private static readonly IntPtr NativeFieldInfoPtr_Type;
 
