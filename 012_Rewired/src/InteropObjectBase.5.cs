@@ -237,7 +237,7 @@ public abstract partial class InteropObjectBase : Il2CppSystem.Object {
         public ushort FirstWord;
         [FieldOffset(2)]
         public ushort SecondWord;
-        [FieldOffset(4)]
+        [FieldOffset(0)]
         public uint CombinedValue;
     }
 }
