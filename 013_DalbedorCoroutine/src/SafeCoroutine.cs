@@ -40,8 +40,9 @@ public partial class SafeCoroutine<G> : SafeCoroutine
     }
 
     /// <summary>
-    /// Runs a_Coroutine one step at a time. If MoveNext throws, the wrapper stops without
-    /// rethrowing, and the Finished state is not set in that case. A yielded G is kept as the result.
+    /// Runs a_Coroutine one step at a time. If MoveNext throws, the wrapper logs the exception,
+    /// sets ThrewException and stops without rethrowing; Finished is not set then. A yielded G is
+    /// kept as the result.
     /// </summary>
     public IEnumerator WrappingCoroutine(IEnumerator a_Coroutine)
     {
@@ -67,6 +68,8 @@ public partial class SafeCoroutine<G> : SafeCoroutine
             }
             catch (Exception l_Exception)
             {
+                Debug.LogException(l_Exception);
+                m_StateChangeNotifier.Value = SafeCoroutineState.ThrewException;
                 yield break; // 내부 코루틴 내에서 예외 발생 시 무조건 실행 종료
             }
 

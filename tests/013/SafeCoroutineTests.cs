@@ -69,7 +69,7 @@ namespace Tests.Part013
         }
 
         [Fact]
-        public void ThrowingCoroutineStopsQuietlyWithoutFinishing()
+        public void ThrowingCoroutineLogsAndEndsInThrewExceptionWithoutFinishing()
         {
             bool logged = false;
             Application.LogCallback log = (condition, stackTrace, type) => logged |= condition.Contains("broken");
@@ -79,8 +79,8 @@ namespace Tests.Part013
             EngineLoop.Step(5);
             Application.logMessageReceived -= log;
 
-            Assert.False(logged);
-            Assert.Equal(SafeCoroutineState.Created, coroutine.m_StateChangeNotifier.Value);
+            Assert.True(logged);
+            Assert.Equal(SafeCoroutineState.ThrewException, coroutine.m_StateChangeNotifier.Value);
             Assert.False(coroutine.HasResult);
         }
 
