@@ -30,7 +30,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(Axis2D.calibrationMapFieldPtr, (void*)(&result));
+                    IL2CPP.il2cpp_field_static_get_value(Axis2D.elementLimitFieldPtr, (void*)(&result));
                     return result;
                 }
             }
@@ -41,7 +41,7 @@ namespace Rewired
                 {
                     // The field offset is read from the native runtime on every access instead of
                     // being cached, so the wrapper follows the native layout.
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis2D.axisFieldPtr);
+                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Axis2D.calibrationMapFieldPtr);
                     IntPtr intPtr2 = *(IntPtr*)((void*)value);
                     CalibrationMap result;
                     // A null native reference comes back as null rather than as a wrapper around a
@@ -62,7 +62,7 @@ namespace Rewired
                     // Stores through the garbage collector's write barrier so the native collector
                     // sees the new reference; a plain pointer write could let the old or new
                     // object be collected wrongly. Assigning null writes a zero reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((void*)intPtr2) + (int)IL2CPP.il2cpp_field_get_offset(Axis2D.axisFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((void*)intPtr2) + (int)IL2CPP.il2cpp_field_get_offset(Axis2D.calibrationMapFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             private static readonly IntPtr NativeMethodInfoPtr_BkCbhWHLIMJzpDmrqLingyXIPVcX_Internal_Void_0;
@@ -79,9 +79,9 @@ namespace Rewired
                 Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Axis2D");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr);
 
-                Controller.Axis2D.calibrationMapFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "syDVPuqwHkoCZsnXVbJQKPwFLSwj");
+                Controller.Axis2D.elementLimitFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "syDVPuqwHkoCZsnXVbJQKPwFLSwj");
 
-                Controller.Axis2D.axisFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "JWhFPyCCwwqgjtYGUjrlnHXedYPo");
+                Controller.Axis2D.calibrationMapFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, "JWhFPyCCwwqgjtYGUjrlnHXedYPo");
 
                 // Methods are found by metadata token, so these numbers have to match the native
                 // assembly's metadata exactly.

@@ -295,8 +295,8 @@ public partial class Controller : Il2CppSystem.Object
 
     public sealed partial class Axis2D : Controller.CompoundElement
     {
+        private static readonly IntPtr elementLimitFieldPtr;
         private static readonly IntPtr calibrationMapFieldPtr;
-        private static readonly IntPtr axisFieldPtr;
         private static readonly IntPtr NativeMethodInfoPtr_get_elementCapacity_Public_Virtual_get_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_xAxis_Public_get_Axis_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_yAxis_Public_get_Axis_0;
