@@ -1,5 +1,5 @@
 // Proxy of the native class Rewired.ReInput+MapLoading (Rewired_Core.dll), with ReInput.DeepClone: the members that
-// HardwareJoystickMap.13.cs (Platform_PS4_Base.CopyVars) calls.
+// HardwareJoystickMap.Platform_PS4_Base.cs (Platform_PS4_Base.CopyVars) calls.
 using System;
 using Il2CppInterop.Runtime;
 using Rewired.Data.Mapping;

@@ -1,5 +1,5 @@
 // Proxy side of the native class Rewired.Data.Mapping.HardwareJoystickMap+Platform_PS4_Base (Rewired_Core.dll):
-// its class, its elements and matchingCriteria fields and the nested classes they hold. The managed logic is in HardwareJoystickMap.13.cs.
+// its class, its elements and matchingCriteria fields and the nested classes they hold. The managed logic is in HardwareJoystickMap.Platform_PS4_Base.cs.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
