@@ -70,39 +70,38 @@ public class MapDisplayComponent : MonoBehaviour
 
     private GameObject AddRoom(RoomInstance room, float x, float y, float w, float h, bool floorMode)
     {
-        RectTransform component = UnityEngine.Object.Instantiate(mapRoomPrefab).GetComponent<RectTransform>();
-        component.SetParent(base.transform, worldPositionStays: false);
-        component.localScale = new Vector3(1f, 1f, 1f);
-        MapRoomDisplayComponent component2 = component.gameObject.GetComponent<MapRoomDisplayComponent>();
-        component2.roomInst = room;
-        component2.floorMode = floorMode;
-        MapToRect(component, x, y, w, h);
-        mapRooms.Add(room, component2);
-        return component.gameObject;
+        RectTransform rect = UnityEngine.Object.Instantiate(mapRoomPrefab).GetComponent<RectTransform>();
+        rect.SetParent(base.transform, worldPositionStays: false);
+        rect.localScale = new Vector3(1f, 1f, 1f);
+        MapRoomDisplayComponent display = rect.gameObject.GetComponent<MapRoomDisplayComponent>();
+        display.roomInst = room;
+        display.floorMode = floorMode;
+        MapToRect(rect, x, y, w, h);
+        mapRooms.Add(room, display);
+        return rect.gameObject;
     }
 
     private void AddDoor(DoorInstance door, float x, float y, bool floorMode)
     {
-        RectTransform component = UnityEngine.Object.Instantiate(doorPrefab).GetComponent<RectTransform>();
-        component.SetParent(base.transform, worldPositionStays: false);
-        component.localScale = new Vector3(1f, 1f, 1f);
-        MapRoomDisplayComponent component2 = component.gameObject.GetComponent<MapRoomDisplayComponent>();
-        component2.roomInst = null;
-        component2.floorMode = floorMode;
-        component.gameObject.GetComponent<DoorMapDisplayComponent>().door = door;
-        MapToRect(component, x, y, childHeight, childWidth);
-        doors.Add(door, component.gameObject.GetComponent<DoorMapDisplayComponent>());
+        RectTransform rect = UnityEngine.Object.Instantiate(doorPrefab).GetComponent<RectTransform>();
+        rect.SetParent(base.transform, worldPositionStays: false);
+        rect.localScale = new Vector3(1f, 1f, 1f);
+        MapRoomDisplayComponent display = rect.gameObject.GetComponent<MapRoomDisplayComponent>();
+        display.roomInst = null;
+        display.floorMode = floorMode;
+        rect.gameObject.GetComponent<DoorMapDisplayComponent>().door = door;
+        MapToRect(rect, x, y, childHeight, childWidth);
+        doors.Add(door, rect.gameObject.GetComponent<DoorMapDisplayComponent>());
     }
 
     protected void RefreshFloor(MansionInstance mansion, MansionFloorInstance floor, int floorNum, float xOffset, bool addDivider = false, int srcFloor = 0)
     {
-        List<ChildRoomInfo> list = new List<ChildRoomInfo>();
-        float xOffset2 = xOffset;
+        List<ChildRoomInfo> childRooms = new List<ChildRoomInfo>();
         GetMinMaxMapSpace(out var min, out var max);
         for (int i = 0; i < floor.roomInstances.Count; i++)
         {
             RoomInstance roomInstance = floor.roomInstances[i];
-            list.Add(new ChildRoomInfo
+            childRooms.Add(new ChildRoomInfo
             {
                 width = 0f,
                 doorX = -1f,
@@ -115,21 +114,21 @@ public class MapDisplayComponent : MonoBehaviour
             }
             for (int j = 0; j < roomInstance.doorInstances.Count; j++)
             {
-                DoorInstance item = roomInstance.doorInstances[j];
+                DoorInstance door = roomInstance.doorInstances[j];
                 // A later elevator door replaces an earlier one, so the last elevator door found
                 // in the room wins.
-                if (item.floor2Data.HasTag("elevator"))
+                if (door.floor2Data.HasTag("elevator"))
                 {
-                    list[i].door = item;
+                    childRooms[i].door = door;
                 }
-                else if (item.floor1Data.HasTag("elevator"))
+                else if (door.floor1Data.HasTag("elevator"))
                 {
-                    list[i].door = item;
+                    childRooms[i].door = door;
                 }
             }
         }
         // Example with three rooms: x starts at xOffset + 1.1 / 4 = xOffset + 0.275.
-        float x = xOffset2 + roomDistance / (float)(list.Count + 1);
+        float x = xOffset + roomDistance / (float)(childRooms.Count + 1);
         // Floors at or above the current one stack downward by floorHeight + childHeight each
         // (0.55 + 0.275 = 0.825 per step), so the current floor's rooms are centred at y = -0.275.
         float y = 0f - (areaHeight / 2f + (float)(floorNum - currentFloor) * (floorHeight + childHeight));
@@ -139,50 +138,48 @@ public class MapDisplayComponent : MonoBehaviour
             // step fewer than their distance.
             y = 0f - (childHeight / 2f - (float)(floorNum - currentFloor - 1) * (floorHeight + childHeight));
         }
-        for (int num2 = 0; num2 < list.Count; num2++)
+        for (int roomIndex = 0; roomIndex < childRooms.Count; roomIndex++)
         {
-            float num3 = x;
-            float y2 = y;
-            if (list.Count > 1 && num2 > 0)
+            float roomX = x;
+            if (childRooms.Count > 1 && roomIndex > 0)
             {
                 // Rooms after the first spread evenly over roomDistance. With three rooms, room 2
                 // sits at x + 1.1 * 2 / 2 = x + 1.1.
-                num3 = x + roomDistance * (float)num2 / (float)(list.Count - 1);
+                roomX = x + roomDistance * (float)roomIndex / (float)(childRooms.Count - 1);
             }
-            AddRoom(list[num2].child, num3, y2, childWidth, areaHeight, false);
+            AddRoom(childRooms[roomIndex].child, roomX, y, childWidth, areaHeight, false);
             // A lone room only shows its elevator door, at -roomDistance / 2. Its other doors are
             // not drawn.
-            if (list.Count == 1)
+            if (childRooms.Count == 1)
             {
-                list[num2].doorX = roomDistance / 2f;
-                if (list[num2].door != null)
+                childRooms[roomIndex].doorX = roomDistance / 2f;
+                if (childRooms[roomIndex].door != null)
                 {
-                    list[num2].door.visualPosition = new Vector2((0f - roomDistance) / 2f, 0f);
-                    AddDoor(list[num2].door, 0f - roomDistance / 2f, y2, false);
+                    childRooms[roomIndex].door.visualPosition = new Vector2((0f - roomDistance) / 2f, 0f);
+                    AddDoor(childRooms[roomIndex].door, 0f - roomDistance / 2f, y, false);
                 }
                 continue;
             }
-            for (int l = 0; l < list[num2].child.doorInstances.Count; l++)
+            for (int doorIndex = 0; doorIndex < childRooms[roomIndex].child.doorInstances.Count; doorIndex++)
             {
-                DoorInstance doorInstance = list[num2].child.doorInstances[l];
+                DoorInstance doorInstance = childRooms[roomIndex].child.doorInstances[doorIndex];
                 if (!doorInstance.floor1Data.HasTag("elevator") && !doorInstance.floor2Data.HasTag("elevator"))
                 {
-                    // Non-elevator doors are packed four to a row. The index l counts elevator
+                    // Non-elevator doors are packed four to a row. The door index counts elevator
                     // doors too, so gaps can appear in a row.
-                    int num6 = l / 4;
-                    int num7 = l % 4;
+                    int row = doorIndex / 4;
+                    int slot = doorIndex % 4;
                     // Row slot offsets are childWidth / 4 + slot * childWidth / 4, e.g. slot 2
                     // gives 0.1375 + 0.275 = 0.4125.
-                    float num8 = childWidth / 2f - childWidth / 4f + (float)num7 * (childWidth / 4f);
-                    int num9 = 0;
+                    float slotX = childWidth / 2f - childWidth / 4f + (float)slot * (childWidth / 4f);
                     // Doors on the top side run right to left, so their slot is mirrored (3 -
                     // slot).
-                    num9 = ((!doorInstance.directionType.HasDirectionType(DirectionType.top)) ? num7 : (3 - num7));
-                    doorInstance.visualPosition = new Vector2((0f - roomDistance) / 2f + (float)num9, -(float)num6);
-                    list[num2].doorX = num8;
-                    list[num2].width = num8;
+                    int visualSlot = ((!doorInstance.directionType.HasDirectionType(DirectionType.top)) ? slot : (3 - slot));
+                    doorInstance.visualPosition = new Vector2((0f - roomDistance) / 2f + (float)visualSlot, -(float)row);
+                    childRooms[roomIndex].doorX = slotX;
+                    childRooms[roomIndex].width = slotX;
                     // The door's position is its slot offset from the room's x and the floor's y.
-                    AddDoor(doorInstance, num3 + num8, y2 + (0f - childHeight) / 2f - (float)num6 * childHeight, false);
+                    AddDoor(doorInstance, roomX + slotX, y + (0f - childHeight) / 2f - (float)row * childHeight, false);
                 }
             }
         }
@@ -190,28 +187,28 @@ public class MapDisplayComponent : MonoBehaviour
         {
             // The divider goes on the left edge (min.x) for floors below the current one and on
             // the right edge (max.x) otherwise.
-            float x2 = ((currentFloor > floorNum) ? min.x : max.x);
-            float num10 = 0f;
+            float dividerX = ((currentFloor > floorNum) ? min.x : max.x);
+            float dividerYShift = 0f;
             if (currentFloor > floorNum)
             {
                 // The divider for the source floor (maxFloor from Refresh) is not shifted. The
                 // others are pulled half a floor step down.
-                num10 = ((floorNum == srcFloor) ? 0f : (-(floorHeight + childHeight) / 2f));
+                dividerYShift = ((floorNum == srcFloor) ? 0f : (-(floorHeight + childHeight) / 2f));
                 y -= floorHeight + childHeight;
             }
             else
             {
-                num10 = -((floorNum == srcFloor) ? 0f : ((floorHeight + childHeight) / 2f));
+                dividerYShift = -((floorNum == srcFloor) ? 0f : ((floorHeight + childHeight) / 2f));
                 y -= (floorHeight + childHeight) / 2f;
             }
-            GameObject obj = UnityEngine.Object.Instantiate(floorDividerPrefab);
-            RectTransform component2 = obj.GetComponent<RectTransform>();
-            component2.SetParent(base.transform, worldPositionStays: false);
-            component2.localScale = new Vector3(1f, 1f, 1f);
+            GameObject divider = UnityEngine.Object.Instantiate(floorDividerPrefab);
+            RectTransform dividerRect = divider.GetComponent<RectTransform>();
+            dividerRect.SetParent(base.transform, worldPositionStays: false);
+            dividerRect.localScale = new Vector3(1f, 1f, 1f);
             // Anchoring to the top-left corner makes the divider's position measured from that
             // corner, matching the rooms' negative y.
-            RectTransform item2 = MapRoomDisplayComponent.SetMinMaxAnchor(component2, 0f, 1f, 0f, 1f);
-            MapToRect(item2, x2, y + num10, 0f, 0f);
+            RectTransform anchoredRect = MapRoomDisplayComponent.SetMinMaxAnchor(dividerRect, 0f, 1f, 0f, 1f);
+            MapToRect(anchoredRect, dividerX, y + dividerYShift, 0f, 0f);
         }
     }
 
