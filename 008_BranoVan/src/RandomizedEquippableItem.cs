@@ -90,29 +90,29 @@ public class RandomizedEquippableItem : EquippableItem
 
 	private RandomizedEquippableItem.EquippableItemEffectChoice GetTitleChoice()
 	{
-		int num = 0;
-		int num2 = 0;
+		int staCount = 0;
+		int strCount = 0;
 		foreach (RandomizedEquippableItem.EquippableItemEffectChoice choice in this.instanceData.positiveEffects)
 		{
 			// Identifiers are counted by prefix only; effects starting with neither prefix count
 			// toward neither side.
 			if (choice.effectInstance.identifier.StartsWith("STA"))
 			{
-				num++;
+				staCount++;
 			}
 			else if (choice.effectInstance.identifier.StartsWith("STR"))
 			{
-				num2++;
+				strCount++;
 			}
 		}
 		// With no matching positive effect the item keeps its base title and description.
-		if (num + num2 == 0)
+		if (staCount + strCount == 0)
 		{
 			return null;
 		}
 		// Ties go to the first count, so one of each gives the strongest positive effect; only
 		// when the second count is larger is the weakest chosen.
-		return (num >= num2) ? this.instanceData.positiveEffects.First<RandomizedEquippableItem.EquippableItemEffectChoice>() : this.instanceData.positiveEffects.Last<RandomizedEquippableItem.EquippableItemEffectChoice>();
+		return (staCount >= strCount) ? this.instanceData.positiveEffects.First<RandomizedEquippableItem.EquippableItemEffectChoice>() : this.instanceData.positiveEffects.Last<RandomizedEquippableItem.EquippableItemEffectChoice>();
 	}
 
 	public override string GetTitle()
@@ -208,21 +208,21 @@ public class RandomizedEquippableItem : EquippableItem
 		if (bigLevelUpStep)
 		{
 			int level = this.instanceData.level;
-			float num = choice.effectInstance.maxStrength;
+			float maxStrength = choice.effectInstance.maxStrength;
 			// A logistic curve centred on level 10: at level 10 the input is 1 / (1 + multiplier),
 			// e.g. 0.5 for a multiplier of 1, and it nears 1 at higher levels.
-			return choice.effectInstance.strengthLevelUpCurve.Evaluate(1f / (1f + Mathf.Exp(-((float)level - 10f)) * choice.effectInstance.strengthLevelUpMultiplier)) * num;
+			return choice.effectInstance.strengthLevelUpCurve.Evaluate(1f / (1f + Mathf.Exp(-((float)level - 10f)) * choice.effectInstance.strengthLevelUpMultiplier)) * maxStrength;
 		}
-		int level2 = this.instanceData.level;
-		float num2 = choice.effectInstance.maxStrength - choice.effectInstance.minStrength;
+		int itemLevel = this.instanceData.level;
+		float strengthRange = choice.effectInstance.maxStrength - choice.effectInstance.minStrength;
 		// The bonus shrinks quickly with level: at level 1 it is about 0.074 of the strength
 		// range, at level 3 about 0.01.
-		float num3 = choice.chosenStrength + Mathf.Exp(-(float)level2) * 0.2f * num2;
-		float num4 = choice.effectInstance.strengthLevelUpCurve.Evaluate(num3);
+		float boostedStrength = choice.chosenStrength + Mathf.Exp(-(float)itemLevel) * 0.2f * strengthRange;
+		float curveValue = choice.effectInstance.strengthLevelUpCurve.Evaluate(boostedStrength);
 		// The extra 0.1 keeps this factor above zero even at low levels, where the logistic term
 		// is close to 0.
-		float num5 = 1f / (1f + Mathf.Exp(-((float)level2 - 10f)) * choice.effectInstance.strengthLevelUpMultiplier) + 0.1f;
-		return choice.effectInstance.minStrength + (num3 + 0.2f * num4 * (float)(level2 + 1)) * num5 * num2;
+		float levelFactor = 1f / (1f + Mathf.Exp(-((float)itemLevel - 10f)) * choice.effectInstance.strengthLevelUpMultiplier) + 0.1f;
+		return choice.effectInstance.minStrength + (boostedStrength + 0.2f * curveValue * (float)(itemLevel + 1)) * levelFactor * strengthRange;
 	}
 
 	private static string[] SplitOnNumbers(string input)
