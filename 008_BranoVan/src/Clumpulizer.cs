@@ -146,18 +146,18 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                 float finalPresetDelta = -1f;
                 TEntry? finalEntry = null;
 
-                var i2 = 0;
+                var entryIndex = 0;
                 // Bounded by both counts, so entries past the drop table's length are never
                 // checked.
-                while (i2 < dropLength && i2 < database.cardProcGenParams.Count)
+                while (entryIndex < dropLength && entryIndex < database.cardProcGenParams.Count)
                 {
-                    TEntry entry = database.cardProcGenParams[i2];
+                    TEntry entry = database.cardProcGenParams[entryIndex];
 
                     if (entry == null ||
                         entry.cardIcon != deck.presetData.cardIcon ||
                         IL2CPP.Il2CppObjectBaseToPtr(entry.dropTable) != IL2CPP.Il2CppObjectBaseToPtr(dropTable))
                     {
-                        i2++;
+                        entryIndex++;
                         continue;
                     }
 
@@ -180,7 +180,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                         finalPresetDelta = presetDelta;
                     }
 
-                    i2++;
+                    entryIndex++;
                 }
 
                 if (finalEntry == null)
@@ -208,9 +208,9 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                 var cardList = new List<TCard>();
                 // A deck of 30 cards keeps only its first 24; the rest are dropped, not moved to
                 // another clump.
-                for (int i3 = 0; i3 < numOfCardsCap && i3 < deck.cards.Count; i3++)
+                for (int cardIndex = 0; cardIndex < numOfCardsCap && cardIndex < deck.cards.Count; cardIndex++)
                 {
-                    TCard card = deck.cards[i3].card;
+                    TCard card = deck.cards[cardIndex].card;
                     cardList.Add(card);
                 }
 
