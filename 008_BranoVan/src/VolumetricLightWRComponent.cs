@@ -231,12 +231,12 @@ public class VolumetricLightWRComponent : MonoBehaviour
             if (volumetricLight.light == light)
             {
                 volumetricLight.runtimeGenerated = false;
-                VolumetricLightWRComponent component2 = volumetricLight.GetComponent<VolumetricLightWRComponent>();
+                VolumetricLightWRComponent linkedComponent = volumetricLight.GetComponent<VolumetricLightWRComponent>();
                 // Any other VolumetricLightWRComponent on the VolumetricLight's object is shut off
                 // in turn.
-                if (component2 && component2 != this)
+                if (linkedComponent && linkedComponent != this)
                 {
-                    component2.ShutOff();
+                    linkedComponent.ShutOff();
                 }
                 else
                 {
