@@ -15,7 +15,6 @@ public class AutoInputTesterUtility : MonoBehaviour
     public bool loop;
     int index;
     int framesLeftForCurrentInput;
-    float timeAtLastChange;
     void OnEnable()
     {
         // Starts at -1 so the immediate Update advances to entry 0.
@@ -50,8 +49,6 @@ public class AutoInputTesterUtility : MonoBehaviour
             // Converts the hold time to whole frames, for example 0.1 s at 0.016 s per frame gives
             // ceil(6.25) = 7.
             framesLeftForCurrentInput = (int)Math.Ceiling(inputs[index].delay / Time.deltaTime);
-
-            timeAtLastChange = Time.time;
         }
 
         framesLeftForCurrentInput--;
