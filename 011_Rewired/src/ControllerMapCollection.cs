@@ -96,7 +96,7 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
     IntPtr* intPtr = null;
     // The method pointer comes from the closed generic cache, resolved once per type argument. It
     // is not taken from the open definition in NativeMethodInfoPtr_GetControllerMaps_Generic.
-    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(ControllerMapCollection<T0_0>.GenericMethodCache.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
+    System.IntPtr num = IL2CPP.il2cpp_runtime_invoke(GenericMethodCache<T0_0>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
     Il2CppException.RaiseExceptionIfNecessary(value);
     intPtr = (IntPtr*)(void*)(num);
     return ((intPtr == null) ? (IList<T0_0>)null : new IList<T0_0>((IntPtr)intPtr));
@@ -481,10 +481,10 @@ public sealed unsafe class ControllerMapCollection<T0> : Object where T0 : Contr
 
   /// <summary>
   /// The nested class's static initialiser runs on first access, so the generic method is closed
-  /// and resolved once for each closed outer type and then reused.
+  /// and resolved once for each closed outer type and method type argument and then reused.
   /// </summary>
-  private sealed class GenericMethodCache {
+  private sealed class GenericMethodCache<T0_0> {
     // Fields
-    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetControllerMaps_Generic, Il2CppClassPointerStore<ControllerMapCollection<T0>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>([(Type)Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr))]))));
+    internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetControllerMaps_Generic, Il2CppClassPointerStore<ControllerMapCollection<T0>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>([(Type)Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0_0>.NativeClassPtr))]))));
   }
 }

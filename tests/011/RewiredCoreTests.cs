@@ -61,6 +61,24 @@ namespace Tests.Part011
         }
 
         [Fact]
+        public void ControllerMapCollectionGetControllerMapsRunsItsOwnMethodClosedOverTheAskedType()
+        {
+            var keyboardMaps = New(p => new ControllerMapCollection<KeyboardMap>(p));
+            var found = new Il2CppSystem.Collections.Generic.List<JoystickMap>();
+            NativeClass closedOver = null;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapCollection<KeyboardMap>>.NativeClassPtr, 100665219), call =>
+            {
+                closedOver = call.Method.GenericArguments[0];
+                return call.Self == keyboardMaps.Pointer ? found.Pointer : IntPtr.Zero;
+            });
+
+            var maps = keyboardMaps.GetControllerMaps<JoystickMap>();
+
+            Assert.Equal(found.Pointer, maps?.Pointer);
+            Assert.Equal(Il2CppClassPointerStore<JoystickMap>.NativeClassPtr, closedOver.Handle);
+        }
+
+        [Fact]
         public void InputMapperStartsWithTheContextAndStops()
         {
             var mapper = New(p => new InputMapper(p));
