@@ -94,10 +94,10 @@ public class InputOptions : Il2CppSystem.Object {
         set {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint exception;
-            // One pointer-sized slot holds the bool argument by value. The native setter reads it
-            // from the slot's first byte.
+            // One pointer-sized slot holds the address of the bool argument; the native setter
+            // reads the bool through it.
             nint* args = stackalloc nint[1];
-            *(bool*)args = value;
+            *args = (nint)(&value);
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_overrideModifierKeys_Public_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
             // A managed exception thrown inside the native setter is rethrown here. The setter has
             // no return value to read.
