@@ -9,7 +9,7 @@ public class DistanceToTagCondition : AIConditionBase
 {
 	/// <summary>
 	/// Native closure object for the lambda inside the closest-furniture search. Its fields hold
-	/// the captured search state: the card filter, our own position value, the best distance so
+	/// the captured search state: the card filter, our own destination, the best distance so
 	/// far, the centre flag, the distance limit and the best match.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("DistanceToTagCondition/<>c__DisplayClass7_0")]
@@ -119,20 +119,24 @@ public class DistanceToTagCondition : AIConditionBase
 			}
 		}
 
-		public unsafe float us
+		public unsafe MansionDestination us
 		{
 			get
 			{
 				System.IntPtr intPtr = (System.IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_us));
-				// Value fields such as this float are read and written directly at the field's
-				// address, with no write barrier, because they hold no reference for the collector
-				// to track.
-				return *(float*)(void*)intPtr;
+				System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+				if (intPtr2 == System.IntPtr.Zero)
+				{
+					return null;
+				}
+				return new MansionDestination(intPtr2);
 			}
 			set
 			{
-				System.IntPtr intPtr = (System.IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_us));
-				*(float*)(void*)intPtr = value;
+				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				// The destination is a reference, so it is stored through the write barrier like the
+				// card and the closest furniture.
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_us)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
