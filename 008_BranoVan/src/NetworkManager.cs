@@ -148,7 +148,7 @@ public partial class NetworkManager : MonoBehaviour
 
     public void Update()
     {
-        if (instance.networkService != null)
+        if (networkService != null)
         {
             networkService.Update();
         }

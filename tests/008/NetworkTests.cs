@@ -148,5 +148,28 @@ namespace Tests.Part008
             EngineLoop.Step(1);
             Assert.Null(service.peerStatusChangedDelegate);
         }
+
+        [Fact]
+        public void ManagerThatWasNotStartedSkipsItsUpdateWhileTheSharedOneRuns()
+        {
+            EngineLoop.Reset();
+            var idle = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            var shared = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+            Assert.Same(shared, NetworkManager.instance);
+
+            int updates = 0;
+            var klass = Il2CppClassPointerStore<NetworkLowLevelService>.NativeClassPtr;
+            NativeHost.SetBody(Method<NetworkLowLevelServer>(".ctor"), call => IntPtr.Zero);
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100671234), call => IntPtr.Zero);
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(klass, 100671236), call => { updates++; return IntPtr.Zero; });
+            shared.StartServer();
+
+            idle.Update();
+            shared.Update();
+            Assert.Equal(1, updates);
+            UnityEngine.Object.Destroy(idle.gameObject);
+            UnityEngine.Object.Destroy(shared.gameObject);
+            EngineLoop.Step(1);
+        }
     }
 }
