@@ -63,7 +63,7 @@ public class TelemetryManager : MonoBehaviour
 		public StatsManager.StatsSave stats;
 		public InventorySaveGame inventoryAtStart;
 		public MansionInstance.MansionInstanceSaveData mansionData;
-		public StringBuilder eventLog;
+		public string eventLog;
 	}
 
 	[Serializable]
@@ -190,9 +190,8 @@ public class TelemetryManager : MonoBehaviour
 			currentStory.eventLog.Append(json);
 			
 			SerializedGameplayStory story = new SerializedGameplayStory();
-			// This shares the live StringBuilder rather than copying it. The snapshot is
-			// serialised at once below, so it holds only what was logged so far.
-			story.eventLog = currentStory.eventLog;
+			// The snapshot holds only what was logged so far.
+			story.eventLog = currentStory.eventLog.ToString();
 			story.inventoryAtStart = inventory;
 			story.stats = StatsManager.instance.Save();
 			story.mansionData = MansionSimulationManager.instance.mansionInstance.instanceSaveData;
@@ -266,7 +265,7 @@ public class TelemetryManager : MonoBehaviour
 			if (TelemetryManager.instance.currentStory != null)
 			{
 				SerializedGameplayStory story = new SerializedGameplayStory();
-				story.eventLog = TelemetryManager.instance.currentStory.eventLog;
+				story.eventLog = TelemetryManager.instance.currentStory.eventLog.ToString();
 				return JsonUtility.ToJson(story);
 			}
 		}

@@ -63,6 +63,21 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void SerializableStoryCarriesTheEventLogText()
+        {
+            EngineLoop.Reset();
+            var telemetry = new GameObject("TelemetryManager").AddComponent<TelemetryManager>();
+            Assert.Null(telemetry.GetSerializableStory());
+            telemetry.currentStory = new TelemetryManager.GameplayStory();
+            telemetry.ReportDialogNode(3);
+            telemetry.ReportError(TelemetryManager.TelemetryErrorType.CorruptSaveMeta);
+
+            var story = JsonDocument.Parse(telemetry.GetSerializableStory()).RootElement;
+            Assert.Equal(" <line>3</line><error>CorruptSaveMeta</error>", story.GetProperty("eventLog").GetString());
+            TelemetryManager.instance = null;
+        }
+
+        [Fact]
         public unsafe void NewNightStartsTheLogWithAJsonHeaderOnlyWhenARunIsGoing()
         {
             EngineLoop.Reset();
