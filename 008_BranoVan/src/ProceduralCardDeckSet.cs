@@ -27,9 +27,9 @@ public class ProceduralCardDeckSet<T, TEntry, TPreset, TDeck> : Il2CppSystem.Obj
                 for (int k = 0; k < preset.contents.Length; k++)
                 {
                     TEntry val = preset.contents[k];
-                    // Boxing to object lets an entry of type TEntry be cast to T; an entry that is
-                    // not a T throws InvalidCastException when enumerated.
-                    yield return (T)(object)val;
+                    // Each entry yields the card it holds; an entry that is not a
+                    // ProceduralCardEntry<T> throws InvalidCastException when enumerated.
+                    yield return ((ProceduralCardEntry<T>)(object)val).card;
                 }
             }
         }

@@ -142,6 +142,21 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public unsafe void DeckSetGetAllYieldsTheCardOfEachPresetEntry()
+        {
+            var cards = new[] { Native<Game::FurnitureCard>(), Native<Game::FurnitureCard>() };
+            var preset = Native<Game::FurnitureDeckPreset>();
+            var contents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Game::ProceduralDeckPreset<Game::FurnitureCardEntry>>.NativeClassPtr, "contents");
+            *(IntPtr*)(preset.Pointer + IL2CPP.il2cpp_field_get_offset(contents)) = new Il2CppReferenceArray<Game::FurnitureCardEntry>(cards.Select(Entry).ToArray()).Pointer;
+            var deck = Native<Game::FurnitureCardDeck>();
+            deck.presets = new Il2CppReferenceArray<Game::FurnitureDeckPreset>(new[] { preset });
+            var set = Native<Game::FurnitureDeckSet>();
+            set.decks = new List<Game::FurnitureCardDeck> { deck };
+
+            Assert.Equal(Pointers(cards), Pointers(set.GetAll()));
+        }
+
+        [Fact]
         public unsafe void AllCardsResolvesEachGuidAndDropsUnreleasedPrefixes()
         {
             var database = Database();
