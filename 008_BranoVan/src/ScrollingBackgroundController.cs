@@ -163,9 +163,9 @@ public class ScrollingBackgroundController : MonoBehaviour
                         while (currentEntry < entries.Count)
                         {
                             var entry = entries[currentEntry];
-                            // Counts placed pieces whose variant returns the shared poison string,
-                            // and checks that count against minCount and maxCount.
-                            var instances2 = instances.Count(I => I.variant.GetPoisonString() == PoisonString);
+                            // Counts the placed pieces of this entry's variants, and checks that
+                            // count against minCount and maxCount.
+                            var instances2 = instances.Count(I => entry.variants.Contains(I.variant));
                             if (instances2 < entry.maxCount)
                             {
                                 // Picks a variant uniformly; an entry with an empty variants list
@@ -192,9 +192,10 @@ public class ScrollingBackgroundController : MonoBehaviour
                                 ResourceBalance.instance.DoTagChain(instance, tagSet);
                                 instance.transform.parent = transform;
                                 instances.Add(backgroundInstance);
-                                // While the count is below minCount the same entry places again,
-                                // and the loop goes round without advancing currentEntry.
-                                if (instances2 < entry.minCount)
+                                // While the count, with the piece just placed, is below minCount
+                                // the same entry places again, and the loop goes round without
+                                // advancing currentEntry.
+                                if (instances2 + 1 < entry.minCount)
                                 {
                                     continue;
                                 }

@@ -256,6 +256,42 @@ namespace Tests.Part008
             Game::ResourceBalance.instance = null;
         }
 
+        private static Game::ScrollingBackgroundController.BackgroundPrefabVariantEntry Variant(string name) => new() { variantPrefab = new GameObject(name), width = 10f };
+
+        /// <summary>A controller due to place its next piece, after one piece of no entry.</summary>
+        private static Game::ScrollingBackgroundController Background(Game::ScrollingBackgroundController.BackgroundEntry entry)
+        {
+            var levelGenerator = new GameObject("Level").AddComponent<Game::ProceduralLevelGenerator>();
+            levelGenerator.currentTagSet = new Game::ProceduralTagSet { distanceBasedOnRarity = 100f };
+            Game::ProceduralLevelGenerator.instance = levelGenerator;
+            Game::ResourceBalance.instance = new GameObject("Balance").AddComponent<Game::ResourceBalance>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Game::ResourceBalance>.NativeClassPtr, false, "DoTagChain", "System.Void"), call => IntPtr.Zero);
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Game::RandomSinRunner>.NativeClassPtr, false, "Do", "System.Single"), call => NativeHost.Box(0f));
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "GeneralHelpers"), false, "WithY", "UnityEngine.Vector3"),
+                call => NativeHost.Box(new Vector3(call.Value<Vector3>(0).x, call.Value<float>(1), call.Value<Vector3>(0).z)));
+            var controller = new GameObject("Background").AddComponent<Game::ScrollingBackgroundController>();
+            controller.entries.Add(entry);
+            controller.instances.Add(new Game::ScrollingBackgroundController.BackgroundInstance { variant = Variant("Other"), liveObject = new GameObject("First"), left = -30f, right = 10f });
+            return controller;
+        }
+
+        [Fact]
+        public void ScrollingBackgroundChecksAnEntrysLimitsAgainstItsOwnPieces()
+        {
+            EngineLoop.Reset();
+            var hill = Variant("Hill");
+            var controller = Background(new Game::ScrollingBackgroundController.BackgroundEntry { variants = new() { hill }, maxCount = 1 });
+
+            EngineLoop.Step();
+
+            // The entry has no piece yet, so one piece of it is placed, and only one.
+            var placed = controller.instances.Last();
+            Assert.Equal(2, controller.instances.Count);
+            Assert.Equal((hill, 10f, 20f), (placed.variant, placed.left, placed.right));
+            Game::ProceduralLevelGenerator.instance = null;
+            Game::ResourceBalance.instance = null;
+        }
+
         [Fact]
         public void ScrollingBackgroundKeepsThePieceInViewAndSetsItsFadeFreshEachFrame()
         {
