@@ -193,10 +193,11 @@ public class ScrollingBackgroundController : MonoBehaviour
                                 instance.transform.parent = transform;
                                 instances.Add(backgroundInstance);
                                 // While the count, with the piece just placed, is below minCount
-                                // the same entry places again, and the loop goes round without
-                                // advancing currentEntry.
+                                // the same entry places again after it, and the loop goes round
+                                // without advancing currentEntry.
                                 if (instances2 + 1 < entry.minCount)
                                 {
+                                    rightMost = backgroundInstance;
                                     continue;
                                 }
 

@@ -293,6 +293,19 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void ScrollingBackgroundLaysAnEntrysMinimumPiecesEndToEnd()
+        {
+            EngineLoop.Reset();
+            var controller = Background(new Game::ScrollingBackgroundController.BackgroundEntry { variants = new() { Variant("Hill") }, minCount = 3 });
+
+            EngineLoop.Step();
+
+            Assert.Equal(new[] { (10f, 20f), (20f, 30f), (30f, 40f) }, controller.instances.Skip(1).Select(p => (p.left, p.right)));
+            Game::ProceduralLevelGenerator.instance = null;
+            Game::ResourceBalance.instance = null;
+        }
+
+        [Fact]
         public void ScrollingBackgroundKeepsThePieceInViewAndSetsItsFadeFreshEachFrame()
         {
             EngineLoop.Reset();
