@@ -16,6 +16,7 @@ public class FXTransformAnimationAction : FXActionBase {
     // The playback component is added to the spawned clone, so the animation never touches the
     // prefab itself.
     var playback = go.AddComponent<FXTransformAnimationPlayback>();
+    playback.config = config;
     // Runs as a coroutine tied to the playback component, so it lives as long as that object does.
     CoroutineManager.RunSafeUnityObject(playback, playback.Play(rand, 1));
   }
