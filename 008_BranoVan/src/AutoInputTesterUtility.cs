@@ -26,14 +26,22 @@ public class AutoInputTesterUtility : MonoBehaviour
     }
     public virtual bool GetButtonDown(string input)
     {
+        // While the tester runs, only the scripted entry in turn is pressed; otherwise the
+        // controller answers.
+        if (isActiveAndEnabled)
+            return inputs[index].input == input;
         return ReInput.players.GetPlayer(0).GetButtonDown(input);
     }
     public virtual bool GetButton(string input)
     {
+        if (isActiveAndEnabled)
+            return inputs[index].input == input;
         return ReInput.players.GetPlayer(0).GetButton(input);
     }
     public virtual float GetAxis(string input)
     {
+        if (isActiveAndEnabled)
+            return inputs[index].input == input ? 1f : 0f;
         return ReInput.players.GetPlayer(0).GetAxisRaw(input);
     }
     void Update()

@@ -32,5 +32,32 @@ namespace Tests.Part008
             Assert.False(tester.GetButtonDown("Jump"));
             Assert.Equal(1f, tester.GetAxis("Move Horizontal"));
         }
+
+        [Fact]
+        public void RunningTesterPressesItsScriptedInputsInTurn()
+        {
+            EngineLoop.Reset();
+            EngineLoop.Step();
+            var go = new GameObject("AutoInputTester");
+            go.SetActive(false);
+            var tester = go.AddComponent<AutoInputTesterUtility>();
+            tester.inputs = new System.Collections.Generic.List<AutoInputTesterUtility.AutoInput>
+            {
+                new AutoInputTesterUtility.AutoInput { input = "Jump", delay = 2.5f / 60f },
+                new AutoInputTesterUtility.AutoInput { input = "Interact", delay = 1.5f / 60f },
+            };
+            go.SetActive(true);
+
+            Assert.True(tester.GetButtonDown("Jump"));
+            Assert.True(tester.GetButton("Jump"));
+            Assert.False(tester.GetButton("Interact"));
+            Assert.Equal(1f, tester.GetAxis("Jump"));
+            Assert.Equal(0f, tester.GetAxis("Interact"));
+            EngineLoop.Step(2);
+            Assert.True(tester.GetButton("Jump"));
+            EngineLoop.Step();
+            Assert.True(tester.GetButtonDown("Interact"));
+            Assert.False(tester.GetButton("Jump"));
+        }
     }
 }
