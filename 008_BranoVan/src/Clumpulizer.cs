@@ -73,9 +73,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                 ? clumpAffinity_
                 : ClumpPlacementAffinity.Normal;
 
-            // A null card type counts as a pack deck, but the branch below consumes every
-            // non-null, non-Random type first, so pack decks that reach the pack branch are those
-            // with a null type.
+            // A null card type counts as a pack deck.
             bool isPackDeck = deck.cardType == null ||
                               deck.cardType == CardType.Pack1 ||
                               deck.cardType == CardType.Pack2 ||
@@ -87,7 +85,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
                               deck.cardType == CardType.Pack8;
 
             // Add back as a single cards deck cards are non-clumpable, they're already clumped
-            if (deck.cardType != null &&
+            if (deck.cardType != null && !isPackDeck &&
                 deck.cardType !=
                     CardType.Random)
             {
@@ -111,7 +109,7 @@ public class Clumpulizer<TCard, TEntry, TPreset, TDeck, TDeckSet, TDatabase>
             }
 
             // Checked only after the fixed-type branch, so a missing database fails just Random
-            // and null-typed decks, and adds -2 once per such deck.
+            // and pack decks, and adds -2 once per such deck.
             if (database == null || database.cardProcGenParams == null || database.cardProcGenParams.Count == 0)
             {
                 this.errorDeckIndices.Add(-2);

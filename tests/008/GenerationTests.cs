@@ -77,10 +77,11 @@ namespace Tests.Part008
             clumpulizer.ProcessClumpsToCards(new Game::Rand());
 
             Assert.Equal(new[] { 2 }, clumpulizer.GetErrorDeckIndices());
-            Assert.Equal(new[] { Game::ClumpPlacementAffinity.Mushroom, Game::ClumpPlacementAffinity.Computer }, clumpulizer.clumps.Select(c => c.affinity));
+            // A pack deck becomes a Hero clump whatever its own affinity.
+            Assert.Equal(new[] { Game::ClumpPlacementAffinity.Hero, Game::ClumpPlacementAffinity.Computer }, clumpulizer.clumps.Select(c => c.affinity));
             Assert.Equal(fixedDeck.cards.Select(e => e.card.Pointer), Pointers(clumpulizer.clumps[0].cards));
             Assert.Equal(generated.cards.Take(24).Select(e => e.card.Pointer), Pointers(clumpulizer.clumps[1].cards));
-            // Computer clumps go out first, then Mushroom ones.
+            // Computer clumps go out first, then Hero ones.
             Assert.Equal(Pointers(clumpulizer.clumps[1].cards.Concat(clumpulizer.clumps[0].cards)), Pointers(clumpulizer.outCards.Select(p => p.Value)));
         }
 
@@ -109,11 +110,14 @@ namespace Tests.Part008
         [Fact]
         public void ClumpulizerMergesHeroClumpsBetweenFourAndTwelveCards()
         {
+            var table = DropTable(1);
+            var database = Database();
+            database.cardProcGenParams.Add(GenParams(Native<Sprite>(), table, 0.5f));
             var set = Native<Game::FurnitureDeckSet>();
-            set.decks = new[] { 2, 2, 3, 5, 11 }.Select(n => Deck(Game::CardType.Pack2, Game::ClumpPlacementAffinity.Hero, n)).ToList();
+            set.decks = new[] { 2, 2, 3, 5, 11 }.Select(n => Deck(Game::CardType.Pack2, Game::ClumpPlacementAffinity.Normal, n)).ToList();
             var clumpulizer = new Clumps();
 
-            clumpulizer.FormClumps(new Game::Rand(), set, null, DropTable(1));
+            clumpulizer.FormClumps(new Game::Rand(), set, database, table);
             clumpulizer.ProcessClumpsToCards(new Game::Rand());
 
             // 2+2 reach four; 3+5 stay within twelve; 11 would pass twelve, so it stands alone.
