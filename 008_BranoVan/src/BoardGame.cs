@@ -67,7 +67,7 @@ public class BoardGame : Il2CppSystem.Object
 
     public bool OccupiedBySameColor(int spot, bool forWhite)
     {
-        var p = pieceStates.FirstOrDefault(p => p.spot == spot);
+        var p = pieceStates.FirstOrDefault(p => p.spot == spot && p.forWhite == forWhite);
         if (p != null)
         {
             if (p.forWhite == forWhite)
@@ -169,13 +169,13 @@ public class BoardGame : Il2CppSystem.Object
                     {
                         if (piece.spot == 0)
                         {
-                            if (toSpot == 6 && GetMoveOutcomeSingleSpace(6, 12, isWhite: false, out outcome)) return true;
-                            if (toSpot == 42 && GetMoveOutcomeSingleSpace(42, 48, isWhite: false, out outcome)) return true;
+                            if (toSpot == 12 && GetMoveOutcomeSingleSpace(6, 12, isWhite: false, out outcome)) return true;
+                            if (toSpot == 48 && GetMoveOutcomeSingleSpace(42, 48, isWhite: false, out outcome)) return true;
                         }
                         if (piece.spot == 49)
                         {
-                            if (toSpot == 43 && GetMoveOutcomeSingleSpace(43, 37, isWhite: false, out outcome)) return true;
-                            if (toSpot == 7 && GetMoveOutcomeSingleSpace(7, 1, isWhite: false, out outcome)) return true;
+                            if (toSpot == 37 && GetMoveOutcomeSingleSpace(43, 37, isWhite: false, out outcome)) return true;
+                            if (toSpot == 1 && GetMoveOutcomeSingleSpace(7, 1, isWhite: false, out outcome)) return true;
                         }
                     }
                     break;
@@ -185,13 +185,13 @@ public class BoardGame : Il2CppSystem.Object
                     {
                         if (piece.spot == 12)
                         {
-                            if (toSpot == 6 && GetMoveOutcomeSingleSpace(6, 0, isWhite: true, out outcome)) return true;
-                            if (toSpot == 18 && GetMoveOutcomeSingleSpace(18, 24, isWhite: true, out outcome)) return true;
+                            if (toSpot == 0 && GetMoveOutcomeSingleSpace(6, 0, isWhite: true, out outcome)) return true;
+                            if (toSpot == 24 && GetMoveOutcomeSingleSpace(18, 24, isWhite: true, out outcome)) return true;
                         }
                         if (piece.spot == 37)
                         {
-                            if (toSpot == 43 && GetMoveOutcomeSingleSpace(43, 49, isWhite: true, out outcome)) return true;
-                            if (toSpot == 31 && GetMoveOutcomeSingleSpace(31, 25, isWhite: true, out outcome)) return true;
+                            if (toSpot == 49 && GetMoveOutcomeSingleSpace(43, 49, isWhite: true, out outcome)) return true;
+                            if (toSpot == 25 && GetMoveOutcomeSingleSpace(31, 25, isWhite: true, out outcome)) return true;
                         }
                     }
                     break;
@@ -301,9 +301,9 @@ public class BoardGame : Il2CppSystem.Object
         };
         foreach (var pair in pieceStates)
         {
-            // The copy gets a new list but the same PieceState objects, so moving a piece on the
-            // copy also moves it on the original; only removals stay separate.
-            newBoardGame.pieceStates.Add(pair);
+            // The copy gets its own PieceState objects, so moving a piece on the copy leaves the
+            // original as it was.
+            newBoardGame.pieceStates.Add(new PieceState { id = pair.id, pieceType = pair.pieceType, forWhite = pair.forWhite, spot = pair.spot });
         }
         return newBoardGame;
     }

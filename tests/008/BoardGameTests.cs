@@ -85,11 +85,45 @@ namespace Tests.Part008
             game.Move("bp", 6);
             Assert.Equal(2, game.GetPieces().Count(p => p.spot == 6));
 
-            // The clone has its own piece list, sharing the piece states.
+            // The clone has its own piece list and piece states.
             var clone = game.Clone();
             clone.pieceStates.RemoveAll(p => p.id == "wp");
             Assert.Equal(3, game.GetPieces().Count());
             Assert.Equal(1, clone.move);
+        }
+
+        [Fact]
+        public void MovingAPieceOnACloneLeavesTheOriginalBoard()
+        {
+            var game = NewGame(("bp", BoardGamePieceType.PAWN, false, 6));
+            var clone = game.Clone();
+
+            clone.Move("bp", 12);
+
+            Assert.Equal((12, 6), (SpotOf(clone, "bp"), SpotOf(game, "bp")));
+        }
+
+        [Fact]
+        public void APieceSharingItsSpotWithAnOpponentKeepsItsOwnColourOff()
+        {
+            var game = NewGame(("bp", BoardGamePieceType.PAWN, false, 7), ("wp", BoardGamePieceType.PAWN, true, 6), ("wq", BoardGamePieceType.PAWN, true, 12));
+            game.Move("bp", 6);
+
+            Assert.False(game.GetMoveOutcome(game.GetPieces().Single(p => p.id == "wq"), 6, out _));
+        }
+
+        [Fact]
+        public void TheRookOpeningJumpLandsOnTheFarSpotItTakesOn()
+        {
+            var game = NewGame(("br", BoardGamePieceType.ROOK, false, 0), ("wp", BoardGamePieceType.PAWN, true, 6), ("wr", BoardGamePieceType.ROOK, true, 12));
+            game.move = 1;
+            var rook = game.GetPieceForSpot(12);
+
+            Assert.False(game.GetMoveOutcome(rook, 6, out _));
+            Assert.True(game.GetMoveOutcome(rook, 0, out var outcome));
+            Assert.Equal(Outcome.WhiteWins, outcome.gameOutcome);
+            game.Move("wr", 0);
+            Assert.Equal(new[] { ("wp", 6), ("wr", 0) }, game.GetPieces().Select(p => (p.id, p.spot)));
         }
     }
 }
