@@ -247,13 +247,13 @@ public class RandomizedEquippableItem : EquippableItem
 				"% per level</color>"
 			});
 		}
-		// The step is capped at 1.1 so the displayed gain stays small; 1.1 becomes 1.1% then
-		// rounds to 0 after snapping to steps of 5.
+		// The step is capped at 1.1 so the displayed gain stays small; a step of 1 or more shows as
+		// the 10% that the text from level 3 also goes up to, and the gain snaps to steps of 5.
 		if (num > 1.1f)
 		{
 			num = 1.1f;
 		}
-		return "<color=#11c9b5>+" + (Mathf.Abs(Mathf.Round(Mathf.Lerp(0f, 10f, num / 10f) / 5f) * 5f)).ToString("F0") + "% per level</color>";
+		return "<color=#11c9b5>+" + (Mathf.Abs(Mathf.Round(Mathf.Lerp(0f, 10f, num) / 5f) * 5f)).ToString("F0") + "% per level</color>";
 	}
 
 	public int GetLevel()

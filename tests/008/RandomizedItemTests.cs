@@ -113,6 +113,32 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void BelowLevelThreeTheLevelUpTextShowsTheStepInFivePercentSteps()
+        {
+            var growing = new Affix("STR growing");
+            growing.supportsLevelUp = true;
+            growing.strengthLevelUpCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 1f));
+            growing.strengthLevelUpMultiplier = Mathf.Exp(-8f);
+            var item = Item(2);
+            var text = typeof(RandomizedEquippableItem).GetMethod("GetLevelUpString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            RandomizedEquippableItem.SetIsLevelingUp(true);
+            try
+            {
+                // The large step (half the maximum at level 2) is about 0.47 above the small one for
+                // a maximum of 1, and over the 1.1 cap for a maximum of 4.
+                growing.maxStrength = 1f;
+                Assert.Equal("<color=#11c9b5>+5% per level</color>", text.Invoke(item, new object[] { new Choice { effectInstance = growing }, false }));
+                growing.maxStrength = 4f;
+                Assert.Equal("<color=#11c9b5>+10% per level</color>", text.Invoke(item, new object[] { new Choice { effectInstance = growing }, false }));
+            }
+            finally
+            {
+                RandomizedEquippableItem.SetIsLevelingUp(false);
+            }
+        }
+
+        [Fact]
         public void SaveDataRestoresLevelSeedAndEffectsStrongestFirst()
         {
             Affix a = new Affix("STR a"), b = new Affix("STA b"), c = new Affix("c");
