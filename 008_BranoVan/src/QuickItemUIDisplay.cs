@@ -41,8 +41,8 @@ public class QuickItemUIDisplay : MonoBehaviour
         ShownItem shown = new ShownItem();
         text.fontSize = (int)item.NameFontSize();
         shown.gameObject = go;
-        // Move it up based on already existing items
-        go.transform.localPosition += new Vector3(0, 105) * shownItems.Count;
+        // Move it up to the lowest slot that no shown item holds
+        go.transform.localPosition += new Vector3(0, 105) * Enumerable.Range(0, 8).First(slot => shownItems.All(s => s.gameObject.transform.localPosition != prefab.transform.localPosition + new Vector3(0, 105) * slot));
         UIRenderData renderData = item.uiRenderData;
         icon.texture = renderData.GetTexture();
         if(amount == 1)
@@ -52,7 +52,7 @@ public class QuickItemUIDisplay : MonoBehaviour
         }
         else
         {
-            text.text = item.GetRawTitle().GetLocalizedString("{{amount}}"[..^6] + amount);
+            text.text = item.GetRawTitle().GetLocalizedString(amount.ToString());
         }
         // Shrink it down so it fits
         float scale = icon.transform.localScale.x / (renderData.size / icon.texture.width);

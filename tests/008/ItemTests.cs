@@ -169,13 +169,11 @@ namespace Tests.Part008
                 new Il2CppSystem.String(IL2CPP.ManagedStringToIl2Cpp(json.Replace("\"bat\"]", "\"wolf\"]")))));
         }
 
-        [Fact]
-        public void QuickItemNoticesShowAtMostEightQueueTheRestAndLeaveAfterThreeSeconds()
+        /// <summary>A notice display whose item is titled "Key" and whose sound plays call played.</summary>
+        private static QuickItemUIDisplay QuickItemDisplay(out Item item, Action played)
         {
-            EngineLoop.Reset();
-            int sounds = 0;
             var audio = New<AudioController>();
-            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioController>.NativeClassPtr, false, "PlayOneShotSound", "System.Void"), call => { sounds++; return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioController>.NativeClassPtr, false, "PlayOneShotSound", "System.Void"), call => { played(); return IntPtr.Zero; });
             var manager = New<GameManager>();
             Write<GameManager, IntPtr>(manager, "audioMixerController", audio.Pointer);
             GameManager.instance = manager;
@@ -185,7 +183,7 @@ namespace Tests.Part008
             Write<UIRenderData, float>(render, "pixelPerWorldSpace", 1f);
             var icon = new Texture2D(32, 32);
             NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIRenderData>.NativeClassPtr, false, "GetTexture", "UnityEngine.Texture"), call => icon.Pointer);
-            var item = New<Item>();
+            item = New<Item>();
             Write<Item, IntPtr>(item, "uiRenderData", render.Pointer);
             NativeHost.SetBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Item>.NativeClassPtr, false, "NameFontSize", "System.Single"), call => NativeHost.Box(30f));
             NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Item>.NativeClassPtr, 100666423), call => New<LocalizedString>().Pointer);
@@ -202,6 +200,15 @@ namespace Tests.Part008
             }
             var display = new GameObject("Display").AddComponent<QuickItemUIDisplay>();
             display.prefab = prefab;
+            return display;
+        }
+
+        [Fact]
+        public void QuickItemNoticesShowAtMostEightQueueTheRestAndLeaveAfterThreeSeconds()
+        {
+            EngineLoop.Reset();
+            int sounds = 0;
+            var display = QuickItemDisplay(out var item, () => sounds++);
 
             for (int i = 0; i < 10; i++)
                 display.ShowItem(item, 1);
@@ -219,6 +226,31 @@ namespace Tests.Part008
             Assert.Equal(2, display.shownItems.Count);
             Assert.Empty(display.queuedItems);
             Assert.Equal(10, sounds);
+        }
+
+        [Fact]
+        public void QuickItemNoticeTakesTheFreedSlotAndHandsItsAmountToTheTitle()
+        {
+            EngineLoop.Reset();
+            var display = QuickItemDisplay(out var item, () => { });
+            string titleArgs = null;
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalizedString>.NativeClassPtr, 100671154), call =>
+            {
+                titleArgs = string.Join(",", new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(call.Arg(1)));
+                return IntPtr.Zero;
+            });
+
+            display.ShowItem(item, 1);
+            float bottom = display.shownItems[0].gameObject.transform.localPosition.y;
+            EngineLoop.Step(60);
+            display.ShowItem(item, 3);
+            Assert.Equal("3", titleArgs);
+
+            // The first notice leaves while the second stays: the next one goes into the bottom slot.
+            EngineLoop.Step(125);
+            var second = Assert.Single(display.shownItems).gameObject;
+            display.ShowItem(item, 1);
+            Assert.Equal(new[] { second.transform.localPosition.y, bottom }, display.shownItems.ConvertAll(s => s.gameObject.transform.localPosition.y));
         }
     }
 }
