@@ -64,7 +64,7 @@ public partial class WeaponComponent : HeldComponent
     public void SetChargeCurrentItem ()
     {
         chargeCurrentItem = true;
-        chargeTimer = new WTimer(1);
+        chargeTimer = new WTimer(1f);
     }
 
     public struct GizmoInfo
@@ -296,7 +296,7 @@ public partial class WeaponComponent : HeldComponent
                 chargeTimer = null;
                 var ac = childAnimator.GetComponent<Animator>();
                 ac.enabled = false;
-                new WTimer(10).onPass += delegate 
+                new WTimer(10f).onPass += delegate 
                 {
                     childAnimator.GetComponent<Animator>().enabled = true;
                     chargeCurrentItem = false; 

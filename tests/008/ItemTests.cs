@@ -101,6 +101,18 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void ChargingAWeaponStartsANativeOneSecondTimer()
+        {
+            EngineLoop.Reset();
+            var durations = new System.Collections.Generic.List<float>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("BranoVan.dll", "", "WTimer"), false, ".ctor", "System.Void", "System.Single"), call => { durations.Add(call.Value<float>(0)); return IntPtr.Zero; });
+
+            new GameObject("Sword").AddComponent<WeaponComponent>().SetChargeCurrentItem();
+
+            Assert.Equal(new[] { 1f }, durations);
+        }
+
+        [Fact]
         public void ItemProxyHandsArgumentsToTheHostAndReadsWhatItGivesBack()
         {
             var item = New<Item>();
