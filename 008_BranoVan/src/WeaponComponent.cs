@@ -33,6 +33,7 @@ public partial class WeaponComponent : HeldComponent
     public AnimatorHelper childAnimator;
     bool chargeCurrentItem = false;
     WTimer chargeTimer;
+    WTimer moveDelayTimer, wallHitTimer, moveTimeoutTimer;
 
     public ITrailController     trail;
     public ITrailController     enchantedTrail;
@@ -318,10 +319,10 @@ public partial class WeaponComponent : HeldComponent
 
         if (moving)
         {
-            if (new WTimer(2).pass == false)
+            if ((moveDelayTimer ??= new WTimer(2f)).pass == false)
                 return;
 
-            if (new WTimer(1).pass)
+            if ((wallHitTimer ??= new WTimer(1f)).pass)
             if (hitWall)
             {
                 hitWall = false;
@@ -337,7 +338,7 @@ public partial class WeaponComponent : HeldComponent
             if ( unlimitedMove )
                 return;
 
-            if ( new WTimer(4).pass )
+            if ( (moveTimeoutTimer ??= new WTimer(4f)).pass )
             {
                 moving = false;
 

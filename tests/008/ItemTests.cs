@@ -101,6 +101,41 @@ namespace Tests.Part008
         }
 
         [Fact]
+        public void AMovingWeaponTestsForWallsAfterItsDelayAndDropsWhenItTimesOut()
+        {
+            EngineLoop.Reset();
+            // The host's timers pass once their duration has gone by since they were made.
+            var timerClass = IL2CPP.GetIl2CppClass("BranoVan.dll", "", "WTimer");
+            var due = new System.Collections.Generic.Dictionary<IntPtr, float>();
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(timerClass, false, ".ctor", "System.Void", "System.Single"), call => { due[call.Self] = Time.time + call.Value<float>(0); return IntPtr.Zero; });
+            NativeHost.SetBody(IL2CPP.GetIl2CppMethod(timerClass, false, "get_pass", "System.Boolean"), call => NativeHost.Box(Time.time >= due[call.Self]));
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(WS.Prefabs).TypeHandle);
+            var ws = New<WS>();
+            var prefabs = new WS.Prefabs(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WS.Prefabs>.NativeClassPtr));
+            var remains = new GameObject("Remains");
+            Write<WS, IntPtr>(ws, "prefabs", prefabs.Pointer);
+            Write<WS.Prefabs, IntPtr>(prefabs, "parentWeapon", remains.Pointer);
+            SetStatic<WS>("local", ws);
+
+            var sword = new GameObject("Sword");
+            var weapon = sword.AddComponent<WeaponComponent>();
+            weapon.us = sword.AddComponent<DamageableComponent>();
+            weapon.collider = sword.AddComponent<BoxCollider>();
+            weapon.moving = true;
+
+            EngineLoop.Step(90);
+            Assert.Empty(weapon.gizmoInfos);
+            EngineLoop.Step(60);
+            Assert.Equal(2, weapon.gizmoInfos.Count);
+            Assert.True(weapon.moving);
+
+            EngineLoop.Step(250);
+            Assert.False(weapon.moving);
+            Assert.True(weapon == null);
+            Assert.NotNull(GameObject.Find("Remains(Clone)"));
+        }
+
+        [Fact]
         public void ChargingAWeaponStartsANativeOneSecondTimer()
         {
             EngineLoop.Reset();
