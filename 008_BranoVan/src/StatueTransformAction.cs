@@ -1,3 +1,4 @@
+using BepInEx.Unity.IL2CPP.Utils.Collections;
 using System;
 using Il2CppSystem.Collections;       // Il2CppSystem.Collections.IEnumerator
 using UnityEngine;
@@ -11,6 +12,12 @@ public class StatueTransformAction : AIActionBase
     public Damage reflectedDamage;
 
     public override Il2CppSystem.Collections.IEnumerator Act(AIState state, ActionData actionData)
+    {
+        return ActRoutine(state, actionData).WrapToIl2Cpp();
+    }
+
+    [Il2CppInterop.Runtime.Attributes.HideFromIl2Cpp]
+    private System.Collections.IEnumerator ActRoutine(AIState state, ActionData actionData)
     {
 
         if (transitionIn != null)
